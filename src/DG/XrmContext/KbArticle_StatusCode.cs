@@ -1,0 +1,36 @@
+using System;
+using System.ComponentModel.DataAnnotations;
+using System.Runtime.Serialization;
+using Microsoft.Xrm.Sdk;
+using Microsoft.Xrm.Sdk.Client;
+using Microsoft.Xrm.Sdk.Messages;
+using Microsoft.Xrm.Sdk.Query;
+
+namespace DG.XrmContext
+{
+	#region Entities
+
+	#region KbArticle
+
+	/// <summary>
+	/// Legacy article status reason. It has the same values 1 to 3 as KbArticleState but is a
+	/// separate type.
+	/// </summary>
+	[DataContract]
+	public enum KbArticle_StatusCode
+	{
+		[EnumMember]
+		[OptionSetMetadata("Draft", null, null, Index = 0)]
+		Draft = 1,
+		[EnumMember]
+		[OptionSetMetadata("Unapproved", null, null, Index = 1)]
+		Unapproved = 2,
+		[EnumMember]
+		[OptionSetMetadata("Published", null, null, Index = 2)]
+		Published = 3,
+	}
+
+	#endregion
+
+	#endregion
+}

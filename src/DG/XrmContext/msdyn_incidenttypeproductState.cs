@@ -1,0 +1,22 @@
+namespace DG.XrmContext
+{
+	/// <summary>
+	/// 'msdyn_incidenttypeproduct'.<br />
+	/// Product for Incident Types
+	/// </summary>
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum msdyn_incidenttypeproductState
+	{
+
+		/// <summary>
+		/// Active is 0, the enum default.
+		/// </summary>
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		[DG.XrmContext.OptionSetMetadataAttribute("Active", null, null, Index = 0)]
+		Active = 0,
+
+		[System.Runtime.Serialization.EnumMemberAttribute()]
+		[DG.XrmContext.OptionSetMetadataAttribute("Inactive", null, null, Index = 1)]
+		Inactive = 1,
+	}
+}
