@@ -1,0 +1,43 @@
+namespace DG.XrmContext
+{
+	using System;
+	using System.Linq;
+	using System.Linq.Expressions;
+	using System.Reflection;
+	using Microsoft.Xrm.Sdk;
+	using Microsoft.Xrm.Sdk.Client;
+	using Microsoft.Xrm.Sdk.Query;
+
+	public static class XrmExtensions
+	{
+		/// <summary>
+		/// Fetches the record by id with the columns that the attrs name, by each property's
+		/// AttributeLogicalName; no attrs fetches all columns.
+		/// </summary>
+		public static T Retrieve<T>(this IOrganizationService service, Guid id, params Expression<Func<T, object>>[] attrs) where T : Entity
+		{
+			return service.Retrieve(GetEntityLogicalName<T>(), id, GetColumnSet(attrs)).ToEntity<T>();
+		}
+
+		internal static string GetEntityLogicalName<T>() where T : Entity
+		{
+			return typeof(T).GetCustomAttribute<EntityLogicalNameAttribute>().LogicalName;
+		}
+
+		internal static ColumnSet GetColumnSet<T>(Expression<Func<T, object>>[] attrs)
+		{
+			if (attrs == null || attrs.Length == 0)
+			{
+				return new ColumnSet(true);
+			}
+			return new ColumnSet(attrs.Select(GetAttributeLogicalName).ToArray());
+		}
+
+		private static string GetAttributeLogicalName<T>(Expression<Func<T, object>> attr)
+		{
+			var body = attr.Body is UnaryExpression unary ? unary.Operand : attr.Body;
+			var member = ((MemberExpression)body).Member;
+			return member.GetCustomAttribute<AttributeLogicalNameAttribute>()?.LogicalName ?? member.Name.ToLowerInvariant();
+		}
+	}
+}
