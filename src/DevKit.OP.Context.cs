@@ -10,6 +10,7 @@ using Microsoft.Xrm.Sdk;
 using System.Security.Permissions;
 using System.Collections;
 using System.Linq.Expressions;
+using DG.Tsis.XrmContext;
 
 /// <summary> 
 /// 'ts_workorderactivitytype'.<br />

@@ -1,3 +1,9 @@
+using CYDETEC.DRASALOR.Plugins;
+using DG.Some.Namespace;
+using DG.Tsis.XrmContext;
+using DG.XrmContext;
+using DRASALOR.Plugins;
+using Plugins.Generated;
 [Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_fieldservicesetting")]
 [System.Diagnostics.DebuggerDisplayAttribute("{DebuggerDisplay,nq}")]
 [System.Runtime.Serialization.DataContractAttribute()]

@@ -8,6 +8,15 @@ using System.Runtime.Serialization;
 using DG.XrmContext;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
+using DG.Tools.XrmContext;
+using DG.Tsis.XrmContext;
+using DG.XrmContext_QY_DEV;
+using DG.XrmFramework.BusinessDomain.ServiceContext;
+using DRASALOR.Plugins;
+using Mibenix.DynamicsCrm.Plugins.XrmContext;
+using Plugins;
+using TSIS_2_Plugins;
+using Xrm;
 
 /// <summary>
 /// Typed wrapper over the msdyn_incidenttype record. Every property reads and writes the underlying

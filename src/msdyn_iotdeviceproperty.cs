@@ -6,6 +6,7 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using DG.XrmContext;
+using DG.Tsis.XrmContext;
 
 /// <summary>
 /// 'msdyn_iotdeviceproperty'.<br />
@@ -461,7 +462,7 @@ public class msdyn_iotdeviceproperty : DG.XrmContext.ExtendedEntity<msdyn_iotdev
     /// 1:N, 'msdyn_iotdeviceproperty_SyncErrors'
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdeviceproperty_SyncErrors")]
-    public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> msdyn_iotdeviceproperty_SyncErrors
+    public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_iotdeviceproperty_SyncErrors
     {
         get
         {
@@ -478,7 +479,7 @@ public class msdyn_iotdeviceproperty : DG.XrmContext.ExtendedEntity<msdyn_iotdev
     /// N:1, 'msdyn_msdyn_iotdevicecategory_msdyn_iotdeviceproperty_DeviceCategory'
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotdevicecategory_msdyn_iotdeviceproperty_DeviceCategory"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_devicecategory")]
-    public DRASALOR.Plugins.msdyn_iotdevicecategory msdyn_msdyn_iotdevicecategory_msdyn_iotdeviceproperty_DeviceCategory
+    public DG.XrmContext.msdyn_iotdevicecategory msdyn_msdyn_iotdevicecategory_msdyn_iotdeviceproperty_DeviceCategory
     {
         // Shares "msdyn_devicecategory" with msdyn_DeviceCategory. This property returns the
         // related record object, while that one returns only the reference.

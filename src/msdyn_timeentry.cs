@@ -12,6 +12,10 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using DG.XrmContext;
+using DG.Tsis.XrmContext;
+using DG.XrmContext_QY_DEV;
+using DRASALOR.Plugins;
+using XrmContext.XrmEntities;
 #region Entities
 
 #region msdyn_timeentry

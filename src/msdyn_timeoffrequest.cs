@@ -9,6 +9,12 @@ using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using Microsoft.Crm.Sdk.Messages;
 using DG.XrmContext;
+using CYDETEC.DRASALOR.Plugins;
+using DG.Tsis.XrmContext;
+using DRASALOR.Plugins;
+using Plugins;
+using Plugins.Generated;
+using XrmContext.XrmEntities;
 /// <summary>
 /// 'msdyn_timeoffrequest'.<br />
 /// 

@@ -1,3 +1,7 @@
+using DG.Tsis.XrmContext;
+using DG.XrmContext;
+using DG.XrmContext_QY_DEV;
+using DRASALOR.Plugins.Workspace;
 [System.Runtime.Serialization.DataContractAttribute()]
 [System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
 [Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_workorderresolution")]

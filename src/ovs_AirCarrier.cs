@@ -1,3 +1,7 @@
+using DG.Some.Namespace;
+using DG.Tsis.XrmContext;
+using DG.XrmContext;
+using DRASALOR.Plugins;
 [System.Runtime.Serialization.DataContractAttribute()]
 [System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
 [Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("ovs_aircarrier")]

@@ -7,6 +7,10 @@ using System.ComponentModel;
 using System.Diagnostics;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
+using DG.Some.Namespace;
+using DG.Tsis.XrmContext;
+using DRASALOR.Plugins;
+using DRASALOR.Plugins.Entities;
 
 /// <summary>
 /// The string in DebuggerDisplay must match the private property name DebuggerDisplay below. If

@@ -7,6 +7,9 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using DG.XrmContext;
 using System.ComponentModel.DataAnnotations;
+using DG.Tsis.XrmContext;
+using DRASALOR.Plugins;
+using XrmContext.XrmEntities;
 
 /// <summary>
 /// A typed record of ts_filesubcategory. It is generic over its state and status reason enums, so

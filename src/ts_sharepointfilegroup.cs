@@ -1,6 +1,9 @@
 #pragma warning disable CS1591
 
 using System.ComponentModel;
+using DG.Tsis.XrmContext;
+using DG.XrmContext;
+using DRASALOR.Plugins;
 
 	/// <summary>
 	/// 'ts_sharepointfilegroup'.<br />

@@ -1,3 +1,9 @@
+using DG.Tsis.XrmContext;
+using DG.XrmContext;
+using DG.XrmContext_QY_DEV;
+using DRASALOR.Context;
+using DRASALOR.Plugins;
+using Mibenix.DynamicsCrm.Plugins.XrmContext;
     /// <summary>
     /// Early-bound wrapper for the "ts_trip" table. The generic arguments tie statecode and
     /// statuscode to the trip's own enums, so the base class can read and write both as typed

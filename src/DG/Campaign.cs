@@ -1,3 +1,4 @@
+using DG.XrmPluginCore.References.Campaign;
 namespace DG
 {
 	#region Entities
@@ -550,7 +551,7 @@ namespace DG
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName("Status")]
-		public DG.CampaignState? StateCode
+		public DG.XrmPluginCore.References.Campaign.CampaignState? StateCode
 		{
 			get
 			{
@@ -570,7 +571,7 @@ namespace DG
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Status Reason")]
-		public DG.Campaign_StatusCode? StatusCode
+		public DG.XrmPluginCore.References.Campaign.Campaign_StatusCode? StatusCode
 		{
 			get
 			{
@@ -690,7 +691,7 @@ namespace DG
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("typecode")]
 		[System.ComponentModel.DisplayName("Campaign Type")]
-		public DG.Campaign_TypeCode? TypeCode
+		public DG.XrmPluginCore.References.Campaign.Campaign_TypeCode? TypeCode
 		{
 			get
 			{
@@ -751,7 +752,7 @@ namespace DG
 		/// N:1, <c>BusinessUnit_Campaigns</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("BusinessUnit_Campaigns"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DG.BusinessUnit BusinessUnit_Campaigns
+		public DG.XrmContext.BusinessUnit BusinessUnit_Campaigns
 		{
 			get
 			{
@@ -769,7 +770,7 @@ namespace DG
 		/// 1:N, <c>Campaign_ActivityPointers</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_ActivityPointers")]
-		public System.Collections.Generic.IEnumerable<DG.ActivityPointer> Campaign_ActivityPointers
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> Campaign_ActivityPointers
 		{
 			get
 			{
@@ -803,7 +804,7 @@ namespace DG
 		/// 1:N, <c>Campaign_Appointments</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_Appointments")]
-		public System.Collections.Generic.IEnumerable<DG.Appointment> Campaign_Appointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> Campaign_Appointments
 		{
 			get
 			{
@@ -819,7 +820,7 @@ namespace DG
 		/// 1:N, <c>Campaign_CampaignActivities</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_CampaignActivities")]
-		public System.Collections.Generic.IEnumerable<DG.CampaignActivity> Campaign_CampaignActivities
+		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.CampaignActivity> Campaign_CampaignActivities
 		{
 			get
 			{
@@ -835,7 +836,7 @@ namespace DG
 		/// 1:N, <c>Campaign_CampaignResponses</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_CampaignResponses")]
-		public System.Collections.Generic.IEnumerable<DG.CampaignResponse> Campaign_CampaignResponses
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignResponse> Campaign_CampaignResponses
 		{
 			get
 			{
@@ -851,7 +852,7 @@ namespace DG
 		/// 1:N, <c>Campaign_Emails</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.Email> Campaign_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> Campaign_Emails
 		{
 			get
 			{
@@ -867,7 +868,7 @@ namespace DG
 		/// 1:N, <c>Campaign_Phonecalls</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_Phonecalls")]
-		public System.Collections.Generic.IEnumerable<DG.PhoneCall> Campaign_Phonecalls
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> Campaign_Phonecalls
 		{
 			get
 			{
@@ -883,7 +884,7 @@ namespace DG
 		/// 1:N, <c>Campaign_RecurringAppointmentMasters</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_RecurringAppointmentMasters")]
-		public System.Collections.Generic.IEnumerable<DG.RecurringAppointmentMaster> Campaign_RecurringAppointmentMasters
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> Campaign_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -899,7 +900,7 @@ namespace DG
 		/// 1:N, <c>Campaign_ServiceAppointments</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_ServiceAppointments")]
-		public System.Collections.Generic.IEnumerable<DG.ServiceAppointment> Campaign_ServiceAppointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> Campaign_ServiceAppointments
 		{
 			get
 			{
@@ -915,7 +916,7 @@ namespace DG
 		/// 1:N, <c>Campaign_SyncErrors</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DG.SyncError> Campaign_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> Campaign_SyncErrors
 		{
 			get
 			{
@@ -931,7 +932,7 @@ namespace DG
 		/// 1:N, <c>Campaign_Tasks</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.Task> Campaign_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> Campaign_Tasks
 		{
 			get
 			{
@@ -947,7 +948,7 @@ namespace DG
 		/// N:1, <c>PriceList_Campaigns</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("PriceList_Campaigns"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("pricelistid")]
-		public DG.PriceLevel PriceList_Campaigns
+		public DG.XrmContext.PriceLevel PriceList_Campaigns
 		{
 			get
 			{
@@ -995,7 +996,7 @@ namespace DG
 		/// N:N, <c>campaign_activity_parties</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_activity_parties")]
-		public System.Collections.Generic.IEnumerable<DG.ActivityParty> campaign_activity_parties
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> campaign_activity_parties
 		{
 			get
 			{
@@ -1011,7 +1012,7 @@ namespace DG
 		/// N:N, <c>campaign_connections1</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.Connection> campaign_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> campaign_connections1
 		{
 			get
 			{
@@ -1027,7 +1028,7 @@ namespace DG
 		/// N:N, <c>campaign_connections2</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.Connection> campaign_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> campaign_connections2
 		{
 			get
 			{
@@ -1043,7 +1044,7 @@ namespace DG
 		/// N:N, <c>campaign_leads</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_leads")]
-		public System.Collections.Generic.IEnumerable<DG.Lead> campaign_leads
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> campaign_leads
 		{
 			get
 			{
@@ -1059,7 +1060,7 @@ namespace DG
 		/// N:N, <c>campaign_msdyn_bookingalerts</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.msdyn_bookingalert> campaign_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> campaign_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1075,7 +1076,7 @@ namespace DG
 		/// N:N, <c>campaign_msfp_alerts</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_msfp_alerts")]
-		public System.Collections.Generic.IEnumerable<DG.msfp_alert> campaign_msfp_alerts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> campaign_msfp_alerts
 		{
 			get
 			{
@@ -1091,7 +1092,7 @@ namespace DG
 		/// N:N, <c>campaign_opportunities</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_opportunities")]
-		public System.Collections.Generic.IEnumerable<DG.Opportunity> campaign_opportunities
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Services_XrmContext.Opportunity> campaign_opportunities
 		{
 			get
 			{
@@ -1107,7 +1108,7 @@ namespace DG
 		/// N:N, <c>campaign_orders</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_orders")]
-		public System.Collections.Generic.IEnumerable<DG.SalesOrder> campaign_orders
+		public System.Collections.Generic.IEnumerable<DG.Some.Namespace.SalesOrder> campaign_orders
 		{
 			get
 			{
@@ -1123,7 +1124,7 @@ namespace DG
 		/// N:N, <c>campaign_quotes</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_quotes")]
-		public System.Collections.Generic.IEnumerable<DG.Quote> campaign_quotes
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Quote> campaign_quotes
 		{
 			get
 			{
@@ -1139,7 +1140,7 @@ namespace DG
 		/// N:N, <c>campaign_ts_enforcementactions</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_ts_enforcementactions")]
-		public System.Collections.Generic.IEnumerable<DG.ts_enforcementaction> campaign_ts_enforcementactions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> campaign_ts_enforcementactions
 		{
 			get
 			{
@@ -1155,7 +1156,7 @@ namespace DG
 		/// N:N, <c>campaign_ts_incidentnotifications</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.ts_incidentnotification> campaign_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> campaign_ts_incidentnotifications
 		{
 			get
 			{
@@ -1171,7 +1172,7 @@ namespace DG
 		/// N:N, <c>campaign_ts_incidentupdates</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_ts_incidentupdates")]
-		public System.Collections.Generic.IEnumerable<DG.ts_incidentupdate> campaign_ts_incidentupdates
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> campaign_ts_incidentupdates
 		{
 			get
 			{
@@ -1187,7 +1188,7 @@ namespace DG
 		/// N:N, <c>campaign_ts_interviews</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.ts_interview> campaign_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> campaign_ts_interviews
 		{
 			get
 			{
@@ -1219,7 +1220,7 @@ namespace DG
 		/// N:N, <c>campaignproduct_association</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignproduct_association")]
-		public System.Collections.Generic.IEnumerable<DG.Product> campaignproduct_association
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Product> campaignproduct_association
 		{
 			get
 			{
@@ -1316,7 +1317,7 @@ namespace DG
 		/// N:1, <c>team_Campaigns</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_Campaigns"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.Team team_Campaigns
+		public DG.Tsis.XrmContext.Team team_Campaigns
 		{
 			get
 			{
@@ -1332,7 +1333,7 @@ namespace DG
 		/// N:1, <c>transactioncurrency_campaign</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("transactioncurrency_campaign"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("transactioncurrencyid")]
-		public DG.TransactionCurrency transactioncurrency_campaign
+		public DRASALOR.Context.TransactionCurrency transactioncurrency_campaign
 		{
 			get
 			{

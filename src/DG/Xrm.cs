@@ -527,7 +527,7 @@ namespace DG
 			/// N:1, 'team_ts_planningsettings'
 			/// </summary>
 			[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_planningsettings"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-			public DG.XrmContext.Team team_ts_planningsettings
+			public DG.Tsis.XrmContext.Team team_ts_planningsettings
 			{
 				get
 				{
@@ -543,7 +543,7 @@ namespace DG
 			/// N:1, 'ts_account_ts_planningsettings_stakeholder'
 			/// </summary>
 			[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_account_ts_planningsettings_stakeholder"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_stakeholder")]
-			public DG.XrmContext.Account ts_account_ts_planningsettings_stakeholder
+			public DRASALOR.Plugins.Account ts_account_ts_planningsettings_stakeholder
 			{
 				get
 				{
@@ -625,7 +625,7 @@ namespace DG
 			/// N:1, 'ts_territory_ts_planningsettings_region'
 			/// </summary>
 			[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_territory_ts_planningsettings_region"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_region")]
-			public DG.XrmContext.Territory ts_territory_ts_planningsettings_region
+			public DG.Xrm.Territory ts_territory_ts_planningsettings_region
 			{
 				get
 				{

@@ -367,7 +367,7 @@ namespace DRASALOR
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_exemptionfilter")]
-		public DRASALOR.BusinessUnit business_unit_ts_exemptionfilter
+		public DG.XrmContext.BusinessUnit business_unit_ts_exemptionfilter
 		{
 			get
 			{
@@ -437,7 +437,7 @@ namespace DRASALOR
 		
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_exemptionfilter")]
-		public DRASALOR.Team team_ts_exemptionfilter
+		public DG.Tsis.XrmContext.Team team_ts_exemptionfilter
 		{
 			get
 			{
@@ -454,7 +454,7 @@ namespace DRASALOR
 		/// record and carries no lookup column attribute.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_exemptionfilter_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.SyncError> ts_exemptionfilter_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_exemptionfilter_SyncErrors
 		{
 			get
 			{
@@ -472,7 +472,7 @@ namespace DRASALOR
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_provision")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_qm_rclegislation_ts_exemptionfilter_Provision")]
-		public DRASALOR.qm_rclegislation ts_qm_rclegislation_ts_exemptionfilter_Provision
+		public DG.Normetia.Class.Plugins.qm_rclegislation ts_qm_rclegislation_ts_exemptionfilter_Provision
 		{
 			get
 			{
@@ -490,7 +490,7 @@ namespace DRASALOR
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_exemption")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_exemption_ts_exemptionfilter_Exemption")]
-		public DRASALOR.ts_exemption ts_ts_exemption_ts_exemptionfilter_Exemption
+		public DG.XrmContext.ts_exemption ts_ts_exemption_ts_exemptionfilter_Exemption
 		{
 			get
 			{

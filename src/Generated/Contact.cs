@@ -3918,7 +3918,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	/// object. An empty result does not prove that no related records exist in the service.
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_Contacts")]
-	public System.Collections.Generic.IEnumerable<Generated.CampaignActivity> CampaignActivity_Contacts
+	public System.Collections.Generic.IEnumerable<XrmGeneratedModel.CampaignActivity> CampaignActivity_Contacts
 	{
 		get
 		{
@@ -3931,7 +3931,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Contact_ActivityPointers")]
-	public System.Collections.Generic.IEnumerable<Generated.ActivityPointer> Contact_ActivityPointers
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> Contact_ActivityPointers
 	{
 		get
 		{
@@ -3957,7 +3957,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Contact_Appointments")]
-	public System.Collections.Generic.IEnumerable<Generated.Appointment> Contact_Appointments
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> Contact_Appointments
 	{
 		get
 		{
@@ -3970,7 +3970,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Contact_Email_EmailSender")]
-	public System.Collections.Generic.IEnumerable<Generated.Email> Contact_Email_EmailSender
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> Contact_Email_EmailSender
 	{
 		get
 		{
@@ -3983,7 +3983,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Contact_Emails")]
-	public System.Collections.Generic.IEnumerable<Generated.Email> Contact_Emails
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> Contact_Emails
 	{
 		get
 		{
@@ -3996,7 +3996,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Contact_Phonecalls")]
-	public System.Collections.Generic.IEnumerable<Generated.PhoneCall> Contact_Phonecalls
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> Contact_Phonecalls
 	{
 		get
 		{
@@ -4009,7 +4009,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Contact_RecurringAppointmentMasters")]
-	public System.Collections.Generic.IEnumerable<Generated.RecurringAppointmentMaster> Contact_RecurringAppointmentMasters
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> Contact_RecurringAppointmentMasters
 	{
 		get
 		{
@@ -4022,7 +4022,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Contact_ServiceAppointments")]
-	public System.Collections.Generic.IEnumerable<Generated.ServiceAppointment> Contact_ServiceAppointments
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> Contact_ServiceAppointments
 	{
 		get
 		{
@@ -4035,7 +4035,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Contact_SyncErrors")]
-	public System.Collections.Generic.IEnumerable<Generated.SyncError> Contact_SyncErrors
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> Contact_SyncErrors
 	{
 		get
 		{
@@ -4048,7 +4048,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Contact_Tasks")]
-	public System.Collections.Generic.IEnumerable<Generated.Task> Contact_Tasks
+	public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> Contact_Tasks
 	{
 		get
 		{
@@ -4061,7 +4061,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CreatedContact_BulkOperationLogs")]
-	public System.Collections.Generic.IEnumerable<Generated.BulkOperationLog> CreatedContact_BulkOperationLogs
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BulkOperationLog> CreatedContact_BulkOperationLogs
 	{
 		get
 		{
@@ -4171,7 +4171,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("SourceContact_BulkOperationLogs")]
-	public System.Collections.Generic.IEnumerable<Generated.BulkOperationLog> SourceContact_BulkOperationLogs
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BulkOperationLog> SourceContact_BulkOperationLogs
 	{
 		get
 		{
@@ -4184,7 +4184,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("account_primary_contact")]
-	public System.Collections.Generic.IEnumerable<Generated.Account> account_primary_contact
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Account> account_primary_contact
 	{
 		get
 		{
@@ -4198,7 +4198,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_contacts")]
-	public Generated.BusinessUnit business_unit_contacts
+	public DG.XrmContext.BusinessUnit business_unit_contacts
 	{
 		get
 		{
@@ -4211,7 +4211,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_CampaignResponses")]
-	public System.Collections.Generic.IEnumerable<Generated.CampaignResponse> contact_CampaignResponses
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignResponse> contact_CampaignResponses
 	{
 		get
 		{
@@ -4224,7 +4224,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_activity_parties")]
-	public System.Collections.Generic.IEnumerable<Generated.ActivityParty> contact_activity_parties
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> contact_activity_parties
 	{
 		get
 		{
@@ -4237,7 +4237,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_as_primary_contact")]
-	public System.Collections.Generic.IEnumerable<Generated.Incident> contact_as_primary_contact
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> contact_as_primary_contact
 	{
 		get
 		{
@@ -4250,7 +4250,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_as_responsible_contact")]
-	public System.Collections.Generic.IEnumerable<Generated.Incident> contact_as_responsible_contact
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> contact_as_responsible_contact
 	{
 		get
 		{
@@ -4263,7 +4263,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_bookableresource_ContactId")]
-	public System.Collections.Generic.IEnumerable<Generated.BookableResource> contact_bookableresource_ContactId
+	public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.BookableResource> contact_bookableresource_ContactId
 	{
 		get
 		{
@@ -4276,7 +4276,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_connections1")]
-	public System.Collections.Generic.IEnumerable<Generated.Connection> contact_connections1
+	public System.Collections.Generic.IEnumerable<Plugins.Connection> contact_connections1
 	{
 		get
 		{
@@ -4289,7 +4289,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_connections2")]
-	public System.Collections.Generic.IEnumerable<Generated.Connection> contact_connections2
+	public System.Collections.Generic.IEnumerable<Plugins.Connection> contact_connections2
 	{
 		get
 		{
@@ -4307,7 +4307,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("parentcustomerid")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_customer_accounts")]
-	public Generated.Account contact_customer_accounts
+	public DRASALOR.Plugins.Account contact_customer_accounts
 	{
 		get
 		{
@@ -4320,7 +4320,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_entitlement_ContactId")]
-	public System.Collections.Generic.IEnumerable<Generated.Entitlement> contact_entitlement_ContactId
+	public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Entitlement> contact_entitlement_ContactId
 	{
 		get
 		{
@@ -4333,7 +4333,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_entitlement_Customer")]
-	public System.Collections.Generic.IEnumerable<Generated.Entitlement> contact_entitlement_Customer
+	public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Entitlement> contact_entitlement_Customer
 	{
 		get
 		{
@@ -4346,7 +4346,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_msdyn_bookingalerts")]
-	public System.Collections.Generic.IEnumerable<Generated.msdyn_bookingalert> contact_msdyn_bookingalerts
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> contact_msdyn_bookingalerts
 	{
 		get
 		{
@@ -4359,7 +4359,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_msfp_alerts")]
-	public System.Collections.Generic.IEnumerable<Generated.msfp_alert> contact_msfp_alerts
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> contact_msfp_alerts
 	{
 		get
 		{
@@ -4373,7 +4373,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("originatingleadid")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_originating_lead")]
-	public Generated.Lead contact_originating_lead
+	public DRASALOR.Plugins.Entities.Lead contact_originating_lead
 	{
 		get
 		{
@@ -4400,7 +4400,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_ts_enforcementactions")]
-	public System.Collections.Generic.IEnumerable<Generated.ts_enforcementaction> contact_ts_enforcementactions
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> contact_ts_enforcementactions
 	{
 		get
 		{
@@ -4413,7 +4413,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_ts_incidentnotifications")]
-	public System.Collections.Generic.IEnumerable<Generated.ts_incidentnotification> contact_ts_incidentnotifications
+	public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> contact_ts_incidentnotifications
 	{
 		get
 		{
@@ -4426,7 +4426,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_ts_incidentupdates")]
-	public System.Collections.Generic.IEnumerable<Generated.ts_incidentupdate> contact_ts_incidentupdates
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> contact_ts_incidentupdates
 	{
 		get
 		{
@@ -4439,7 +4439,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_ts_interviews")]
-	public System.Collections.Generic.IEnumerable<Generated.ts_interview> contact_ts_interviews
+	public System.Collections.Generic.IEnumerable<global::ts_interview> contact_ts_interviews
 	{
 		get
 		{
@@ -4452,7 +4452,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contactinvoices_association")]
-	public System.Collections.Generic.IEnumerable<Generated.Invoice> contactinvoices_association
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Invoice> contactinvoices_association
 	{
 		get
 		{
@@ -4465,7 +4465,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contactleads_association")]
-	public System.Collections.Generic.IEnumerable<Generated.Lead> contactleads_association
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> contactleads_association
 	{
 		get
 		{
@@ -4478,7 +4478,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contactorders_association")]
-	public System.Collections.Generic.IEnumerable<Generated.SalesOrder> contactorders_association
+	public System.Collections.Generic.IEnumerable<DG.Some.Namespace.SalesOrder> contactorders_association
 	{
 		get
 		{
@@ -4491,7 +4491,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contactquotes_association")]
-	public System.Collections.Generic.IEnumerable<Generated.Quote> contactquotes_association
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Quote> contactquotes_association
 	{
 		get
 		{
@@ -4543,7 +4543,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlementcontacts_association")]
-	public System.Collections.Generic.IEnumerable<Generated.Entitlement> entitlementcontacts_association
+	public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Entitlement> entitlementcontacts_association
 	{
 		get
 		{
@@ -4556,7 +4556,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("incident_customer_contacts")]
-	public System.Collections.Generic.IEnumerable<Generated.Incident> incident_customer_contacts
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> incident_customer_contacts
 	{
 		get
 		{
@@ -4569,7 +4569,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("invoice_customer_contacts")]
-	public System.Collections.Generic.IEnumerable<Generated.Invoice> invoice_customer_contacts
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Invoice> invoice_customer_contacts
 	{
 		get
 		{
@@ -4582,7 +4582,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lead_customer_contacts")]
-	public System.Collections.Generic.IEnumerable<Generated.Lead> lead_customer_contacts
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> lead_customer_contacts
 	{
 		get
 		{
@@ -4595,7 +4595,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lead_parent_contact")]
-	public System.Collections.Generic.IEnumerable<Generated.Lead> lead_parent_contact
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> lead_parent_contact
 	{
 		get
 		{
@@ -4665,7 +4665,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msa_managingpartnerid")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msa_contact_managingpartner")]
-	public Generated.Account msa_contact_managingpartner
+	public DRASALOR.Plugins.Account msa_contact_managingpartner
 	{
 		get
 		{
@@ -4678,7 +4678,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_contact_msdyn_rma_RequestedByContact")]
-	public System.Collections.Generic.IEnumerable<Generated.msdyn_rma> msdyn_contact_msdyn_rma_RequestedByContact
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_rma> msdyn_contact_msdyn_rma_RequestedByContact
 	{
 		get
 		{
@@ -4691,7 +4691,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_contact_msdyn_workorder_ReportedByContact")]
-	public System.Collections.Generic.IEnumerable<Generated.msdyn_workorder> msdyn_contact_msdyn_workorder_ReportedByContact
+	public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_contact_msdyn_workorder_ReportedByContact
 	{
 		get
 		{
@@ -4704,7 +4704,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("opportunity_customer_contacts")]
-	public System.Collections.Generic.IEnumerable<Generated.Opportunity> opportunity_customer_contacts
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Services_XrmContext.Opportunity> opportunity_customer_contacts
 	{
 		get
 		{
@@ -4717,7 +4717,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("opportunity_parent_contact")]
-	public System.Collections.Generic.IEnumerable<Generated.Opportunity> opportunity_parent_contact
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Services_XrmContext.Opportunity> opportunity_parent_contact
 	{
 		get
 		{
@@ -4730,7 +4730,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("order_customer_contacts")]
-	public System.Collections.Generic.IEnumerable<Generated.SalesOrder> order_customer_contacts
+	public System.Collections.Generic.IEnumerable<DG.Some.Namespace.SalesOrder> order_customer_contacts
 	{
 		get
 		{
@@ -4743,7 +4743,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_Finding_VerbalWarningGivenTo_Contact")]
-	public System.Collections.Generic.IEnumerable<Generated.ovs_Finding> ovs_Finding_VerbalWarningGivenTo_Contact
+	public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ovs_Finding_VerbalWarningGivenTo_Contact
 	{
 		get
 		{
@@ -4757,7 +4757,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("defaultpricelevelid")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("price_level_contacts")]
-	public Generated.PriceLevel price_level_contacts
+	public DG.XrmContext.PriceLevel price_level_contacts
 	{
 		get
 		{
@@ -4770,7 +4770,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("qm_contact_workorder")]
-	public System.Collections.Generic.IEnumerable<Generated.msdyn_workorder> qm_contact_workorder
+	public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> qm_contact_workorder
 	{
 		get
 		{
@@ -4783,7 +4783,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("quote_customer_contacts")]
-	public System.Collections.Generic.IEnumerable<Generated.Quote> quote_customer_contacts
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Quote> quote_customer_contacts
 	{
 		get
 		{
@@ -4824,7 +4824,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_contacts")]
-	public Generated.Team team_contacts
+	public DG.Tsis.XrmContext.Team team_contacts
 	{
 		get
 		{
@@ -4838,7 +4838,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("transactioncurrencyid")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("transactioncurrency_contact")]
-	public Generated.TransactionCurrency transactioncurrency_contact
+	public DRASALOR.Context.TransactionCurrency transactioncurrency_contact
 	{
 		get
 		{
@@ -4851,7 +4851,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Contact_Incident_Incident")]
-	public System.Collections.Generic.IEnumerable<Generated.Incident> ts_Contact_Incident_Incident
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> ts_Contact_Incident_Incident
 	{
 		get
 		{
@@ -4864,7 +4864,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Contact_msdyn_workorder_msdyn_workorder")]
-	public System.Collections.Generic.IEnumerable<Generated.msdyn_workorder> ts_Contact_msdyn_workorder_msdyn_workorder
+	public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_Contact_msdyn_workorder_msdyn_workorder
 	{
 		get
 		{
@@ -4877,7 +4877,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Contact_ts_securityincident_ts_securityin")]
-	public System.Collections.Generic.IEnumerable<Generated.ts_securityincident> ts_Contact_ts_securityincident_ts_securityin
+	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_securityincident> ts_Contact_ts_securityincident_ts_securityin
 	{
 		get
 		{
@@ -4890,7 +4890,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_contact_msdyn_workorder_Contact")]
-	public System.Collections.Generic.IEnumerable<Generated.msdyn_workorder> ts_contact_msdyn_workorder_Contact
+	public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_contact_msdyn_workorder_Contact
 	{
 		get
 		{
@@ -4903,7 +4903,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_contact_ovs_finding_Contact")]
-	public System.Collections.Generic.IEnumerable<Generated.ovs_Finding> ts_contact_ovs_finding_Contact
+	public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_contact_ovs_finding_Contact
 	{
 		get
 		{
@@ -4929,7 +4929,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_contact_ts_operationcontact_contact")]
-	public System.Collections.Generic.IEnumerable<Generated.ts_operationcontact> ts_contact_ts_operationcontact_contact
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_operationcontact> ts_contact_ts_operationcontact_contact
 	{
 		get
 		{
@@ -4942,7 +4942,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_enforcementaction_Verbalwarninggivento")]
-	public System.Collections.Generic.IEnumerable<Generated.ts_enforcementaction> ts_ts_enforcementaction_Verbalwarninggivento
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> ts_ts_enforcementaction_Verbalwarninggivento
 	{
 		get
 		{
@@ -4955,7 +4955,7 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_enforcementaction_Writtenwarningsentto")]
-	public System.Collections.Generic.IEnumerable<Generated.ts_enforcementaction> ts_ts_enforcementaction_Writtenwarningsentto
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> ts_ts_enforcementaction_Writtenwarningsentto
 	{
 		get
 		{

@@ -11,6 +11,30 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using DG.XrmContext;
+using CYDETEC.DRASALOR.Plugins;
+using DG;
+using DG.Normetia.Class.Plugins;
+using DG.Some.Namespace;
+using DG.Tools.XrmContext;
+using DG.Tools.XrmMockup.EarlyBound;
+using DG.Tsis.XrmContext;
+using DG.Xrm;
+using DG.XrmContext.Services_XrmContext;
+using DG.XrmContext_QY_DEV;
+using DG.XrmFramework.BusinessDomain.ServiceContext;
+using DG.XrmPluginCore.References.Connection;
+using DRASALOR.Context;
+using DRASALOR.Plugins;
+using DRASALOR.Plugins.Entities;
+using DRASALOR.Plugins.Workspace;
+using Generated;
+using Ovs;
+using Plugins.Generated;
+using TSIS_2_Plugins;
+using Xrm;
+using XrmContext;
+using XrmContext.XrmEntities;
+using XrmGeneratedModel;
 namespace Plugins
 {
     #region Entities
@@ -569,7 +593,7 @@ namespace Plugins
 		/// Used to synchronize connection records between multiple mobile devices.
 		/// </summary>
 		[AttributeLogicalName("msft_datastate"), DisplayName("msft_DataState")]
-		public msft_datastate? msft_DataState 
+		public DG.Some.Namespace.msft_datastate? msft_DataState 
 		{
 			// Read-only. Nothing in this class ever writes it.
 			get

@@ -1,3 +1,4 @@
+using DRASALOR.Plugins;
 namespace Services
 {
 	/// <summary>
@@ -444,7 +445,7 @@ namespace Services
 		/// N:1, business_unit_ts_findingsreport
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_findingsreport"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public Services.BusinessUnit business_unit_ts_findingsreport
+		public DG.XrmContext.BusinessUnit business_unit_ts_findingsreport
 		{
 			get
 			{
@@ -527,7 +528,7 @@ namespace Services
 		/// N:1, team_ts_findingsreport
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_findingsreport"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public Services.Team team_ts_findingsreport
+		public DG.Tsis.XrmContext.Team team_ts_findingsreport
 		{
 			get
 			{
@@ -543,7 +544,7 @@ namespace Services
 		/// N:1, ts_FindingsReport_Case_Incident
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_FindingsReport_Case_Incident"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_case")]
-		public Services.Incident ts_FindingsReport_Case_Incident
+		public DG.XrmContext.Incident ts_FindingsReport_Case_Incident
 		{
 			get
 			{
@@ -559,7 +560,7 @@ namespace Services
 		/// 1:N, ts_FindingsReport_ovs_Finding_ovs_Finding
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_FindingsReport_ovs_Finding_ovs_Finding")]
-		public System.Collections.Generic.IEnumerable<Services.ovs_Finding> ts_FindingsReport_ovs_Finding_ovs_Finding
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_FindingsReport_ovs_Finding_ovs_Finding
 		{
 			get
 			{
@@ -575,7 +576,7 @@ namespace Services
 		/// 1:N, ts_FindingsReport_ts_File_ts_File
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_FindingsReport_ts_File_ts_File")]
-		public System.Collections.Generic.IEnumerable<Services.ts_File> ts_FindingsReport_ts_File_ts_File
+		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.ts_File> ts_FindingsReport_ts_File_ts_File
 		{
 			get
 			{
@@ -591,7 +592,7 @@ namespace Services
 		/// 1:N, ts_findingsreport_SyncErrors
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_findingsreport_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<Services.SyncError> ts_findingsreport_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_findingsreport_SyncErrors
 		{
 			get
 			{

@@ -7,7 +7,7 @@ namespace TSIS_2_Plugins
 	/// 
 	/// </summary>
 	[global::System.Runtime.Serialization.DataContractAttribute(), global::System.Diagnostics.DebuggerDisplayAttribute("{DebuggerDisplay,nq}"), global::Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_incidenttypeproduct")]
-	public class msdyn_incidenttypeproduct : DG.XrmContext.ExtendedEntity<TSIS_2_Plugins.msdyn_incidenttypeproductState, TSIS_2_Plugins.msdyn_incidenttypeproduct_statuscode>
+	public class msdyn_incidenttypeproduct : DG.XrmContext.ExtendedEntity<DG.XrmContext.msdyn_incidenttypeproductState, DG.XrmContext.msdyn_incidenttypeproduct_statuscode>
 	{
 		/// <summary>
 		/// This is the logical name used by both constructors and by the EntityLogicalName
@@ -484,7 +484,7 @@ namespace TSIS_2_Plugins
 		/// Status of the Incident Type Product
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode"), global::System.ComponentModel.DisplayName("Status")]
-		public TSIS_2_Plugins.msdyn_incidenttypeproductState? statecode
+		public DG.XrmContext.msdyn_incidenttypeproductState? statecode
 		{
 			get
 			{
@@ -505,7 +505,7 @@ namespace TSIS_2_Plugins
 		/// Reason for the status of the Incident Type Product
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode"), global::System.ComponentModel.DisplayName("Status Reason")]
-		public TSIS_2_Plugins.msdyn_incidenttypeproduct_statuscode? statuscode
+		public DG.XrmContext.msdyn_incidenttypeproduct_statuscode? statuscode
 		{
 			get
 			{
@@ -524,7 +524,7 @@ namespace TSIS_2_Plugins
 		/// N:1 Association for ties betweem entities and business units
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_msdyn_incidenttypeproduct"), global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public TSIS_2_Plugins.BusinessUnit business_unit_msdyn_incidenttypeproduct
+		public DG.XrmContext.BusinessUnit business_unit_msdyn_incidenttypeproduct
 		{
 			get
 			{
@@ -611,7 +611,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_ActivityPointers'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_ActivityPointers")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.ActivityPointer> msdyn_incidenttypeproduct_ActivityPointers
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> msdyn_incidenttypeproduct_ActivityPointers
 		{
 			get
 			{
@@ -648,7 +648,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_Appointments'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_Appointments")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.Appointment> msdyn_incidenttypeproduct_Appointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> msdyn_incidenttypeproduct_Appointments
 		{
 			get
 			{
@@ -664,7 +664,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_Emails'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_Emails")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.Email> msdyn_incidenttypeproduct_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> msdyn_incidenttypeproduct_Emails
 		{
 			get
 			{
@@ -680,7 +680,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_PhoneCalls'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_PhoneCalls")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.PhoneCall> msdyn_incidenttypeproduct_PhoneCalls
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> msdyn_incidenttypeproduct_PhoneCalls
 		{
 			get
 			{
@@ -696,7 +696,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_RecurringAppointmentMasters'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_RecurringAppointmentMasters")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.RecurringAppointmentMaster> msdyn_incidenttypeproduct_RecurringAppointmentMasters
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> msdyn_incidenttypeproduct_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -712,7 +712,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_ServiceAppointments'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_ServiceAppointments")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.ServiceAppointment> msdyn_incidenttypeproduct_ServiceAppointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> msdyn_incidenttypeproduct_ServiceAppointments
 		{
 			get
 			{
@@ -728,7 +728,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_SyncErrors'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.SyncError> msdyn_incidenttypeproduct_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_incidenttypeproduct_SyncErrors
 		{
 			get
 			{
@@ -744,7 +744,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_Tasks'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_Tasks")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.Task> msdyn_incidenttypeproduct_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> msdyn_incidenttypeproduct_Tasks
 		{
 			get
 			{
@@ -760,7 +760,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_connections1'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_connections1")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.Connection> msdyn_incidenttypeproduct_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_incidenttypeproduct_connections1
 		{
 			get
 			{
@@ -779,7 +779,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_connections2'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_connections2")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.Connection> msdyn_incidenttypeproduct_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_incidenttypeproduct_connections2
 		{
 			get
 			{
@@ -795,7 +795,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_msdyn_bookingalerts'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.msdyn_bookingalert> msdyn_incidenttypeproduct_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_incidenttypeproduct_msdyn_bookingalerts
 		{
 			get
 			{
@@ -811,7 +811,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_msfp_alerts'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_msfp_alerts")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.msfp_alert> msdyn_incidenttypeproduct_msfp_alerts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> msdyn_incidenttypeproduct_msfp_alerts
 		{
 			get
 			{
@@ -827,7 +827,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_ts_enforcementactions'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_ts_enforcementactions")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.ts_enforcementaction> msdyn_incidenttypeproduct_ts_enforcementactions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> msdyn_incidenttypeproduct_ts_enforcementactions
 		{
 			get
 			{
@@ -843,7 +843,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_ts_incidentnotifications'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.ts_incidentnotification> msdyn_incidenttypeproduct_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_incidenttypeproduct_ts_incidentnotifications
 		{
 			get
 			{
@@ -859,7 +859,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_ts_incidentupdates'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_ts_incidentupdates")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.ts_incidentupdate> msdyn_incidenttypeproduct_ts_incidentupdates
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> msdyn_incidenttypeproduct_ts_incidentupdates
 		{
 			get
 			{
@@ -875,7 +875,7 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_ts_interviews'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.ts_interview> msdyn_incidenttypeproduct_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_incidenttypeproduct_ts_interviews
 		{
 			get
 			{
@@ -892,7 +892,7 @@ namespace TSIS_2_Plugins
 		/// N:1 Association for msdyn_incidenttypeproduct and msdyn_incidenttype
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_incidenttype_msdyn_incidenttypeproduct_IncidentType"), global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_incidenttype")]
-		public TSIS_2_Plugins.msdyn_incidenttype msdyn_msdyn_incidenttype_msdyn_incidenttypeproduct_IncidentType
+		public global::msdyn_incidenttype msdyn_msdyn_incidenttype_msdyn_incidenttypeproduct_IncidentType
 		{
 			get
 			{
@@ -912,7 +912,7 @@ namespace TSIS_2_Plugins
 		/// N:1 Association for msdyn_incidenttypeproduct and Product
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_product_msdyn_incidenttypeproduct_Product"), global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_product")]
-		public TSIS_2_Plugins.Product msdyn_product_msdyn_incidenttypeproduct_Product
+		public DG.XrmContext.Product msdyn_product_msdyn_incidenttypeproduct_Product
 		{
 			get
 			{
@@ -931,7 +931,7 @@ namespace TSIS_2_Plugins
 		/// N:1 Association for msdyn_incidenttypeproduct and UoM
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_uom_msdyn_incidenttypeproduct_Unit"), global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_unit")]
-		public TSIS_2_Plugins.UoM msdyn_uom_msdyn_incidenttypeproduct_Unit
+		public DRASALOR.Plugins.UoM msdyn_uom_msdyn_incidenttypeproduct_Unit
 		{
 			get
 			{
@@ -948,7 +948,7 @@ namespace TSIS_2_Plugins
 		/// N:1 Association for msdyn_incidenttypeproduct and Team
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_incidenttypeproduct"), global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public TSIS_2_Plugins.Team team_msdyn_incidenttypeproduct
+		public DG.Tsis.XrmContext.Team team_msdyn_incidenttypeproduct
 		{
 			get
 			{

@@ -1,3 +1,6 @@
+using DG.XrmContext;
+using DRASALOR.Plugins;
+using Plugins.Generated;
 #pragma warning disable CS1591
 #pragma warning disable CS1734
 namespace Xrm
@@ -1368,7 +1371,7 @@ namespace Xrm
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("TransactionCurrency_knowledgearticle")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("transactioncurrencyid")]
-		public Xrm.TransactionCurrency TransactionCurrency_knowledgearticle
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_knowledgearticle
 		{
 			get
 			{
@@ -1387,7 +1390,7 @@ namespace Xrm
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("business_unit_knowledgearticle")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owningbusinessunit")]
-		public Xrm.BusinessUnit business_unit_knowledgearticle
+		public DG.XrmContext.BusinessUnit business_unit_knowledgearticle
 		{
 			get
 			{
@@ -1422,7 +1425,7 @@ namespace Xrm
 		/// 1:N, 'knowledgearticle_CampaignResponses'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_CampaignResponses")]
-		public System.Collections.Generic.IEnumerable<Xrm.CampaignResponse> knowledgearticle_CampaignResponses
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignResponse> knowledgearticle_CampaignResponses
 		{
 			get
 			{
@@ -1452,7 +1455,7 @@ namespace Xrm
 		/// N:N, 'knowledgearticle_Teams'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_Teams")]
-		public System.Collections.Generic.IEnumerable<Xrm.Team> knowledgearticle_Teams
+		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Team> knowledgearticle_Teams
 		{
 			get
 			{
@@ -1467,7 +1470,7 @@ namespace Xrm
 		/// N:N, 'knowledgearticle_activity_parties'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_activity_parties")]
-		public System.Collections.Generic.IEnumerable<Xrm.ActivityParty> knowledgearticle_activity_parties
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> knowledgearticle_activity_parties
 		{
 			get
 			{
@@ -1482,7 +1485,7 @@ namespace Xrm
 		/// N:N, 'knowledgearticle_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_connections1")]
-		public System.Collections.Generic.IEnumerable<Xrm.Connection> knowledgearticle_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> knowledgearticle_connections1
 		{
 			get
 			{
@@ -1499,7 +1502,7 @@ namespace Xrm
 		/// N:N, 'knowledgearticle_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_connections2")]
-		public System.Collections.Generic.IEnumerable<Xrm.Connection> knowledgearticle_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> knowledgearticle_connections2
 		{
 			get
 			{
@@ -1516,7 +1519,7 @@ namespace Xrm
 		/// 1:N, 'knowledgearticle_msdyn_bookingalerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<Xrm.msdyn_bookingalert> knowledgearticle_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> knowledgearticle_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1531,7 +1534,7 @@ namespace Xrm
 		/// 1:N, 'knowledgearticle_msfp_alerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_msfp_alerts")]
-		public System.Collections.Generic.IEnumerable<Xrm.msfp_alert> knowledgearticle_msfp_alerts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> knowledgearticle_msfp_alerts
 		{
 			get
 			{
@@ -1564,7 +1567,7 @@ namespace Xrm
 		/// 1:N, 'knowledgearticle_ts_enforcementactions'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_ts_enforcementactions")]
-		public System.Collections.Generic.IEnumerable<Xrm.ts_enforcementaction> knowledgearticle_ts_enforcementactions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> knowledgearticle_ts_enforcementactions
 		{
 			get
 			{
@@ -1579,7 +1582,7 @@ namespace Xrm
 		/// 1:N, 'knowledgearticle_ts_incidentnotifications'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<Xrm.ts_incidentnotification> knowledgearticle_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> knowledgearticle_ts_incidentnotifications
 		{
 			get
 			{
@@ -1594,7 +1597,7 @@ namespace Xrm
 		/// 1:N, 'knowledgearticle_ts_incidentupdates'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_ts_incidentupdates")]
-		public System.Collections.Generic.IEnumerable<Xrm.ts_incidentupdate> knowledgearticle_ts_incidentupdates
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> knowledgearticle_ts_incidentupdates
 		{
 			get
 			{
@@ -1609,7 +1612,7 @@ namespace Xrm
 		/// 1:N, 'knowledgearticle_ts_interviews'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<Xrm.ts_interview> knowledgearticle_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> knowledgearticle_ts_interviews
 		{
 			get
 			{
@@ -1705,7 +1708,7 @@ namespace Xrm
 		/// N:N, 'msdyn_msdyn_customerasset_knowledgearticle'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_knowledgearticle")]
-		public System.Collections.Generic.IEnumerable<Xrm.msdyn_customerasset> msdyn_msdyn_customerasset_knowledgearticle
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Workspace.msdyn_customerasset> msdyn_msdyn_customerasset_knowledgearticle
 		{
 			get
 			{
@@ -1720,7 +1723,7 @@ namespace Xrm
 		/// N:N, 'msdyn_msdyn_incidenttype_knowledgearticle'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_incidenttype_knowledgearticle")]
-		public System.Collections.Generic.IEnumerable<Xrm.msdyn_incidenttype> msdyn_msdyn_incidenttype_knowledgearticle
+		public System.Collections.Generic.IEnumerable<global::msdyn_incidenttype> msdyn_msdyn_incidenttype_knowledgearticle
 		{
 			get
 			{
@@ -1735,7 +1738,7 @@ namespace Xrm
 		/// N:N, 'msdyn_msdyn_workorder_knowledgearticle'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_workorder_knowledgearticle")]
-		public System.Collections.Generic.IEnumerable<Xrm.msdyn_workorder> msdyn_msdyn_workorder_knowledgearticle
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_msdyn_workorder_knowledgearticle
 		{
 			get
 			{
@@ -1750,7 +1753,7 @@ namespace Xrm
 		/// N:N, 'msdyn_ovs_finding_knowledgearticle'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_ovs_finding_knowledgearticle")]
-		public System.Collections.Generic.IEnumerable<Xrm.ovs_Finding> msdyn_ovs_finding_knowledgearticle
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> msdyn_ovs_finding_knowledgearticle
 		{
 			get
 			{
@@ -1765,7 +1768,7 @@ namespace Xrm
 		/// N:N, 'msdyn_ovs_operation_knowledgearticle'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_ovs_operation_knowledgearticle")]
-		public System.Collections.Generic.IEnumerable<Xrm.ovs_operation> msdyn_ovs_operation_knowledgearticle
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> msdyn_ovs_operation_knowledgearticle
 		{
 			get
 			{
@@ -1780,7 +1783,7 @@ namespace Xrm
 		/// N:N, 'msdyn_product_knowledgearticle'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_product_knowledgearticle")]
-		public System.Collections.Generic.IEnumerable<Xrm.Product> msdyn_product_knowledgearticle
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Product> msdyn_product_knowledgearticle
 		{
 			get
 			{
@@ -1811,7 +1814,7 @@ namespace Xrm
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("team_knowledgearticle")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
-		public Xrm.Team team_knowledgearticle
+		public DG.Tsis.XrmContext.Team team_knowledgearticle
 		{
 			get
 			{

@@ -443,7 +443,7 @@ namespace XrmContext
 		/// 1:N, 'qm_tylegislationtype_SyncErrors'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("qm_tylegislationtype_SyncErrors")]
-		public global::System.Collections.Generic.IEnumerable<global::XrmContext.SyncError> qm_tylegislationtype_SyncErrors
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.SyncError> qm_tylegislationtype_SyncErrors
 		{
 			get
 			{
@@ -461,7 +461,7 @@ namespace XrmContext
 		/// 1:N, 'qm_tylegislationtype_rclegislation'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("qm_tylegislationtype_rclegislation")]
-		public global::System.Collections.Generic.IEnumerable<global::XrmContext.qm_rclegislation> qm_tylegislationtype_rclegislation
+		public global::System.Collections.Generic.IEnumerable<global::DG.Normetia.Class.Plugins.qm_rclegislation> qm_tylegislationtype_rclegislation
 		{
 			get
 			{
@@ -477,7 +477,7 @@ namespace XrmContext
 		/// 1:N, 'ts_msdyn_workorderservicetask_legislationtyp'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_workorderservicetask_legislationtyp")]
-		public global::System.Collections.Generic.IEnumerable<global::XrmContext.msdyn_workorderservicetask> ts_msdyn_workorderservicetask_legislationtyp
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_msdyn_workorderservicetask_legislationtyp
 		{
 			get
 			{

@@ -1,3 +1,4 @@
+using DRASALOR.Plugins;
 namespace XrmContext
 {
 	/// <summary>
@@ -399,7 +400,7 @@ namespace XrmContext
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_blockedfileextensionsforcanvasapps")]
-		public XrmContext.BusinessUnit business_unit_ts_blockedfileextensionsforcanvasapps
+		public DG.XrmContext.BusinessUnit business_unit_ts_blockedfileextensionsforcanvasapps
 		{
 			// Reads the related business unit only when it was loaded with the record; it does not
 			// query the service by itself.
@@ -488,7 +489,7 @@ namespace XrmContext
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_blockedfileextensionsforcanvasapps")]
-		public XrmContext.Team team_ts_blockedfileextensionsforcanvasapps
+		public DG.Tsis.XrmContext.Team team_ts_blockedfileextensionsforcanvasapps
 		{
 			get
 			{
@@ -504,7 +505,7 @@ namespace XrmContext
 		/// 1:N, 'ts_blockedfileextensionsforcanvasapps_SyncErrors'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_blockedfileextensionsforcanvasapps_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<XrmContext.SyncError> ts_blockedfileextensionsforcanvasapps_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_blockedfileextensionsforcanvasapps_SyncErrors
 		{
 			// One-to-many: yields the related sync error records that were loaded into this
 			// instance, not a fresh query.

@@ -1,10 +1,11 @@
+using DG.XrmPluginCore.References.CampaignActivity;
 namespace XrmGeneratedModel
 {
 	/// <summary>
 	/// &#xD;&#xA;									Campaign activities record the communication plan or channels used in a campaign to create awareness about a specific marketing message or incentive.
 	/// </summary>
 	[System.Runtime.Serialization.DataContractAttribute(), Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("campaignactivity"), System.Diagnostics.DebuggerDisplayAttribute(@"{DebuggerDisplay,nq}")]
-	public class CampaignActivity : DG.XrmContext.ExtendedEntity<XrmGeneratedModel.CampaignActivityState, CampaignActivity_StatusCode>
+	public class CampaignActivity : DG.XrmContext.ExtendedEntity<DG.XrmPluginCore.References.CampaignActivity.CampaignActivityState, CampaignActivity_StatusCode>
 	{
 		/// <summary>
 		/// Default Constructor.
@@ -199,7 +200,7 @@ namespace XrmGeneratedModel
 		/// Shows the blind carbon copy (BCC) recipients for an email activity.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("bcc"), System.ComponentModel.DisplayName("BCC")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityParty> Bcc
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> Bcc
 		{
 			get
 			{
@@ -264,7 +265,7 @@ namespace XrmGeneratedModel
 		/// Shows the email addresses of 'Other' recipients copied in for an email campaign activity.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("cc"), System.ComponentModel.DisplayName("CC")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityParty> Cc
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> Cc
 		{
 			get
 			{
@@ -280,7 +281,7 @@ namespace XrmGeneratedModel
 		/// Select the means by which the campaign activity will be carried out. Example: Direct Mail.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("channeltypecode"), System.ComponentModel.DisplayName("Channel")]
-		public XrmGeneratedModel.CampaignActivity_ChannelTypeCode? ChannelTypeCode
+		public DG.XrmPluginCore.References.CampaignActivity.CampaignActivity_ChannelTypeCode? ChannelTypeCode
 		{
 			get
 			{
@@ -298,7 +299,7 @@ namespace XrmGeneratedModel
 		/// Community value
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("community"), System.ComponentModel.DisplayName("Social Channel")]
-		public XrmGeneratedModel.socialprofile_community? Community
+		public DRASALOR.Plugins.socialprofile_community? Community
 		{
 			get
 			{
@@ -352,7 +353,7 @@ namespace XrmGeneratedModel
 		/// Shows the customers who are associated with the campaign activity.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("customers"), System.ComponentModel.DisplayName("Customers")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityParty> Customers
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> Customers
 		{
 			get
 			{
@@ -380,7 +381,7 @@ namespace XrmGeneratedModel
 		/// Select the delivery priority of the campaign for scheduling purposes. Example: High.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("deliveryprioritycode"), System.ComponentModel.DisplayName("Delivery Priority")]
-		public XrmGeneratedModel.activitypointer_deliveryprioritycode? DeliveryPriorityCode
+		public DG.XrmContext.activitypointer_deliveryprioritycode? DeliveryPriorityCode
 		{
 			get
 			{
@@ -492,7 +493,7 @@ namespace XrmGeneratedModel
 		/// Shows the sender of the activity (either system user or queue).
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("from"), System.ComponentModel.DisplayName("From")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityParty> From
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> From
 		{
 			get
 			{
@@ -541,7 +542,7 @@ namespace XrmGeneratedModel
 		/// Shows whether the activity is a single instance of a recurring series, a master activity describing the common information for the entire series, or neither, meaning the activity is not part of a series.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("instancetypecode"), System.ComponentModel.DisplayName("Recurring Instance Type")]
-		public XrmGeneratedModel.CampaignActivity_InstanceTypeCode? InstanceTypeCode
+		public DG.XrmPluginCore.References.CampaignActivity.CampaignActivity_InstanceTypeCode? InstanceTypeCode
 		{
 			get
 			{
@@ -695,7 +696,7 @@ namespace XrmGeneratedModel
 		/// Shows the optional attendees for an appointment.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("optionalattendees"), System.ComponentModel.DisplayName("Optional Attendees")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityParty> OptionalAttendees
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> OptionalAttendees
 		{
 			get
 			{
@@ -711,7 +712,7 @@ namespace XrmGeneratedModel
 		/// Shows the organizer of the activity.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("organizer"), System.ComponentModel.DisplayName("Organizer")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityParty> Organizer
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> Organizer
 		{
 			get
 			{
@@ -797,7 +798,7 @@ namespace XrmGeneratedModel
 		/// Shows the partners (vendors). This field is to support the select connector functionality.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("partners"), System.ComponentModel.DisplayName("Outsource Vendors")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityParty> Partners
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> Partners
 		{
 			get
 			{
@@ -825,7 +826,7 @@ namespace XrmGeneratedModel
 		/// Select the importance of the campaign activity. Example: High.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("prioritycode"), System.ComponentModel.DisplayName("Priority")]
-		public XrmGeneratedModel.CampaignActivity_PriorityCode? PriorityCode
+		public DG.XrmPluginCore.References.CampaignActivity.CampaignActivity_PriorityCode? PriorityCode
 		{
 			get
 			{
@@ -876,7 +877,7 @@ namespace XrmGeneratedModel
 		/// Shows the required attendees for an appointment.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("requiredattendees"), System.ComponentModel.DisplayName("Required Attendees")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityParty> RequiredAttendees
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> RequiredAttendees
 		{
 			get
 			{
@@ -892,7 +893,7 @@ namespace XrmGeneratedModel
 		/// Shows the resources (facilities/equipment) required for the activity.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("resources"), System.ComponentModel.DisplayName("Resources")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityParty> Resources
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> Resources
 		{
 			get
 			{
@@ -1064,7 +1065,7 @@ namespace XrmGeneratedModel
 		/// Shows whether the campaign activity is open, completed, canceled, or scheduled. Completed and canceled campaign activities are read-only and can't be edited. Scheduled campaign activities are also read-only.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode"), System.ComponentModel.DisplayName("Status")]
-		public XrmGeneratedModel.CampaignActivityState? StateCode
+		public DG.XrmPluginCore.References.CampaignActivity.CampaignActivityState? StateCode
 		{
 			get
 			{
@@ -1083,7 +1084,7 @@ namespace XrmGeneratedModel
 		/// Reason for the status of the campaign activity.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode"), System.ComponentModel.DisplayName("Status Reason")]
-		public XrmGeneratedModel.CampaignActivity_StatusCode? StatusCode
+		public DG.XrmPluginCore.References.CampaignActivity.CampaignActivity_StatusCode? StatusCode
 		{
 			get
 			{
@@ -1152,7 +1153,7 @@ namespace XrmGeneratedModel
 		/// Shows the recipients of the activity.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("to"), System.ComponentModel.DisplayName("To")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityParty> To
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> To
 		{
 			get
 			{
@@ -1196,7 +1197,7 @@ namespace XrmGeneratedModel
 		/// Select the type of campaign activity. Example: Event.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("typecode"), System.ComponentModel.DisplayName("Type")]
-		public XrmGeneratedModel.CampaignActivity_TypeCode? TypeCode
+		public DG.XrmPluginCore.References.CampaignActivity.CampaignActivity_TypeCode? TypeCode
 		{
 			get
 			{
@@ -1242,7 +1243,7 @@ namespace XrmGeneratedModel
 		/// 1:N, CampaignActivity_Accounts
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_Accounts")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.Account> CampaignActivity_Accounts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Account> CampaignActivity_Accounts
 		{
 			get
 			{
@@ -1260,7 +1261,7 @@ namespace XrmGeneratedModel
 		/// 1:N, CampaignActivity_ActivityPointers
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_ActivityPointers")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityPointer> CampaignActivity_ActivityPointers
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> CampaignActivity_ActivityPointers
 		{
 			get
 			{
@@ -1292,7 +1293,7 @@ namespace XrmGeneratedModel
 		/// 1:N, CampaignActivity_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_Appointments")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.Appointment> CampaignActivity_Appointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> CampaignActivity_Appointments
 		{
 			get
 			{
@@ -1308,7 +1309,7 @@ namespace XrmGeneratedModel
 		/// 1:N, CampaignActivity_Contacts
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_Contacts")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.Contact> CampaignActivity_Contacts
+		public System.Collections.Generic.IEnumerable<Generated.Contact> CampaignActivity_Contacts
 		{
 			get
 			{
@@ -1324,7 +1325,7 @@ namespace XrmGeneratedModel
 		/// 1:N, CampaignActivity_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_Emails")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.Email> CampaignActivity_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> CampaignActivity_Emails
 		{
 			get
 			{
@@ -1340,7 +1341,7 @@ namespace XrmGeneratedModel
 		/// 1:N, CampaignActivity_Leads
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_Leads")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.Lead> CampaignActivity_Leads
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> CampaignActivity_Leads
 		{
 			get
 			{
@@ -1356,7 +1357,7 @@ namespace XrmGeneratedModel
 		/// 1:N, CampaignActivity_Phonecalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_Phonecalls")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.PhoneCall> CampaignActivity_Phonecalls
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> CampaignActivity_Phonecalls
 		{
 			get
 			{
@@ -1372,7 +1373,7 @@ namespace XrmGeneratedModel
 		/// 1:N, CampaignActivity_RecurringAppointmentMasters
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_RecurringAppointmentMasters")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.RecurringAppointmentMaster> CampaignActivity_RecurringAppointmentMasters
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> CampaignActivity_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1388,7 +1389,7 @@ namespace XrmGeneratedModel
 		/// 1:N, CampaignActivity_SyncErrors
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.SyncError> CampaignActivity_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> CampaignActivity_SyncErrors
 		{
 			get
 			{
@@ -1404,7 +1405,7 @@ namespace XrmGeneratedModel
 		/// 1:N, CampaignActivity_Tasks
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_Tasks")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.Task> CampaignActivity_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> CampaignActivity_Tasks
 		{
 			get
 			{
@@ -1420,7 +1421,7 @@ namespace XrmGeneratedModel
 		/// 1:N, CampaignActivity_logs
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_logs")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.BulkOperationLog> CampaignActivity_logs
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BulkOperationLog> CampaignActivity_logs
 		{
 			get
 			{
@@ -1436,7 +1437,7 @@ namespace XrmGeneratedModel
 		/// N:1, Campaign_CampaignActivities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_CampaignActivities"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public XrmGeneratedModel.Campaign Campaign_CampaignActivities
+		public DG.Campaign Campaign_CampaignActivities
 		{
 			get
 			{
@@ -1454,7 +1455,7 @@ namespace XrmGeneratedModel
 		/// N:1, activity_pointer_campaignactivity
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("activity_pointer_campaignactivity"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activityid")]
-		public XrmGeneratedModel.ActivityPointer activity_pointer_campaignactivity
+		public DG.XrmContext.ActivityPointer activity_pointer_campaignactivity
 		{
 			get
 			{
@@ -1472,7 +1473,7 @@ namespace XrmGeneratedModel
 		/// N:1, bookableresourcebooking_CampaignActivities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("bookableresourcebooking_CampaignActivities"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public XrmGeneratedModel.BookableResourceBooking bookableresourcebooking_CampaignActivities
+		public DG.XrmContext.BookableResourceBooking bookableresourcebooking_CampaignActivities
 		{
 			get
 			{
@@ -1490,7 +1491,7 @@ namespace XrmGeneratedModel
 		/// N:1, business_unit_campaignactivity_activities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_campaignactivity_activities"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public XrmGeneratedModel.BusinessUnit business_unit_campaignactivity_activities
+		public DG.XrmContext.BusinessUnit business_unit_campaignactivity_activities
 		{
 			get
 			{
@@ -1506,7 +1507,7 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_CampaignResponses
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_CampaignResponses")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.CampaignResponse> campaignactivity_CampaignResponses
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignResponse> campaignactivity_CampaignResponses
 		{
 			get
 			{
@@ -1538,7 +1539,7 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_ServiceAppointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_ServiceAppointments")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ServiceAppointment> campaignactivity_ServiceAppointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> campaignactivity_ServiceAppointments
 		{
 			get
 			{
@@ -1554,7 +1555,7 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_activity_parties
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_activity_parties")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityParty> campaignactivity_activity_parties
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> campaignactivity_activity_parties
 		{
 			get
 			{
@@ -1572,7 +1573,7 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_activityparties
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_activityparties")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ActivityParty> campaignactivity_activityparties
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> campaignactivity_activityparties
 		{
 			get
 			{
@@ -1588,7 +1589,7 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_connections1
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_connections1")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.Connection> campaignactivity_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> campaignactivity_connections1
 		{
 			get
 			{
@@ -1606,7 +1607,7 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_connections2
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_connections2")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.Connection> campaignactivity_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> campaignactivity_connections2
 		{
 			get
 			{
@@ -1622,7 +1623,7 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_msdyn_bookingalerts
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.msdyn_bookingalert> campaignactivity_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> campaignactivity_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1638,7 +1639,7 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_msfp_alerts
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_msfp_alerts")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.msfp_alert> campaignactivity_msfp_alerts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> campaignactivity_msfp_alerts
 		{
 			get
 			{
@@ -1654,7 +1655,7 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_ts_enforcementactions
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_ts_enforcementactions")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ts_enforcementaction> campaignactivity_ts_enforcementactions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> campaignactivity_ts_enforcementactions
 		{
 			get
 			{
@@ -1670,7 +1671,7 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_ts_incidentnotifications
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ts_incidentnotification> campaignactivity_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> campaignactivity_ts_incidentnotifications
 		{
 			get
 			{
@@ -1686,7 +1687,7 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_ts_incidentupdates
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_ts_incidentupdates")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ts_incidentupdate> campaignactivity_ts_incidentupdates
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> campaignactivity_ts_incidentupdates
 		{
 			get
 			{
@@ -1702,7 +1703,7 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_ts_interviews
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.ts_interview> campaignactivity_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> campaignactivity_ts_interviews
 		{
 			get
 			{
@@ -1798,7 +1799,7 @@ namespace XrmGeneratedModel
 		/// N:1, team_campaignactivity
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_campaignactivity"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public XrmGeneratedModel.Team team_campaignactivity
+		public DG.Tsis.XrmContext.Team team_campaignactivity
 		{
 			get
 			{
@@ -1814,7 +1815,7 @@ namespace XrmGeneratedModel
 		/// N:1, transactioncurrency_campaignactivity
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("transactioncurrency_campaignactivity"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("transactioncurrencyid")]
-		public XrmGeneratedModel.TransactionCurrency transactioncurrency_campaignactivity
+		public DRASALOR.Context.TransactionCurrency transactioncurrency_campaignactivity
 		{
 			get
 			{

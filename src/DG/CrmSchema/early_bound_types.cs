@@ -12,6 +12,9 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using DG.XrmContext;
+using DG.Tsis.XrmContext;
+using DRASALOR.Plugins;
+using DRASALOR.Plugins.Entities;
 
 
 namespace DG.CrmSchema

@@ -10,6 +10,14 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
+using DG.Tsis.XrmContext;
+using DG.XrmContext_QY_DEV;
+using DRASALOR.Context;
+using DRASALOR.Plugins;
+using DRASALOR.Plugins.Entities;
+using Mibenix.DynamicsCrm.Plugins.XrmContext;
+using Ovs;
+using Plugins;
 namespace DG.Xrm
 {
 	#region Entities

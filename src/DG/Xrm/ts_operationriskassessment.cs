@@ -414,7 +414,7 @@ namespace DG.Xrm
         /// N:1, 'business_unit_ts_operationriskassessment'
         /// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_operationriskassessment"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DG.Xrm.BusinessUnit business_unit_ts_operationriskassessment
+		public DG.XrmContext.BusinessUnit business_unit_ts_operationriskassessment
 		{
 			get
 			{
@@ -494,7 +494,7 @@ namespace DG.Xrm
         /// N:1, 'team_ts_operationriskassessment'
         /// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_operationriskassessment"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.Xrm.Team team_ts_operationriskassessment
+		public DG.Tsis.XrmContext.Team team_ts_operationriskassessment
 		{
 			get
 			{
@@ -510,7 +510,7 @@ namespace DG.Xrm
         /// 1:N, 'ts_discretionaryresponse_riskassessment'
         /// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_discretionaryresponse_riskassessment")]
-		public System.Collections.Generic.IEnumerable<DG.Xrm.ts_discretionaryfactorresponse> ts_discretionaryresponse_riskassessment
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse> ts_discretionaryresponse_riskassessment
 		{
 			get
 			{
@@ -526,7 +526,7 @@ namespace DG.Xrm
         /// 1:N, 'ts_operationriskassessment_SyncErrors'
         /// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_operationriskassessment_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DG.Xrm.SyncError> ts_operationriskassessment_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_operationriskassessment_SyncErrors
 		{
 			get
 			{
@@ -542,7 +542,7 @@ namespace DG.Xrm
         /// N:1, 'ts_operationriskassessment_operation'
         /// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_operationriskassessment_operation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_operation")]
-		public DG.Xrm.ovs_operation ts_operationriskassessment_operation
+		public DG.Tools.XrmContext.ovs_operation ts_operationriskassessment_operation
 		{
 			get
 			{
@@ -558,7 +558,7 @@ namespace DG.Xrm
         /// 1:N, 'ts_riskcriteriaresponse_operationriskassessm'
         /// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_riskcriteriaresponse_operationriskassessm")]
-		public System.Collections.Generic.IEnumerable<DG.Xrm.ts_riskcriteriaresponse> ts_riskcriteriaresponse_operationriskassessm
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse> ts_riskcriteriaresponse_operationriskassessm
 		{
 			get
 			{

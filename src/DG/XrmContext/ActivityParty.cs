@@ -1,4 +1,5 @@
 using System;
+using DG.Some.Namespace;
 
 namespace DG.XrmContext
 {
@@ -384,7 +385,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("partyid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("account_activity_parties")]
-		public DG.XrmContext.Account account_activity_parties
+		public DRASALOR.Plugins.Account account_activity_parties
 		{
 			get
 			{
@@ -435,7 +436,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("partyid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_activity_parties")]
-		public DG.XrmContext.Campaign campaign_activity_parties
+		public DG.Campaign campaign_activity_parties
 		{
 			get
 			{
@@ -452,7 +453,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activityid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_activity_parties")]
-		public DG.XrmContext.CampaignActivity campaignactivity_activity_parties
+		public XrmGeneratedModel.CampaignActivity campaignactivity_activity_parties
 		{
 			get
 			{
@@ -469,7 +470,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("partyid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_activityparties")]
-		public DG.XrmContext.CampaignActivity campaignactivity_activityparties
+		public XrmGeneratedModel.CampaignActivity campaignactivity_activityparties
 		{
 			get
 			{
@@ -503,7 +504,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("partyid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_activity_parties")]
-		public DG.XrmContext.Contact contact_activity_parties
+		public Generated.Contact contact_activity_parties
 		{
 			get
 			{
@@ -537,7 +538,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activityid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("email_activity_parties")]
-		public DG.XrmContext.Email email_activity_parties
+		public DRASALOR.Plugins.Email email_activity_parties
 		{
 			get
 			{
@@ -554,7 +555,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("partyid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ActivityParties")]
-		public DG.XrmContext.Entitlement entitlement_ActivityParties
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_ActivityParties
 		{
 			get
 			{
@@ -605,7 +606,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("partyid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("invoice_activity_parties")]
-		public DG.XrmContext.Invoice invoice_activity_parties
+		public DRASALOR.Plugins.Invoice invoice_activity_parties
 		{
 			get
 			{
@@ -622,7 +623,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("partyid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("knowledgearticle_activity_parties")]
-		public DG.XrmContext.KnowledgeArticle knowledgearticle_activity_parties
+		public global::Xrm.KnowledgeArticle knowledgearticle_activity_parties
 		{
 			get
 			{
@@ -639,7 +640,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("partyid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lead_activity_parties")]
-		public DG.XrmContext.Lead lead_activity_parties
+		public DRASALOR.Plugins.Entities.Lead lead_activity_parties
 		{
 			get
 			{
@@ -656,7 +657,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activityid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookingalert_activity_parties")]
-		public DG.XrmContext.msdyn_bookingalert msdyn_bookingalert_activity_parties
+		public DRASALOR.Plugins.msdyn_bookingalert msdyn_bookingalert_activity_parties
 		{
 			get
 			{
@@ -690,7 +691,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("partyid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("opportunity_activity_parties")]
-		public DG.XrmContext.Opportunity opportunity_activity_parties
+		public DG.XrmContext.Services_XrmContext.Opportunity opportunity_activity_parties
 		{
 			get
 			{
@@ -775,7 +776,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("partyid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("salesorder_activity_parties")]
-		public DG.XrmContext.SalesOrder salesorder_activity_parties
+		public DG.Some.Namespace.SalesOrder salesorder_activity_parties
 		{
 			get
 			{
@@ -826,7 +827,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activityid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("task_activity_parties")]
-		public DG.XrmContext.Task task_activity_parties
+		public Plugins.Generated.Task task_activity_parties
 		{
 			get
 			{
@@ -860,7 +861,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activityid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_incidentnotification_activity_parties")]
-		public DG.XrmContext.ts_incidentnotification ts_incidentnotification_activity_parties
+		public CYDETEC.DRASALOR.Plugins.ts_incidentnotification ts_incidentnotification_activity_parties
 		{
 			get
 			{
@@ -894,7 +895,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("activityid"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_interview_activity_parties")]
-		public DG.XrmContext.ts_interview ts_interview_activity_parties
+		public global::ts_interview ts_interview_activity_parties
 		{
 			get
 			{

@@ -118,7 +118,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalNameAttribute("community"), DisplayNameAttribute(@"Social Channel")]
-        public DG.XrmContext.socialprofile_community? Community
+        public DRASALOR.Plugins.socialprofile_community? Community
 		{
 		    get
 		    {
@@ -517,7 +517,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalNameAttribute("msft_datastate"), DisplayNameAttribute(@"msft_DataState")]
-        public DG.XrmContext.msft_datastate? msft_DataState
+        public DG.Some.Namespace.msft_datastate? msft_DataState
 		{
 		    get
 		    {
@@ -533,7 +533,7 @@ namespace DG.XrmContext
 		/// N:1, 'Account_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Account_ActivityPointers")]
-		public DG.XrmContext.Account Account_ActivityPointers
+		public DRASALOR.Plugins.Account Account_ActivityPointers
 		{
 			// All the N:1 links tagged with "regardingobjectid" share that single lookup column.
 			// Setting one of them points the activity at that record type and replaces any
@@ -557,7 +557,7 @@ namespace DG.XrmContext
 		/// N:1, 'CampaignActivity_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("CampaignActivity_ActivityPointers")]
-		public DG.XrmContext.CampaignActivity CampaignActivity_ActivityPointers
+		public XrmGeneratedModel.CampaignActivity CampaignActivity_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("CampaignActivity_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.CampaignActivity>("CampaignActivity_ActivityPointers", null, value); }
@@ -567,7 +567,7 @@ namespace DG.XrmContext
 		/// N:1, 'Campaign_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Campaign_ActivityPointers")]
-		public DG.XrmContext.Campaign Campaign_ActivityPointers
+		public DG.Campaign Campaign_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.Campaign>("Campaign_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.Campaign>("Campaign_ActivityPointers", null, value); }
@@ -577,7 +577,7 @@ namespace DG.XrmContext
 		/// N:1, 'Contact_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Contact_ActivityPointers")]
-		public DG.XrmContext.Contact Contact_ActivityPointers
+		public Generated.Contact Contact_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.Contact>("Contact_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.Contact>("Contact_ActivityPointers", null, value); }
@@ -595,7 +595,7 @@ namespace DG.XrmContext
 
 		/// <summary>'CreatedActivity_BulkOperationLogs'</summary>
 		[RelationshipSchemaName("CreatedActivity_BulkOperationLogs")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.BulkOperationLog> CreatedActivity_BulkOperationLogs
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BulkOperationLog> CreatedActivity_BulkOperationLogs
 		{
 			get { return this.GetRelatedEntities<DG.XrmContext.BulkOperationLog>("CreatedActivity_BulkOperationLogs", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.BulkOperationLog>("CreatedActivity_BulkOperationLogs", null, value); }
@@ -615,7 +615,7 @@ namespace DG.XrmContext
 		/// N:1, 'Invoice_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Invoice_ActivityPointers")]
-		public DG.XrmContext.Invoice Invoice_ActivityPointers
+		public DRASALOR.Plugins.Invoice Invoice_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.Invoice>("Invoice_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.Invoice>("Invoice_ActivityPointers", null, value); }
@@ -625,7 +625,7 @@ namespace DG.XrmContext
 		/// N:1, 'KnowledgeArticle_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("KnowledgeArticle_ActivityPointers")]
-		public DG.XrmContext.KnowledgeArticle KnowledgeArticle_ActivityPointers
+		public global::Xrm.KnowledgeArticle KnowledgeArticle_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_ActivityPointers", null, value); }
@@ -635,7 +635,7 @@ namespace DG.XrmContext
 		/// N:1, 'Lead_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Lead_ActivityPointers")]
-		public DG.XrmContext.Lead Lead_ActivityPointers
+		public DRASALOR.Plugins.Entities.Lead Lead_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.Lead>("Lead_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.Lead>("Lead_ActivityPointers", null, value); }
@@ -645,7 +645,7 @@ namespace DG.XrmContext
 		/// N:1, 'Opportunity_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Opportunity_ActivityPointers")]
-		public DG.XrmContext.Opportunity Opportunity_ActivityPointers
+		public DG.XrmContext.Services_XrmContext.Opportunity Opportunity_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_ActivityPointers", null, value); }
@@ -665,7 +665,7 @@ namespace DG.XrmContext
 		/// N:1, 'SalesOrder_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("SalesOrder_ActivityPointers")]
-		public DG.XrmContext.SalesOrder SalesOrder_ActivityPointers
+		public DG.Some.Namespace.SalesOrder SalesOrder_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_ActivityPointers", null, value); }
@@ -675,7 +675,7 @@ namespace DG.XrmContext
 		/// N:1, 'TransactionCurrency_ActivityPointer'
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("TransactionCurrency_ActivityPointer")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_ActivityPointer
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_ActivityPointer
 		{
 			// Same column as TransactionCurrencyId, so setting either one affects the currency
 			// link.
@@ -693,7 +693,7 @@ namespace DG.XrmContext
 
 		/// <summary>'activity_pointer_BulkOperation_logs'</summary>
 		[RelationshipSchemaName("activity_pointer_BulkOperation_logs")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.BulkOperationLog> activity_pointer_BulkOperation_logs
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BulkOperationLog> activity_pointer_BulkOperation_logs
 		{
 			get { return this.GetRelatedEntities<DG.XrmContext.BulkOperationLog>("activity_pointer_BulkOperation_logs", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.BulkOperationLog>("activity_pointer_BulkOperation_logs", null, value); }
@@ -709,7 +709,7 @@ namespace DG.XrmContext
 
 		/// <summary>'activity_pointer_campaignactivity'</summary>
 		[RelationshipSchemaName("activity_pointer_campaignactivity")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignActivity> activity_pointer_campaignactivity
+		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.CampaignActivity> activity_pointer_campaignactivity
 		{
 			get { return this.GetRelatedEntities<DG.XrmContext.CampaignActivity>("activity_pointer_campaignactivity", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.CampaignActivity>("activity_pointer_campaignactivity", null, value); }
@@ -725,7 +725,7 @@ namespace DG.XrmContext
 
 		/// <summary>'activity_pointer_email'</summary>
 		[RelationshipSchemaName("activity_pointer_email")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> activity_pointer_email
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> activity_pointer_email
 		{
 			get { return this.GetRelatedEntities<DG.XrmContext.Email>("activity_pointer_email", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.Email>("activity_pointer_email", null, value); }
@@ -741,7 +741,7 @@ namespace DG.XrmContext
 
 		/// <summary>'activity_pointer_msdyn_bookingalert'</summary>
 		[RelationshipSchemaName("activity_pointer_msdyn_bookingalert")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> activity_pointer_msdyn_bookingalert
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> activity_pointer_msdyn_bookingalert
 		{
 			get { return this.GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("activity_pointer_msdyn_bookingalert", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("activity_pointer_msdyn_bookingalert", null, value); }
@@ -781,7 +781,7 @@ namespace DG.XrmContext
 
 		/// <summary>'activity_pointer_task'</summary>
 		[RelationshipSchemaName("activity_pointer_task")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> activity_pointer_task
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> activity_pointer_task
 		{
 			get { return this.GetRelatedEntities<DG.XrmContext.Task>("activity_pointer_task", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.Task>("activity_pointer_task", null, value); }
@@ -797,7 +797,7 @@ namespace DG.XrmContext
 
 		/// <summary>'activity_pointer_ts_incidentnotification'</summary>
 		[RelationshipSchemaName("activity_pointer_ts_incidentnotification")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> activity_pointer_ts_incidentnotification
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> activity_pointer_ts_incidentnotification
 		{
 			get { return this.GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("activity_pointer_ts_incidentnotification", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("activity_pointer_ts_incidentnotification", null, value); }
@@ -813,7 +813,7 @@ namespace DG.XrmContext
 
 		/// <summary>'activity_pointer_ts_interview'</summary>
 		[RelationshipSchemaName("activity_pointer_ts_interview")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> activity_pointer_ts_interview
+		public System.Collections.Generic.IEnumerable<global::ts_interview> activity_pointer_ts_interview
 		{
 			get { return this.GetRelatedEntities<DG.XrmContext.ts_interview>("activity_pointer_ts_interview", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.ts_interview>("activity_pointer_ts_interview", null, value); }
@@ -829,7 +829,7 @@ namespace DG.XrmContext
 
 		/// <summary>'activitypointer_connections1'</summary>
 		[RelationshipSchemaName("activitypointer_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> activitypointer_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> activitypointer_connections1
 		{
 			// connections1 and connections2 both lead to Connection records but are separate
 			// relationships. Each one is selected by its own schema name, so a link set through
@@ -840,7 +840,7 @@ namespace DG.XrmContext
 
 		/// <summary>'activitypointer_connections2'</summary>
 		[RelationshipSchemaName("activitypointer_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> activitypointer_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> activitypointer_connections2
 		{
 			get { return this.GetRelatedEntities<DG.XrmContext.Connection>("activitypointer_connections2", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.Connection>("activitypointer_connections2", null, value); }
@@ -872,7 +872,7 @@ namespace DG.XrmContext
 		/// N:1, 'entitlement_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("entitlement_ActivityPointers")]
-		public DG.XrmContext.Entitlement entitlement_ActivityPointers
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ActivityPointers", null, value); }
@@ -983,7 +983,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_customerasset_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_customerasset_ActivityPointers")]
-		public DG.XrmContext.msdyn_customerasset msdyn_customerasset_ActivityPointers
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_ActivityPointers", null, value); }
@@ -993,7 +993,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_fieldservicesetting_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_fieldservicesetting_ActivityPointers")]
-		public DG.XrmContext.msdyn_fieldservicesetting msdyn_fieldservicesetting_ActivityPointers
+		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ActivityPointers", null, value); }
@@ -1003,7 +1003,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_functionallocation_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_functionallocation_ActivityPointers")]
-		public DG.XrmContext.msdyn_FunctionalLocation msdyn_functionallocation_ActivityPointers
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_ActivityPointers", null, value); }
@@ -1013,7 +1013,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_incidenttypeproduct_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeproduct_ActivityPointers")]
-		public DG.XrmContext.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ActivityPointers
+		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ActivityPointers", null, value); }
@@ -1023,7 +1023,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_incidenttypeservice_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeservice_ActivityPointers")]
-		public DG.XrmContext.msdyn_incidenttypeservice msdyn_incidenttypeservice_ActivityPointers
+		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ActivityPointers", null, value); }
@@ -1063,7 +1063,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_rma_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_rma_ActivityPointers")]
-		public DG.XrmContext.msdyn_rma msdyn_rma_ActivityPointers
+		public DRASALOR.Plugins.msdyn_rma msdyn_rma_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ActivityPointers", null, value); }
@@ -1073,7 +1073,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_timeoffrequest_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_timeoffrequest_ActivityPointers")]
-		public DG.XrmContext.msdyn_timeoffrequest msdyn_timeoffrequest_ActivityPointers
+		public global::msdyn_timeoffrequest msdyn_timeoffrequest_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ActivityPointers", null, value); }
@@ -1083,7 +1083,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_warehouse_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_warehouse_ActivityPointers")]
-		public DG.XrmContext.msdyn_warehouse msdyn_warehouse_ActivityPointers
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_warehouse_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_ActivityPointers", null, value); }
@@ -1093,7 +1093,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_workorder_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorder_ActivityPointers")]
-		public DG.XrmContext.msdyn_workorder msdyn_workorder_ActivityPointers
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ActivityPointers", null, value); }
@@ -1133,7 +1133,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_workorderservicetask_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorderservicetask_ActivityPointers")]
-		public DG.XrmContext.msdyn_workorderservicetask msdyn_workorderservicetask_ActivityPointers
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ActivityPointers", null, value); }
@@ -1143,7 +1143,7 @@ namespace DG.XrmContext
 		/// N:1, 'ovs_operation_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ovs_operation_ActivityPointers")]
-		public DG.XrmContext.ovs_operation ovs_operation_ActivityPointers
+		public DG.Tools.XrmContext.ovs_operation ovs_operation_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_ActivityPointers", null, value); }
@@ -1153,7 +1153,7 @@ namespace DG.XrmContext
 		/// N:1, 'ppp_traveller_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ppp_traveller_ActivityPointers")]
-		public DG.XrmContext.ppp_Traveller ppp_traveller_ActivityPointers
+		public DRASALOR.Plugins.ppp_Traveller ppp_traveller_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_ActivityPointers", null, value); }
@@ -1173,7 +1173,7 @@ namespace DG.XrmContext
 		/// N:1, 'team_activity'
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_activity")]
-		public DG.XrmContext.Team team_activity
+		public DG.Tsis.XrmContext.Team team_activity
 		{
 			// Tied to "owningteam", which is read-only here. Ownership is changed through OwnerId.
 			get { return this.GetRelatedEntity<DG.XrmContext.Team>("team_activity", null); }
@@ -1194,7 +1194,7 @@ namespace DG.XrmContext
 		/// N:1, 'ts_securityincident_ActivityPointers'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ts_securityincident_ActivityPointers")]
-		public DG.XrmContext.ts_securityincident ts_securityincident_ActivityPointers
+		public DRASALOR.Plugins.ts_securityincident ts_securityincident_ActivityPointers
 		{
 			get { return this.GetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_ActivityPointers", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_ActivityPointers", null, value); }

@@ -1,3 +1,5 @@
+using DG.Some.Namespace;
+using DG.XrmPluginCore.References.Appointment;
 namespace DG.XrmContext
 {
 	/// <summary>
@@ -1046,7 +1048,7 @@ namespace DG.XrmContext
 		/// N:1, Account_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Account_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Account Account_Appointments
+		public DRASALOR.Plugins.Account Account_Appointments
 		{
 			get
 			{
@@ -1092,7 +1094,7 @@ namespace DG.XrmContext
 		/// N:1, CampaignActivity_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.CampaignActivity CampaignActivity_Appointments
+		public XrmGeneratedModel.CampaignActivity CampaignActivity_Appointments
 		{
 			get
 			{
@@ -1107,7 +1109,7 @@ namespace DG.XrmContext
 		/// N:1, Campaign_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Campaign Campaign_Appointments
+		public DG.Campaign Campaign_Appointments
 		{
 			get
 			{
@@ -1122,7 +1124,7 @@ namespace DG.XrmContext
 		/// N:1, Contact_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Contact_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Contact Contact_Appointments
+		public Generated.Contact Contact_Appointments
 		{
 			get
 			{
@@ -1167,7 +1169,7 @@ namespace DG.XrmContext
 		/// N:1, Invoice_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Invoice_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Invoice Invoice_Appointments
+		public DRASALOR.Plugins.Invoice Invoice_Appointments
 		{
 			get
 			{
@@ -1182,7 +1184,7 @@ namespace DG.XrmContext
 		/// N:1, KnowledgeArticle_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("KnowledgeArticle_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.KnowledgeArticle KnowledgeArticle_Appointments
+		public global::Xrm.KnowledgeArticle KnowledgeArticle_Appointments
 		{
 			get
 			{
@@ -1197,7 +1199,7 @@ namespace DG.XrmContext
 		/// N:1, Lead_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Lead_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Lead Lead_Appointments
+		public DRASALOR.Plugins.Entities.Lead Lead_Appointments
 		{
 			get
 			{
@@ -1212,7 +1214,7 @@ namespace DG.XrmContext
 		/// N:1, Opportunity_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Opportunity_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Opportunity Opportunity_Appointments
+		public DG.XrmContext.Services_XrmContext.Opportunity Opportunity_Appointments
 		{
 			get
 			{
@@ -1242,7 +1244,7 @@ namespace DG.XrmContext
 		/// N:1, SalesOrder_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("SalesOrder_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.SalesOrder SalesOrder_Appointments
+		public DG.Some.Namespace.SalesOrder SalesOrder_Appointments
 		{
 			get
 			{
@@ -1257,7 +1259,7 @@ namespace DG.XrmContext
 		/// N:1, TransactionCurrency_Appointment
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("TransactionCurrency_Appointment"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("transactioncurrencyid")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_Appointment
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_Appointment
 		{
 			get
 			{
@@ -1317,7 +1319,7 @@ namespace DG.XrmContext
 		/// 1:N, appointment_connections1
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("appointment_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> appointment_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> appointment_connections1
 		{
 			get
 			{
@@ -1332,7 +1334,7 @@ namespace DG.XrmContext
 		/// 1:N, appointment_connections2
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("appointment_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> appointment_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> appointment_connections2
 		{
 			get
 			{
@@ -1377,7 +1379,7 @@ namespace DG.XrmContext
 		/// N:1, entitlement_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Entitlement entitlement_Appointments
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_Appointments
 		{
 			get
 			{
@@ -1557,7 +1559,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_customerasset_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_customerasset_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_customerasset msdyn_customerasset_Appointments
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_Appointments
 		{
 			get
 			{
@@ -1572,7 +1574,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_fieldservicesetting_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_fieldservicesetting_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_fieldservicesetting msdyn_fieldservicesetting_Appointments
+		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_Appointments
 		{
 			get
 			{
@@ -1587,7 +1589,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_functionallocation_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_functionallocation_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_FunctionalLocation msdyn_functionallocation_Appointments
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_Appointments
 		{
 			get
 			{
@@ -1602,7 +1604,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_incidenttypeproduct_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_Appointments
+		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_Appointments
 		{
 			get
 			{
@@ -1617,7 +1619,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_incidenttypeservice_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeservice_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_incidenttypeservice msdyn_incidenttypeservice_Appointments
+		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_Appointments
 		{
 			get
 			{
@@ -1677,7 +1679,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_rma_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_rma_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_rma msdyn_rma_Appointments
+		public DRASALOR.Plugins.msdyn_rma msdyn_rma_Appointments
 		{
 			get
 			{
@@ -1692,7 +1694,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_timeoffrequest_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_timeoffrequest_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_timeoffrequest msdyn_timeoffrequest_Appointments
+		public global::msdyn_timeoffrequest msdyn_timeoffrequest_Appointments
 		{
 			get
 			{
@@ -1707,7 +1709,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_warehouse_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_warehouse msdyn_warehouse_Appointments
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_warehouse_Appointments
 		{
 			get
 			{
@@ -1722,7 +1724,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_workorder_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorder_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_workorder msdyn_workorder_Appointments
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_Appointments
 		{
 			get
 			{
@@ -1782,7 +1784,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_workorderservicetask_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderservicetask_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_workorderservicetask msdyn_workorderservicetask_Appointments
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_Appointments
 		{
 			get
 			{
@@ -1797,7 +1799,7 @@ namespace DG.XrmContext
 		/// N:1, ovs_operation_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.ovs_operation ovs_operation_Appointments
+		public DG.Tools.XrmContext.ovs_operation ovs_operation_Appointments
 		{
 			get
 			{
@@ -1812,7 +1814,7 @@ namespace DG.XrmContext
 		/// N:1, ppp_traveller_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.ppp_Traveller ppp_traveller_Appointments
+		public DRASALOR.Plugins.ppp_Traveller ppp_traveller_Appointments
 		{
 			get
 			{
@@ -1857,7 +1859,7 @@ namespace DG.XrmContext
 		/// N:1, team_appointment
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_appointment"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_appointment
+		public DG.Tsis.XrmContext.Team team_appointment
 		{
 			get
 			{
@@ -1887,7 +1889,7 @@ namespace DG.XrmContext
 		/// N:1, ts_securityincident_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_Appointments"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.ts_securityincident ts_securityincident_Appointments
+		public DRASALOR.Plugins.ts_securityincident ts_securityincident_Appointments
 		{
 			get
 			{

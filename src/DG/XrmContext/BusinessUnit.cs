@@ -11,6 +11,7 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using System.ComponentModel.DataAnnotations;
+using DG.XrmPluginCore.References.BusinessUnit;
 
 namespace DG.XrmContext
 {
@@ -1118,7 +1119,7 @@ namespace DG.XrmContext
 		/// 1:N, 'BusinessUnit_Campaigns'
 		/// </summary>
 		[RelationshipSchemaName("BusinessUnit_Campaigns")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Campaign> BusinessUnit_Campaigns
+		public System.Collections.Generic.IEnumerable<DG.Campaign> BusinessUnit_Campaigns
 		{
 			// The null role is used because this relationship is not self-referential; only the
 			// parent-unit relationship needs an explicit role.
@@ -1220,7 +1221,7 @@ namespace DG.XrmContext
 		/// 1:N, 'TransactionCurrency_BusinessUnit'
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("TransactionCurrency_BusinessUnit")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_BusinessUnit
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_BusinessUnit
 		{
 			// A single related record, not a collection, despite the 1:N label. It is tied to the
 			// "transactioncurrencyid" attribute used by TransactionCurrencyId.
@@ -1241,7 +1242,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_accounts'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_accounts")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Account> business_unit_accounts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Account> business_unit_accounts
 		{
 			get
 			{
@@ -1317,7 +1318,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_bookableresource'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_bookableresource")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.BookableResource> business_unit_bookableresource
+		public System.Collections.Generic.IEnumerable<global::XrmContext.XrmEntities.BookableResource> business_unit_bookableresource
 		{
 			get
 			{
@@ -1355,7 +1356,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_bookingstatus'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_bookingstatus")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.BookingStatus> business_unit_bookingstatus
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BookingStatus> business_unit_bookingstatus
 		{
 			get
 			{
@@ -1374,7 +1375,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_campaignactivity_activities'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_campaignactivity_activities")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignActivity> business_unit_campaignactivity_activities
+		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.CampaignActivity> business_unit_campaignactivity_activities
 		{
 			get
 			{
@@ -1412,7 +1413,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_connections'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_connections")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> business_unit_connections
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> business_unit_connections
 		{
 			get
 			{
@@ -1431,7 +1432,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_contacts'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_contacts")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Contact> business_unit_contacts
+		public System.Collections.Generic.IEnumerable<Generated.Contact> business_unit_contacts
 		{
 			get
 			{
@@ -1450,7 +1451,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_email_activities'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_email_activities")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> business_unit_email_activities
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> business_unit_email_activities
 		{
 			get
 			{
@@ -1469,7 +1470,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_entitlement'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_entitlement")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Entitlement> business_unit_entitlement
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Entitlement> business_unit_entitlement
 		{
 			get
 			{
@@ -1526,7 +1527,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_invoices'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_invoices")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Invoice> business_unit_invoices
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Invoice> business_unit_invoices
 		{
 			get
 			{
@@ -1545,7 +1546,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_knowledgearticle'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_knowledgearticle")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.KnowledgeArticle> business_unit_knowledgearticle
+		public System.Collections.Generic.IEnumerable<global::Xrm.KnowledgeArticle> business_unit_knowledgearticle
 		{
 			get
 			{
@@ -1564,7 +1565,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_leads'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_leads")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Lead> business_unit_leads
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> business_unit_leads
 		{
 			get
 			{
@@ -1659,7 +1660,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_assetcategorytemplateassociation'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_assetcategorytemplateassociation")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_assetcategorytemplateassociation> business_unit_msdyn_assetcategorytemplateassociation
+		public System.Collections.Generic.IEnumerable<Org.Xrmfme.msdyn_assetcategorytemplateassociation> business_unit_msdyn_assetcategorytemplateassociation
 		{
 			get
 			{
@@ -1697,7 +1698,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_bookableresourcebookingquicknote'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_bookableresourcebookingquicknote")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookableresourcebookingquicknote> business_unit_msdyn_bookableresourcebookingquicknote
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookableresourcebookingquicknote> business_unit_msdyn_bookableresourcebookingquicknote
 		{
 			get
 			{
@@ -1716,7 +1717,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_bookingjournal'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_bookingjournal")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingjournal> business_unit_msdyn_bookingjournal
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_bookingjournal> business_unit_msdyn_bookingjournal
 		{
 			get
 			{
@@ -1754,7 +1755,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_customerasset'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_customerasset")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_customerasset> business_unit_msdyn_customerasset
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Workspace.msdyn_customerasset> business_unit_msdyn_customerasset
 		{
 			get
 			{
@@ -1792,7 +1793,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_fieldservicesetting'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_fieldservicesetting")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_fieldservicesetting> business_unit_msdyn_fieldservicesetting
+		public System.Collections.Generic.IEnumerable<global::msdyn_fieldservicesetting> business_unit_msdyn_fieldservicesetting
 		{
 			get
 			{
@@ -1811,7 +1812,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_functionallocation'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_functionallocation")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_FunctionalLocation> business_unit_msdyn_functionallocation
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation> business_unit_msdyn_functionallocation
 		{
 			get
 			{
@@ -1830,7 +1831,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_incidenttype'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_incidenttype")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_incidenttype> business_unit_msdyn_incidenttype
+		public System.Collections.Generic.IEnumerable<global::msdyn_incidenttype> business_unit_msdyn_incidenttype
 		{
 			get
 			{
@@ -1849,7 +1850,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_incidenttypeproduct'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_incidenttypeproduct")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_incidenttypeproduct> business_unit_msdyn_incidenttypeproduct
+		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.msdyn_incidenttypeproduct> business_unit_msdyn_incidenttypeproduct
 		{
 			get
 			{
@@ -1868,7 +1869,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_incidenttyperesolution'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_incidenttyperesolution")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_incidenttyperesolution> business_unit_msdyn_incidenttyperesolution
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_incidenttyperesolution> business_unit_msdyn_incidenttyperesolution
 		{
 			get
 			{
@@ -1887,7 +1888,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_incidenttypeservice'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_incidenttypeservice")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_incidenttypeservice> business_unit_msdyn_incidenttypeservice
+		public System.Collections.Generic.IEnumerable<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice> business_unit_msdyn_incidenttypeservice
 		{
 			get
 			{
@@ -1906,7 +1907,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_incidenttypeservicetask'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_incidenttypeservicetask")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_incidenttypeservicetask> business_unit_msdyn_incidenttypeservicetask
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_incidenttypeservicetask> business_unit_msdyn_incidenttypeservicetask
 		{
 			get
 			{
@@ -1925,7 +1926,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_iotalert'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_iotalert")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotalert> business_unit_msdyn_iotalert
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotalert> business_unit_msdyn_iotalert
 		{
 			get
 			{
@@ -1982,7 +1983,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_iotdevicecommand'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_iotdevicecommand")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotdevicecommand> business_unit_msdyn_iotdevicecommand
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotdevicecommand> business_unit_msdyn_iotdevicecommand
 		{
 			get
 			{
@@ -2001,7 +2002,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_iotdevicecommanddefinition'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_iotdevicecommanddefinition")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotdevicecommanddefinition> business_unit_msdyn_iotdevicecommanddefinition
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotdevicecommanddefinition> business_unit_msdyn_iotdevicecommanddefinition
 		{
 			get
 			{
@@ -2039,7 +2040,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_iotdeviceproperty'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_iotdeviceproperty")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotdeviceproperty> business_unit_msdyn_iotdeviceproperty
+		public System.Collections.Generic.IEnumerable<global::msdyn_iotdeviceproperty> business_unit_msdyn_iotdeviceproperty
 		{
 			get
 			{
@@ -2077,7 +2078,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_iotpropertydefinition'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_iotpropertydefinition")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotpropertydefinition> business_unit_msdyn_iotpropertydefinition
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotpropertydefinition> business_unit_msdyn_iotpropertydefinition
 		{
 			get
 			{
@@ -2248,7 +2249,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_propertylog'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_propertylog")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_propertylog> business_unit_msdyn_propertylog
+		public System.Collections.Generic.IEnumerable<Service.DLaB.CrmSchema.msdyn_propertylog> business_unit_msdyn_propertylog
 		{
 			get
 			{
@@ -2362,7 +2363,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_rma'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_rma")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_rma> business_unit_msdyn_rma
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_rma> business_unit_msdyn_rma
 		{
 			get
 			{
@@ -2438,7 +2439,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_timeentry'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_timeentry")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_timeentry> business_unit_msdyn_timeentry
+		public System.Collections.Generic.IEnumerable<global::msdyn_timeentry> business_unit_msdyn_timeentry
 		{
 			get
 			{
@@ -2476,7 +2477,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_timeoffrequest'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_timeoffrequest")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_timeoffrequest> business_unit_msdyn_timeoffrequest
+		public System.Collections.Generic.IEnumerable<global::msdyn_timeoffrequest> business_unit_msdyn_timeoffrequest
 		{
 			get
 			{
@@ -2495,7 +2496,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_warehouse'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_warehouse")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_warehouse> business_unit_msdyn_warehouse
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_warehouse> business_unit_msdyn_warehouse
 		{
 			get
 			{
@@ -2514,7 +2515,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_workorder'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_workorder")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorder> business_unit_msdyn_workorder
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> business_unit_msdyn_workorder
 		{
 			get
 			{
@@ -2571,7 +2572,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_workorderresolution'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_workorderresolution")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderresolution> business_unit_msdyn_workorderresolution
+		public System.Collections.Generic.IEnumerable<global::msdyn_workorderresolution> business_unit_msdyn_workorderresolution
 		{
 			get
 			{
@@ -2609,7 +2610,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_msdyn_workorderservicetask'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_msdyn_workorderservicetask")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderservicetask> business_unit_msdyn_workorderservicetask
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> business_unit_msdyn_workorderservicetask
 		{
 			get
 			{
@@ -2666,7 +2667,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_opportunities'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_opportunities")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Opportunity> business_unit_opportunities
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Services_XrmContext.Opportunity> business_unit_opportunities
 		{
 			get
 			{
@@ -2685,7 +2686,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_orders'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_orders")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.SalesOrder> business_unit_orders
+		public System.Collections.Generic.IEnumerable<DG.Some.Namespace.SalesOrder> business_unit_orders
 		{
 			get
 			{
@@ -2704,7 +2705,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ovs_aircarrier'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ovs_aircarrier")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_AirCarrier> business_unit_ovs_aircarrier
+		public System.Collections.Generic.IEnumerable<global::ovs_AirCarrier> business_unit_ovs_aircarrier
 		{
 			get
 			{
@@ -2742,7 +2743,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ovs_finding'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ovs_finding")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_Finding> business_unit_ovs_finding
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> business_unit_ovs_finding
 		{
 			get
 			{
@@ -2780,7 +2781,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ovs_operation'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ovs_operation")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_operation> business_unit_ovs_operation
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> business_unit_ovs_operation
 		{
 			get
 			{
@@ -2837,7 +2838,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ovs_sitetype'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ovs_sitetype")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_SiteType> business_unit_ovs_sitetype
+		public System.Collections.Generic.IEnumerable<global::ovs_SiteType> business_unit_ovs_sitetype
 		{
 			get
 			{
@@ -2856,7 +2857,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ovs_tyrational'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ovs_tyrational")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_TYRational> business_unit_ovs_tyrational
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ovs_TYRational> business_unit_ovs_tyrational
 		{
 			get
 			{
@@ -2875,7 +2876,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ovs_workorderservicetaskprovision'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ovs_workorderservicetaskprovision")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_workorderservicetaskprovision> business_unit_ovs_workorderservicetaskprovision
+		public System.Collections.Generic.IEnumerable<DG.TaltaVel.Model.ovs_workorderservicetaskprovision> business_unit_ovs_workorderservicetaskprovision
 		{
 			get
 			{
@@ -2913,7 +2914,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ppp_traveller'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ppp_traveller")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> business_unit_ppp_traveller
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> business_unit_ppp_traveller
 		{
 			get
 			{
@@ -3086,7 +3087,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_task_activities'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_task_activities")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> business_unit_task_activities
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> business_unit_task_activities
 		{
 			get
 			{
@@ -3105,7 +3106,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_tc_country'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_tc_country")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.tc_Country> business_unit_tc_country
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.tc_Country> business_unit_tc_country
 		{
 			get
 			{
@@ -3143,7 +3144,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_tc_tcfiscalperiod'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_tc_tcfiscalperiod")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.tc_TCFiscalPeriod> business_unit_tc_tcfiscalperiod
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.tc_TCFiscalPeriod> business_unit_tc_tcfiscalperiod
 		{
 			get
 			{
@@ -3181,7 +3182,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_tc_tcfiscalyear'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_tc_tcfiscalyear")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.tc_TCFiscalYear> business_unit_tc_tcfiscalyear
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.tc_TCFiscalYear> business_unit_tc_tcfiscalyear
 		{
 			get
 			{
@@ -3219,7 +3220,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_teams'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_teams")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Team> business_unit_teams
+		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Team> business_unit_teams
 		{
 			get
 			{
@@ -3257,7 +3258,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_actionfinding'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_actionfinding")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_ActionFinding> business_unit_ts_actionfinding
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_ActionFinding> business_unit_ts_actionfinding
 		{
 			get
 			{
@@ -3314,7 +3315,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_baselinehours'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_baselinehours")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_BaselineHours> business_unit_ts_baselinehours
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_BaselineHours> business_unit_ts_baselinehours
 		{
 			get
 			{
@@ -3333,7 +3334,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_blockedfileextensionsforcanvasapps'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_blockedfileextensionsforcanvasapps")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_BlockedFileExtensionsForCanvasApps> business_unit_ts_blockedfileextensionsforcanvasapps
+		public System.Collections.Generic.IEnumerable<global::XrmContext.ts_BlockedFileExtensionsForCanvasApps> business_unit_ts_blockedfileextensionsforcanvasapps
 		{
 			get
 			{
@@ -3352,7 +3353,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_canceledinspectionjustification'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_canceledinspectionjustification")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_canceledinspectionjustification> business_unit_ts_canceledinspectionjustification
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_canceledinspectionjustification> business_unit_ts_canceledinspectionjustification
 		{
 			get
 			{
@@ -3447,7 +3448,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_discretionaryfactoroption'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_discretionaryfactoroption")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_discretionaryfactoroption> business_unit_ts_discretionaryfactoroption
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_discretionaryfactoroption> business_unit_ts_discretionaryfactoroption
 		{
 			get
 			{
@@ -3466,7 +3467,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_discretionaryfactorresponse'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_discretionaryfactorresponse")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_discretionaryfactorresponse> business_unit_ts_discretionaryfactorresponse
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse> business_unit_ts_discretionaryfactorresponse
 		{
 			get
 			{
@@ -3523,7 +3524,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_exemptionfilter'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_exemptionfilter")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_exemptionfilter> business_unit_ts_exemptionfilter
+		public System.Collections.Generic.IEnumerable<DRASALOR.ts_exemptionfilter> business_unit_ts_exemptionfilter
 		{
 			get
 			{
@@ -3542,7 +3543,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_file'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_file")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_File> business_unit_ts_file
+		public System.Collections.Generic.IEnumerable<global::XrmContext.XrmEntities.ts_File> business_unit_ts_file
 		{
 			get
 			{
@@ -3561,7 +3562,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_filecategory'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_filecategory")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_filecategory> business_unit_ts_filecategory
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_filecategory> business_unit_ts_filecategory
 		{
 			get
 			{
@@ -3580,7 +3581,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_filesubcategory'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_filesubcategory")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_filesubcategory> business_unit_ts_filesubcategory
+		public System.Collections.Generic.IEnumerable<global::ts_filesubcategory> business_unit_ts_filesubcategory
 		{
 			get
 			{
@@ -3599,7 +3600,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_findingsreport'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_findingsreport")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_FindingsReport> business_unit_ts_findingsreport
+		public System.Collections.Generic.IEnumerable<Services.ts_FindingsReport> business_unit_ts_findingsreport
 		{
 			get
 			{
@@ -3618,7 +3619,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_incompleteworkorderreason'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_incompleteworkorderreason")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_IncompleteWorkOrderReason> business_unit_ts_incompleteworkorderreason
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_IncompleteWorkOrderReason> business_unit_ts_incompleteworkorderreason
 		{
 			get
 			{
@@ -3637,7 +3638,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_inspectionhours'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_inspectionhours")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_InspectionHours> business_unit_ts_inspectionhours
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_InspectionHours> business_unit_ts_inspectionhours
 		{
 			get
 			{
@@ -3656,7 +3657,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_justification'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_justification")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_Justification> business_unit_ts_justification
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_Justification> business_unit_ts_justification
 		{
 			get
 			{
@@ -3675,7 +3676,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_nonoversightactivity'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_nonoversightactivity")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_nonoversightactivity> business_unit_ts_nonoversightactivity
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity> business_unit_ts_nonoversightactivity
 		{
 			get
 			{
@@ -3694,7 +3695,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_operationactivity'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_operationactivity")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_OperationActivity> business_unit_ts_operationactivity
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_OperationActivity> business_unit_ts_operationactivity
 		{
 			get
 			{
@@ -3732,7 +3733,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_operationfrequency'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_operationfrequency")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_OperationFrequency> business_unit_ts_operationfrequency
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_OperationFrequency> business_unit_ts_operationfrequency
 		{
 			get
 			{
@@ -3751,7 +3752,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_operationriskassessment'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_operationriskassessment")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_operationriskassessment> business_unit_ts_operationriskassessment
+		public System.Collections.Generic.IEnumerable<DG.Xrm.ts_operationriskassessment> business_unit_ts_operationriskassessment
 		{
 			get
 			{
@@ -3808,7 +3809,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_planinspectorhours'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_planinspectorhours")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_planinspectorhours> business_unit_ts_planinspectorhours
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_planinspectorhours> business_unit_ts_planinspectorhours
 		{
 			get
 			{
@@ -3827,7 +3828,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_planningdata'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_planningdata")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_PlanningData> business_unit_ts_planningdata
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_PlanningData> business_unit_ts_planningdata
 		{
 			get
 			{
@@ -3903,7 +3904,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_provisioncategory'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_provisioncategory")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_ProvisionCategory> business_unit_ts_provisioncategory
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_ProvisionCategory> business_unit_ts_provisioncategory
 		{
 			get
 			{
@@ -3998,7 +3999,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_riskcategory'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_riskcategory")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_RiskCategory> business_unit_ts_riskcategory
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_RiskCategory> business_unit_ts_riskcategory
 		{
 			get
 			{
@@ -4055,7 +4056,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_riskcriteriaresponse'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_riskcriteriaresponse")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_riskcriteriaresponse> business_unit_ts_riskcriteriaresponse
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse> business_unit_ts_riskcriteriaresponse
 		{
 			get
 			{
@@ -4093,7 +4094,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_securityincident'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_securityincident")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_securityincident> business_unit_ts_securityincident
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_securityincident> business_unit_ts_securityincident
 		{
 			get
 			{
@@ -4112,7 +4113,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_securityincidenttype'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_securityincidenttype")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_securityincidenttype> business_unit_ts_securityincidenttype
+		public System.Collections.Generic.IEnumerable<global::ts_securityincidenttype> business_unit_ts_securityincidenttype
 		{
 			get
 			{
@@ -4150,7 +4151,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_sharepointemailfileupload'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_sharepointemailfileupload")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_SharePointEmailFileUpload> business_unit_ts_sharepointemailfileupload
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_SharePointEmailFileUpload> business_unit_ts_sharepointemailfileupload
 		{
 			get
 			{
@@ -4169,7 +4170,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_sharepointfile'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_sharepointfile")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_SharePointFile> business_unit_ts_sharepointfile
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_SharePointFile> business_unit_ts_sharepointfile
 		{
 			get
 			{
@@ -4188,7 +4189,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_sharepointfilegroup'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_sharepointfilegroup")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_sharepointfilegroup> business_unit_ts_sharepointfilegroup
+		public System.Collections.Generic.IEnumerable<global::ts_sharepointfilegroup> business_unit_ts_sharepointfilegroup
 		{
 			get
 			{
@@ -4226,7 +4227,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_sitevisit'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_sitevisit")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_sitevisit> business_unit_ts_sitevisit
+		public System.Collections.Generic.IEnumerable<DG.CrmSchema.ts_sitevisit> business_unit_ts_sitevisit
 		{
 			get
 			{
@@ -4245,7 +4246,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_suggestedinspection'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_suggestedinspection")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_SuggestedInspection> business_unit_ts_suggestedinspection
+		public System.Collections.Generic.IEnumerable<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection> business_unit_ts_suggestedinspection
 		{
 			get
 			{
@@ -4340,7 +4341,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_teamplanninginspectorhours'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_teamplanninginspectorhours")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_TeamPlanningInspectorHours> business_unit_ts_teamplanninginspectorhours
+		public System.Collections.Generic.IEnumerable<DataverseEntities.GeneratedTypes.ts_TeamPlanningInspectorHours> business_unit_ts_teamplanninginspectorhours
 		{
 			get
 			{
@@ -4378,7 +4379,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_timetrackingcategory'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_timetrackingcategory")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_timetrackingcategory> business_unit_ts_timetrackingcategory
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmObjectModel.ts_timetrackingcategory> business_unit_ts_timetrackingcategory
 		{
 			get
 			{
@@ -4416,7 +4417,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_trip'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_trip")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_trip> business_unit_ts_trip
+		public System.Collections.Generic.IEnumerable<global::ts_trip> business_unit_ts_trip
 		{
 			get
 			{
@@ -4435,7 +4436,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_tripinspection'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_tripinspection")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_tripinspection> business_unit_ts_tripinspection
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_tripinspection> business_unit_ts_tripinspection
 		{
 			get
 			{
@@ -4473,7 +4474,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_tripinspector'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_tripinspector")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_tripinspector> business_unit_ts_tripinspector
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_tripinspector> business_unit_ts_tripinspector
 		{
 			get
 			{
@@ -4513,7 +4514,7 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_workorderactivitytype'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_workorderactivitytype")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_workorderactivitytype> business_unit_ts_workorderactivitytype
+		public System.Collections.Generic.IEnumerable<global::ts_workorderactivitytype> business_unit_ts_workorderactivitytype
 		{
 			get
 			{
@@ -4669,7 +4670,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_bookingalert_businessunit_owningbusinessunit'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_bookingalert_businessunit_owningbusinessunit")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> msdyn_bookingalert_businessunit_owningbusinessunit
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_bookingalert_businessunit_owningbusinessunit
 		{
 			get
 			{
@@ -4688,7 +4689,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_msdyn_warehouse_businessunit_Warehouse'
 		/// </summary>
 		[AttributeLogicalName("msdyn_warehouse"), RelationshipSchemaName("msdyn_msdyn_warehouse_businessunit_Warehouse")]
-		public DG.XrmContext.msdyn_warehouse msdyn_msdyn_warehouse_businessunit_Warehouse
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_msdyn_warehouse_businessunit_Warehouse
 		{
 			// Navigation view of the same "msdyn_warehouse" attribute as the msdyn_Warehouse
 			// property.
@@ -4747,7 +4748,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_businessunit_ts_nonoversightactivity_Program'
 		/// </summary>
 		[RelationshipSchemaName("ts_businessunit_ts_nonoversightactivity_Program")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_nonoversightactivity> ts_businessunit_ts_nonoversightactivity_Program
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity> ts_businessunit_ts_nonoversightactivity_Program
 		{
 			// A second relationship to ts_nonoversightactivity, separate from
 			// business_unit_ts_nonoversightactivity, with its own schema name.
@@ -4787,7 +4788,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_filesubcategory_ownerprogram_BusinessU'
 		/// </summary>
 		[RelationshipSchemaName("ts_filesubcategory_ownerprogram_BusinessU")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_filesubcategory> ts_filesubcategory_ownerprogram_BusinessU
+		public System.Collections.Generic.IEnumerable<global::ts_filesubcategory> ts_filesubcategory_ownerprogram_BusinessU
 		{
 			// A second relationship to ts_filesubcategory, separate from
 			// business_unit_ts_filesubcategory.
@@ -4808,7 +4809,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_incidentnotification_businessunit_owningbusinessunit'
 		/// </summary>
 		[RelationshipSchemaName("ts_incidentnotification_businessunit_owningbusinessunit")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> ts_incidentnotification_businessunit_owningbusinessunit
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> ts_incidentnotification_businessunit_owningbusinessunit
 		{
 			get
 			{
@@ -4846,7 +4847,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_interview_businessunit_owningbusinessunit'
 		/// </summary>
 		[RelationshipSchemaName("ts_interview_businessunit_owningbusinessunit")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> ts_interview_businessunit_owningbusinessunit
+		public System.Collections.Generic.IEnumerable<global::ts_interview> ts_interview_businessunit_owningbusinessunit
 		{
 			get
 			{

@@ -3,6 +3,7 @@ using System;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
+using DG.XrmPluginCore.References.CampaignResponse;
 
 namespace DG.XrmContext
 {
@@ -196,7 +197,7 @@ namespace DG.XrmContext
         /// Select the channel through which the response to the campaign activity was received.
         /// </summary>
         [AttributeLogicalName("channeltypecode"), DisplayName(@"Channel")]
-        public DG.XrmContext.CampaignResponse_ChannelTypeCode? ChannelTypeCode
+        public DG.XrmPluginCore.References.CampaignResponse.CampaignResponse_ChannelTypeCode? ChannelTypeCode
         {
             get
             {
@@ -217,7 +218,7 @@ namespace DG.XrmContext
         /// Select the social channel through which the campaign response activity was received.
         /// </summary>
         [AttributeLogicalName("community"), DisplayName(@"Social Channel")]
-        public DG.XrmContext.socialprofile_community? Community
+        public DRASALOR.Plugins.socialprofile_community? Community
         {
             get
             {
@@ -513,7 +514,7 @@ namespace DG.XrmContext
         /// Shows the type of recurring instance.
         /// </summary>
         [AttributeLogicalName("instancetypecode"), DisplayName(@"Recurring Instance Type")]
-        public DG.XrmContext.CampaignResponse_InstanceTypeCode? InstanceTypeCode
+        public DG.XrmPluginCore.References.CampaignResponse.CampaignResponse_InstanceTypeCode? InstanceTypeCode
         {
             get
             {
@@ -877,7 +878,7 @@ namespace DG.XrmContext
         /// Shows the person's level of urgency.
         /// </summary>
         [AttributeLogicalName("prioritycode"), DisplayName(@"Priority")]
-        public DG.XrmContext.CampaignResponse_PriorityCode? PriorityCode
+        public DG.XrmPluginCore.References.CampaignResponse.CampaignResponse_PriorityCode? PriorityCode
         {
             get
             {
@@ -1000,7 +1001,7 @@ namespace DG.XrmContext
         /// Select the response of the campaign activity target.
         /// </summary>
         [AttributeLogicalName("responsecode"), DisplayName(@"Response Code")]
-        public DG.XrmContext.CampaignResponse_ResponseCode? ResponseCode
+        public DG.XrmPluginCore.References.CampaignResponse.CampaignResponse_ResponseCode? ResponseCode
         {
             get
             {
@@ -1187,7 +1188,7 @@ namespace DG.XrmContext
         /// Shows whether the campaign response is open, completed, or canceled. Completed and canceled campaign responses are read-only and can't be edited.
         /// </summary>
         [AttributeLogicalName("statecode"), DisplayName(@"Status")]
-        public DG.XrmContext.CampaignResponseState? StateCode
+        public DG.XrmPluginCore.References.CampaignResponse.CampaignResponseState? StateCode
         {
             get
             {
@@ -1206,7 +1207,7 @@ namespace DG.XrmContext
         /// Reason for the status of the campaign response.
         /// </summary>
         [AttributeLogicalName("statuscode"), DisplayName(@"Status Reason")]
-        public DG.XrmContext.CampaignResponse_StatusCode? StatusCode
+        public DG.XrmPluginCore.References.CampaignResponse.CampaignResponse_StatusCode? StatusCode
         {
             get
             {
@@ -1431,7 +1432,7 @@ namespace DG.XrmContext
         /// Select the data state for the record.
         /// </summary>
         [AttributeLogicalName("msft_datastate"), DisplayName(@"msft_DataState")]
-        public DG.XrmContext.msft_datastate? msft_DataState
+        public DG.Some.Namespace.msft_datastate? msft_DataState
         {
             get
             {
@@ -1487,7 +1488,7 @@ namespace DG.XrmContext
         /// 1:N, 'CampaignResponse_Lead'
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignResponse_Lead")]
-        public System.Collections.Generic.IEnumerable<DG.XrmContext.Lead> CampaignResponse_Lead
+        public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> CampaignResponse_Lead
         {
             get
             {
@@ -1538,7 +1539,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("originatingactivityid")]
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignResponse_msdyn_bookingalerts")]
-        public DG.XrmContext.msdyn_bookingalert CampaignResponse_msdyn_bookingalerts
+        public DRASALOR.Plugins.msdyn_bookingalert CampaignResponse_msdyn_bookingalerts
         {
             get
             {
@@ -1589,7 +1590,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignResponse_ts_incidentnotifications")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("originatingactivityid")]
-        public DG.XrmContext.ts_incidentnotification CampaignResponse_ts_incidentnotifications
+        public CYDETEC.DRASALOR.Plugins.ts_incidentnotification CampaignResponse_ts_incidentnotifications
         {
             get
             {
@@ -1623,7 +1624,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("originatingactivityid")]
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignResponse_ts_interviews")]
-        public DG.XrmContext.ts_interview CampaignResponse_ts_interviews
+        public global::ts_interview CampaignResponse_ts_interviews
         {
             get
             {
@@ -1640,7 +1641,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_CampaignResponses")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-        public DG.XrmContext.Campaign Campaign_CampaignResponses
+        public DG.Campaign Campaign_CampaignResponses
         {
             get
             {
@@ -1657,7 +1658,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("TransactionCurrency_CampaignResponse")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("transactioncurrencyid")]
-        public DG.XrmContext.TransactionCurrency TransactionCurrency_CampaignResponse
+        public DRASALOR.Context.TransactionCurrency TransactionCurrency_CampaignResponse
         {
             get
             {
@@ -1674,7 +1675,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("account_CampaignResponses")]
-        public DG.XrmContext.Account account_CampaignResponses
+        public DRASALOR.Plugins.Account account_CampaignResponses
         {
             get
             {
@@ -1780,7 +1781,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_CampaignResponses")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-        public DG.XrmContext.CampaignActivity campaignactivity_CampaignResponses
+        public XrmGeneratedModel.CampaignActivity campaignactivity_CampaignResponses
         {
             get
             {
@@ -1815,7 +1816,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_CampaignResponses")]
-        public DG.XrmContext.Contact contact_CampaignResponses
+        public Generated.Contact contact_CampaignResponses
         {
             get
             {
@@ -1832,7 +1833,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("originatingactivityid")]
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("email_campaignresponse")]
-        public DG.XrmContext.Email email_campaignresponse
+        public DRASALOR.Plugins.Email email_campaignresponse
         {
             get
             {
@@ -1849,7 +1850,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("knowledgearticle_CampaignResponses")]
-        public DG.XrmContext.KnowledgeArticle knowledgearticle_CampaignResponses
+        public global::Xrm.KnowledgeArticle knowledgearticle_CampaignResponses
         {
             get
             {
@@ -1866,7 +1867,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lead_CampaignResponses")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-        public DG.XrmContext.Lead lead_CampaignResponses
+        public DRASALOR.Plugins.Entities.Lead lead_CampaignResponses
         {
             get
             {
@@ -1985,7 +1986,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_campaignresponse")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-        public DG.XrmContext.Team team_campaignresponse
+        public DG.Tsis.XrmContext.Team team_campaignresponse
         {
             get
             {

@@ -440,7 +440,7 @@ namespace DG.XrmContext
 		/// Its lookup is owningteam, the same attribute behind OwningTeam.
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_ts_riskcriteria")]
-		public DG.XrmContext.Team team_ts_riskcriteria
+		public DG.Tsis.XrmContext.Team team_ts_riskcriteria
 		{
 			get
 			{
@@ -523,7 +523,7 @@ namespace DG.XrmContext
 		/// One-to-many from this risk criteria to ts_riskcriteriaresponse rows.
 		/// </summary>
 		[RelationshipSchemaName("ts_riskcriteriaresponse_riskcriteria")]
-		public IEnumerable<DG.XrmContext.ts_riskcriteriaresponse> ts_riskcriteriaresponse_riskcriteria
+		public IEnumerable<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse> ts_riskcriteriaresponse_riskcriteria
 		{
 			get
 			{

@@ -457,7 +457,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_assetcategorytemplateassociation> msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty
+		public System.Collections.Generic.IEnumerable<Org.Xrmfme.msdyn_assetcategorytemplateassociation> msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty
 		{
 			get
 			{
@@ -470,7 +470,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_customerasset> msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Workspace.msdyn_customerasset> msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory
 		{
 			get
 			{
@@ -486,7 +486,7 @@ namespace DG.XrmContext
 		/// Work orders that point at this category through their asset category lookup.
 		/// </summary>
 		[RelationshipSchemaName("ovs_msdyn_workorder_AssetCategory_msdyn_custo")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorder> ovs_msdyn_workorder_AssetCategory_msdyn_custo
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ovs_msdyn_workorder_AssetCategory_msdyn_custo
 		{
 			get
 			{
@@ -503,7 +503,7 @@ namespace DG.XrmContext
 		/// is filled for a given owner.
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_customerassetcategory"), AttributeLogicalName("owningteam")]
-		public DG.XrmContext.Team team_msdyn_customerassetcategory
+		public DG.Tsis.XrmContext.Team team_msdyn_customerassetcategory
 		{
 			get
 			{

@@ -665,7 +665,7 @@ namespace DG.XrmContext
 
 		/// <summary>N:1, 'team_ts_exemption'</summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_ts_exemption")]
-		public DG.XrmContext.Team team_ts_exemption
+		public DG.Tsis.XrmContext.Team team_ts_exemption
 		{
 			get { return GetRelatedEntity<DG.XrmContext.Team>("team_ts_exemption", null); }
 			set { SetRelatedEntity<DG.XrmContext.Team>("team_ts_exemption", null, value); }
@@ -677,7 +677,7 @@ namespace DG.XrmContext
 
 		/// <summary>N:N, 'ts_exemption_Account'</summary>
 		[RelationshipSchemaName("ts_exemption_Account")]
-		public IEnumerable<DG.XrmContext.Account> ts_exemption_Account
+		public IEnumerable<DRASALOR.Plugins.Account> ts_exemption_Account
 		{
 			// N:N link to accounts through the ts_exemption_account intersect table. Links are
 			// made and removed with the platform's associate and disassociate operations, not by
@@ -704,7 +704,7 @@ namespace DG.XrmContext
 
 		/// <summary>1:N, 'ts_exemption_Territory'</summary>
 		[RelationshipSchemaName("ts_exemption_Territory")]
-		public IEnumerable<DG.XrmContext.Territory> ts_exemption_Territory
+		public IEnumerable<DG.Xrm.Territory> ts_exemption_Territory
 		{
 			get { return GetRelatedEntities<DG.XrmContext.Territory>("ts_exemption_Territory", null); }
 			set { SetRelatedEntities<DG.XrmContext.Territory>("ts_exemption_Territory", null, value); }
@@ -716,7 +716,7 @@ namespace DG.XrmContext
 
 		/// <summary>1:N, 'ts_exemption_connections1'</summary>
 		[RelationshipSchemaName("ts_exemption_connections1")]
-		public IEnumerable<DG.XrmContext.Connection> ts_exemption_connections1
+		public IEnumerable<Plugins.Connection> ts_exemption_connections1
 		{
 			// connections1 and connections2 are the two sides of a connection. A connection can
 			// reference this exemption on either side, so both lists are needed to see all of
@@ -731,7 +731,7 @@ namespace DG.XrmContext
 
 		/// <summary>1:N, 'ts_exemption_connections2'</summary>
 		[RelationshipSchemaName("ts_exemption_connections2")]
-		public IEnumerable<DG.XrmContext.Connection> ts_exemption_connections2
+		public IEnumerable<Plugins.Connection> ts_exemption_connections2
 		{
 			get { return GetRelatedEntities<DG.XrmContext.Connection>("ts_exemption_connections2", null); }
 			set { SetRelatedEntities<DG.XrmContext.Connection>("ts_exemption_connections2", null, value); }
@@ -743,7 +743,7 @@ namespace DG.XrmContext
 
 		/// <summary>1:N, 'ts_exemption_msdyn_FunctionalLocation'</summary>
 		[RelationshipSchemaName("ts_exemption_msdyn_FunctionalLocation")]
-		public IEnumerable<DG.XrmContext.msdyn_FunctionalLocation> ts_exemption_msdyn_FunctionalLocation
+		public IEnumerable<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation> ts_exemption_msdyn_FunctionalLocation
 		{
 			get { return GetRelatedEntities<DG.XrmContext.msdyn_FunctionalLocation>("ts_exemption_msdyn_FunctionalLocation", null); }
 			set { SetRelatedEntities<DG.XrmContext.msdyn_FunctionalLocation>("ts_exemption_msdyn_FunctionalLocation", null, value); }
@@ -755,7 +755,7 @@ namespace DG.XrmContext
 
 		/// <summary>1:N, 'ts_exemption_ovs_operation'</summary>
 		[RelationshipSchemaName("ts_exemption_ovs_operation")]
-		public IEnumerable<DG.XrmContext.ovs_operation> ts_exemption_ovs_operation
+		public IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_exemption_ovs_operation
 		{
 			get { return GetRelatedEntities<DG.XrmContext.ovs_operation>("ts_exemption_ovs_operation", null); }
 			set { SetRelatedEntities<DG.XrmContext.ovs_operation>("ts_exemption_ovs_operation", null, value); }
@@ -779,7 +779,7 @@ namespace DG.XrmContext
 
 		/// <summary>1:N, 'ts_exemption_qm_rclegislation'</summary>
 		[RelationshipSchemaName("ts_exemption_qm_rclegislation")]
-		public IEnumerable<DG.XrmContext.qm_rclegislation> ts_exemption_qm_rclegislation
+		public IEnumerable<DG.Normetia.Class.Plugins.qm_rclegislation> ts_exemption_qm_rclegislation
 		{
 			get { return GetRelatedEntities<DG.XrmContext.qm_rclegislation>("ts_exemption_qm_rclegislation", null); }
 			set { SetRelatedEntities<DG.XrmContext.qm_rclegislation>("ts_exemption_qm_rclegislation", null, value); }
@@ -805,7 +805,7 @@ namespace DG.XrmContext
 
 		/// <summary>N:1, 'ts_ts_exemption_Region_territory'</summary>
 		[AttributeLogicalName("ts_region"), RelationshipSchemaName("ts_ts_exemption_Region_territory")]
-		public DG.XrmContext.Territory ts_ts_exemption_Region_territory
+		public DG.Xrm.Territory ts_ts_exemption_Region_territory
 		{
 			// Navigation over the ts_region lookup. It refers to the same record as the ts_Region
 			// reference.
@@ -819,7 +819,7 @@ namespace DG.XrmContext
 
 		/// <summary>1:N, 'ts_ts_exemption_ts_exemptionfilter_Exemption'</summary>
 		[RelationshipSchemaName("ts_ts_exemption_ts_exemptionfilter_Exemption")]
-		public IEnumerable<DG.XrmContext.ts_exemptionfilter> ts_ts_exemption_ts_exemptionfilter_Exemption
+		public IEnumerable<DRASALOR.ts_exemptionfilter> ts_ts_exemption_ts_exemptionfilter_Exemption
 		{
 			get { return GetRelatedEntities<DG.XrmContext.ts_exemptionfilter>("ts_ts_exemption_ts_exemptionfilter_Exemption", null); }
 			set { SetRelatedEntities<DG.XrmContext.ts_exemptionfilter>("ts_ts_exemption_ts_exemptionfilter_Exemption", null, value); }
@@ -831,7 +831,7 @@ namespace DG.XrmContext
 
 		/// <summary>1:N, 'ts_ts_file_Exemption_ts_exemption'</summary>
 		[RelationshipSchemaName("ts_ts_file_Exemption_ts_exemption")]
-		public IEnumerable<DG.XrmContext.ts_File> ts_ts_file_Exemption_ts_exemption
+		public IEnumerable<global::XrmContext.XrmEntities.ts_File> ts_ts_file_Exemption_ts_exemption
 		{
 			get { return GetRelatedEntities<DG.XrmContext.ts_File>("ts_ts_file_Exemption_ts_exemption", null); }
 			set { SetRelatedEntities<DG.XrmContext.ts_File>("ts_ts_file_Exemption_ts_exemption", null, value); }

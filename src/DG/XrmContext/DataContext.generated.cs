@@ -1166,7 +1166,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName("Status")]
-		public DG.XrmContext.msdyn_workorderproductState? statecode
+		public global::msdyn_workorderproductState? statecode
 		{
 			// Status and status reason are set independently through separate option set values.
 			// Nothing here keeps the pair consistent.
@@ -1185,7 +1185,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Status Reason")]
-		public DG.XrmContext.msdyn_workorderproduct_statuscode? statuscode
+		public global::msdyn_workorderproduct_statuscode? statuscode
 		{
 			get
 			{
@@ -1201,7 +1201,7 @@ namespace DG.XrmContext
 		/// N:1, TransactionCurrency_msdyn_workorderproduct
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("TransactionCurrency_msdyn_workorderproduct"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("transactioncurrencyid")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_msdyn_workorderproduct
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_msdyn_workorderproduct
 		{
 			get
 			{
@@ -1315,7 +1315,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_entitlement_msdyn_workorderproduct_Entitlement
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_entitlement_msdyn_workorderproduct_Entitlement"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_entitlement")]
-		public DG.XrmContext.Entitlement msdyn_entitlement_msdyn_workorderproduct_Entitlement
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement msdyn_entitlement_msdyn_workorderproduct_Entitlement
 		{
 			get
 			{
@@ -1347,7 +1347,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_customerasset")]
-		public DG.XrmContext.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset
 		{
 			get
 			{
@@ -1363,7 +1363,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_warehouse")]
-		public DG.XrmContext.msdyn_warehouse msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse
 		{
 			get
 			{
@@ -1379,7 +1379,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_msdyn_workorder_msdyn_workorderproduct_WorkOrder
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_workorder_msdyn_workorderproduct_WorkOrder"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_workorder")]
-		public DG.XrmContext.msdyn_workorder msdyn_msdyn_workorder_msdyn_workorderproduct_WorkOrder
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_msdyn_workorder_msdyn_workorderproduct_WorkOrder
 		{
 			get
 			{
@@ -1411,7 +1411,7 @@ namespace DG.XrmContext
 		/// 1:N, msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_customerasset> msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Workspace.msdyn_customerasset> msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct
 		{
 			get
 			{
@@ -1461,7 +1461,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_uom_msdyn_workorderproduct_Unit
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_uom_msdyn_workorderproduct_Unit"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_unit")]
-		public DG.XrmContext.UoM msdyn_uom_msdyn_workorderproduct_Unit
+		public DRASALOR.Plugins.UoM msdyn_uom_msdyn_workorderproduct_Unit
 		{
 			get
 			{
@@ -1525,7 +1525,7 @@ namespace DG.XrmContext
 		/// 1:N, msdyn_workorderproduct_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderproduct_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> msdyn_workorderproduct_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> msdyn_workorderproduct_Emails
 		{
 			get
 			{
@@ -1605,7 +1605,7 @@ namespace DG.XrmContext
 		/// 1:N, msdyn_workorderproduct_Tasks
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderproduct_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> msdyn_workorderproduct_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> msdyn_workorderproduct_Tasks
 		{
 			get
 			{
@@ -1621,7 +1621,7 @@ namespace DG.XrmContext
 		/// 1:N, msdyn_workorderproduct_connections1
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderproduct_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_workorderproduct_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_workorderproduct_connections1
 		{
 			get
 			{
@@ -1639,7 +1639,7 @@ namespace DG.XrmContext
 		/// 1:N, msdyn_workorderproduct_connections2
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderproduct_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_workorderproduct_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_workorderproduct_connections2
 		{
 			get
 			{
@@ -1655,7 +1655,7 @@ namespace DG.XrmContext
 		/// 1:N, msdyn_workorderproduct_msdyn_bookingalerts
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderproduct_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> msdyn_workorderproduct_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_workorderproduct_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1703,7 +1703,7 @@ namespace DG.XrmContext
 		/// 1:N, msdyn_workorderproduct_ts_incidentnotifications
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderproduct_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> msdyn_workorderproduct_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_workorderproduct_ts_incidentnotifications
 		{
 			get
 			{
@@ -1735,7 +1735,7 @@ namespace DG.XrmContext
 		/// 1:N, msdyn_workorderproduct_ts_interviews
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderproduct_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> msdyn_workorderproduct_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_workorderproduct_ts_interviews
 		{
 			get
 			{
@@ -1751,7 +1751,7 @@ namespace DG.XrmContext
 		/// N:1, team_msdyn_workorderproduct
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_workorderproduct"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_msdyn_workorderproduct
+		public DG.Tsis.XrmContext.Team team_msdyn_workorderproduct
 		{
 			// Owning team and owning user each have navigation setters, while the OwningTeam and
 			// OwningUser lookups are read-only.

@@ -1,3 +1,5 @@
+using DG.Tsis.XrmContext;
+using DG.XrmContext_QY_DEV;
 namespace DG.XrmContext
 {
 	using System;

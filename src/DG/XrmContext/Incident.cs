@@ -1,3 +1,6 @@
+using DG.Some.Namespace;
+using DG.XrmFramework.BusinessDomain.ServiceContext;
+using DRASALOR.Plugins;
 #pragma warning disable CS1591
 
 namespace DG.XrmContext
@@ -1466,7 +1469,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("Incident_Emails")]
-		public IEnumerable<DG.XrmContext.Email> Incident_Emails
+		public IEnumerable<DRASALOR.Plugins.Email> Incident_Emails
 		{
 			get
 			{
@@ -1544,7 +1547,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("Incident_Tasks")]
-		public IEnumerable<DG.XrmContext.Task> Incident_Tasks
+		public IEnumerable<Plugins.Generated.Task> Incident_Tasks
 		{
 			get
 			{
@@ -1557,7 +1560,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("OriginatingCase_Lead")]
-		public IEnumerable<DG.XrmContext.Lead> OriginatingCase_Lead
+		public IEnumerable<DRASALOR.Plugins.Entities.Lead> OriginatingCase_Lead
 		{
 			get
 			{
@@ -1681,7 +1684,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid")]
 		[RelationshipSchemaName("TransactionCurrency_Incident")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_Incident
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_Incident
 		{
 			get
 			{
@@ -1709,7 +1712,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("primarycontactid")]
 		[RelationshipSchemaName("contact_as_primary_contact")]
-		public DG.XrmContext.Contact contact_as_primary_contact
+		public Generated.Contact contact_as_primary_contact
 		{
 			get
 			{
@@ -1723,7 +1726,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("responsiblecontactid")]
 		[RelationshipSchemaName("contact_as_responsible_contact")]
-		public DG.XrmContext.Contact contact_as_responsible_contact
+		public Generated.Contact contact_as_responsible_contact
 		{
 			get
 			{
@@ -1765,7 +1768,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("entitlementid")]
 		[RelationshipSchemaName("entitlement_cases")]
-		public DG.XrmContext.Entitlement entitlement_cases
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_cases
 		{
 			get
 			{
@@ -1791,7 +1794,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("incident_connections1")]
-		public IEnumerable<DG.XrmContext.Connection> incident_connections1
+		public IEnumerable<Plugins.Connection> incident_connections1
 		{
 			get
 			{
@@ -1804,7 +1807,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("incident_connections2")]
-		public IEnumerable<DG.XrmContext.Connection> incident_connections2
+		public IEnumerable<Plugins.Connection> incident_connections2
 		{
 			get
 			{
@@ -1822,7 +1825,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("customerid")]
 		[RelationshipSchemaName("incident_customer_accounts")]
-		public DG.XrmContext.Account incident_customer_accounts
+		public DRASALOR.Plugins.Account incident_customer_accounts
 		{
 			get
 			{
@@ -1840,7 +1843,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("customerid")]
 		[RelationshipSchemaName("incident_customer_contacts")]
-		public DG.XrmContext.Contact incident_customer_contacts
+		public Generated.Contact incident_customer_contacts
 		{
 			get
 			{
@@ -1853,7 +1856,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("incident_msdyn_bookingalerts")]
-		public IEnumerable<DG.XrmContext.msdyn_bookingalert> incident_msdyn_bookingalerts
+		public IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> incident_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1892,7 +1895,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("incident_ts_incidentnotifications")]
-		public IEnumerable<DG.XrmContext.ts_incidentnotification> incident_ts_incidentnotifications
+		public IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> incident_ts_incidentnotifications
 		{
 			get
 			{
@@ -1918,7 +1921,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("incident_ts_interviews")]
-		public IEnumerable<DG.XrmContext.ts_interview> incident_ts_interviews
+		public IEnumerable<global::ts_interview> incident_ts_interviews
 		{
 			get
 			{
@@ -2001,7 +2004,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_incident_msdyn_customerasset")]
-		public IEnumerable<DG.XrmContext.msdyn_customerasset> msdyn_incident_msdyn_customerasset
+		public IEnumerable<DRASALOR.Plugins.Workspace.msdyn_customerasset> msdyn_incident_msdyn_customerasset
 		{
 			get
 			{
@@ -2014,7 +2017,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_incident_msdyn_iotalert_Case")]
-		public IEnumerable<DG.XrmContext.msdyn_iotalert> msdyn_incident_msdyn_iotalert_Case
+		public IEnumerable<DRASALOR.Plugins.msdyn_iotalert> msdyn_incident_msdyn_iotalert_Case
 		{
 			get
 			{
@@ -2027,7 +2030,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_incident_msdyn_workorder_ServiceRequest")]
-		public IEnumerable<DG.XrmContext.msdyn_workorder> msdyn_incident_msdyn_workorder_ServiceRequest
+		public IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_incident_msdyn_workorder_ServiceRequest
 		{
 			get
 			{
@@ -2041,7 +2044,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("msdyn_functionallocation")]
 		[RelationshipSchemaName("msdyn_msdyn_functionallocation_incident_FunctionalLocation")]
-		public DG.XrmContext.msdyn_FunctionalLocation msdyn_msdyn_functionallocation_incident_FunctionalLocation
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_msdyn_functionallocation_incident_FunctionalLocation
 		{
 			get
 			{
@@ -2055,7 +2058,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("msdyn_incidenttype")]
 		[RelationshipSchemaName("msdyn_msdyn_incidenttype_incident_IncidentType")]
-		public DG.XrmContext.msdyn_incidenttype msdyn_msdyn_incidenttype_incident_IncidentType
+		public global::msdyn_incidenttype msdyn_msdyn_incidenttype_incident_IncidentType
 		{
 			get
 			{
@@ -2069,7 +2072,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("msdyn_iotalert")]
 		[RelationshipSchemaName("msdyn_msdyn_iotalert_incident_IoTAlert")]
-		public DG.XrmContext.msdyn_iotalert msdyn_msdyn_iotalert_incident_IoTAlert
+		public DRASALOR.Plugins.msdyn_iotalert msdyn_msdyn_iotalert_incident_IoTAlert
 		{
 			get
 			{
@@ -2083,7 +2086,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("ovs_region")]
 		[RelationshipSchemaName("ovs_Incident_Region_Territory")]
-		public DG.XrmContext.Territory ovs_Incident_Region_Territory
+		public DG.Xrm.Territory ovs_Incident_Region_Territory
 		{
 			get
 			{
@@ -2096,7 +2099,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("ovs_incident_msdyn_workorderservicetask")]
-		public IEnumerable<DG.XrmContext.msdyn_workorderservicetask> ovs_incident_msdyn_workorderservicetask
+		public IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ovs_incident_msdyn_workorderservicetask
 		{
 			get
 			{
@@ -2109,7 +2112,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("ovs_incident_ovs_finding")]
-		public IEnumerable<DG.XrmContext.ovs_Finding> ovs_incident_ovs_finding
+		public IEnumerable<Ovs.ovs_Finding> ovs_incident_ovs_finding
 		{
 			get
 			{
@@ -2159,7 +2162,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("owningteam")]
 		[RelationshipSchemaName("team_incidents")]
-		public DG.XrmContext.Team team_incidents
+		public DG.Tsis.XrmContext.Team team_incidents
 		{
 			get
 			{
@@ -2176,7 +2179,7 @@ namespace DG.XrmContext
 		/// not change PrimaryContactId, ResponsibleContactId or CustomerId.
 		/// </summary>
 		[RelationshipSchemaName("ts_Contact_Incident_Incident")]
-		public IEnumerable<DG.XrmContext.Contact> ts_Contact_Incident_Incident
+		public IEnumerable<Generated.Contact> ts_Contact_Incident_Incident
 		{
 			get
 			{
@@ -2193,7 +2196,7 @@ namespace DG.XrmContext
 		/// file linked through one does not appear in the other.
 		/// </summary>
 		[RelationshipSchemaName("ts_File_Incident_Incident")]
-		public IEnumerable<DG.XrmContext.ts_File> ts_File_Incident_Incident
+		public IEnumerable<global::XrmContext.XrmEntities.ts_File> ts_File_Incident_Incident
 		{
 			get
 			{
@@ -2210,7 +2213,7 @@ namespace DG.XrmContext
 		/// tells this set apart from ts_File_Incident_Incident.
 		/// </summary>
 		[RelationshipSchemaName("ts_Files_Incidents")]
-		public IEnumerable<DG.XrmContext.ts_File> ts_Files_Incidents
+		public IEnumerable<global::XrmContext.XrmEntities.ts_File> ts_Files_Incidents
 		{
 			get
 			{
@@ -2223,7 +2226,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("ts_FindingsReport_Case_Incident")]
-		public IEnumerable<DG.XrmContext.ts_FindingsReport> ts_FindingsReport_Case_Incident
+		public IEnumerable<Services.ts_FindingsReport> ts_FindingsReport_Case_Incident
 		{
 			get
 			{
@@ -2237,7 +2240,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("ts_country")]
 		[RelationshipSchemaName("ts_Incident_Country_tc_Country")]
-		public DG.XrmContext.tc_Country ts_Incident_Country_tc_Country
+		public DRASALOR.Plugins.tc_Country ts_Incident_Country_tc_Country
 		{
 			get
 			{
@@ -2326,7 +2329,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("ts_inspectiontype1")]
 		[RelationshipSchemaName("ts_incident_InspectionType1_msdyn_incidentty")]
-		public DG.XrmContext.msdyn_incidenttype ts_incident_InspectionType1_msdyn_incidentty
+		public global::msdyn_incidenttype ts_incident_InspectionType1_msdyn_incidentty
 		{
 			get
 			{
@@ -2340,7 +2343,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("ts_inspectiontype2")]
 		[RelationshipSchemaName("ts_incident_InspectionType2_msdyn_incidentty")]
-		public DG.XrmContext.msdyn_incidenttype ts_incident_InspectionType2_msdyn_incidentty
+		public global::msdyn_incidenttype ts_incident_InspectionType2_msdyn_incidentty
 		{
 			get
 			{
@@ -2354,7 +2357,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("ts_workorder1")]
 		[RelationshipSchemaName("ts_incident_WorkOrder1_msdyn_workorder")]
-		public DG.XrmContext.msdyn_workorder ts_incident_WorkOrder1_msdyn_workorder
+		public DG.XrmContext_QY_DEV.msdyn_workorder ts_incident_WorkOrder1_msdyn_workorder
 		{
 			get
 			{
@@ -2368,7 +2371,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("ts_workorder2")]
 		[RelationshipSchemaName("ts_incident_WorkOrder2_msdyn_workorder")]
-		public DG.XrmContext.msdyn_workorder ts_incident_WorkOrder2_msdyn_workorder
+		public DG.XrmContext_QY_DEV.msdyn_workorder ts_incident_WorkOrder2_msdyn_workorder
 		{
 			get
 			{
@@ -2382,7 +2385,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("ts_workorderservicetask1")]
 		[RelationshipSchemaName("ts_incident_WorkOrderServiceTask1_msdyn_work")]
-		public DG.XrmContext.msdyn_workorderservicetask ts_incident_WorkOrderServiceTask1_msdyn_work
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask ts_incident_WorkOrderServiceTask1_msdyn_work
 		{
 			get
 			{
@@ -2396,7 +2399,7 @@ namespace DG.XrmContext
 		
 		[AttributeLogicalName("ts_workorderservicetask2")]
 		[RelationshipSchemaName("ts_incident_WorkOrderServiceTask2_msdyn_work")]
-		public DG.XrmContext.msdyn_workorderservicetask ts_incident_WorkOrderServiceTask2_msdyn_work
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask ts_incident_WorkOrderServiceTask2_msdyn_work
 		{
 			get
 			{
@@ -2452,7 +2455,7 @@ namespace DG.XrmContext
 		/// kept under its own schema name.
 		/// </summary>
 		[RelationshipSchemaName("ts_msdyn_workorder_CaseTimeTracking_incident")]
-		public IEnumerable<DG.XrmContext.msdyn_workorder> ts_msdyn_workorder_CaseTimeTracking_incident
+		public IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_msdyn_workorder_CaseTimeTracking_incident
 		{
 			get
 			{

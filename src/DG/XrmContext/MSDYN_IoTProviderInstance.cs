@@ -460,7 +460,7 @@ namespace DG.XrmContext
 		/// N:1, 'team_msdyn_iotproviderinstance'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotproviderinstance"), AttributeLogicalName("owningteam")]
-		public DG.XrmContext.Team team_msdyn_iotproviderinstance
+		public DG.Tsis.XrmContext.Team team_msdyn_iotproviderinstance
 		{
 			get
 			{

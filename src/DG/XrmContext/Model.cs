@@ -5,6 +5,8 @@ using Microsoft.Xrm.Sdk.Query;
 using Microsoft.Xrm.Sdk;
 using System.Runtime.Serialization;
 using System;
+using DG.Tsis.XrmContext;
+using DRASALOR.Plugins;
 namespace DG.XrmContext
 {
 	/// <summary>

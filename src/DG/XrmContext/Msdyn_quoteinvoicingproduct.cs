@@ -8,6 +8,7 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using System.ComponentModel.DataAnnotations;
+using DG.Some.Namespace;
 
 
 namespace DG.XrmContext
@@ -18,7 +19,7 @@ namespace DG.XrmContext
 	[DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[EntityLogicalName("msdyn_quoteinvoicingproduct")]
 	[DataContract]
-	public class msdyn_quoteinvoicingproduct : DG.XrmContext.ExtendedEntity<DG.XrmContext.msdyn_quoteinvoicingproductState, DG.XrmContext.msdyn_quoteinvoicingproduct_statuscode>
+	public class msdyn_quoteinvoicingproduct : DG.XrmContext.ExtendedEntity<global::msdyn_quoteinvoicingproductState, global::msdyn_quoteinvoicingproduct_statuscode>
 	{
 		
 		public msdyn_quoteinvoicingproduct() : 
@@ -479,7 +480,7 @@ namespace DG.XrmContext
 		/// those enums.
 		/// </summary>
 		[AttributeLogicalName("statecode"), DisplayName("Status")]
-		public DG.XrmContext.msdyn_quoteinvoicingproductState? statecode
+		public global::msdyn_quoteinvoicingproductState? statecode
 		{
 			get
 			{
@@ -493,7 +494,7 @@ namespace DG.XrmContext
 		
 		
 		[AttributeLogicalName("statuscode"), DisplayName("Status Reason")]
-		public DG.XrmContext.msdyn_quoteinvoicingproduct_statuscode? statuscode
+		public global::msdyn_quoteinvoicingproduct_statuscode? statuscode
 		{
 			get
 			{
@@ -510,7 +511,7 @@ namespace DG.XrmContext
 		/// N:1, 'TransactionCurrency_msdyn_quoteinvoicingproduct'
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("TransactionCurrency_msdyn_quoteinvoicingproduct")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_msdyn_quoteinvoicingproduct
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_msdyn_quoteinvoicingproduct
 		{
 			get
 			{
@@ -638,7 +639,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_uom_msdyn_quoteinvoicingproduct_Unit'
 		/// </summary>
 		[AttributeLogicalName("msdyn_unit"), RelationshipSchemaName("msdyn_uom_msdyn_quoteinvoicingproduct_Unit")]
-		public DG.XrmContext.UoM msdyn_uom_msdyn_quoteinvoicingproduct_Unit
+		public DRASALOR.Plugins.UoM msdyn_uom_msdyn_quoteinvoicingproduct_Unit
 		{
 			get
 			{
@@ -654,7 +655,7 @@ namespace DG.XrmContext
 		/// N:1, 'team_msdyn_quoteinvoicingproduct'
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_msdyn_quoteinvoicingproduct")]
-		public DG.XrmContext.Team team_msdyn_quoteinvoicingproduct
+		public DG.Tsis.XrmContext.Team team_msdyn_quoteinvoicingproduct
 		{
 			get
 			{

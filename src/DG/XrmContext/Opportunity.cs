@@ -450,7 +450,7 @@ namespace DG.XrmContext
             }
 
             [AttributeLogicalName("need"), DisplayName("Need")]
-            public DG.XrmContext.need? Need
+            public DG.Some.Namespace.need? Need
             {
                 get { return this.GetOptionSetValue<DG.XrmContext.need>("need"); }
                 set { this.SetOptionSetValue("need", value); }
@@ -576,7 +576,7 @@ namespace DG.XrmContext
             }
 
             [AttributeLogicalName("pricingerrorcode"), DisplayName("Pricing Error ")]
-            public DG.XrmContext.qooi_pricingerrorcode? PricingErrorCode
+            public DRASALOR.Plugins.qooi_pricingerrorcode? PricingErrorCode
             {
                 get { return this.GetOptionSetValue<DG.XrmContext.qooi_pricingerrorcode>("pricingerrorcode"); }
                 set { this.SetOptionSetValue("pricingerrorcode", value); }
@@ -607,14 +607,14 @@ namespace DG.XrmContext
             }
 
             [AttributeLogicalName("purchaseprocess"), DisplayName("Purchase Process")]
-            public DG.XrmContext.purchaseprocess? PurchaseProcess
+            public DRASALOR.Plugins.purchaseprocess? PurchaseProcess
             {
                 get { return this.GetOptionSetValue<DG.XrmContext.purchaseprocess>("purchaseprocess"); }
                 set { this.SetOptionSetValue("purchaseprocess", value); }
             }
 
             [AttributeLogicalName("purchasetimeframe"), DisplayName("Purchase Timeframe")]
-            public DG.XrmContext.purchasetimeframe? PurchaseTimeframe
+            public DRASALOR.Plugins.purchasetimeframe? PurchaseTimeframe
             {
                 get { return this.GetOptionSetValue<DG.XrmContext.purchasetimeframe>("purchasetimeframe"); }
                 set { this.SetOptionSetValue("purchasetimeframe", value); }
@@ -662,7 +662,7 @@ namespace DG.XrmContext
             }
 
             [AttributeLogicalName("salesstage"), DisplayName("Sales Stage")]
-            public DG.XrmContext.opportunity_salesstage? SalesStage
+            public DG.Some.Namespace.opportunity_salesstage? SalesStage
             {
                 get { return this.GetOptionSetValue<DG.XrmContext.opportunity_salesstage>("salesstage"); }
                 set { this.SetOptionSetValue("salesstage", value); }
@@ -707,7 +707,7 @@ namespace DG.XrmContext
             /// This option set sits alongside PricingErrorCode. Both use qooi_ option set enums.
             /// </summary>
             [AttributeLogicalName("skippricecalculation"), DisplayName("Skip Price Calculation")]
-            public DG.XrmContext.qooi_skippricecalculation? SkipPriceCalculation
+            public DRASALOR.Plugins.qooi_skippricecalculation? SkipPriceCalculation
             {
                 get { return this.GetOptionSetValue<DG.XrmContext.qooi_skippricecalculation>("skippricecalculation"); }
                 set { this.SetOptionSetValue("skippricecalculation", value); }
@@ -1029,7 +1029,7 @@ namespace DG.XrmContext
             /// This has only a getter. The msft_datastate enum is shared from DG.XrmContext.
             /// </summary>
             [AttributeLogicalName("msft_datastate"), DisplayName("msft_DataState")]
-            public DG.XrmContext.msft_datastate? msft_DataState
+            public DG.Some.Namespace.msft_datastate? msft_DataState
             {
                 get { return this.GetOptionSetValue<DG.XrmContext.msft_datastate>("msft_datastate"); }
             }
@@ -1046,7 +1046,7 @@ namespace DG.XrmContext
             /// opportunity relates to opportunity would need an explicit role instead.
             /// </summary>
             [RelationshipSchemaName("CreatedOpportunity_BulkOperationLogs")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.BulkOperationLog> CreatedOpportunity_BulkOperationLogs
+            public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BulkOperationLog> CreatedOpportunity_BulkOperationLogs
             {
                 // A getter on a 1:N relationship returns the entities attached in memory, or null
                 // when none were attached. It never fetches from the server.
@@ -1057,7 +1057,7 @@ namespace DG.XrmContext
             }
             
             [RelationshipSchemaName("Opportunity_ActivityPointers")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.ActivityPointer> Opportunity_ActivityPointers
+            public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> Opportunity_ActivityPointers
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.ActivityPointer>("Opportunity_ActivityPointers", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.ActivityPointer>("Opportunity_ActivityPointers", null, value); }
@@ -1071,49 +1071,49 @@ namespace DG.XrmContext
             }
             
             [RelationshipSchemaName("Opportunity_Appointments")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.Appointment> Opportunity_Appointments
+            public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> Opportunity_Appointments
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.Appointment>("Opportunity_Appointments", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.Appointment>("Opportunity_Appointments", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_Emails")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.Email> Opportunity_Emails
+            public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> Opportunity_Emails
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.Email>("Opportunity_Emails", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.Email>("Opportunity_Emails", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_Phonecalls")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.PhoneCall> Opportunity_Phonecalls
+            public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> Opportunity_Phonecalls
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.PhoneCall>("Opportunity_Phonecalls", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.PhoneCall>("Opportunity_Phonecalls", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_RecurringAppointmentMasters")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.RecurringAppointmentMaster> Opportunity_RecurringAppointmentMasters
+            public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> Opportunity_RecurringAppointmentMasters
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.RecurringAppointmentMaster>("Opportunity_RecurringAppointmentMasters", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.RecurringAppointmentMaster>("Opportunity_RecurringAppointmentMasters", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_ServiceAppointments")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.ServiceAppointment> Opportunity_ServiceAppointments
+            public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> Opportunity_ServiceAppointments
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.ServiceAppointment>("Opportunity_ServiceAppointments", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.ServiceAppointment>("Opportunity_ServiceAppointments", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_SyncErrors")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.SyncError> Opportunity_SyncErrors
+            public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> Opportunity_SyncErrors
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.SyncError>("Opportunity_SyncErrors", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.SyncError>("Opportunity_SyncErrors", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_Tasks")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.Task> Opportunity_Tasks
+            public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> Opportunity_Tasks
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.Task>("Opportunity_Tasks", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.Task>("Opportunity_Tasks", null, value); }
@@ -1124,7 +1124,7 @@ namespace DG.XrmContext
             /// the entity's related collection. It does not query the server.
             /// </summary>
             [AttributeLogicalName("owningbusinessunit"), RelationshipSchemaName("business_unit_opportunities")]
-            public Services_XrmContext.BusinessUnit business_unit_opportunities
+            public DG.XrmContext.BusinessUnit business_unit_opportunities
             {
                 get { return this.GetRelatedEntity<Services_XrmContext.BusinessUnit>("business_unit_opportunities", null); }
                 set { this.SetRelatedEntity<Services_XrmContext.BusinessUnit>("business_unit_opportunities", null, value); }
@@ -1135,7 +1135,7 @@ namespace DG.XrmContext
             /// the same link, in two different forms.
             /// </summary>
             [AttributeLogicalName("campaignid"), RelationshipSchemaName("campaign_opportunities")]
-            public Services_XrmContext.Campaign campaign_opportunities
+            public DG.Campaign campaign_opportunities
             {
                 get { return this.GetRelatedEntity<Services_XrmContext.Campaign>("campaign_opportunities", null); }
                 set { this.SetRelatedEntity<Services_XrmContext.Campaign>("campaign_opportunities", null, value); }
@@ -1146,7 +1146,7 @@ namespace DG.XrmContext
             /// opportunity_originating_lead. The two use different relationships.
             /// </summary>
             [RelationshipSchemaName("lead_qualifying_opportunity")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.Lead> lead_qualifying_opportunity
+            public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> lead_qualifying_opportunity
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.Lead>("lead_qualifying_opportunity", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.Lead>("lead_qualifying_opportunity", null, value); }
@@ -1190,28 +1190,28 @@ namespace DG.XrmContext
             /// msdyn_WorkOrderType lookup.
             /// </summary>
             [AttributeLogicalName("msdyn_workordertype"), RelationshipSchemaName("msdyn_msdyn_workordertype_opportunity_WorkOrderType")]
-            public Services_XrmContext.msdyn_workordertype msdyn_msdyn_workordertype_opportunity_WorkOrderType
+            public DG.XrmContext.msdyn_workordertype msdyn_msdyn_workordertype_opportunity_WorkOrderType
             {
                 get { return this.GetRelatedEntity<Services_XrmContext.msdyn_workordertype>("msdyn_msdyn_workordertype_opportunity_WorkOrderType", null); }
                 set { this.SetRelatedEntity<Services_XrmContext.msdyn_workordertype>("msdyn_msdyn_workordertype_opportunity_WorkOrderType", null, value); }
             }
             
             [RelationshipSchemaName("msdyn_opportunity_msdyn_workorder")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.msdyn_workorder> msdyn_opportunity_msdyn_workorder
+            public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_opportunity_msdyn_workorder
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.msdyn_workorder>("msdyn_opportunity_msdyn_workorder", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.msdyn_workorder>("msdyn_opportunity_msdyn_workorder", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_Teams")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.Team> opportunity_Teams
+            public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Team> opportunity_Teams
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.Team>("opportunity_Teams", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.Team>("opportunity_Teams", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_activity_parties")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.ActivityParty> opportunity_activity_parties
+            public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> opportunity_activity_parties
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.ActivityParty>("opportunity_activity_parties", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.ActivityParty>("opportunity_activity_parties", null, value); }
@@ -1224,14 +1224,14 @@ namespace DG.XrmContext
             /// merged anywhere in this type.
             /// </summary>
             [RelationshipSchemaName("opportunity_connections1")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.Connection> opportunity_connections1
+            public System.Collections.Generic.IEnumerable<Plugins.Connection> opportunity_connections1
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.Connection>("opportunity_connections1", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.Connection>("opportunity_connections1", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_connections2")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.Connection> opportunity_connections2
+            public System.Collections.Generic.IEnumerable<Plugins.Connection> opportunity_connections2
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.Connection>("opportunity_connections2", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.Connection>("opportunity_connections2", null, value); }
@@ -1244,7 +1244,7 @@ namespace DG.XrmContext
             /// its relationship doesn't clear the other's in-memory related entity.
             /// </summary>
             [AttributeLogicalName("customerid"), RelationshipSchemaName("opportunity_customer_accounts")]
-            public Services_XrmContext.Account opportunity_customer_accounts
+            public DRASALOR.Plugins.Account opportunity_customer_accounts
             {
                 get { return this.GetRelatedEntity<Services_XrmContext.Account>("opportunity_customer_accounts", null); }
                 set { this.SetRelatedEntity<Services_XrmContext.Account>("opportunity_customer_accounts", null, value); }
@@ -1256,28 +1256,28 @@ namespace DG.XrmContext
             /// logical name held in CustomerId, not on which property was set last.
             /// </summary>
             [AttributeLogicalName("customerid"), RelationshipSchemaName("opportunity_customer_contacts")]
-            public Services_XrmContext.Contact opportunity_customer_contacts
+            public Generated.Contact opportunity_customer_contacts
             {
                 get { return this.GetRelatedEntity<Services_XrmContext.Contact>("opportunity_customer_contacts", null); }
                 set { this.SetRelatedEntity<Services_XrmContext.Contact>("opportunity_customer_contacts", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_invoices")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.Invoice> opportunity_invoices
+            public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Invoice> opportunity_invoices
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.Invoice>("opportunity_invoices", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.Invoice>("opportunity_invoices", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_msdyn_bookingalerts")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.msdyn_bookingalert> opportunity_msdyn_bookingalerts
+            public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> opportunity_msdyn_bookingalerts
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.msdyn_bookingalert>("opportunity_msdyn_bookingalerts", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.msdyn_bookingalert>("opportunity_msdyn_bookingalerts", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_msfp_alerts")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.msfp_alert> opportunity_msfp_alerts
+            public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> opportunity_msfp_alerts
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.msfp_alert>("opportunity_msfp_alerts", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.msfp_alert>("opportunity_msfp_alerts", null, value); }
@@ -1287,7 +1287,7 @@ namespace DG.XrmContext
             /// This is bound to "originatingleadid", the same attribute as OriginatingLeadId.
             /// </summary>
             [AttributeLogicalName("originatingleadid"), RelationshipSchemaName("opportunity_originating_lead")]
-            public Services_XrmContext.Lead opportunity_originating_lead
+            public DRASALOR.Plugins.Entities.Lead opportunity_originating_lead
             {
                 get { return this.GetRelatedEntity<Services_XrmContext.Lead>("opportunity_originating_lead", null); }
                 set { this.SetRelatedEntity<Services_XrmContext.Lead>("opportunity_originating_lead", null, value); }
@@ -1309,7 +1309,7 @@ namespace DG.XrmContext
             /// relationships even though both point at Account.
             /// </summary>
             [AttributeLogicalName("parentaccountid"), RelationshipSchemaName("opportunity_parent_account")]
-            public Services_XrmContext.Account opportunity_parent_account
+            public DRASALOR.Plugins.Account opportunity_parent_account
             {
                 get { return this.GetRelatedEntity<Services_XrmContext.Account>("opportunity_parent_account", null); }
                 set { this.SetRelatedEntity<Services_XrmContext.Account>("opportunity_parent_account", null, value); }
@@ -1320,49 +1320,49 @@ namespace DG.XrmContext
             /// "customerid".
             /// </summary>
             [AttributeLogicalName("parentcontactid"), RelationshipSchemaName("opportunity_parent_contact")]
-            public Services_XrmContext.Contact opportunity_parent_contact
+            public Generated.Contact opportunity_parent_contact
             {
                 get { return this.GetRelatedEntity<Services_XrmContext.Contact>("opportunity_parent_contact", null); }
                 set { this.SetRelatedEntity<Services_XrmContext.Contact>("opportunity_parent_contact", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_quotes")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.Quote> opportunity_quotes
+            public System.Collections.Generic.IEnumerable<DG.XrmContext.Quote> opportunity_quotes
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.Quote>("opportunity_quotes", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.Quote>("opportunity_quotes", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_sales_orders")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.SalesOrder> opportunity_sales_orders
+            public System.Collections.Generic.IEnumerable<DG.Some.Namespace.SalesOrder> opportunity_sales_orders
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.SalesOrder>("opportunity_sales_orders", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.SalesOrder>("opportunity_sales_orders", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_ts_enforcementactions")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.ts_enforcementaction> opportunity_ts_enforcementactions
+            public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> opportunity_ts_enforcementactions
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.ts_enforcementaction>("opportunity_ts_enforcementactions", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.ts_enforcementaction>("opportunity_ts_enforcementactions", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_ts_incidentnotifications")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.ts_incidentnotification> opportunity_ts_incidentnotifications
+            public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> opportunity_ts_incidentnotifications
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.ts_incidentnotification>("opportunity_ts_incidentnotifications", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.ts_incidentnotification>("opportunity_ts_incidentnotifications", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_ts_incidentupdates")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.ts_incidentupdate> opportunity_ts_incidentupdates
+            public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> opportunity_ts_incidentupdates
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.ts_incidentupdate>("opportunity_ts_incidentupdates", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.ts_incidentupdate>("opportunity_ts_incidentupdates", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_ts_interviews")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.ts_interview> opportunity_ts_interviews
+            public System.Collections.Generic.IEnumerable<global::ts_interview> opportunity_ts_interviews
             {
                 get { return this.GetRelatedEntities<Services_XrmContext.ts_interview>("opportunity_ts_interviews", null); }
                 set { this.SetRelatedEntities<Services_XrmContext.ts_interview>("opportunity_ts_interviews", null, value); }
@@ -1373,7 +1373,7 @@ namespace DG.XrmContext
             /// relationship name as it stands, or the relationship won't resolve.
             /// </summary>
             [AttributeLogicalName("pricelevelid"), RelationshipSchemaName("price_level_opportunties")]
-            public Services_XrmContext.PriceLevel price_level_opportunties
+            public DG.XrmContext.PriceLevel price_level_opportunties
             {
                 get { return this.GetRelatedEntity<Services_XrmContext.PriceLevel>("price_level_opportunties", null); }
                 set { this.SetRelatedEntity<Services_XrmContext.PriceLevel>("price_level_opportunties", null, value); }
@@ -1383,7 +1383,7 @@ namespace DG.XrmContext
             /// This shares "owningteam" with the read-only OwningTeam property.
             /// </summary>
             [AttributeLogicalName("owningteam"), RelationshipSchemaName("team_opportunities")]
-            public Services_XrmContext.Team team_opportunities
+            public DG.Tsis.XrmContext.Team team_opportunities
             {
                 get { return this.GetRelatedEntity<Services_XrmContext.Team>("team_opportunities", null); }
                 set { this.SetRelatedEntity<Services_XrmContext.Team>("team_opportunities", null, value); }
@@ -1394,7 +1394,7 @@ namespace DG.XrmContext
             /// non-base Money field.
             /// </summary>
             [AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("transactioncurrency_opportunity")]
-            public Services_XrmContext.TransactionCurrency transactioncurrency_opportunity
+            public DRASALOR.Context.TransactionCurrency transactioncurrency_opportunity
             {
                 get { return this.GetRelatedEntity<Services_XrmContext.TransactionCurrency>("transactioncurrency_opportunity", null); }
                 set { this.SetRelatedEntity<Services_XrmContext.TransactionCurrency>("transactioncurrency_opportunity", null, value); }

@@ -753,7 +753,7 @@ namespace DG.XrmContext {
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msft_datastate")]
 		[System.ComponentModel.DisplayName("msft_DataState")]
-		public System.Nullable<DG.XrmContext.msft_datastate> msft_DataState
+		public System.Nullable<DG.Some.Namespace.msft_datastate> msft_DataState
 		{
 			get
 			{
@@ -765,7 +765,7 @@ namespace DG.XrmContext {
 		/// N:1, N:1, account_Phonecalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Account_Phonecalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Account Account_Phonecalls
+		public DRASALOR.Plugins.Account Account_Phonecalls
 		{
 			get
 			{
@@ -784,7 +784,7 @@ namespace DG.XrmContext {
 		/// N:1, N:1, campaignactivity_phonecalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_Phonecalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.CampaignActivity CampaignActivity_Phonecalls
+		public XrmGeneratedModel.CampaignActivity CampaignActivity_Phonecalls
 		{
 			get
 			{
@@ -800,7 +800,7 @@ namespace DG.XrmContext {
 		/// N:1, N:1, campaign_phonecalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_Phonecalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Campaign Campaign_Phonecalls
+		public DG.Campaign Campaign_Phonecalls
 		{
 			get
 			{
@@ -815,7 +815,7 @@ namespace DG.XrmContext {
 		/// N:1, N:1, contact_Phonecalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Contact_Phonecalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Contact Contact_Phonecalls
+		public Generated.Contact Contact_Phonecalls
 		{
 			get
 			{
@@ -863,7 +863,7 @@ namespace DG.XrmContext {
 		/// N:1, N:1, invoice_Phonecalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Invoice_Phonecalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Invoice Invoice_Phonecalls
+		public DRASALOR.Plugins.Invoice Invoice_Phonecalls
 		{
 			get
 			{
@@ -879,7 +879,7 @@ namespace DG.XrmContext {
 		/// N:1, N:1, knowledgearticle_phonecalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("KnowledgeArticle_Phonecalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.KnowledgeArticle KnowledgeArticle_Phonecalls
+		public global::Xrm.KnowledgeArticle KnowledgeArticle_Phonecalls
 		{
 			get
 			{
@@ -895,7 +895,7 @@ namespace DG.XrmContext {
 		/// N:1, N:1, Lead_Phonecalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Lead_Phonecalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Lead Lead_Phonecalls
+		public DRASALOR.Plugins.Entities.Lead Lead_Phonecalls
 		{
 			get
 			{
@@ -911,7 +911,7 @@ namespace DG.XrmContext {
 		/// N:1, N:1, opportunity_Phonecalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Opportunity_Phonecalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Opportunity Opportunity_Phonecalls
+		public DG.XrmContext.Services_XrmContext.Opportunity Opportunity_Phonecalls
 		{
 			get
 			{
@@ -975,7 +975,7 @@ namespace DG.XrmContext {
 		/// N:1, N:1, salesorder_Phonecalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("SalesOrder_Phonecalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.SalesOrder SalesOrder_Phonecalls
+		public DG.Some.Namespace.SalesOrder SalesOrder_Phonecalls
 		{
 			get
 			{
@@ -991,7 +991,7 @@ namespace DG.XrmContext {
 		/// N:1, N:1, transactioncurrency_phone_call
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("TransactionCurrency_PhoneCall"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("transactioncurrencyid")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_PhoneCall
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_PhoneCall
 		{
 			get
 			{
@@ -1055,7 +1055,7 @@ namespace DG.XrmContext {
 		/// N:1, entitlement_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Entitlement entitlement_PhoneCalls
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_PhoneCalls
 		{
 			get
 			{
@@ -1231,7 +1231,7 @@ namespace DG.XrmContext {
 		/// N:1, msdyn_customerasset_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_customerasset_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_customerasset msdyn_customerasset_PhoneCalls
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_PhoneCalls
 		{
 			get
 			{
@@ -1247,7 +1247,7 @@ namespace DG.XrmContext {
 		/// N:1, msdyn_fieldservicesetting_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_fieldservicesetting_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_fieldservicesetting msdyn_fieldservicesetting_PhoneCalls
+		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_PhoneCalls
 		{
 			get
 			{
@@ -1263,7 +1263,7 @@ namespace DG.XrmContext {
 		/// N:1, msdyn_functionallocation_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_functionallocation_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_FunctionalLocation msdyn_functionallocation_PhoneCalls
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_PhoneCalls
 		{
 			get
 			{
@@ -1279,7 +1279,7 @@ namespace DG.XrmContext {
 		/// N:1, msdyn_incidenttypeproduct_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_PhoneCalls
+		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_PhoneCalls
 		{
 			get
 			{
@@ -1295,7 +1295,7 @@ namespace DG.XrmContext {
 		/// N:1, msdyn_incidenttypeservice_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeservice_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_incidenttypeservice msdyn_incidenttypeservice_PhoneCalls
+		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_PhoneCalls
 		{
 			get
 			{
@@ -1359,7 +1359,7 @@ namespace DG.XrmContext {
 		/// N:1, msdyn_rma_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_rma_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_rma msdyn_rma_PhoneCalls
+		public DRASALOR.Plugins.msdyn_rma msdyn_rma_PhoneCalls
 		{
 			get
 			{
@@ -1375,7 +1375,7 @@ namespace DG.XrmContext {
 		/// N:1, msdyn_timeoffrequest_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_timeoffrequest_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_timeoffrequest msdyn_timeoffrequest_PhoneCalls
+		public global::msdyn_timeoffrequest msdyn_timeoffrequest_PhoneCalls
 		{
 			get
 			{
@@ -1391,7 +1391,7 @@ namespace DG.XrmContext {
 		/// N:1, msdyn_warehouse_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_warehouse msdyn_warehouse_PhoneCalls
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_warehouse_PhoneCalls
 		{
 			get
 			{
@@ -1407,7 +1407,7 @@ namespace DG.XrmContext {
 		/// N:1, msdyn_workorder_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorder_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_workorder msdyn_workorder_PhoneCalls
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_PhoneCalls
 		{
 			get
 			{
@@ -1471,7 +1471,7 @@ namespace DG.XrmContext {
 		/// N:1, msdyn_workorderservicetask_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderservicetask_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_workorderservicetask msdyn_workorderservicetask_PhoneCalls
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_PhoneCalls
 		{
 			get
 			{
@@ -1487,7 +1487,7 @@ namespace DG.XrmContext {
 		/// N:1, ovs_operation_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.ovs_operation ovs_operation_PhoneCalls
+		public DG.Tools.XrmContext.ovs_operation ovs_operation_PhoneCalls
 		{
 			get
 			{
@@ -1535,7 +1535,7 @@ namespace DG.XrmContext {
 		/// 1:N, phonecall_connections1
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("phonecall_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> phonecall_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> phonecall_connections1
 		{
 			get
 			{
@@ -1551,7 +1551,7 @@ namespace DG.XrmContext {
 		/// 1:N, phonecall_connections2
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("phonecall_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> phonecall_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> phonecall_connections2
 		{
 			get
 			{
@@ -1567,7 +1567,7 @@ namespace DG.XrmContext {
 		/// N:1, ppp_traveller_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.ppp_Traveller ppp_traveller_PhoneCalls
+		public DRASALOR.Plugins.ppp_Traveller ppp_traveller_PhoneCalls
 		{
 			get
 			{
@@ -1599,7 +1599,7 @@ namespace DG.XrmContext {
 		/// N:1, team_phonecall
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_phonecall"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_phonecall
+		public DG.Tsis.XrmContext.Team team_phonecall
 		{
 			get
 			{
@@ -1631,7 +1631,7 @@ namespace DG.XrmContext {
 		/// N:1, ts_securityincident_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_PhoneCalls"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.ts_securityincident ts_securityincident_PhoneCalls
+		public DRASALOR.Plugins.ts_securityincident ts_securityincident_PhoneCalls
 		{
 			get
 			{

@@ -13,6 +13,14 @@ using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using System.ServiceModel;
 using DG.XrmContext;
+using DG.Some.Namespace;
+using DG.Tools.XrmMockup.EarlyBound;
+using DG.XrmContext.Services_XrmContext;
+using DG.XrmContext_QY_DEV;
+using DRASALOR.Context;
+using DRASALOR.Plugins;
+using Generated;
+using Plugins;
 
 namespace DG.XrmContext
 {

@@ -1143,7 +1143,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignproduct_association")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Campaign> campaignproduct_association
+		public System.Collections.Generic.IEnumerable<DG.Campaign> campaignproduct_association
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -1158,7 +1158,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("leadproduct_association")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Lead> leadproduct_association
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> leadproduct_association
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -1248,7 +1248,7 @@ namespace DG.XrmContext
 		/// N:1, msdyn_account_product_DefaultVendor
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_account_product_DefaultVendor"), AttributeLogicalName("msdyn_defaultvendor")]
-		public DG.XrmContext.Account msdyn_account_product_DefaultVendor
+		public DRASALOR.Plugins.Account msdyn_account_product_DefaultVendor
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -1263,7 +1263,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_product_knowledgearticle")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.KnowledgeArticle> msdyn_product_knowledgearticle
+		public System.Collections.Generic.IEnumerable<global::Xrm.KnowledgeArticle> msdyn_product_knowledgearticle
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -1323,7 +1323,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_product_msdyn_customerasset_Product")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_customerasset> msdyn_product_msdyn_customerasset_Product
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Workspace.msdyn_customerasset> msdyn_product_msdyn_customerasset_Product
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -1353,7 +1353,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_product_msdyn_fieldservicesetting")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_fieldservicesetting> msdyn_product_msdyn_fieldservicesetting
+		public System.Collections.Generic.IEnumerable<global::msdyn_fieldservicesetting> msdyn_product_msdyn_fieldservicesetting
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -1368,7 +1368,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_product_msdyn_incidenttypeproduct_Product")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_incidenttypeproduct> msdyn_product_msdyn_incidenttypeproduct_Product
+		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.msdyn_incidenttypeproduct> msdyn_product_msdyn_incidenttypeproduct_Product
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -1383,7 +1383,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_product_msdyn_incidenttypeservice_Service")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_incidenttypeservice> msdyn_product_msdyn_incidenttypeservice_Service
+		public System.Collections.Generic.IEnumerable<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice> msdyn_product_msdyn_incidenttypeservice_Service
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -1510,7 +1510,7 @@ namespace DG.XrmContext
 		/// That is why there are separate "1" and "2" properties.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("product_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> product_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> product_connections1
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -1525,7 +1525,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("product_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> product_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> product_connections2
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -1555,7 +1555,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("product_entitlement_association")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Entitlement> product_entitlement_association
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Entitlement> product_entitlement_association
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -1633,7 +1633,7 @@ namespace DG.XrmContext
 		/// N:1, transactioncurrency_product
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("transactioncurrency_product"), AttributeLogicalName("transactioncurrencyid")]
-		public DG.XrmContext.TransactionCurrency transactioncurrency_product
+		public DRASALOR.Context.TransactionCurrency transactioncurrency_product
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -1651,7 +1651,7 @@ namespace DG.XrmContext
 		/// N:1, unit_of_measurement_products
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("unit_of_measurement_products"), AttributeLogicalName("defaultuomid")]
-		public DG.XrmContext.UoM unit_of_measurement_products
+		public DRASALOR.Plugins.UoM unit_of_measurement_products
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get

@@ -12,6 +12,8 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Metadata.Query;
 using Microsoft.Xrm.Sdk.Query;
+using DG.Some.Namespace;
+using DRASALOR.Plugins;
 
 namespace DG.XrmContext
 {
@@ -1244,7 +1246,7 @@ namespace DG.XrmContext
 		/// 1:N, 'Quote_Emails'
 		/// </summary>
 		[RelationshipSchemaName("Quote_Emails")]
-		public IEnumerable<DG.XrmContext.Email> Quote_Emails
+		public IEnumerable<DRASALOR.Plugins.Email> Quote_Emails
 		{
 			get { return GetRelatedEntities<DG.XrmContext.Email>("Quote_Emails", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.Email>("Quote_Emails", null, value); }
@@ -1304,7 +1306,7 @@ namespace DG.XrmContext
 		/// 1:N, 'Quote_Tasks'
 		/// </summary>
 		[RelationshipSchemaName("Quote_Tasks")]
-		public IEnumerable<DG.XrmContext.Task> Quote_Tasks
+		public IEnumerable<Plugins.Generated.Task> Quote_Tasks
 		{
 			get { return GetRelatedEntities<DG.XrmContext.Task>("Quote_Tasks", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.Task>("Quote_Tasks", null, value); }
@@ -1333,7 +1335,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[RelationshipSchemaName("campaign_quotes")]
         [AttributeLogicalName("campaignid")]
-		public DG.XrmContext.Campaign campaign_quotes
+		public DG.Campaign campaign_quotes
 		{
 			get { return GetRelatedEntity<DG.XrmContext.Campaign>("campaign_quotes", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.Campaign>("campaign_quotes", null, value); }
@@ -1345,7 +1347,7 @@ namespace DG.XrmContext
 		/// N:N, 'contactquotes_association'
 		/// </summary>
 		[RelationshipSchemaName("contactquotes_association")]
-		public IEnumerable<DG.XrmContext.Contact> contactquotes_association
+		public IEnumerable<Generated.Contact> contactquotes_association
 		{
 			// N:N relationship to Contact. It is separate from the ContactId lookup and from
 			// quote_customer_contacts.
@@ -1412,7 +1414,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[RelationshipSchemaName("msdyn_account_quote_Account")]
         [AttributeLogicalName("msdyn_account")]
-		public DG.XrmContext.Account msdyn_account_quote_Account
+		public DRASALOR.Plugins.Account msdyn_account_quote_Account
 		{
 			get { return GetRelatedEntity<DG.XrmContext.Account>("msdyn_account_quote_Account", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.Account>("msdyn_account_quote_Account", null, value); }
@@ -1425,7 +1427,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[RelationshipSchemaName("opportunity_quotes")]
         [AttributeLogicalName("opportunityid")]
-		public DG.XrmContext.Opportunity opportunity_quotes
+		public DG.XrmContext.Services_XrmContext.Opportunity opportunity_quotes
 		{
 			get { return GetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_quotes", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_quotes", null, value); }
@@ -1462,7 +1464,7 @@ namespace DG.XrmContext
 		/// 1:N, 'quote_connections1'
 		/// </summary>
 		[RelationshipSchemaName("quote_connections1")]
-		public IEnumerable<DG.XrmContext.Connection> quote_connections1
+		public IEnumerable<Plugins.Connection> quote_connections1
 		{
 			// There are two separate 1:N relationships to Connection, quote_connections1 and
 			// quote_connections2. A caller must pick the one matching the side of the connection
@@ -1477,7 +1479,7 @@ namespace DG.XrmContext
 		/// 1:N, 'quote_connections2'
 		/// </summary>
 		[RelationshipSchemaName("quote_connections2")]
-		public IEnumerable<DG.XrmContext.Connection> quote_connections2
+		public IEnumerable<Plugins.Connection> quote_connections2
 		{
 			get { return GetRelatedEntities<DG.XrmContext.Connection>("quote_connections2", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.Connection>("quote_connections2", null, value); }
@@ -1490,7 +1492,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[RelationshipSchemaName("quote_customer_accounts")]
         [AttributeLogicalName("customerid")]
-		public DG.XrmContext.Account quote_customer_accounts
+		public DRASALOR.Plugins.Account quote_customer_accounts
 		{
 			// This and quote_customer_contacts both map to the single "customerid" lookup. The
 			// lookup holds one reference, so the two properties describe the same column from its
@@ -1506,7 +1508,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[RelationshipSchemaName("quote_customer_contacts")]
         [AttributeLogicalName("customerid")]
-		public DG.XrmContext.Contact quote_customer_contacts
+		public Generated.Contact quote_customer_contacts
 		{
 			// Shares "customerid" with quote_customer_accounts. Writing through either one changes
 			// the same lookup.
@@ -1520,7 +1522,7 @@ namespace DG.XrmContext
 		/// 1:N, 'quote_msdyn_bookingalerts'
 		/// </summary>
 		[RelationshipSchemaName("quote_msdyn_bookingalerts")]
-		public IEnumerable<DG.XrmContext.msdyn_bookingalert> quote_msdyn_bookingalerts
+		public IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> quote_msdyn_bookingalerts
 		{
 			get { return GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("quote_msdyn_bookingalerts", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("quote_msdyn_bookingalerts", null, value); }
@@ -1544,7 +1546,7 @@ namespace DG.XrmContext
 		/// 1:N, 'quote_orders'
 		/// </summary>
 		[RelationshipSchemaName("quote_orders")]
-		public IEnumerable<DG.XrmContext.SalesOrder> quote_orders
+		public IEnumerable<DG.Some.Namespace.SalesOrder> quote_orders
 		{
 			// 1:N relationship from the quote to sales orders.
 			get { return GetRelatedEntities<DG.XrmContext.SalesOrder>("quote_orders", null); }
@@ -1569,7 +1571,7 @@ namespace DG.XrmContext
 		/// 1:N, 'quote_ts_incidentnotifications'
 		/// </summary>
 		[RelationshipSchemaName("quote_ts_incidentnotifications")]
-		public IEnumerable<DG.XrmContext.ts_incidentnotification> quote_ts_incidentnotifications
+		public IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> quote_ts_incidentnotifications
 		{
 			get { return GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("quote_ts_incidentnotifications", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("quote_ts_incidentnotifications", null, value); }
@@ -1593,7 +1595,7 @@ namespace DG.XrmContext
 		/// 1:N, 'quote_ts_interviews'
 		/// </summary>
 		[RelationshipSchemaName("quote_ts_interviews")]
-		public IEnumerable<DG.XrmContext.ts_interview> quote_ts_interviews
+		public IEnumerable<global::ts_interview> quote_ts_interviews
 		{
 			get { return GetRelatedEntities<DG.XrmContext.ts_interview>("quote_ts_interviews", null); }
 			set { this.SetRelatedEntities<DG.XrmContext.ts_interview>("quote_ts_interviews", null, value); }
@@ -1621,7 +1623,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[RelationshipSchemaName("team_quotes")]
         [AttributeLogicalName("owningteam")]
-		public DG.XrmContext.Team team_quotes
+		public DG.Tsis.XrmContext.Team team_quotes
 		{
 			// Navigates via "owningteam", which has a getter only, like OwningUser.
 			get { return GetRelatedEntity<DG.XrmContext.Team>("team_quotes", null); }
@@ -1635,7 +1637,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[RelationshipSchemaName("transactioncurrency_quote")]
         [AttributeLogicalName("transactioncurrencyid")]
-		public DG.XrmContext.TransactionCurrency transactioncurrency_quote
+		public DRASALOR.Context.TransactionCurrency transactioncurrency_quote
 		{
 			get { return GetRelatedEntity<DG.XrmContext.TransactionCurrency>("transactioncurrency_quote", null); }
 			set { this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("transactioncurrency_quote", null, value); }

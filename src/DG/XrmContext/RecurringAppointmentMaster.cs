@@ -10,6 +10,8 @@ using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using System.Diagnostics;
 using System.Linq.Expressions;
+using DG.Some.Namespace;
+using DRASALOR.Plugins;
 
 #pragma warning disable CS1591
 
@@ -1318,7 +1320,7 @@ namespace DG.XrmContext
 		/// N:1, 'Account_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Account_RecurringAppointmentMasters")]
-		public DG.XrmContext.Account Account_RecurringAppointmentMasters
+		public DRASALOR.Plugins.Account Account_RecurringAppointmentMasters
 		{
 			// The regarding relationships from here down all carry AttributeLogicalName
 			// "regardingobjectid". They are alternative typed views of one lookup column, not
@@ -1339,7 +1341,7 @@ namespace DG.XrmContext
 		/// N:1, 'CampaignActivity_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("CampaignActivity_RecurringAppointmentMasters")]
-		public DG.XrmContext.CampaignActivity CampaignActivity_RecurringAppointmentMasters
+		public XrmGeneratedModel.CampaignActivity CampaignActivity_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1354,7 +1356,7 @@ namespace DG.XrmContext
 		/// N:1, 'Campaign_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Campaign_RecurringAppointmentMasters")]
-		public DG.XrmContext.Campaign Campaign_RecurringAppointmentMasters
+		public DG.Campaign Campaign_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1369,7 +1371,7 @@ namespace DG.XrmContext
 		/// N:1, 'Contact_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Contact_RecurringAppointmentMasters")]
-		public DG.XrmContext.Contact Contact_RecurringAppointmentMasters
+		public Generated.Contact Contact_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1414,7 +1416,7 @@ namespace DG.XrmContext
 		/// N:1, 'Invoice_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Invoice_RecurringAppointmentMasters")]
-		public DG.XrmContext.Invoice Invoice_RecurringAppointmentMasters
+		public DRASALOR.Plugins.Invoice Invoice_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1429,7 +1431,7 @@ namespace DG.XrmContext
 		/// N:1, 'KnowledgeArticle_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("KnowledgeArticle_RecurringAppointmentMasters")]
-		public DG.XrmContext.KnowledgeArticle KnowledgeArticle_RecurringAppointmentMasters
+		public global::Xrm.KnowledgeArticle KnowledgeArticle_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1444,7 +1446,7 @@ namespace DG.XrmContext
 		/// N:1, 'Lead_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Lead_RecurringAppointmentMasters")]
-		public DG.XrmContext.Lead Lead_RecurringAppointmentMasters
+		public DRASALOR.Plugins.Entities.Lead Lead_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1459,7 +1461,7 @@ namespace DG.XrmContext
 		/// N:1, 'Opportunity_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Opportunity_RecurringAppointmentMasters")]
-		public DG.XrmContext.Opportunity Opportunity_RecurringAppointmentMasters
+		public DG.XrmContext.Services_XrmContext.Opportunity Opportunity_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1522,7 +1524,7 @@ namespace DG.XrmContext
 		/// N:1, 'SalesOrder_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("SalesOrder_RecurringAppointmentMasters")]
-		public DG.XrmContext.SalesOrder SalesOrder_RecurringAppointmentMasters
+		public DG.Some.Namespace.SalesOrder SalesOrder_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1537,7 +1539,7 @@ namespace DG.XrmContext
 		/// N:1, 'TransactionCurrency_RecurringAppointmentMaster'
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("TransactionCurrency_RecurringAppointmentMaster")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_RecurringAppointmentMaster
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_RecurringAppointmentMaster
 		{
 			get
 			{
@@ -1602,7 +1604,7 @@ namespace DG.XrmContext
 		/// N:1, 'entitlement_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("entitlement_RecurringAppointmentMasters")]
-		public DG.XrmContext.Entitlement entitlement_RecurringAppointmentMasters
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1770,7 +1772,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_customerasset_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_customerasset_RecurringAppointmentMasters")]
-		public DG.XrmContext.msdyn_customerasset msdyn_customerasset_RecurringAppointmentMasters
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1785,7 +1787,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_fieldservicesetting_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_fieldservicesetting_RecurringAppointmentMasters")]
-		public DG.XrmContext.msdyn_fieldservicesetting msdyn_fieldservicesetting_RecurringAppointmentMasters
+		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1800,7 +1802,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_functionallocation_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_functionallocation_RecurringAppointmentMasters")]
-		public DG.XrmContext.msdyn_FunctionalLocation msdyn_functionallocation_RecurringAppointmentMasters
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1815,7 +1817,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_incidenttypeproduct_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeproduct_RecurringAppointmentMasters")]
-		public DG.XrmContext.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_RecurringAppointmentMasters
+		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1830,7 +1832,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_incidenttypeservice_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeservice_RecurringAppointmentMasters")]
-		public DG.XrmContext.msdyn_incidenttypeservice msdyn_incidenttypeservice_RecurringAppointmentMasters
+		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1890,7 +1892,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_rma_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_rma_RecurringAppointmentMasters")]
-		public DG.XrmContext.msdyn_rma msdyn_rma_RecurringAppointmentMasters
+		public DRASALOR.Plugins.msdyn_rma msdyn_rma_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1905,7 +1907,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_timeoffrequest_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_timeoffrequest_RecurringAppointmentMasters")]
-		public DG.XrmContext.msdyn_timeoffrequest msdyn_timeoffrequest_RecurringAppointmentMasters
+		public global::msdyn_timeoffrequest msdyn_timeoffrequest_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1920,7 +1922,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_warehouse_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_warehouse_RecurringAppointmentMasters")]
-		public DG.XrmContext.msdyn_warehouse msdyn_warehouse_RecurringAppointmentMasters
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_warehouse_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1935,7 +1937,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_workorder_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorder_RecurringAppointmentMasters")]
-		public DG.XrmContext.msdyn_workorder msdyn_workorder_RecurringAppointmentMasters
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1995,7 +1997,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_workorderservicetask_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorderservicetask_RecurringAppointmentMasters")]
-		public DG.XrmContext.msdyn_workorderservicetask msdyn_workorderservicetask_RecurringAppointmentMasters
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -2010,7 +2012,7 @@ namespace DG.XrmContext
 		/// N:1, 'ovs_operation_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ovs_operation_RecurringAppointmentMasters")]
-		public DG.XrmContext.ovs_operation ovs_operation_RecurringAppointmentMasters
+		public DG.Tools.XrmContext.ovs_operation ovs_operation_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -2025,7 +2027,7 @@ namespace DG.XrmContext
 		/// N:1, 'ppp_traveller_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ppp_traveller_RecurringAppointmentMasters")]
-		public DG.XrmContext.ppp_Traveller ppp_traveller_RecurringAppointmentMasters
+		public DRASALOR.Plugins.ppp_Traveller ppp_traveller_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -2091,7 +2093,7 @@ namespace DG.XrmContext
 		/// 1:N, 'recurringappointmentmaster_connections1'
 		/// </summary>
 		[RelationshipSchemaName("recurringappointmentmaster_connections1")]
-		public IEnumerable<DG.XrmContext.Connection> recurringappointmentmaster_connections1
+		public IEnumerable<Plugins.Connection> recurringappointmentmaster_connections1
 		{
 			// There are two separate 1:N relationships to Connection, suffixed 1 and 2. Related
 			// rows may come back under either one, so reading only one can miss connections.
@@ -2108,7 +2110,7 @@ namespace DG.XrmContext
 		/// 1:N, 'recurringappointmentmaster_connections2'
 		/// </summary>
 		[RelationshipSchemaName("recurringappointmentmaster_connections2")]
-		public IEnumerable<DG.XrmContext.Connection> recurringappointmentmaster_connections2
+		public IEnumerable<Plugins.Connection> recurringappointmentmaster_connections2
 		{
 			get
 			{
@@ -2138,7 +2140,7 @@ namespace DG.XrmContext
 		/// N:1, 'team_recurringappointmentmaster'
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_recurringappointmentmaster")]
-		public DG.XrmContext.Team team_recurringappointmentmaster
+		public DG.Tsis.XrmContext.Team team_recurringappointmentmaster
 		{
 			// Mapped to "owningteam". OwnerId is the settable owner lookup, while owningteam and
 			// owninguser have only getters on the attribute side.
@@ -2170,7 +2172,7 @@ namespace DG.XrmContext
 		/// N:1, 'ts_securityincident_RecurringAppointmentMasters'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ts_securityincident_RecurringAppointmentMasters")]
-		public DG.XrmContext.ts_securityincident ts_securityincident_RecurringAppointmentMasters
+		public DRASALOR.Plugins.ts_securityincident ts_securityincident_RecurringAppointmentMasters
 		{
 			get
 			{

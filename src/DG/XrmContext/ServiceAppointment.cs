@@ -209,7 +209,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalNameAttribute("community"),DisplayNameAttribute("Social Channel")]
-		public DG.XrmContext.socialprofile_community? Community {
+		public DRASALOR.Plugins.socialprofile_community? Community {
 			get {
 				// Option set getters take the non-nullable enum type, while setters take the
 				// nullable one. This lets assigning null clear the field, and an absent value
@@ -1015,7 +1015,7 @@ namespace DG.XrmContext
 		/// Specifies whether or not the record is active for Field Service. - for internal use
 		/// </summary>
 		[AttributeLogicalNameAttribute("msft_datastate"),DisplayNameAttribute("msft_DataState")]
-		public DG.XrmContext.msft_datastate? msft_DataState {
+		public DG.Some.Namespace.msft_datastate? msft_DataState {
 			// Read-only option set, whose type is defined in the same XrmContext namespace.
 			get {
 				return this.GetOptionSetValue<DG.XrmContext.msft_datastate>("msft_datastate");
@@ -1028,7 +1028,7 @@ namespace DG.XrmContext
 		/// 1:N, 'Account_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("Account_ServiceAppointments")]
-		public DG.XrmContext.Account Account_ServiceAppointments {
+		public DRASALOR.Plugins.Account Account_ServiceAppointments {
 			// This is one of many navigation properties below bound to the single
 			// "regardingobjectid" lookup. A record can regard only one parent, so setting this
 			// property and, for example, Contact_ServiceAppointments competes for the same
@@ -1062,7 +1062,7 @@ namespace DG.XrmContext
 		/// 1:N, 'Campaign_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("Campaign_ServiceAppointments")]
-		public DG.XrmContext.Campaign Campaign_ServiceAppointments {
+		public DG.Campaign Campaign_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Campaign>("Campaign_ServiceAppointments", null);
 			}
@@ -1075,7 +1075,7 @@ namespace DG.XrmContext
 		/// 1:N, 'Contact_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("Contact_ServiceAppointments")]
-		public DG.XrmContext.Contact Contact_ServiceAppointments {
+		public Generated.Contact Contact_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Contact>("Contact_ServiceAppointments", null);
 			}
@@ -1114,7 +1114,7 @@ namespace DG.XrmContext
 		/// 1:N, 'Invoice_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("Invoice_ServiceAppointments")]
-		public DG.XrmContext.Invoice Invoice_ServiceAppointments {
+		public DRASALOR.Plugins.Invoice Invoice_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Invoice>("Invoice_ServiceAppointments", null);
 			}
@@ -1127,7 +1127,7 @@ namespace DG.XrmContext
 		/// 1:N, 'KnowledgeArticle_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("KnowledgeArticle_ServiceAppointments")]
-		public DG.XrmContext.KnowledgeArticle KnowledgeArticle_ServiceAppointments {
+		public global::Xrm.KnowledgeArticle KnowledgeArticle_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_ServiceAppointments", null);
 			}
@@ -1140,7 +1140,7 @@ namespace DG.XrmContext
 		/// 1:N, 'Lead_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("Lead_ServiceAppointments")]
-		public DG.XrmContext.Lead Lead_ServiceAppointments {
+		public DRASALOR.Plugins.Entities.Lead Lead_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Lead>("Lead_ServiceAppointments", null);
 			}
@@ -1153,7 +1153,7 @@ namespace DG.XrmContext
 		/// 1:N, 'Opportunity_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("Opportunity_ServiceAppointments")]
-		public DG.XrmContext.Opportunity Opportunity_ServiceAppointments
+		public DG.XrmContext.Services_XrmContext.Opportunity Opportunity_ServiceAppointments
 		{
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_ServiceAppointments", null);
@@ -1180,7 +1180,7 @@ namespace DG.XrmContext
 		/// 1:N, 'SalesOrder_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("SalesOrder_ServiceAppointments")]
-		public DG.XrmContext.SalesOrder SalesOrder_ServiceAppointments {
+		public DG.Some.Namespace.SalesOrder SalesOrder_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_ServiceAppointments", null);
 			}
@@ -1219,7 +1219,7 @@ namespace DG.XrmContext
 		/// N:1, 'TransactionCurrency_ServiceAppointment'
 		/// </summary>
 		[AttributeLogicalNameAttribute("transactioncurrencyid"), RelationshipSchemaNameAttribute("TransactionCurrency_ServiceAppointment")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_ServiceAppointment {
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_ServiceAppointment {
 			// Bound to the same "transactioncurrencyid" attribute as the TransactionCurrencyId
 			// property, so the two must name the same currency.
 			get {
@@ -1281,7 +1281,7 @@ namespace DG.XrmContext
 		/// 1:N, 'campaignactivity_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("campaignactivity_ServiceAppointments")]
-		public DG.XrmContext.CampaignActivity campaignactivity_ServiceAppointments {
+		public XrmGeneratedModel.CampaignActivity campaignactivity_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_ServiceAppointments", null);
 			}
@@ -1294,7 +1294,7 @@ namespace DG.XrmContext
 		/// 1:N, 'entitlement_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("entitlement_ServiceAppointments")]
-		public DG.XrmContext.Entitlement entitlement_ServiceAppointments {
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ServiceAppointments", null);
 			}
@@ -1441,7 +1441,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_customerasset_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_customerasset_ServiceAppointments")]
-		public DG.XrmContext.msdyn_customerasset msdyn_customerasset_ServiceAppointments {
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_ServiceAppointments", null);
 			}
@@ -1454,7 +1454,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_fieldservicesetting_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_fieldservicesetting_ServiceAppointments")]
-		public DG.XrmContext.msdyn_fieldservicesetting msdyn_fieldservicesetting_ServiceAppointments {
+		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ServiceAppointments", null);
 			}
@@ -1467,7 +1467,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_functionallocation_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_functionallocation_ServiceAppointments")]
-		public DG.XrmContext.msdyn_FunctionalLocation msdyn_functionallocation_ServiceAppointments {
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_ServiceAppointments", null);
 			}
@@ -1480,7 +1480,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_incidenttypeproduct_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_ServiceAppointments")]
-		public DG.XrmContext.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ServiceAppointments {
+		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ServiceAppointments", null);
 			}
@@ -1493,7 +1493,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_incidenttypeservice_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_incidenttypeservice_ServiceAppointments")]
-		public DG.XrmContext.msdyn_incidenttypeservice msdyn_incidenttypeservice_ServiceAppointments {
+		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ServiceAppointments", null);
 			}
@@ -1545,7 +1545,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_rma_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_rma_ServiceAppointments")]
-		public DG.XrmContext.msdyn_rma msdyn_rma_ServiceAppointments {
+		public DRASALOR.Plugins.msdyn_rma msdyn_rma_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ServiceAppointments", null);
 			}
@@ -1574,7 +1574,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_timeoffrequest_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_timeoffrequest_ServiceAppointments")]
-		public DG.XrmContext.msdyn_timeoffrequest msdyn_timeoffrequest_ServiceAppointments {
+		public global::msdyn_timeoffrequest msdyn_timeoffrequest_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ServiceAppointments", null);
 			}
@@ -1587,7 +1587,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_warehouse_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_warehouse_ServiceAppointments")]
-		public DG.XrmContext.msdyn_warehouse msdyn_warehouse_ServiceAppointments {
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_warehouse_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_ServiceAppointments", null);
 			}
@@ -1600,7 +1600,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_workorder_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_workorder_ServiceAppointments")]
-		public DG.XrmContext.msdyn_workorder msdyn_workorder_ServiceAppointments {
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ServiceAppointments", null);
 			}
@@ -1652,7 +1652,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_workorderservicetask_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_workorderservicetask_ServiceAppointments")]
-		public DG.XrmContext.msdyn_workorderservicetask msdyn_workorderservicetask_ServiceAppointments {
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ServiceAppointments", null);
 			}
@@ -1665,7 +1665,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ovs_operation_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("ovs_operation_ServiceAppointments")]
-		public DG.XrmContext.ovs_operation ovs_operation_ServiceAppointments {
+		public DG.Tools.XrmContext.ovs_operation ovs_operation_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_ServiceAppointments", null);
 			}
@@ -1678,7 +1678,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ppp_traveller_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("ppp_traveller_ServiceAppointments")]
-		public DG.XrmContext.ppp_Traveller ppp_traveller_ServiceAppointments {
+		public DRASALOR.Plugins.ppp_Traveller ppp_traveller_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_ServiceAppointments", null);
 			}
@@ -1707,7 +1707,7 @@ namespace DG.XrmContext
 		/// 1:N, 'serviceappointment_connections1'
 		/// </summary>
 		[RelationshipSchemaNameAttribute("serviceappointment_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> serviceappointment_connections1 {
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> serviceappointment_connections1 {
 			// There are two separate Connection relationships, connections1 and connections2. Each
 			// enumerates a different relationship, so reading only one of them does not return
 			// every connection touching this record.
@@ -1723,7 +1723,7 @@ namespace DG.XrmContext
 		/// 1:N, 'serviceappointment_connections2'
 		/// </summary>
 		[RelationshipSchemaNameAttribute("serviceappointment_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> serviceappointment_connections2 {
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> serviceappointment_connections2 {
 			get {
 				return this.GetRelatedEntities<DG.XrmContext.Connection>("serviceappointment_connections2", null);
 			}
@@ -1782,7 +1782,7 @@ namespace DG.XrmContext
 		/// 1:N, 'team_service_appointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("owningteam"), RelationshipSchemaNameAttribute("team_service_appointments")]
-		public DG.XrmContext.Team team_service_appointments {
+		public DG.Tsis.XrmContext.Team team_service_appointments {
 			// Bound to "owningteam", which is exposed above with only a getter.
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Team>("team_service_appointments", null);
@@ -1809,7 +1809,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_securityincident_ServiceAppointments'
 		/// </summary>
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("ts_securityincident_ServiceAppointments")]
-		public DG.XrmContext.ts_securityincident ts_securityincident_ServiceAppointments {
+		public DRASALOR.Plugins.ts_securityincident ts_securityincident_ServiceAppointments {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_ServiceAppointments", null);
 			}

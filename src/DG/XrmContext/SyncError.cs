@@ -12,6 +12,8 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
+using DG.Model.Crm.OptionSets;
+using DG.Some.Namespace;
 
 namespace DG.XrmContext
 {
@@ -498,7 +500,7 @@ namespace DG.XrmContext
 		/// relationships join two different entities.
 		/// </summary>
 		[RelationshipSchemaName("Account_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.Account Account_SyncErrors
+		public DRASALOR.Plugins.Account Account_SyncErrors
 		{
 			get
 			{
@@ -563,7 +565,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("BookableResource_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.BookableResource BookableResource_SyncErrors
+		public global::XrmContext.XrmEntities.BookableResource BookableResource_SyncErrors
 		{
 			get
 			{
@@ -576,7 +578,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("BookingStatus_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.BookingStatus BookingStatus_SyncErrors
+		public DRASALOR.Plugins.BookingStatus BookingStatus_SyncErrors
 		{
 			get
 			{
@@ -624,7 +626,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("CampaignActivity_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.CampaignActivity CampaignActivity_SyncErrors
+		public XrmGeneratedModel.CampaignActivity CampaignActivity_SyncErrors
 		{
 			get
 			{
@@ -650,7 +652,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("Campaign_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.Campaign Campaign_SyncErrors
+		public DG.Campaign Campaign_SyncErrors
 		{
 			get
 			{
@@ -676,7 +678,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("Connection_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.Connection Connection_SyncErrors
+		public Plugins.Connection Connection_SyncErrors
 		{
 			get
 			{
@@ -689,7 +691,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("Contact_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.Contact Contact_SyncErrors
+		public Generated.Contact Contact_SyncErrors
 		{
 			get
 			{
@@ -728,7 +730,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("Email_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.Email Email_SyncErrors
+		public DRASALOR.Plugins.Email Email_SyncErrors
 		{
 			get
 			{
@@ -754,7 +756,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("Entitlement_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.Entitlement Entitlement_SyncErrors
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement Entitlement_SyncErrors
 		{
 			get
 			{
@@ -793,7 +795,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("Invoice_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.Invoice Invoice_SyncErrors
+		public DRASALOR.Plugins.Invoice Invoice_SyncErrors
 		{
 			get
 			{
@@ -832,7 +834,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("KnowledgeArticle_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.KnowledgeArticle KnowledgeArticle_SyncErrors
+		public global::Xrm.KnowledgeArticle KnowledgeArticle_SyncErrors
 		{
 			get
 			{
@@ -845,7 +847,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("Lead_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.Lead Lead_SyncErrors
+		public DRASALOR.Plugins.Entities.Lead Lead_SyncErrors
 		{
 			get
 			{
@@ -858,7 +860,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("Opportunity_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.Opportunity Opportunity_SyncErrors
+		public DG.XrmContext.Services_XrmContext.Opportunity Opportunity_SyncErrors
 		{
 			get
 			{
@@ -1025,7 +1027,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("SalesOrder_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.SalesOrder SalesOrder_SyncErrors
+		public DG.Some.Namespace.SalesOrder SalesOrder_SyncErrors
 		{
 			get
 			{
@@ -1098,7 +1100,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("Task_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.Task Task_SyncErrors
+		public Plugins.Generated.Task Task_SyncErrors
 		{
 			get
 			{
@@ -1115,7 +1117,7 @@ namespace DG.XrmContext
 		/// through team_SyncError.
 		/// </summary>
 		[RelationshipSchemaName("Team_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.Team Team_SyncErrors
+		public DG.Tsis.XrmContext.Team Team_SyncErrors
 		{
 			get
 			{
@@ -1128,7 +1130,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("Territory_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.Territory Territory_SyncErrors
+		public DG.Xrm.Territory Territory_SyncErrors
 		{
 			get
 			{
@@ -1141,7 +1143,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("TransactionCurrency_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_SyncErrors
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_SyncErrors
 		{
 			get
 			{
@@ -1167,7 +1169,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("UoM_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.UoM UoM_SyncErrors
+		public DRASALOR.Plugins.UoM UoM_SyncErrors
 		{
 			get
 			{
@@ -1180,7 +1182,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("bulkoperationlog_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.BulkOperationLog bulkoperationlog_SyncErrors
+		public DRASALOR.Plugins.BulkOperationLog bulkoperationlog_SyncErrors
 		{
 			get
 			{
@@ -1301,7 +1303,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_assetcategorytemplateassociation_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_assetcategorytemplateassociation msdyn_assetcategorytemplateassociation_SyncErrors
+		public Org.Xrmfme.msdyn_assetcategorytemplateassociation msdyn_assetcategorytemplateassociation_SyncErrors
 		{
 			get
 			{
@@ -1327,7 +1329,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_bookableresourcebookingquicknote_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_bookableresourcebookingquicknote msdyn_bookableresourcebookingquicknote_SyncErrors
+		public DRASALOR.Plugins.msdyn_bookableresourcebookingquicknote msdyn_bookableresourcebookingquicknote_SyncErrors
 		{
 			get
 			{
@@ -1340,7 +1342,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_bookingalert_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_bookingalert msdyn_bookingalert_SyncErrors
+		public DRASALOR.Plugins.msdyn_bookingalert msdyn_bookingalert_SyncErrors
 		{
 			get
 			{
@@ -1353,7 +1355,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_bookingjournal_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_bookingjournal msdyn_bookingjournal_SyncErrors
+		public DRASALOR.Plugins.Entities.msdyn_bookingjournal msdyn_bookingjournal_SyncErrors
 		{
 			get
 			{
@@ -1379,7 +1381,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_customerasset_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_customerasset msdyn_customerasset_SyncErrors
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_SyncErrors
 		{
 			get
 			{
@@ -1418,7 +1420,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_fieldservicesetting_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_fieldservicesetting msdyn_fieldservicesetting_SyncErrors
+		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_SyncErrors
 		{
 			get
 			{
@@ -1431,7 +1433,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_functionallocation_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_FunctionalLocation msdyn_functionallocation_SyncErrors
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_SyncErrors
 		{
 			get
 			{
@@ -1444,7 +1446,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_incidenttype_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_incidenttype msdyn_incidenttype_SyncErrors
+		public global::msdyn_incidenttype msdyn_incidenttype_SyncErrors
 		{
 			get
 			{
@@ -1457,7 +1459,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_incidenttypeproduct_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_SyncErrors
+		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_SyncErrors
 		{
 			get
 			{
@@ -1470,7 +1472,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_incidenttyperesolution_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_incidenttyperesolution msdyn_incidenttyperesolution_SyncErrors
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_incidenttyperesolution msdyn_incidenttyperesolution_SyncErrors
 		{
 			get
 			{
@@ -1483,7 +1485,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_incidenttypeservice_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_incidenttypeservice msdyn_incidenttypeservice_SyncErrors
+		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_SyncErrors
 		{
 			get
 			{
@@ -1496,7 +1498,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_incidenttypeservicetask_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_incidenttypeservicetask msdyn_incidenttypeservicetask_SyncErrors
+		public DRASALOR.Plugins.msdyn_incidenttypeservicetask msdyn_incidenttypeservicetask_SyncErrors
 		{
 			get
 			{
@@ -1509,7 +1511,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_iotalert_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_iotalert msdyn_iotalert_SyncErrors
+		public DRASALOR.Plugins.msdyn_iotalert msdyn_iotalert_SyncErrors
 		{
 			get
 			{
@@ -1548,7 +1550,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_iotdevicecommand_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_iotdevicecommand msdyn_iotdevicecommand_SyncErrors
+		public DRASALOR.Plugins.msdyn_iotdevicecommand msdyn_iotdevicecommand_SyncErrors
 		{
 			get
 			{
@@ -1561,7 +1563,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_iotdevicecommanddefinition_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_iotdevicecommanddefinition msdyn_iotdevicecommanddefinition_SyncErrors
+		public DRASALOR.Plugins.msdyn_iotdevicecommanddefinition msdyn_iotdevicecommanddefinition_SyncErrors
 		{
 			get
 			{
@@ -1587,7 +1589,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_iotdeviceproperty_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_iotdeviceproperty msdyn_iotdeviceproperty_SyncErrors
+		public global::msdyn_iotdeviceproperty msdyn_iotdeviceproperty_SyncErrors
 		{
 			get
 			{
@@ -1613,7 +1615,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_iotpropertydefinition_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_iotpropertydefinition msdyn_iotpropertydefinition_SyncErrors
+		public DRASALOR.Plugins.msdyn_iotpropertydefinition msdyn_iotpropertydefinition_SyncErrors
 		{
 			get
 			{
@@ -1743,7 +1745,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_propertylog_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_propertylog msdyn_propertylog_SyncErrors
+		public Service.DLaB.CrmSchema.msdyn_propertylog msdyn_propertylog_SyncErrors
 		{
 			get
 			{
@@ -1821,7 +1823,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_rma_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_rma msdyn_rma_SyncErrors
+		public DRASALOR.Plugins.msdyn_rma msdyn_rma_SyncErrors
 		{
 			get
 			{
@@ -1834,7 +1836,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_schedulingparameter_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_schedulingparameter msdyn_schedulingparameter_SyncErrors
+		public DRASALOR.Plugins.msdyn_schedulingparameter msdyn_schedulingparameter_SyncErrors
 		{
 			get
 			{
@@ -1886,7 +1888,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_timeentry_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_timeentry msdyn_timeentry_SyncErrors
+		public global::msdyn_timeentry msdyn_timeentry_SyncErrors
 		{
 			get
 			{
@@ -1912,7 +1914,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_timeoffrequest_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_timeoffrequest msdyn_timeoffrequest_SyncErrors
+		public global::msdyn_timeoffrequest msdyn_timeoffrequest_SyncErrors
 		{
 			get
 			{
@@ -1925,7 +1927,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_warehouse_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_warehouse msdyn_warehouse_SyncErrors
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_warehouse_SyncErrors
 		{
 			get
 			{
@@ -1938,7 +1940,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_workorder_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_workorder msdyn_workorder_SyncErrors
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_SyncErrors
 		{
 			get
 			{
@@ -1977,7 +1979,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_workorderresolution_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_workorderresolution msdyn_workorderresolution_SyncErrors
+		public global::msdyn_workorderresolution msdyn_workorderresolution_SyncErrors
 		{
 			get
 			{
@@ -2003,7 +2005,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_workorderservicetask_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.msdyn_workorderservicetask msdyn_workorderservicetask_SyncErrors
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_SyncErrors
 		{
 			get
 			{
@@ -2055,7 +2057,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ovs_aircarrier_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ovs_AirCarrier ovs_aircarrier_SyncErrors
+		public global::ovs_AirCarrier ovs_aircarrier_SyncErrors
 		{
 			get
 			{
@@ -2081,7 +2083,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ovs_finding_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ovs_Finding ovs_finding_SyncErrors
+		public Ovs.ovs_Finding ovs_finding_SyncErrors
 		{
 			get
 			{
@@ -2107,7 +2109,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ovs_operation_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ovs_operation ovs_operation_SyncErrors
+		public DG.Tools.XrmContext.ovs_operation ovs_operation_SyncErrors
 		{
 			get
 			{
@@ -2146,7 +2148,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ovs_sitetype_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ovs_SiteType ovs_sitetype_SyncErrors
+		public global::ovs_SiteType ovs_sitetype_SyncErrors
 		{
 			get
 			{
@@ -2159,7 +2161,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ovs_tyrational_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ovs_TYRational ovs_tyrational_SyncErrors
+		public DRASALOR.Plugins.ovs_TYRational ovs_tyrational_SyncErrors
 		{
 			get
 			{
@@ -2172,7 +2174,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ovs_workorderservicetaskprovision_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ovs_workorderservicetaskprovision ovs_workorderservicetaskprovision_SyncErrors
+		public DG.TaltaVel.Model.ovs_workorderservicetaskprovision ovs_workorderservicetaskprovision_SyncErrors
 		{
 			get
 			{
@@ -2185,7 +2187,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ppp_traveller_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ppp_Traveller ppp_traveller_SyncErrors
+		public DRASALOR.Plugins.ppp_Traveller ppp_traveller_SyncErrors
 		{
 			get
 			{
@@ -2198,7 +2200,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("qm_rclegislation_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.qm_rclegislation qm_rclegislation_SyncErrors
+		public DG.Normetia.Class.Plugins.qm_rclegislation qm_rclegislation_SyncErrors
 		{
 			get
 			{
@@ -2237,7 +2239,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("qm_tylegislationtype_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.qm_tylegislationtype qm_tylegislationtype_SyncErrors
+		public global::XrmContext.qm_tylegislationtype qm_tylegislationtype_SyncErrors
 		{
 			get
 			{
@@ -2250,7 +2252,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("tc_country_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.tc_Country tc_country_SyncErrors
+		public DRASALOR.Plugins.tc_Country tc_country_SyncErrors
 		{
 			get
 			{
@@ -2276,7 +2278,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("tc_tcfiscalperiod_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.tc_TCFiscalPeriod tc_tcfiscalperiod_SyncErrors
+		public DRASALOR.Plugins.tc_TCFiscalPeriod tc_tcfiscalperiod_SyncErrors
 		{
 			get
 			{
@@ -2302,7 +2304,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("tc_tcfiscalyear_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.tc_TCFiscalYear tc_tcfiscalyear_SyncErrors
+		public DRASALOR.Plugins.tc_TCFiscalYear tc_tcfiscalyear_SyncErrors
 		{
 			get
 			{
@@ -2332,7 +2334,7 @@ namespace DG.XrmContext
 		/// names differ only by case and the trailing "s".
 		/// </summary>
 		[RelationshipSchemaName("team_SyncError"), AttributeLogicalName("owningteam")]
-		public DG.XrmContext.Team team_SyncError
+		public DG.Tsis.XrmContext.Team team_SyncError
 		{
 			get
 			{
@@ -2358,7 +2360,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_actionfinding_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_ActionFinding ts_actionfinding_SyncErrors
+		public DRASALOR.Plugins.ts_ActionFinding ts_actionfinding_SyncErrors
 		{
 			get
 			{
@@ -2397,7 +2399,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_baselinehours_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_BaselineHours ts_baselinehours_SyncErrors
+		public DRASALOR.Plugins.Entities.ts_BaselineHours ts_baselinehours_SyncErrors
 		{
 			get
 			{
@@ -2410,7 +2412,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_blockedfileextensionsforcanvasapps_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_BlockedFileExtensionsForCanvasApps ts_blockedfileextensionsforcanvasapps_SyncErrors
+		public global::XrmContext.ts_BlockedFileExtensionsForCanvasApps ts_blockedfileextensionsforcanvasapps_SyncErrors
 		{
 			get
 			{
@@ -2423,7 +2425,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_canceledinspectionjustification_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_canceledinspectionjustification ts_canceledinspectionjustification_SyncErrors
+		public DRASALOR.Plugins.ts_canceledinspectionjustification ts_canceledinspectionjustification_SyncErrors
 		{
 			get
 			{
@@ -2488,7 +2490,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_discretionaryfactoroption_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_discretionaryfactoroption ts_discretionaryfactoroption_SyncErrors
+		public DRASALOR.Plugins.ts_discretionaryfactoroption ts_discretionaryfactoroption_SyncErrors
 		{
 			get
 			{
@@ -2501,7 +2503,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_discretionaryfactorresponse_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_discretionaryfactorresponse ts_discretionaryfactorresponse_SyncErrors
+		public DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse ts_discretionaryfactorresponse_SyncErrors
 		{
 			get
 			{
@@ -2553,7 +2555,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_exemptionfilter_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_exemptionfilter ts_exemptionfilter_SyncErrors
+		public DRASALOR.ts_exemptionfilter ts_exemptionfilter_SyncErrors
 		{
 			get
 			{
@@ -2566,7 +2568,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_file_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_File ts_file_SyncErrors
+		public global::XrmContext.XrmEntities.ts_File ts_file_SyncErrors
 		{
 			get
 			{
@@ -2579,7 +2581,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_filecategory_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_filecategory ts_filecategory_SyncErrors
+		public DRASALOR.Plugins.ts_filecategory ts_filecategory_SyncErrors
 		{
 			get
 			{
@@ -2592,7 +2594,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_filesubcategory_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_filesubcategory ts_filesubcategory_SyncErrors
+		public global::ts_filesubcategory ts_filesubcategory_SyncErrors
 		{
 			get
 			{
@@ -2605,7 +2607,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_findingsreport_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_FindingsReport ts_findingsreport_SyncErrors
+		public Services.ts_FindingsReport ts_findingsreport_SyncErrors
 		{
 			get
 			{
@@ -2618,7 +2620,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_incidentnotification_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_incidentnotification ts_incidentnotification_SyncErrors
+		public CYDETEC.DRASALOR.Plugins.ts_incidentnotification ts_incidentnotification_SyncErrors
 		{
 			get
 			{
@@ -2644,7 +2646,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_incompleteworkorderreason_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_IncompleteWorkOrderReason ts_incompleteworkorderreason_SyncErrors
+		public DRASALOR.Plugins.ts_IncompleteWorkOrderReason ts_incompleteworkorderreason_SyncErrors
 		{
 			get
 			{
@@ -2657,7 +2659,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_inspectionhours_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_InspectionHours ts_inspectionhours_SyncErrors
+		public DRASALOR.Plugins.ts_InspectionHours ts_inspectionhours_SyncErrors
 		{
 			get
 			{
@@ -2670,7 +2672,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_interview_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_interview ts_interview_SyncErrors
+		public global::ts_interview ts_interview_SyncErrors
 		{
 			get
 			{
@@ -2683,7 +2685,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_justification_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_Justification ts_justification_SyncErrors
+		public DRASALOR.Plugins.ts_Justification ts_justification_SyncErrors
 		{
 			get
 			{
@@ -2696,7 +2698,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_nonoversightactivity_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_nonoversightactivity ts_nonoversightactivity_SyncErrors
+		public DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity ts_nonoversightactivity_SyncErrors
 		{
 			get
 			{
@@ -2709,7 +2711,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_operationactivity_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_OperationActivity ts_operationactivity_SyncErrors
+		public DRASALOR.Plugins.ts_OperationActivity ts_operationactivity_SyncErrors
 		{
 			get
 			{
@@ -2735,7 +2737,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_operationfrequency_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_OperationFrequency ts_operationfrequency_SyncErrors
+		public DRASALOR.Plugins.ts_OperationFrequency ts_operationfrequency_SyncErrors
 		{
 			get
 			{
@@ -2748,7 +2750,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_operationriskassessment_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_operationriskassessment ts_operationriskassessment_SyncErrors
+		public DG.Xrm.ts_operationriskassessment ts_operationriskassessment_SyncErrors
 		{
 			get
 			{
@@ -2787,7 +2789,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_planinspectorhours_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_planinspectorhours ts_planinspectorhours_SyncErrors
+		public DRASALOR.Plugins.ts_planinspectorhours ts_planinspectorhours_SyncErrors
 		{
 			get
 			{
@@ -2800,7 +2802,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_planningdata_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_PlanningData ts_planningdata_SyncErrors
+		public DRASALOR.Plugins.ts_PlanningData ts_planningdata_SyncErrors
 		{
 			get
 			{
@@ -2852,7 +2854,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_provisioncategory_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_ProvisionCategory ts_provisioncategory_SyncErrors
+		public DRASALOR.Plugins.ts_ProvisionCategory ts_provisioncategory_SyncErrors
 		{
 			get
 			{
@@ -2917,7 +2919,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_riskcategory_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_RiskCategory ts_riskcategory_SyncErrors
+		public DRASALOR.Plugins.Entities.ts_RiskCategory ts_riskcategory_SyncErrors
 		{
 			get
 			{
@@ -2956,7 +2958,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_riskcriteriaresponse_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_riskcriteriaresponse ts_riskcriteriaresponse_SyncErrors
+		public DRASALOR.Plugins.Generated.ts_riskcriteriaresponse ts_riskcriteriaresponse_SyncErrors
 		{
 			get
 			{
@@ -2982,7 +2984,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_securityincident_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_securityincident ts_securityincident_SyncErrors
+		public DRASALOR.Plugins.ts_securityincident ts_securityincident_SyncErrors
 		{
 			get
 			{
@@ -2995,7 +2997,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_securityincidenttype_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_securityincidenttype ts_securityincidenttype_SyncErrors
+		public global::ts_securityincidenttype ts_securityincidenttype_SyncErrors
 		{
 			get
 			{
@@ -3021,7 +3023,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_sharepointemailfileupload_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_SharePointEmailFileUpload ts_sharepointemailfileupload_SyncErrors
+		public DRASALOR.Plugins.ts_SharePointEmailFileUpload ts_sharepointemailfileupload_SyncErrors
 		{
 			get
 			{
@@ -3034,7 +3036,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_sharepointfile_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_SharePointFile ts_sharepointfile_SyncErrors
+		public DRASALOR.Plugins.ts_SharePointFile ts_sharepointfile_SyncErrors
 		{
 			get
 			{
@@ -3047,7 +3049,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_sharepointfilegroup_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_sharepointfilegroup ts_sharepointfilegroup_SyncErrors
+		public global::ts_sharepointfilegroup ts_sharepointfilegroup_SyncErrors
 		{
 			get
 			{
@@ -3073,7 +3075,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_sitevisit_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_sitevisit ts_sitevisit_SyncErrors
+		public DG.CrmSchema.ts_sitevisit ts_sitevisit_SyncErrors
 		{
 			get
 			{
@@ -3086,7 +3088,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_suggestedinspection_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_SuggestedInspection ts_suggestedinspection_SyncErrors
+		public Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection ts_suggestedinspection_SyncErrors
 		{
 			get
 			{
@@ -3151,7 +3153,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_teamplanninginspectorhours_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_TeamPlanningInspectorHours ts_teamplanninginspectorhours_SyncErrors
+		public DataverseEntities.GeneratedTypes.ts_TeamPlanningInspectorHours ts_teamplanninginspectorhours_SyncErrors
 		{
 			get
 			{
@@ -3177,7 +3179,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_timetrackingcategory_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_timetrackingcategory ts_timetrackingcategory_SyncErrors
+		public DG.Tools.XrmObjectModel.ts_timetrackingcategory ts_timetrackingcategory_SyncErrors
 		{
 			get
 			{
@@ -3203,7 +3205,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_trip_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_trip ts_trip_SyncErrors
+		public global::ts_trip ts_trip_SyncErrors
 		{
 			get
 			{
@@ -3216,7 +3218,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_tripinspection_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_tripinspection ts_tripinspection_SyncErrors
+		public DRASALOR.Plugins.ts_tripinspection ts_tripinspection_SyncErrors
 		{
 			get
 			{
@@ -3242,7 +3244,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_tripinspector_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_tripinspector ts_tripinspector_SyncErrors
+		public DRASALOR.Plugins.ts_tripinspector ts_tripinspector_SyncErrors
 		{
 			get
 			{
@@ -3268,7 +3270,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_workorderactivitytype_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_workorderactivitytype ts_workorderactivitytype_SyncErrors
+		public global::ts_workorderactivitytype ts_workorderactivitytype_SyncErrors
 		{
 			get
 			{

@@ -1,3 +1,4 @@
+using DG.Tsis.XrmContext;
 #pragma warning disable CS1591
 
 namespace DG.XrmContext
@@ -458,7 +459,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ovs_ovs_lob_ovs_operation'
 		/// </summary>
 		[RelationshipSchemaName("ovs_ovs_lob_ovs_operation")]
-		public IEnumerable<DG.XrmContext.ovs_operation> ovs_ovs_lob_ovs_operation
+		public IEnumerable<DG.Tools.XrmContext.ovs_operation> ovs_ovs_lob_ovs_operation
 		{
 			get
 			{

@@ -1,3 +1,4 @@
+using DG.XrmPluginCore.References.BookableResourceBooking;
 #pragma warning disable CS1591
 
 namespace DG.XrmContext
@@ -21,7 +22,7 @@ namespace DG.XrmContext
 	[DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("bookableresourcebooking")]
-	public class BookableResourceBooking : DG.XrmContext.ExtendedEntity<DG.XrmContext.BookableResourceBookingState, DG.XrmContext.BookableResourceBooking_StatusCode>
+	public class BookableResourceBooking : DG.XrmContext.ExtendedEntity<DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBookingState, DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBooking_StatusCode>
 	{
 		
 		/// <summary>
@@ -432,7 +433,7 @@ namespace DG.XrmContext
 		/// set a matching status reason as well.
 		/// </summary>
 		[AttributeLogicalName("statecode"), DisplayName(@"Status")]
-		public DG.XrmContext.BookableResourceBookingState? StateCode
+		public DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBookingState? StateCode
 		{
 			get
 			{
@@ -449,7 +450,7 @@ namespace DG.XrmContext
 		/// reason.
 		/// </summary>
 		[AttributeLogicalName("statuscode"), DisplayName(@"Status Reason")]
-		public DG.XrmContext.BookableResourceBooking_StatusCode? StatusCode
+		public DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBooking_StatusCode? StatusCode
 		{
 			get
 			{
@@ -655,7 +656,7 @@ namespace DG.XrmContext
 		/// that enum.
 		/// </summary>
 		[AttributeLogicalName("msdyn_bookingmethod"), DisplayName(@"Booking Method")]
-		public DG.XrmContext.msdyn_resourceschedulesource? msdyn_BookingMethod
+		public global::msdyn_resourceschedulesource? msdyn_BookingMethod
 		{
 			get
 			{
@@ -991,7 +992,7 @@ namespace DG.XrmContext
 		/// Interactive level of the responsiveness of the calculation of travel time. This value is for selecting level guidance only.
 		/// </summary>
 		[AttributeLogicalName("msdyn_traveltimecalculationtype"), DisplayName(@"Travel Time Calculation")]
-		public DG.XrmContext.msdyn_traveltimetype? msdyn_TravelTimeCalculationType
+		public global::msdyn_traveltimetype? msdyn_TravelTimeCalculationType
 		{
 			get
 			{
@@ -1034,7 +1035,7 @@ namespace DG.XrmContext
 		}
 
 		[AttributeLogicalName("msdyn_worklocation"), DisplayName(@"Work Location")]
-		public DG.XrmContext.msdyn_worklocation? msdyn_WorkLocation
+		public global::msdyn_worklocation? msdyn_WorkLocation
 		{
 			get
 			{
@@ -1079,7 +1080,7 @@ namespace DG.XrmContext
 		/// Action button mode
 		/// </summary>
 		[AttributeLogicalName("msdyn_quickNoteAction"), DisplayName(@"Quick note actions")]
-		public DG.XrmContext.msdyn_quicknote_type? msdyn_quickNoteAction
+		public global::msdyn_quicknote_type? msdyn_quickNoteAction
 		{
 			get
 			{
@@ -1224,7 +1225,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("TransactionCurrency_bookableresourcebooking")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_bookableresourcebooking
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_bookableresourcebooking
 		{
 			get
 			{
@@ -1244,7 +1245,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("resource")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("bookableresource_bookableresourcebooking_Resource")]
-		public DG.XrmContext.BookableResource bookableresource_bookableresourcebooking_Resource
+		public global::XrmContext.XrmEntities.BookableResource bookableresource_bookableresourcebooking_Resource
 		{
 			get
 			{
@@ -1308,7 +1309,7 @@ namespace DG.XrmContext
 		/// 1:N, 'bookableresourcebooking_CampaignActivities'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("bookableresourcebooking_CampaignActivities")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignActivity> bookableresourcebooking_CampaignActivities
+		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.CampaignActivity> bookableresourcebooking_CampaignActivities
 		{
 			get
 			{
@@ -1340,7 +1341,7 @@ namespace DG.XrmContext
 		/// 1:N, 'bookableresourcebooking_Emails'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("bookableresourcebooking_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> bookableresourcebooking_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> bookableresourcebooking_Emails
 		{
 			get
 			{
@@ -1420,7 +1421,7 @@ namespace DG.XrmContext
 		/// 1:N, 'bookableresourcebooking_Tasks'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("bookableresourcebooking_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> bookableresourcebooking_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> bookableresourcebooking_Tasks
 		{
 			get
 			{
@@ -1436,7 +1437,7 @@ namespace DG.XrmContext
 		/// 1:N, 'bookableresourcebooking_msdyn_bookingalerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("bookableresourcebooking_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> bookableresourcebooking_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> bookableresourcebooking_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1484,7 +1485,7 @@ namespace DG.XrmContext
 		/// 1:N, 'bookableresourcebooking_ts_incidentnotifications'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("bookableresourcebooking_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> bookableresourcebooking_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> bookableresourcebooking_ts_incidentnotifications
 		{
 			get
 			{
@@ -1516,7 +1517,7 @@ namespace DG.XrmContext
 		/// 1:N, 'bookableresourcebooking_ts_interviews'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("bookableresourcebooking_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> bookableresourcebooking_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> bookableresourcebooking_ts_interviews
 		{
 			get
 			{
@@ -1533,7 +1534,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("bookingstatus")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("bookingstatus_bookableresourcebooking_BookingStatus")]
-		public DG.XrmContext.BookingStatus bookingstatus_bookableresourcebooking_BookingStatus
+		public DRASALOR.Plugins.BookingStatus bookingstatus_bookableresourcebooking_BookingStatus
 		{
 			get
 			{
@@ -1652,7 +1653,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("msdyn_crew")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresource_bookableresourcebooking_Crew")]
-		public DG.XrmContext.BookableResource msdyn_bookableresource_bookableresourcebooking_Crew
+		public global::XrmContext.XrmEntities.BookableResource msdyn_bookableresource_bookableresourcebooking_Crew
 		{
 			get
 			{
@@ -1669,7 +1670,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("msdyn_resourcegroup")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresource_bookableresourcebooking_ResourceGroup")]
-		public DG.XrmContext.BookableResource msdyn_bookableresource_bookableresourcebooking_ResourceGroup
+		public global::XrmContext.XrmEntities.BookableResource msdyn_bookableresource_bookableresourcebooking_ResourceGroup
 		{
 			get
 			{
@@ -1685,7 +1686,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_bookableresourcebooking_msdyn_bookingjournal_Booking'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresourcebooking_msdyn_bookingjournal_Booking")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingjournal> msdyn_bookableresourcebooking_msdyn_bookingjournal_Booking
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_bookingjournal> msdyn_bookableresourcebooking_msdyn_bookingjournal_Booking
 		{
 			get
 			{
@@ -1749,7 +1750,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_bookableresourcebooking_msdyn_timeentry_BookableResourceBooking'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresourcebooking_msdyn_timeentry_BookableResourceBooking")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_timeentry> msdyn_bookableresourcebooking_msdyn_timeentry_BookableResourceBooking
+		public System.Collections.Generic.IEnumerable<global::msdyn_timeentry> msdyn_bookableresourcebooking_msdyn_timeentry_BookableResourceBooking
 		{
 			get
 			{
@@ -1797,7 +1798,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_bookableresourcebooking_msdyn_workorderservicetask_Booking'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresourcebooking_msdyn_workorderservicetask_Booking")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderservicetask> msdyn_bookableresourcebooking_msdyn_workorderservicetask_Booking
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> msdyn_bookableresourcebooking_msdyn_workorderservicetask_Booking
 		{
 			get
 			{
@@ -1813,7 +1814,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_bookableresourcebookingquicknote_bookableresourcebooking'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresourcebookingquicknote_bookableresourcebooking")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookableresourcebookingquicknote> msdyn_bookableresourcebookingquicknote_bookableresourcebooking
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookableresourcebookingquicknote> msdyn_bookableresourcebookingquicknote_bookableresourcebooking
 		{
 			get
 			{
@@ -1830,7 +1831,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("msdyn_workorder")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_workorder_bookableresourcebooking_WorkOrder")]
-		public DG.XrmContext.msdyn_workorder msdyn_msdyn_workorder_bookableresourcebooking_WorkOrder
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_msdyn_workorder_bookableresourcebooking_WorkOrder
 		{
 			get
 			{
@@ -1898,7 +1899,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("ovs_plannedfiscalyearid")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_tc_tcfiscalyear_bookableresourcebooking")]
-		public DG.XrmContext.tc_TCFiscalYear ovs_tc_tcfiscalyear_bookableresourcebooking
+		public DRASALOR.Plugins.tc_TCFiscalYear ovs_tc_tcfiscalyear_bookableresourcebooking
 		{
 			get
 			{
@@ -1915,7 +1916,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("owningteam")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_bookableresourcebooking")]
-		public DG.XrmContext.Team team_bookableresourcebooking
+		public DG.Tsis.XrmContext.Team team_bookableresourcebooking
 		{
 			get
 			{

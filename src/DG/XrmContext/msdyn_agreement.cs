@@ -847,7 +847,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_msdyn_agreement_BillingAccount")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_billingaccount")]
-		public DG.XrmContext.Account msdyn_account_msdyn_agreement_BillingAccount
+		public DRASALOR.Plugins.Account msdyn_account_msdyn_agreement_BillingAccount
 		{
 			// msdyn_billingaccount and msdyn_serviceaccount both point to Account, so each needs
 			// its own relationship name; using the wrong one silently reads the other account.
@@ -866,7 +866,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_msdyn_agreement_ServiceAccount")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_serviceaccount")]
-		public DG.XrmContext.Account msdyn_account_msdyn_agreement_ServiceAccount
+		public DRASALOR.Plugins.Account msdyn_account_msdyn_agreement_ServiceAccount
 		{
 			get
 			{
@@ -932,7 +932,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreement_Emails'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_agreement_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> msdyn_agreement_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> msdyn_agreement_Emails
 		{
 			get
 			{
@@ -1012,7 +1012,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreement_Tasks'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_agreement_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> msdyn_agreement_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> msdyn_agreement_Tasks
 		{
 			get
 			{
@@ -1028,7 +1028,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreement_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_agreement_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_agreement_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_agreement_connections1
 		{
 			// connections1 and connections2 are both Connection collections, one for each side of
 			// a connection record; they are not duplicates.
@@ -1046,7 +1046,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreement_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_agreement_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_agreement_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_agreement_connections2
 		{
 			get
 			{
@@ -1062,7 +1062,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreement_msdyn_bookingalerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_agreement_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> msdyn_agreement_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_agreement_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1110,7 +1110,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreement_ts_incidentnotifications'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_agreement_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> msdyn_agreement_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_agreement_ts_incidentnotifications
 		{
 			get
 			{
@@ -1142,7 +1142,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreement_ts_interviews'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_agreement_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> msdyn_agreement_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_agreement_ts_interviews
 		{
 			get
 			{
@@ -1206,7 +1206,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_msdyn_agreement_msdyn_workorder_Agreement'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_agreement_msdyn_workorder_Agreement")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorder> msdyn_msdyn_agreement_msdyn_workorder_Agreement
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_msdyn_agreement_msdyn_workorder_Agreement
 		{
 			get
 			{
@@ -1257,7 +1257,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_territory_msdyn_agreement_ServiceTerritory")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_serviceterritory")]
-		public DG.XrmContext.Territory msdyn_territory_msdyn_agreement_ServiceTerritory
+		public DG.Xrm.Territory msdyn_territory_msdyn_agreement_ServiceTerritory
 		{
 			get
 			{
@@ -1274,7 +1274,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("team_msdyn_agreement")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
-		public DG.XrmContext.Team team_msdyn_agreement
+		public DG.Tsis.XrmContext.Team team_msdyn_agreement
 		{
 			// Filled only for team-owned records; user_msdyn_agreement is the user-owned
 			// counterpart, and at most one of the two applies.

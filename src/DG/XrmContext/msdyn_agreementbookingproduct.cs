@@ -566,7 +566,7 @@ namespace DG.XrmContext
 		/// value, so setting one of the two properties does not update what the other returns.
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("TransactionCurrency_msdyn_agreementbookingproduct")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_msdyn_agreementbookingproduct
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_msdyn_agreementbookingproduct
 		{
 			get
 			{
@@ -691,7 +691,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_agreementbookingproduct_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> msdyn_agreementbookingproduct_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> msdyn_agreementbookingproduct_Emails
 		{
 			get
 			{
@@ -756,7 +756,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_agreementbookingproduct_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> msdyn_agreementbookingproduct_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> msdyn_agreementbookingproduct_Tasks
 		{
 			get
 			{
@@ -773,7 +773,7 @@ namespace DG.XrmContext
 		/// record. Both must be checked to find every connection that touches this line.
 		/// </summary>
 		[RelationshipSchemaName("msdyn_agreementbookingproduct_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_agreementbookingproduct_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_agreementbookingproduct_connections1
 		{
 			get
 			{
@@ -786,7 +786,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_agreementbookingproduct_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_agreementbookingproduct_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_agreementbookingproduct_connections2
 		{
 			get
 			{
@@ -799,7 +799,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_agreementbookingproduct_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> msdyn_agreementbookingproduct_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_agreementbookingproduct_msdyn_bookingalerts
 		{
 			get
 			{
@@ -838,7 +838,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_agreementbookingproduct_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> msdyn_agreementbookingproduct_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_agreementbookingproduct_ts_incidentnotifications
 		{
 			get
 			{
@@ -864,7 +864,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_agreementbookingproduct_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> msdyn_agreementbookingproduct_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_agreementbookingproduct_ts_interviews
 		{
 			get
 			{
@@ -914,7 +914,7 @@ namespace DG.XrmContext
 		/// msdyn_CustomerAsset reference.
 		/// </summary>
 		[AttributeLogicalName("msdyn_customerasset"), RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset")]
-		public DG.XrmContext.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset
 		{
 			get
 			{
@@ -960,7 +960,7 @@ namespace DG.XrmContext
 		/// The unit relationship targets UoM through the "msdyn_unit" column behind msdyn_Unit.
 		/// </summary>
 		[AttributeLogicalName("msdyn_unit"), RelationshipSchemaName("msdyn_uom_msdyn_agreementbookingproduct_Unit")]
-		public DG.XrmContext.UoM msdyn_uom_msdyn_agreementbookingproduct_Unit
+		public DRASALOR.Plugins.UoM msdyn_uom_msdyn_agreementbookingproduct_Unit
 		{
 			get
 			{
@@ -977,7 +977,7 @@ namespace DG.XrmContext
 		/// read-only here; ownership is changed through OwnerId.
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_msdyn_agreementbookingproduct")]
-		public DG.XrmContext.Team team_msdyn_agreementbookingproduct
+		public DG.Tsis.XrmContext.Team team_msdyn_agreementbookingproduct
 		{
 			get
 			{

@@ -735,7 +735,7 @@ namespace DG.XrmContext
 		/// N:1, 'TransactionCurrency_msdyn_agreementbookingservice'
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("TransactionCurrency_msdyn_agreementbookingservice")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_msdyn_agreementbookingservice
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_msdyn_agreementbookingservice
 		{
 			// Relies on the 'transactioncurrencyid' attribute, which TransactionCurrencyId also
 			// exposes. The lookup and this related entity describe the same link through two
@@ -891,7 +891,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreementbookingservice_Emails'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_agreementbookingservice_Emails")]
-		public IEnumerable<DG.XrmContext.Email> msdyn_agreementbookingservice_Emails
+		public IEnumerable<DRASALOR.Plugins.Email> msdyn_agreementbookingservice_Emails
 		{
 			get
 			{
@@ -971,7 +971,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreementbookingservice_Tasks'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_agreementbookingservice_Tasks")]
-		public IEnumerable<DG.XrmContext.Task> msdyn_agreementbookingservice_Tasks
+		public IEnumerable<Plugins.Generated.Task> msdyn_agreementbookingservice_Tasks
 		{
 			get
 			{
@@ -987,7 +987,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreementbookingservice_connections1'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_agreementbookingservice_connections1")]
-		public IEnumerable<DG.XrmContext.Connection> msdyn_agreementbookingservice_connections1
+		public IEnumerable<Plugins.Connection> msdyn_agreementbookingservice_connections1
 		{
 			// connections1 and connections2 both hold Connection records. They differ only by
 			// schema name, so each must keep its own string.
@@ -1005,7 +1005,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreementbookingservice_connections2'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_agreementbookingservice_connections2")]
-		public IEnumerable<DG.XrmContext.Connection> msdyn_agreementbookingservice_connections2
+		public IEnumerable<Plugins.Connection> msdyn_agreementbookingservice_connections2
 		{
 			get
 			{
@@ -1021,7 +1021,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreementbookingservice_msdyn_bookingalerts'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_agreementbookingservice_msdyn_bookingalerts")]
-		public IEnumerable<DG.XrmContext.msdyn_bookingalert> msdyn_agreementbookingservice_msdyn_bookingalerts
+		public IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_agreementbookingservice_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1069,7 +1069,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreementbookingservice_ts_incidentnotifications'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_agreementbookingservice_ts_incidentnotifications")]
-		public IEnumerable<DG.XrmContext.ts_incidentnotification> msdyn_agreementbookingservice_ts_incidentnotifications
+		public IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_agreementbookingservice_ts_incidentnotifications
 		{
 			get
 			{
@@ -1101,7 +1101,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_agreementbookingservice_ts_interviews'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_agreementbookingservice_ts_interviews")]
-		public IEnumerable<DG.XrmContext.ts_interview> msdyn_agreementbookingservice_ts_interviews
+		public IEnumerable<global::ts_interview> msdyn_agreementbookingservice_ts_interviews
 		{
 			get
 			{
@@ -1153,7 +1153,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset'
 		/// </summary>
 		[AttributeLogicalName("msdyn_customerasset"), RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset")]
-		public DG.XrmContext.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset
 		{
 			get
 			{
@@ -1205,7 +1205,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_uom_msdyn_agreementbookingservice_Unit'
 		/// </summary>
 		[AttributeLogicalName("msdyn_unit"), RelationshipSchemaName("msdyn_uom_msdyn_agreementbookingservice_Unit")]
-		public DG.XrmContext.UoM msdyn_uom_msdyn_agreementbookingservice_Unit
+		public DRASALOR.Plugins.UoM msdyn_uom_msdyn_agreementbookingservice_Unit
 		{
 			// Relies on 'msdyn_unit' and resolves to UoM records.
 			get
@@ -1222,7 +1222,7 @@ namespace DG.XrmContext
 		/// N:1, 'team_msdyn_agreementbookingservice'
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_msdyn_agreementbookingservice")]
-		public DG.XrmContext.Team team_msdyn_agreementbookingservice
+		public DG.Tsis.XrmContext.Team team_msdyn_agreementbookingservice
 		{
 			get
 			{

@@ -482,7 +482,7 @@ namespace DG.XrmContext
 		/// owner, creator, modifier, agreement, price list, product and unit properties below.
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("TransactionCurrency_msdyn_agreementinvoiceproduct")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_msdyn_agreementinvoiceproduct
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_msdyn_agreementinvoiceproduct
 		{
 			get
 			{
@@ -599,7 +599,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("msdyn_unit"), RelationshipSchemaName("msdyn_uom_msdyn_agreementinvoiceproduct_Unit")]
-		public DG.XrmContext.UoM msdyn_uom_msdyn_agreementinvoiceproduct_Unit
+		public DRASALOR.Plugins.UoM msdyn_uom_msdyn_agreementinvoiceproduct_Unit
 		{
 			get
 			{
@@ -612,7 +612,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_msdyn_agreementinvoiceproduct")]
-		public DG.XrmContext.Team team_msdyn_agreementinvoiceproduct
+		public DG.Tsis.XrmContext.Team team_msdyn_agreementinvoiceproduct
 		{
 			get
 			{
@@ -682,7 +682,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_agreementinvoiceproduct_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> msdyn_agreementinvoiceproduct_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> msdyn_agreementinvoiceproduct_Emails
 		{
 			get
 			{
@@ -747,7 +747,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_agreementinvoiceproduct_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> msdyn_agreementinvoiceproduct_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> msdyn_agreementinvoiceproduct_Tasks
 		{
 			get
 			{
@@ -765,7 +765,7 @@ namespace DG.XrmContext
 		/// through the other.
 		/// </summary>
 		[RelationshipSchemaName("msdyn_agreementinvoiceproduct_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_agreementinvoiceproduct_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_agreementinvoiceproduct_connections1
 		{
 			get
 			{
@@ -778,7 +778,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_agreementinvoiceproduct_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_agreementinvoiceproduct_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_agreementinvoiceproduct_connections2
 		{
 			get
 			{
@@ -791,7 +791,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_agreementinvoiceproduct_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> msdyn_agreementinvoiceproduct_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_agreementinvoiceproduct_msdyn_bookingalerts
 		{
 			get
 			{
@@ -830,7 +830,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_agreementinvoiceproduct_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> msdyn_agreementinvoiceproduct_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_agreementinvoiceproduct_ts_incidentnotifications
 		{
 			get
 			{
@@ -856,7 +856,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("msdyn_agreementinvoiceproduct_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> msdyn_agreementinvoiceproduct_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_agreementinvoiceproduct_ts_interviews
 		{
 			get
 			{

@@ -436,7 +436,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset"), AttributeLogicalName("msdyn_customerasset")]
-		public DG.XrmContext.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset
 		{
 			get
 			{
@@ -468,7 +468,7 @@ namespace DG.XrmContext
 		/// N:1, 'team_msdyn_assettemplateassociation'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_assettemplateassociation"), AttributeLogicalName("owningteam")]
-		public DG.XrmContext.Team team_msdyn_assettemplateassociation
+		public DG.Tsis.XrmContext.Team team_msdyn_assettemplateassociation
 		{
 			get
 			{

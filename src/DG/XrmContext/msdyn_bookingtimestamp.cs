@@ -645,7 +645,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus'
 		/// </summary>
 		[AttributeLogicalName("msdyn_bookingstatus"), RelationshipSchemaName("msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus")]
-		public DG.XrmContext.BookingStatus msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus
+		public DRASALOR.Plugins.BookingStatus msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus
 		{
 			get
 			{
@@ -664,7 +664,7 @@ namespace DG.XrmContext
 		/// N:1, 'team_msdyn_bookingtimestamp'
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_msdyn_bookingtimestamp")]
-		public DG.XrmContext.Team team_msdyn_bookingtimestamp
+		public DG.Tsis.XrmContext.Team team_msdyn_bookingtimestamp
 		{
 			get
 			{
@@ -757,7 +757,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_bookingtimestamp_Emails'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_bookingtimestamp_Emails")]
-		public IEnumerable<DG.XrmContext.Email> msdyn_bookingtimestamp_Emails
+		public IEnumerable<DRASALOR.Plugins.Email> msdyn_bookingtimestamp_Emails
 		{
 			get
 			{
@@ -837,7 +837,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_bookingtimestamp_Tasks'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_bookingtimestamp_Tasks")]
-		public IEnumerable<DG.XrmContext.Task> msdyn_bookingtimestamp_Tasks
+		public IEnumerable<Plugins.Generated.Task> msdyn_bookingtimestamp_Tasks
 		{
 			get
 			{
@@ -853,7 +853,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_bookingtimestamp_connections1'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_bookingtimestamp_connections1")]
-		public IEnumerable<DG.XrmContext.Connection> msdyn_bookingtimestamp_connections1
+		public IEnumerable<Plugins.Connection> msdyn_bookingtimestamp_connections1
 		{
 			get
 			{
@@ -872,7 +872,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_bookingtimestamp_connections2'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_bookingtimestamp_connections2")]
-		public IEnumerable<DG.XrmContext.Connection> msdyn_bookingtimestamp_connections2
+		public IEnumerable<Plugins.Connection> msdyn_bookingtimestamp_connections2
 		{
 			get
 			{
@@ -889,7 +889,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_bookingtimestamp_msdyn_bookingalerts'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_bookingtimestamp_msdyn_bookingalerts")]
-		public IEnumerable<DG.XrmContext.msdyn_bookingalert> msdyn_bookingtimestamp_msdyn_bookingalerts
+		public IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_bookingtimestamp_msdyn_bookingalerts
 		{
 			get
 			{
@@ -937,7 +937,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_bookingtimestamp_ts_incidentnotifications'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_bookingtimestamp_ts_incidentnotifications")]
-		public IEnumerable<DG.XrmContext.ts_incidentnotification> msdyn_bookingtimestamp_ts_incidentnotifications
+		public IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_bookingtimestamp_ts_incidentnotifications
 		{
 			get
 			{
@@ -969,7 +969,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_bookingtimestamp_ts_interviews'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_bookingtimestamp_ts_interviews")]
-		public IEnumerable<DG.XrmContext.ts_interview> msdyn_bookingtimestamp_ts_interviews
+		public IEnumerable<global::ts_interview> msdyn_bookingtimestamp_ts_interviews
 		{
 			get
 			{

@@ -1,3 +1,4 @@
+using DRASALOR.Context;
 namespace DG.XrmContext
 {
 	using System;

@@ -522,7 +522,7 @@ namespace DG.XrmContext {
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_account_msdyn_iotdevice_Account")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_account")]
-		public DG.XrmContext.Account msdyn_account_msdyn_iotdevice_Account {
+		public DRASALOR.Plugins.Account msdyn_account_msdyn_iotdevice_Account {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Account>("msdyn_account_msdyn_iotdevice_Account", null);
 			}
@@ -561,7 +561,7 @@ namespace DG.XrmContext {
 		/// relationships. To see every connection, both collections must be read.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdevice_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_iotdevice_connections1 {
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_iotdevice_connections1 {
 			get {
 				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_iotdevice_connections1", null);
 			}
@@ -571,7 +571,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdevice_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_iotdevice_connections2 {
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_iotdevice_connections2 {
 			get {
 				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_iotdevice_connections2", null);
 			}
@@ -581,7 +581,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotdevice_msdyn_iotalert_Device")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotalert> msdyn_msdyn_iotdevice_msdyn_iotalert_Device {
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotalert> msdyn_msdyn_iotdevice_msdyn_iotalert_Device {
 			get {
 				return this.GetRelatedEntities<DG.XrmContext.msdyn_iotalert>("msdyn_msdyn_iotdevice_msdyn_iotalert_Device", null);
 			}
@@ -591,7 +591,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotdevicecommand> msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device {
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotdevicecommand> msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device {
 			get {
 				return this.GetRelatedEntities<DG.XrmContext.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device", null);
 			}
@@ -633,7 +633,7 @@ namespace DG.XrmContext {
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_lastcommandsent")]
-		public DG.XrmContext.msdyn_iotdevicecommand msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent {
+		public DRASALOR.Plugins.msdyn_iotdevicecommand msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent", null);
 			}
@@ -655,7 +655,7 @@ namespace DG.XrmContext {
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_iotdevice")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_msdyn_iotdevice {
+		public DG.Tsis.XrmContext.Team team_msdyn_iotdevice {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_iotdevice", null);
 			}

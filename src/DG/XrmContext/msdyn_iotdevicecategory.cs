@@ -1,3 +1,6 @@
+using DG.Tsis.XrmContext;
+using DRASALOR.Plugins;
+using Plugins;
 namespace DG.XrmContext
 {
 	/// <summary>

@@ -486,7 +486,7 @@ namespace DG.XrmContext
 		/// used in place of the other.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdeviceregistrationhistory_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_iotdeviceregistrationhistory_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_iotdeviceregistrationhistory_connections1
 		{
 			get
 			{
@@ -499,7 +499,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdeviceregistrationhistory_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_iotdeviceregistrationhistory_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_iotdeviceregistrationhistory_connections2
 		{
 			get
 			{
@@ -535,7 +535,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_iotdeviceregistrationhistory")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_msdyn_iotdeviceregistrationhistory
+		public DG.Tsis.XrmContext.Team team_msdyn_iotdeviceregistrationhistory
 		{
 			get
 			{

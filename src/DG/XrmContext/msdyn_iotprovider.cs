@@ -595,7 +595,7 @@ namespace DG.XrmContext
 		/// N:1, team_msdyn_iotprovider
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_msdyn_iotprovider")]
-		public DG.XrmContext.Team team_msdyn_iotprovider
+		public DG.Tsis.XrmContext.Team team_msdyn_iotprovider
 		{
 			get
 			{

@@ -765,7 +765,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_iotsettings")]
-        public DG.XrmContext.Team team_msdyn_iotsettings
+        public DG.Tsis.XrmContext.Team team_msdyn_iotsettings
         {
             get
             {

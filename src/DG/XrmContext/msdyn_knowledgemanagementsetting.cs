@@ -574,7 +574,7 @@ namespace DG.XrmContext
         }
 
         [AttributeLogicalName("owningteam"), RelationshipSchemaName("team_msdyn_knowledgemanagementsetting")]
-        public DG.XrmContext.Team team_msdyn_knowledgemanagementsetting
+        public DG.Tsis.XrmContext.Team team_msdyn_knowledgemanagementsetting
         {
             get
             {

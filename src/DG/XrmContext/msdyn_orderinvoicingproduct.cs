@@ -618,7 +618,7 @@ namespace DG.XrmContext {
 		/// N:1, 'TransactionCurrency_msdyn_orderinvoicingproduct'
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("TransactionCurrency_msdyn_orderinvoicingproduct")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_msdyn_orderinvoicingproduct
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_msdyn_orderinvoicingproduct
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -765,7 +765,7 @@ namespace DG.XrmContext {
 		/// N:1, 'msdyn_uom_msdyn_orderinvoicingproduct_Unit'
 		/// </summary>
 		[AttributeLogicalName("msdyn_unit"), RelationshipSchemaName("msdyn_uom_msdyn_orderinvoicingproduct_Unit")]
-		public DG.XrmContext.UoM msdyn_uom_msdyn_orderinvoicingproduct_Unit
+		public DRASALOR.Plugins.UoM msdyn_uom_msdyn_orderinvoicingproduct_Unit
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
@@ -783,7 +783,7 @@ namespace DG.XrmContext {
 		/// N:1, 'team_msdyn_orderinvoicingproduct'
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_msdyn_orderinvoicingproduct")]
-		public DG.XrmContext.Team team_msdyn_orderinvoicingproduct
+		public DG.Tsis.XrmContext.Team team_msdyn_orderinvoicingproduct
 		{
 			[System.Diagnostics.DebuggerStepThrough()]
 			get

@@ -651,7 +651,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_warehouse")]
-        public DG.XrmContext.msdyn_warehouse msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse
+        public DRASALOR.Plugins.msdyn_warehouse msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse
         {
             get
             {
@@ -741,7 +741,7 @@ namespace DG.XrmContext
         /// 1:N, 'msdyn_productinventory_Emails'
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_productinventory_Emails")]
-        public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> msdyn_productinventory_Emails
+        public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> msdyn_productinventory_Emails
         {
             get
             {
@@ -821,7 +821,7 @@ namespace DG.XrmContext
         /// 1:N, 'msdyn_productinventory_Tasks'
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_productinventory_Tasks")]
-        public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> msdyn_productinventory_Tasks
+        public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> msdyn_productinventory_Tasks
         {
             get
             {
@@ -837,7 +837,7 @@ namespace DG.XrmContext
         /// 1:N, 'msdyn_productinventory_connections1'
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_productinventory_connections1")]
-        public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_productinventory_connections1
+        public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_productinventory_connections1
         {
             get
             {
@@ -856,7 +856,7 @@ namespace DG.XrmContext
         /// 1:N, 'msdyn_productinventory_connections2'
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_productinventory_connections2")]
-        public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_productinventory_connections2
+        public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_productinventory_connections2
         {
             get
             {
@@ -874,7 +874,7 @@ namespace DG.XrmContext
         /// 1:N, 'msdyn_productinventory_msdyn_bookingalerts'
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_productinventory_msdyn_bookingalerts")]
-        public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> msdyn_productinventory_msdyn_bookingalerts
+        public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_productinventory_msdyn_bookingalerts
         {
             get
             {
@@ -922,7 +922,7 @@ namespace DG.XrmContext
         /// 1:N, 'msdyn_productinventory_ts_incidentnotifications'
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_productinventory_ts_incidentnotifications")]
-        public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> msdyn_productinventory_ts_incidentnotifications
+        public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_productinventory_ts_incidentnotifications
         {
             get
             {
@@ -954,7 +954,7 @@ namespace DG.XrmContext
         /// 1:N, 'msdyn_productinventory_ts_interviews'
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_productinventory_ts_interviews")]
-        public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> msdyn_productinventory_ts_interviews
+        public System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_productinventory_ts_interviews
         {
             get
             {
@@ -971,7 +971,7 @@ namespace DG.XrmContext
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_uom_msdyn_productinventory_Unit")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_unit")]
-        public DG.XrmContext.UoM msdyn_uom_msdyn_productinventory_Unit
+        public DRASALOR.Plugins.UoM msdyn_uom_msdyn_productinventory_Unit
         {
             get
             {

@@ -537,7 +537,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_customerasset")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset")]
-		public DG.XrmContext.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset
 		{
 			get
 			{
@@ -589,7 +589,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("team_msdyn_propertyassetassociation")]
-		public DG.XrmContext.Team team_msdyn_propertyassetassociation
+		public DG.Tsis.XrmContext.Team team_msdyn_propertyassetassociation
 		{
 			get
 			{
@@ -606,7 +606,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("ts_msdyn_functionallocation_paa")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_msdyn_ppa")]
-		public DG.XrmContext.msdyn_FunctionalLocation ts_msdyn_functionallocation_msdyn_ppa
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_msdyn_functionallocation_msdyn_ppa
 		{
 			// The schema name passed to GetRelatedEntity and SetRelatedEntity must match the
 			// RelationshipSchemaName attribute exactly, including case.

@@ -491,7 +491,7 @@ namespace DG.XrmContext
 		/// <summary>N:1, team_msdyn_propertytemplateassociation</summary>
 		
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_msdyn_propertytemplateassociation")]
-		public DG.XrmContext.Team team_msdyn_propertytemplateassociation
+		public DG.Tsis.XrmContext.Team team_msdyn_propertytemplateassociation
 		{
 			get
 			{

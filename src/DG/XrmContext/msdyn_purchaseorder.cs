@@ -666,7 +666,7 @@ namespace DG.XrmContext {
 		/// N:1, 'transactioncurrency_msdyn_purchaseorder'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("transactioncurrencyid"), Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("TransactionCurrency_msdyn_purchaseorder")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_msdyn_purchaseorder
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_msdyn_purchaseorder
 		{
 			// This reads the related currency entity through the relationship named in the
 			// attribute, not through the transactioncurrencyid lookup value. It can be null even
@@ -735,7 +735,7 @@ namespace DG.XrmContext {
 		/// N:1, 'msdyn_account_msdyn_purchaseorder_Vendor'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_vendor"), Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_account_msdyn_purchaseorder_Vendor")]
-		public DG.XrmContext.Account msdyn_account_msdyn_purchaseorder_Vendor
+		public DRASALOR.Plugins.Account msdyn_account_msdyn_purchaseorder_Vendor
 		{
 			// This is the vendor account, keyed by the msdyn_vendor lookup.
 			get => GetRelatedEntity<DG.XrmContext.Account>("msdyn_account_msdyn_purchaseorder_Vendor", null);
@@ -746,7 +746,7 @@ namespace DG.XrmContext {
 		/// N:1, 'msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_requestedbyresource"), Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource")]
-		public DG.XrmContext.BookableResource msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource
+		public global::XrmContext.XrmEntities.BookableResource msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource
 		{
 			// This is the requesting bookable resource, keyed by msdyn_requestedbyresource.
 			get => GetRelatedEntity<DG.XrmContext.BookableResource>("msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource", null);
@@ -783,7 +783,7 @@ namespace DG.XrmContext {
 		/// N:1, 'msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_receivetowarehouse"), Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse")]
-		public DG.XrmContext.msdyn_warehouse msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse
 		{
 			// This is the receiving warehouse, keyed by msdyn_receivetowarehouse.
 			get => GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse", null);
@@ -794,7 +794,7 @@ namespace DG.XrmContext {
 		/// N:1, 'msdyn_msdyn_workorder_msdyn_purchaseorder_WorkOrder'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_workorder"), Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_workorder_msdyn_purchaseorder_WorkOrder")]
-		public DG.XrmContext.msdyn_workorder msdyn_msdyn_workorder_msdyn_purchaseorder_WorkOrder
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_msdyn_workorder_msdyn_purchaseorder_WorkOrder
 		{
 			// This is the work order, keyed by msdyn_workorder.
 			get => GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_purchaseorder_WorkOrder", null);
@@ -837,7 +837,7 @@ namespace DG.XrmContext {
 		/// 1:N, 'msdyn_purchaseorder_Emails'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_purchaseorder_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> msdyn_purchaseorder_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> msdyn_purchaseorder_Emails
 		{
 			get => GetRelatedEntities<DG.XrmContext.Email>("msdyn_purchaseorder_Emails", null);
 			set => SetRelatedEntities<DG.XrmContext.Email>("msdyn_purchaseorder_Emails", null, value);
@@ -887,7 +887,7 @@ namespace DG.XrmContext {
 		/// 1:N, 'msdyn_purchaseorder_Tasks'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_purchaseorder_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> msdyn_purchaseorder_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> msdyn_purchaseorder_Tasks
 		{
 			get => GetRelatedEntities<DG.XrmContext.Task>("msdyn_purchaseorder_Tasks", null);
 			set => SetRelatedEntities<DG.XrmContext.Task>("msdyn_purchaseorder_Tasks", null, value);
@@ -897,7 +897,7 @@ namespace DG.XrmContext {
 		/// 1:N, 'msdyn_purchaseorder_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_purchaseorder_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_purchaseorder_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_purchaseorder_connections1
 		{
 			// There are two connection relationships, numbered 1 and 2, both typed as Connection.
 			// Each is addressed only by its own schema name.
@@ -909,7 +909,7 @@ namespace DG.XrmContext {
 		/// 1:N, 'msdyn_purchaseorder_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_purchaseorder_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_purchaseorder_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_purchaseorder_connections2
 		{
 			// This is the second of the two connection relationships. It does not overlap with
 			// msdyn_purchaseorder_connections1 in this class.
@@ -921,7 +921,7 @@ namespace DG.XrmContext {
 		/// 1:N, 'msdyn_purchaseorder_msdyn_bookingalerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_purchaseorder_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> msdyn_purchaseorder_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_purchaseorder_msdyn_bookingalerts
 		{
 			get => GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_purchaseorder_msdyn_bookingalerts", null);
 			set => SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_purchaseorder_msdyn_bookingalerts", null, value);
@@ -953,7 +953,7 @@ namespace DG.XrmContext {
 		/// 1:N, 'msdyn_purchaseorder_ts_incidentnotifications'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_purchaseorder_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> msdyn_purchaseorder_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_purchaseorder_ts_incidentnotifications
 		{
 			get => GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_purchaseorder_ts_incidentnotifications", null);
 			set => SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_purchaseorder_ts_incidentnotifications", null, value);
@@ -973,7 +973,7 @@ namespace DG.XrmContext {
 		/// 1:N, 'msdyn_purchaseorder_ts_interviews'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_purchaseorder_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> msdyn_purchaseorder_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_purchaseorder_ts_interviews
 		{
 			get => GetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_purchaseorder_ts_interviews", null);
 			set => SetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_purchaseorder_ts_interviews", null, value);
@@ -1005,7 +1005,7 @@ namespace DG.XrmContext {
 		/// N:1, 'team_msdyn_purchaseorder'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam"), Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_purchaseorder")]
-		public DG.XrmContext.Team team_msdyn_purchaseorder
+		public DG.Tsis.XrmContext.Team team_msdyn_purchaseorder
 		{
 			// Backed by owningteam, and read-only as a lookup on this class.
 			get => GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_purchaseorder", null);

@@ -11,6 +11,12 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using DG.XrmContext;
+using CYDETEC.DRASALOR.Plugins;
+using DG.Tsis.XrmContext;
+using DG.XrmContext_QY_DEV;
+using DRASALOR.Context;
+using DRASALOR.Plugins;
+using Plugins;
 namespace DG.XrmContext
 {
 	/// <summary>

@@ -6,7 +6,7 @@ namespace DG.XrmContext
     [System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
     [System.Runtime.Serialization.DataContractAttribute()]
     [Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_servicetasktype")]
-    public class msdyn_servicetasktype : DG.XrmContext.ExtendedEntity<DG.XrmContext.msdyn_servicetasktypeState, DG.XrmContext.msdyn_servicetasktype_statuscode>
+    public class msdyn_servicetasktype : DG.XrmContext.ExtendedEntity<global::msdyn_servicetasktypeState, global::msdyn_servicetasktype_statuscode>
     {
         
         /// <summary>
@@ -436,7 +436,7 @@ namespace DG.XrmContext
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayNameAttribute("Status")]
-		public DG.XrmContext.msdyn_servicetasktypeState? statecode
+		public global::msdyn_servicetasktypeState? statecode
 		{
 			get
 			{
@@ -457,7 +457,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayNameAttribute("Status Reason")]
-		public DG.XrmContext.msdyn_servicetasktype_statuscode? statuscode
+		public global::msdyn_servicetasktype_statuscode? statuscode
 		{
 			get
 			{
@@ -564,7 +564,7 @@ namespace DG.XrmContext
 		/// fresh query, so an unloaded relationship gives no rows.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_incidenttypeservicetask> msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_incidenttypeservicetask> msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType
 		{
 			get
 			{
@@ -577,7 +577,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_servicetasktype_msdyn_workorderservicetask_TaskType")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderservicetask> msdyn_msdyn_servicetasktype_msdyn_workorderservicetask_TaskType
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> msdyn_msdyn_servicetasktype_msdyn_workorderservicetask_TaskType
 		{
 			get
 			{
@@ -641,7 +641,7 @@ namespace DG.XrmContext
 		/// through its relationship name.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_msdyn_servicetasktype_qm_rclegislation")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.qm_rclegislation> ovs_msdyn_servicetasktype_qm_rclegislation
+		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.qm_rclegislation> ovs_msdyn_servicetasktype_qm_rclegislation
 		{
 			get
 			{
@@ -654,7 +654,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_servicetasktype"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_msdyn_servicetasktype
+		public DG.Tsis.XrmContext.Team team_msdyn_servicetasktype
 		{
 			get
 			{

@@ -394,7 +394,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName("Status")]
-		public System.Nullable<DG.XrmContext.msdyn_taxcodeState> statecode
+		public System.Nullable<global::msdyn_taxcodeState> statecode
 		{
 			get
 			{
@@ -412,7 +412,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Status Reason")]
-		public System.Nullable<DG.XrmContext.msdyn_taxcode_statuscode> statuscode
+		public System.Nullable<global::msdyn_taxcode_statuscode> statuscode
 		{
 			get
 			{
@@ -504,7 +504,7 @@ namespace DG.XrmContext
 		/// and only a save request that carries them changes links on the server.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_taxcode_account_SalesTaxCode")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Account> msdyn_msdyn_taxcode_account_SalesTaxCode
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Account> msdyn_msdyn_taxcode_account_SalesTaxCode
 		{
 			get
 			{
@@ -538,7 +538,7 @@ namespace DG.XrmContext
 		/// one are returned.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_taxcode_msdyn_rma_TaxCode")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_rma> msdyn_msdyn_taxcode_msdyn_rma_TaxCode
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_rma> msdyn_msdyn_taxcode_msdyn_rma_TaxCode
 		{
 			get
 			{
@@ -555,7 +555,7 @@ namespace DG.XrmContext
 		/// work order on the server.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_taxcode_msdyn_workorder_TaxCode")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorder> msdyn_msdyn_taxcode_msdyn_workorder_TaxCode
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_msdyn_taxcode_msdyn_workorder_TaxCode
 		{
 			get
 			{
@@ -598,7 +598,7 @@ namespace DG.XrmContext
 		/// this record, one for each side of the connection; each set holds only its own side.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_taxcode_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_taxcode_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_taxcode_connections1
 		{
 			get
 			{
@@ -611,7 +611,7 @@ namespace DG.XrmContext
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_taxcode_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_taxcode_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_taxcode_connections2
 		{
 			get
 			{
@@ -629,7 +629,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_taxcode")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_msdyn_taxcode
+		public DG.Tsis.XrmContext.Team team_msdyn_taxcode
 		{
 			get
 			{

@@ -338,7 +338,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_msdyn_timeentrysetting_msdyn_timeentry'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_msdyn_timeentrysetting_msdyn_timeentry")]
-		public IEnumerable<DG.XrmContext.msdyn_timeentry> msdyn_msdyn_timeentrysetting_msdyn_timeentry
+		public IEnumerable<global::msdyn_timeentry> msdyn_msdyn_timeentrysetting_msdyn_timeentry
 		{
 			// 1:N navigation; the collection carries only time entries loaded or attached in this
 			// context, not a live query.
@@ -362,7 +362,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("owningteam")]
 		[RelationshipSchemaName("team_msdyn_timeentrysetting")]
-		public DG.XrmContext.Team team_msdyn_timeentrysetting
+		public DG.Tsis.XrmContext.Team team_msdyn_timeentrysetting
 		{
 			// Backs the owningteam lookup; on user-owned records the team side is normally empty.
 			get => GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_timeentrysetting", default);

@@ -12,7 +12,7 @@ namespace DG.XrmContext
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_workorderincident")]
 	[System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class msdyn_workorderincident : DG.XrmContext.ExtendedEntity<DG.XrmContext.msdyn_workorderincidentState, DG.XrmContext.msdyn_workorderincident_statuscode>
+	public class msdyn_workorderincident : DG.XrmContext.ExtendedEntity<global::msdyn_workorderincidentState, global::msdyn_workorderincident_statuscode>
 	{
 		/// <summary>
 		/// Default Constructor.
@@ -551,7 +551,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName("Status")]
-		public DG.XrmContext.msdyn_workorderincidentState? statecode
+		public global::msdyn_workorderincidentState? statecode
 		{
 			get
 			{
@@ -569,7 +569,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Status Reason")]
-		public DG.XrmContext.msdyn_workorderincident_statuscode? statuscode
+		public global::msdyn_workorderincident_statuscode? statuscode
 		{
 			get
 			{
@@ -687,7 +687,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_customerasset")]
-		public DG.XrmContext.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset
 		{
 			get
 			{
@@ -703,7 +703,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_functionallocation")]
-		public DG.XrmContext.msdyn_FunctionalLocation msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation
 		{
 			get
 			{
@@ -719,7 +719,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_msdyn_incidenttype_msdyn_workorderincident_IncidentType'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_incidenttype_msdyn_workorderincident_IncidentType"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_incidenttype")]
-		public DG.XrmContext.msdyn_incidenttype msdyn_msdyn_incidenttype_msdyn_workorderincident_IncidentType
+		public global::msdyn_incidenttype msdyn_msdyn_incidenttype_msdyn_workorderincident_IncidentType
 		{
 			get
 			{
@@ -751,7 +751,7 @@ namespace DG.XrmContext
 		/// N:1, 'msdyn_msdyn_workorder_msdyn_workorderincident_WorkOrder'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_workorder_msdyn_workorderincident_WorkOrder"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_workorder")]
-		public DG.XrmContext.msdyn_workorder msdyn_msdyn_workorder_msdyn_workorderincident_WorkOrder
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_msdyn_workorder_msdyn_workorderincident_WorkOrder
 		{
 			get
 			{
@@ -783,7 +783,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_msdyn_workorderincident_msdyn_workorderresolution_WorkOrderIncident'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_workorderincident_msdyn_workorderresolution_WorkOrderIncident")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderresolution> msdyn_msdyn_workorderincident_msdyn_workorderresolution_WorkOrderIncident
+		public System.Collections.Generic.IEnumerable<global::msdyn_workorderresolution> msdyn_msdyn_workorderincident_msdyn_workorderresolution_WorkOrderIncident
 		{
 			get
 			{
@@ -815,7 +815,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_msdyn_workorderincident_msdyn_workorderservicetask_WorkOrderIncident'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_workorderincident_msdyn_workorderservicetask_WorkOrderIncident")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderservicetask> msdyn_msdyn_workorderincident_msdyn_workorderservicetask_WorkOrderIncident
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> msdyn_msdyn_workorderincident_msdyn_workorderservicetask_WorkOrderIncident
 		{
 			get
 			{
@@ -879,7 +879,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_workorderincident_Emails'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderincident_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> msdyn_workorderincident_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> msdyn_workorderincident_Emails
 		{
 			get
 			{
@@ -959,7 +959,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_workorderincident_Tasks'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderincident_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> msdyn_workorderincident_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> msdyn_workorderincident_Tasks
 		{
 			get
 			{
@@ -975,7 +975,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_workorderincident_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderincident_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_workorderincident_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_workorderincident_connections1
 		{
 			get
 			{
@@ -991,7 +991,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_workorderincident_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderincident_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_workorderincident_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_workorderincident_connections2
 		{
 			get
 			{
@@ -1007,7 +1007,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_workorderincident_msdyn_bookingalerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderincident_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> msdyn_workorderincident_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_workorderincident_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1055,7 +1055,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_workorderincident_ts_incidentnotifications'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderincident_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> msdyn_workorderincident_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_workorderincident_ts_incidentnotifications
 		{
 			get
 			{
@@ -1087,7 +1087,7 @@ namespace DG.XrmContext
 		/// 1:N, 'msdyn_workorderincident_ts_interviews'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderincident_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> msdyn_workorderincident_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_workorderincident_ts_interviews
 		{
 			get
 			{
@@ -1103,7 +1103,7 @@ namespace DG.XrmContext
 		/// N:1, 'team_msdyn_workorderincident'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_workorderincident"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_msdyn_workorderincident
+		public DG.Tsis.XrmContext.Team team_msdyn_workorderincident
 		{
 			get
 			{
@@ -1119,7 +1119,7 @@ namespace DG.XrmContext
 		/// N:1, 'ts_msdyn_workorderservicetask_msdyn_workorde'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_msdyn_workorderservicetask_msdyn_workorde"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_workorderincidentid")]
-		public DG.XrmContext.msdyn_workorderservicetask ts_msdyn_workorderservicetask_msdyn_workorde
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask ts_msdyn_workorderservicetask_msdyn_workorde
 		{
 			get
 			{

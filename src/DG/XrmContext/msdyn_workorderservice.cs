@@ -1,3 +1,4 @@
+using DG.Some.Namespace;
 namespace DG.XrmContext{
 	/// <summary>
 	/// 'msdyn_workorderservice'.<br />
@@ -1377,7 +1378,7 @@ namespace DG.XrmContext{
 		/// N:1, 'TransactionCurrency_msdyn_workorderservice'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("TransactionCurrency_msdyn_workorderservice"), Microsoft.Xrm.Sdk.AttributeLogicalName("transactioncurrencyid")]
-		public DG.XrmContext.TransactionCurrency TransactionCurrency_msdyn_workorderservice
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_msdyn_workorderservice
 		{
 			get
 			{
@@ -1492,7 +1493,7 @@ namespace DG.XrmContext{
 		/// N:1, 'msdyn_entitlement_msdyn_workorderservice_entitlement'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_entitlement_msdyn_workorderservice_entitlement"), Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_entitlement")]
-		public DG.XrmContext.Entitlement msdyn_entitlement_msdyn_workorderservice_entitlement
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement msdyn_entitlement_msdyn_workorderservice_entitlement
 		{
 			get
 			{
@@ -1524,7 +1525,7 @@ namespace DG.XrmContext{
 		/// N:1, 'msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset"), Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_customerasset")]
-		public DG.XrmContext.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset
 		{
 			get
 			{
@@ -1540,7 +1541,7 @@ namespace DG.XrmContext{
 		/// N:1, 'msdyn_msdyn_workorder_msdyn_workorderservice_WorkOrder'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_workorder_msdyn_workorderservice_WorkOrder"), Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_workorder")]
-		public DG.XrmContext.msdyn_workorder msdyn_msdyn_workorder_msdyn_workorderservice_WorkOrder
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_msdyn_workorder_msdyn_workorderservice_WorkOrder
 		{
 			get
 			{
@@ -1604,7 +1605,7 @@ namespace DG.XrmContext{
 		/// N:1, 'msdyn_uom_msdyn_workorderservice_Unit'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_workorderservice_Unit"), Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_unit")]
-		public DG.XrmContext.UoM msdyn_uom_msdyn_workorderservice_Unit
+		public DRASALOR.Plugins.UoM msdyn_uom_msdyn_workorderservice_Unit
 		{
 			get
 			{
@@ -1670,7 +1671,7 @@ namespace DG.XrmContext{
 		/// 1:N, 'msdyn_workorderservice_Emails'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorderservice_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> msdyn_workorderservice_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> msdyn_workorderservice_Emails
 		{
 			get
 			{
@@ -1750,7 +1751,7 @@ namespace DG.XrmContext{
 		/// 1:N, 'msdyn_workorderservice_Tasks'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorderservice_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> msdyn_workorderservice_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> msdyn_workorderservice_Tasks
 		{
 			get
 			{
@@ -1766,7 +1767,7 @@ namespace DG.XrmContext{
 		/// 1:N, 'msdyn_workorderservice_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorderservice_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_workorderservice_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_workorderservice_connections1
 		{
 			get
 			{
@@ -1784,7 +1785,7 @@ namespace DG.XrmContext{
 		/// 1:N, 'msdyn_workorderservice_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorderservice_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> msdyn_workorderservice_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_workorderservice_connections2
 		{
 			get
 			{
@@ -1800,7 +1801,7 @@ namespace DG.XrmContext{
 		/// 1:N, 'msdyn_workorderservice_msdyn_bookingalerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorderservice_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> msdyn_workorderservice_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_workorderservice_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1848,7 +1849,7 @@ namespace DG.XrmContext{
 		/// 1:N, 'msdyn_workorderservice_ts_incidentnotifications'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorderservice_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> msdyn_workorderservice_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_workorderservice_ts_incidentnotifications
 		{
 			get
 			{
@@ -1880,7 +1881,7 @@ namespace DG.XrmContext{
 		/// 1:N, 'msdyn_workorderservice_ts_interviews'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorderservice_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> msdyn_workorderservice_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_workorderservice_ts_interviews
 		{
 			get
 			{
@@ -1896,7 +1897,7 @@ namespace DG.XrmContext{
 		/// N:1, 'team_msdyn_workorderservice'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("team_msdyn_workorderservice"), Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
-		public DG.XrmContext.Team team_msdyn_workorderservice
+		public DG.Tsis.XrmContext.Team team_msdyn_workorderservice
 		{
 			get
 			{

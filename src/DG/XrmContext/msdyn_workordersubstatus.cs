@@ -9,6 +9,7 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
+using DG.Some.Namespace;
 namespace DG.XrmContext {
 	/// <summary>
 	/// 'msdyn_workordersubstatus'.<br />
@@ -440,7 +441,7 @@ namespace DG.XrmContext {
 		/// N:N, "msdyn_msdyn_workordersubstatus_msdyn_workorder_Status"
 		/// </summary>
 		[RelationshipSchemaName("msdyn_msdyn_workordersubstatus_msdyn_workorder_Status")]
-		public IEnumerable<DG.XrmContext.msdyn_workorder> msdyn_msdyn_workordersubstatus_msdyn_workorder_Status {
+		public IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_msdyn_workordersubstatus_msdyn_workorder_Status {
 			get {
 				// This is a many-to-many set of work orders. Assigning it replaces the staged
 				// related collection for this relationship name; it does not add to it.
@@ -484,7 +485,7 @@ namespace DG.XrmContext {
 		/// </summary>
 		[AttributeLogicalName("owningteam")]
 		[RelationshipSchemaName("team_msdyn_workordersubstatus")]
-		public DG.XrmContext.Team team_msdyn_workordersubstatus {
+		public DG.Tsis.XrmContext.Team team_msdyn_workordersubstatus {
 			get {
 				// This maps the same "owningteam" column as OwningTeam. It is filled only when the
 				// team was loaded through this relationship.

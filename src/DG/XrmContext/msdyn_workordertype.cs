@@ -10,6 +10,10 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using DG.XrmContext;
+using DG.Some.Namespace;
+using DG.Tsis.XrmContext;
+using DG.XrmContext.Services_XrmContext;
+using DG.XrmContext_QY_DEV;
 
 namespace DG.XrmContext
 {

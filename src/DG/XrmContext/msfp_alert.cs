@@ -10,6 +10,22 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using System.Runtime.Serialization;
+using DG.Some.Namespace;
+using DG.Tools.XrmContext;
+using DG.Tools.XrmMockup.EarlyBound;
+using DG.Tsis.XrmContext;
+using DG.XrmContext.Services_XrmContext;
+using DG.XrmContext_QY_DEV;
+using DG.XrmFramework.BusinessDomain.ServiceContext;
+using DRASALOR.Context;
+using DRASALOR.Plugins;
+using DRASALOR.Plugins.Entities;
+using DRASALOR.Plugins.Workspace;
+using Generated;
+using Plugins;
+using TSIS_2_Plugins;
+using Xrm;
+using XrmGeneratedModel;
 
 namespace DG.XrmContext
 {
@@ -663,7 +679,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("msft_datastate"), DisplayName("msft_DataState")]
-		public msft_datastate? msft_DataState
+		public DG.Some.Namespace.msft_datastate? msft_DataState
 		{
 			// The data-state option set has only a getter, so this type can read it but cannot
 			// change it.

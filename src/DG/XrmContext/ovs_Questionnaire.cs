@@ -8,6 +8,7 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
+using DG.Some.Namespace;
 namespace DG.XrmContext
 {
 	#region Entities
@@ -358,7 +359,7 @@ namespace DG.XrmContext
 	    /// State of ovs_Questionnaire
 	    /// </summary>
 	    [AttributeLogicalName("statecode"), System.ComponentModel.DisplayName("Status")]
-	    public DG.XrmContext.ovs_QuestionnaireState? statecode
+	    public DG.Some.Namespace.ovs_QuestionnaireState? statecode
 	    {
 	        // Converts the stored OptionSetValue to the enum; the result is null when 'statecode'
 	        // is absent from the loaded attributes.
@@ -372,7 +373,7 @@ namespace DG.XrmContext
 	    /// Status of ovs_Questionnaire
 	    /// </summary>
 	    [AttributeLogicalName("statuscode"), System.ComponentModel.DisplayName("Status Reason")]
-	    public DG.XrmContext.ovs_Questionnaire_statuscode? statuscode
+	    public DG.Some.Namespace.ovs_Questionnaire_statuscode? statuscode
 	    {
 	        get { return GetOptionSetValue<DG.XrmContext.ovs_Questionnaire_statuscode>("statuscode"); }
 	        set { SetOptionSetValue<DG.XrmContext.ovs_Questionnaire_statuscode?>("statuscode", value); }
@@ -456,7 +457,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ovs_ServiceTask_Questionnaire'
 		/// </summary>
 		[RelationshipSchemaName("ovs_ServiceTask_Questionnaire")]
-		public IEnumerable<DG.XrmContext.msdyn_workorderservicetask> ovs_ServiceTask_Questionnaire
+		public IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ovs_ServiceTask_Questionnaire
 		{
 			get { return GetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("ovs_ServiceTask_Questionnaire", null); }
 			// Setting this collection attaches the given records to the relationship in the
@@ -468,7 +469,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ovs_incidenttypeservicetask_Questionnaire'
 		/// </summary>
 		[RelationshipSchemaName("ovs_incidenttypeservicetask_Questionnaire")]
-		public IEnumerable<DG.XrmContext.msdyn_incidenttypeservicetask> ovs_incidenttypeservicetask_Questionnaire
+		public IEnumerable<DRASALOR.Plugins.msdyn_incidenttypeservicetask> ovs_incidenttypeservicetask_Questionnaire
 		{
 			get { return GetRelatedEntities<DG.XrmContext.msdyn_incidenttypeservicetask>("ovs_incidenttypeservicetask_Questionnaire", null); }
 			set { SetRelatedEntities<DG.XrmContext.msdyn_incidenttypeservicetask>("ovs_incidenttypeservicetask_Questionnaire", null, value); }
@@ -498,7 +499,7 @@ namespace DG.XrmContext
 		/// N:1, 'team_ovs_questionnaire'
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_ovs_questionnaire")]
-		public DG.XrmContext.Team team_ovs_questionnaire
+		public DG.Tsis.XrmContext.Team team_ovs_questionnaire
 		{
 			get { return GetRelatedEntity<DG.XrmContext.Team>("team_ovs_questionnaire", null); }
 			set { SetRelatedEntity<DG.XrmContext.Team>("team_ovs_questionnaire", null, value); }

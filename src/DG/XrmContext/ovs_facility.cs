@@ -1,3 +1,4 @@
+using DG.Some.Namespace;
 namespace DG.XrmContext
 {
 	/// <summary>
@@ -471,7 +472,7 @@ namespace DG.XrmContext
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ovs_facilitytype")]
 		[System.ComponentModel.DisplayNameAttribute("Facility Type")]
-		public DG.XrmContext.ovs_facilitytype? ovs_FacilityType
+		public DG.Some.Namespace.ovs_facilitytype? ovs_FacilityType
 		{
 			// The getter asks for the non-nullable enum while the setter takes the nullable one,
 			// so assigning null clears the option.
@@ -523,7 +524,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayNameAttribute("Status")]
-		public DG.XrmContext.ovs_FacilityState? statecode
+		public DG.Some.Namespace.ovs_FacilityState? statecode
 		{
 			// The state and the status reason are read and written as two separate attributes, and
 			// nothing here keeps them consistent. A caller setting one may need to set a matching
@@ -653,7 +654,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_Facility_ovs_Countryid_tc_Country"), 
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ovs_countryid")]
-		public DG.XrmContext.tc_Country ovs_Facility_ovs_Countryid_tc_Country
+		public DRASALOR.Plugins.tc_Country ovs_Facility_ovs_Countryid_tc_Country
 		{
 			// This uses the same "ovs_countryid" attribute as ovs_Countryid. Setting the lookup
 			// and setting this related entity are two routes to one foreign key.
@@ -689,7 +690,7 @@ namespace DG.XrmContext
 		/// 1:N, , ppp_Traveller_FlightConnection1
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> ppp_Traveller_FlightConnection1
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> ppp_Traveller_FlightConnection1
 		{
 			// The ten numbered connection links, the destination link and the origin link are
 			// separate relationships to the traveller record. Each is filled and set on its own,
@@ -708,7 +709,7 @@ namespace DG.XrmContext
 		/// 1:N, , ppp_Traveller_FlightConnection10
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection10")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> ppp_Traveller_FlightConnection10
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> ppp_Traveller_FlightConnection10
 		{
 			get
 			{
@@ -724,7 +725,7 @@ namespace DG.XrmContext
 		/// 1:N, , ppp_Traveller_FlightConnection2
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> ppp_Traveller_FlightConnection2
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> ppp_Traveller_FlightConnection2
 		{
 			get
 			{
@@ -740,7 +741,7 @@ namespace DG.XrmContext
 		/// 1:N, , ppp_Traveller_FlightConnection3
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection3")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> ppp_Traveller_FlightConnection3
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> ppp_Traveller_FlightConnection3
 		{
 			get
 			{
@@ -756,7 +757,7 @@ namespace DG.XrmContext
 		/// 1:N, , ppp_Traveller_FlightConnection4
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection4")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> ppp_Traveller_FlightConnection4
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> ppp_Traveller_FlightConnection4
 		{
 			get
 			{
@@ -772,7 +773,7 @@ namespace DG.XrmContext
 		/// 1:N, , ppp_Traveller_FlightConnection5
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection5")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> ppp_Traveller_FlightConnection5
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> ppp_Traveller_FlightConnection5
 		{
 			get
 			{
@@ -788,7 +789,7 @@ namespace DG.XrmContext
 		/// 1:N, , ppp_Traveller_FlightConnection6
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection6")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> ppp_Traveller_FlightConnection6
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> ppp_Traveller_FlightConnection6
 		{
 			get
 			{
@@ -804,7 +805,7 @@ namespace DG.XrmContext
 		/// 1:N, , ppp_Traveller_FlightConnection7
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection7")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> ppp_Traveller_FlightConnection7
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> ppp_Traveller_FlightConnection7
 		{
 			get
 			{
@@ -820,7 +821,7 @@ namespace DG.XrmContext
 		/// 1:N, , ppp_Traveller_FlightConnection8
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection8")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> ppp_Traveller_FlightConnection8
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> ppp_Traveller_FlightConnection8
 		{
 			get
 			{
@@ -836,7 +837,7 @@ namespace DG.XrmContext
 		/// 1:N, , ppp_Traveller_FlightConnection9
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection9")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> ppp_Traveller_FlightConnection9
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> ppp_Traveller_FlightConnection9
 		{
 			get
 			{
@@ -852,7 +853,7 @@ namespace DG.XrmContext
 		/// 1:N, , ppp_Traveller_FlightDestination_ovs_Facili
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightDestination_ovs_Facili")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> ppp_Traveller_FlightDestination_ovs_Facili
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> ppp_Traveller_FlightDestination_ovs_Facili
 		{
 			// The relationship name is truncated as it stands and must be used exactly, because
 			// the SDK matches on the exact schema name.
@@ -870,7 +871,7 @@ namespace DG.XrmContext
 		/// 1:N, , ppp_Traveller_FlightOrigin_ovs_Facility
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightOrigin_ovs_Facility")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ppp_Traveller> ppp_Traveller_FlightOrigin_ovs_Facility
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> ppp_Traveller_FlightOrigin_ovs_Facility
 		{
 			get
 			{
@@ -887,7 +888,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ovs_facility"), 
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_ovs_facility
+		public DG.Tsis.XrmContext.Team team_ovs_facility
 		{
 			// This is tied to "owningteam", the same attribute as the read-only OwningTeam lookup.
 			get

@@ -1,3 +1,4 @@
+using DG.Some.Namespace;
 namespace DG.XrmContext {
 
 	/// <summary>
@@ -301,7 +302,7 @@ namespace DG.XrmContext {
 		}
 		
 		[System.ComponentModel.DisplayNameAttribute("Status"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
-		public DG.XrmContext.ovs_operationtypeState? statecode
+		public DG.Some.Namespace.ovs_operationtypeState? statecode
 		{
 			get
 			{
@@ -318,7 +319,7 @@ namespace DG.XrmContext {
 		}
 		
 		[System.ComponentModel.DisplayNameAttribute("Status Reason"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
-		public DG.XrmContext.ovs_operationtype_statuscode? statuscode
+		public DG.Some.Namespace.ovs_operationtype_statuscode? statuscode
 		{
 			get
 			{
@@ -453,7 +454,7 @@ namespace DG.XrmContext {
 		/// one are distinct lookups on the task.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderservicetask_operationtypef")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderservicetask> msdyn_workorderservicetask_operationtypef
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> msdyn_workorderservicetask_operationtypef
 		{
 			get
 			{
@@ -466,7 +467,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_msdyn_workorder_operationtype")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorder> ovs_msdyn_workorder_operationtype
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ovs_msdyn_workorder_operationtype
 		{
 			get
 			{
@@ -492,7 +493,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_ovs_operationtype_ovs_operation")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_operation> ovs_ovs_operationtype_ovs_operation
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> ovs_ovs_operationtype_ovs_operation
 		{
 			get
 			{
@@ -505,7 +506,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ovs_operationtype"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_ovs_operationtype
+		public DG.Tsis.XrmContext.Team team_ovs_operationtype
 		{
 			get
 			{
@@ -518,7 +519,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_account_PrincipalOperationType_ovs_operat")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Account> ts_account_PrincipalOperationType_ovs_operat
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Account> ts_account_PrincipalOperationType_ovs_operat
 		{
 			get
 			{
@@ -587,7 +588,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_Finding_ovs_operationtype_ovs_operati")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_Finding> ts_ovs_Finding_ovs_operationtype_ovs_operati
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_ovs_Finding_ovs_operationtype_ovs_operati
 		{
 			get
 			{
@@ -613,7 +614,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operationtype_msdyn_workorderservicetask_AOCOperationType")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderservicetask> ts_ovs_operationtype_msdyn_workorderservicetask_AOCOperationType
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_ovs_operationtype_msdyn_workorderservicetask_AOCOperationType
 		{
 			get
 			{
@@ -626,7 +627,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operationtype_qm_rclegislation_qm_rcl")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.qm_rclegislation> ts_ovs_operationtype_qm_rclegislation_qm_rcl
+		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.qm_rclegislation> ts_ovs_operationtype_qm_rclegislation_qm_rcl
 		{
 			get
 			{
@@ -652,7 +653,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operationtype_ts_tripinspection_operationtype")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_tripinspection> ts_ovs_operationtype_ts_tripinspection_operationtype
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_tripinspection> ts_ovs_operationtype_ts_tripinspection_operationtype
 		{
 			get
 			{
@@ -678,7 +679,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operationtypes_msdyn_incidenttypes")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_incidenttype> ts_ovs_operationtypes_msdyn_incidenttypes
+		public System.Collections.Generic.IEnumerable<global::msdyn_incidenttype> ts_ovs_operationtypes_msdyn_incidenttypes
 		{
 			get
 			{
@@ -708,7 +709,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_suggestedinspection_operationtype")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_SuggestedInspection> ts_suggestedinspection_operationtype
+		public System.Collections.Generic.IEnumerable<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection> ts_suggestedinspection_operationtype
 		{
 			get
 			{
@@ -721,7 +722,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_OperationType_ovs_op")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_OperationActivity> ts_ts_operationactivity_OperationType_ovs_op
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_OperationActivity> ts_ts_operationactivity_OperationType_ovs_op
 		{
 			get
 			{
@@ -734,7 +735,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_planningdata_OperationType_ovs_operati")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_PlanningData> ts_ts_planningdata_OperationType_ovs_operati
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_PlanningData> ts_ts_planningdata_OperationType_ovs_operati
 		{
 			get
 			{
@@ -747,7 +748,7 @@ namespace DG.XrmContext {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_riskcategory_OperationType_ovs_operati")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_RiskCategory> ts_ts_riskcategory_OperationType_ovs_operati
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_RiskCategory> ts_ts_riskcategory_OperationType_ovs_operati
 		{
 			get
 			{

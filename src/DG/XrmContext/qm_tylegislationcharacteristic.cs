@@ -421,7 +421,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("qm_account_tylegislationcharacteristic")]
-		public IEnumerable<DG.XrmContext.Account> qm_account_tylegislationcharacteristic
+		public IEnumerable<DRASALOR.Plugins.Account> qm_account_tylegislationcharacteristic
 		{
 			get
 			{
@@ -438,7 +438,7 @@ namespace DG.XrmContext
 		/// qm_rclegislation_tylegislationcharacterist row.
 		/// </summary>
 		[RelationshipSchemaName("qm_rclegislation_tylegislationcharacteristic")]
-		public IEnumerable<DG.XrmContext.qm_rclegislation> qm_rclegislation_tylegislationcharacteristic
+		public IEnumerable<DG.Normetia.Class.Plugins.qm_rclegislation> qm_rclegislation_tylegislationcharacteristic
 		{
 			get
 			{

@@ -8,6 +8,7 @@ using System.ComponentModel.DataAnnotations;
 using System.Diagnostics;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
+using DRASALOR.Plugins;
 
 namespace DG.XrmContext
 {
@@ -505,7 +506,7 @@ public partial class qm_tylegislationsource : ExtendedEntity<qm_tylegislationsou
 			/// 1:N, 'msdyn_workorderservicetask_legislationsou'
 			/// </summary>
 			[RelationshipSchemaName("msdyn_workorderservicetask_legislationsou")]
-			public IEnumerable<DG.XrmContext.msdyn_workorderservicetask> msdyn_workorderservicetask_legislationsou
+			public IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> msdyn_workorderservicetask_legislationsou
 			{
 				// Returns only related rows already attached to this instance; it does not query
 				// the server.
@@ -541,7 +542,7 @@ public partial class qm_tylegislationsource : ExtendedEntity<qm_tylegislationsou
 			/// 1:N, 'qm_tylegislationsource_rclegislation'
 			/// </summary>
 			[RelationshipSchemaName("qm_tylegislationsource_rclegislation")]
-			public IEnumerable<DG.XrmContext.qm_rclegislation> qm_tylegislationsource_rclegislation
+			public IEnumerable<DG.Normetia.Class.Plugins.qm_rclegislation> qm_tylegislationsource_rclegislation
 			{
 				get
 				{

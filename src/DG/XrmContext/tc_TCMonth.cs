@@ -10,6 +10,8 @@ using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
+using DG.Tsis.XrmContext;
+using DRASALOR.Plugins;
 
 namespace DG.XrmContext
 {

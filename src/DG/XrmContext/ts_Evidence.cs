@@ -1,3 +1,7 @@
+using DG.Tsis.XrmContext;
+using DG.XrmContext_QY_DEV;
+using DG.XrmFramework.BusinessDomain.ServiceContext;
+using DRASALOR.Plugins;
 #pragma warning disable CS1591
 
 namespace DG.XrmContext

@@ -548,7 +548,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[AttributeLogicalName("owningteam")]
 		[RelationshipSchemaName("team_ts_sharepointfilerequest")]
-		public DG.XrmContext.Team team_ts_sharepointfilerequest
+		public DG.Tsis.XrmContext.Team team_ts_sharepointfilerequest
 		{
 			get
 			{

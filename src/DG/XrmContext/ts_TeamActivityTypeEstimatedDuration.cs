@@ -448,7 +448,7 @@ namespace DG.XrmContext
 		/// N:1, team_ts_teamactivitytypeestimatedduration
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_teamactivitytypeestimatedduration"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_ts_teamactivitytypeestimatedduration
+		public DG.Tsis.XrmContext.Team team_ts_teamactivitytypeestimatedduration
 		{
 			get
 			{
@@ -482,7 +482,7 @@ namespace DG.XrmContext
 		/// N:1, ts_ts_teamactivitytypeestimatedduration_Acti
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_teamactivitytypeestimatedduration_Acti"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_activitytype")]
-		public DG.XrmContext.msdyn_incidenttype ts_ts_teamactivitytypeestimatedduration_Acti
+		public global::msdyn_incidenttype ts_ts_teamactivitytypeestimatedduration_Acti
 		{
 			// Reads and writes the related incident type object through the relationship; the
 			// ts_ActivityType lookup is the column that is actually stored.
@@ -500,7 +500,7 @@ namespace DG.XrmContext
 		/// N:1, ts_ts_teamactivitytypeestimatedduration_Team
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_teamactivitytypeestimatedduration_Team"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_team")]
-		public DG.XrmContext.Team ts_ts_teamactivitytypeestimatedduration_Team
+		public DG.Tsis.XrmContext.Team ts_ts_teamactivitytypeestimatedduration_Team
 		{
 			// Relationship over ts_team, not over owningteam;
 			// team_ts_teamactivitytypeestimatedduration above follows the owner.

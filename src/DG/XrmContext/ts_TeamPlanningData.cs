@@ -790,7 +790,7 @@ namespace DG.XrmContext
 		/// N:1, team_ts_teamplanningdata
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_ts_teamplanningdata")]
-		public DG.XrmContext.Team team_ts_teamplanningdata
+		public DG.Tsis.XrmContext.Team team_ts_teamplanningdata
 		{
 			// The navigation for "owningteam", not for "ts_team". See
 			// ts_ts_teamplanningdata_Team_team for the planned team.
@@ -860,7 +860,7 @@ namespace DG.XrmContext
 		/// 1:N, ts_teamplanningdata_Emails
 		/// </summary>
 		[RelationshipSchemaName("ts_teamplanningdata_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> ts_teamplanningdata_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> ts_teamplanningdata_Emails
 		{
 			get
 			{
@@ -940,7 +940,7 @@ namespace DG.XrmContext
 		/// 1:N, ts_teamplanningdata_Tasks
 		/// </summary>
 		[RelationshipSchemaName("ts_teamplanningdata_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> ts_teamplanningdata_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> ts_teamplanningdata_Tasks
 		{
 			get
 			{
@@ -956,7 +956,7 @@ namespace DG.XrmContext
 		/// 1:N, ts_teamplanningdata_msdyn_bookingalerts
 		/// </summary>
 		[RelationshipSchemaName("ts_teamplanningdata_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> ts_teamplanningdata_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> ts_teamplanningdata_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1004,7 +1004,7 @@ namespace DG.XrmContext
 		/// 1:N, ts_teamplanningdata_ts_incidentnotifications
 		/// </summary>
 		[RelationshipSchemaName("ts_teamplanningdata_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> ts_teamplanningdata_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> ts_teamplanningdata_ts_incidentnotifications
 		{
 			get
 			{
@@ -1036,7 +1036,7 @@ namespace DG.XrmContext
 		/// 1:N, ts_teamplanningdata_ts_interviews
 		/// </summary>
 		[RelationshipSchemaName("ts_teamplanningdata_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> ts_teamplanningdata_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> ts_teamplanningdata_ts_interviews
 		{
 			get
 			{
@@ -1052,7 +1052,7 @@ namespace DG.XrmContext
 		/// 1:N, ts_teamplanninginspectorhours_TeamPlannin
 		/// </summary>
 		[RelationshipSchemaName("ts_teamplanninginspectorhours_TeamPlannin")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_TeamPlanningInspectorHours> ts_teamplanninginspectorhours_TeamPlannin
+		public System.Collections.Generic.IEnumerable<DataverseEntities.GeneratedTypes.ts_TeamPlanningInspectorHours> ts_teamplanninginspectorhours_TeamPlannin
 		{
 			get
 			{
@@ -1068,7 +1068,7 @@ namespace DG.XrmContext
 		/// 1:N, ts_ts_planningdata_TeamPlanningData_ts_teamp
 		/// </summary>
 		[RelationshipSchemaName("ts_ts_planningdata_TeamPlanningData_ts_teamp")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_PlanningData> ts_ts_planningdata_TeamPlanningData_ts_teamp
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_PlanningData> ts_ts_planningdata_TeamPlanningData_ts_teamp
 		{
 			get
 			{
@@ -1084,7 +1084,7 @@ namespace DG.XrmContext
 		/// N:1, ts_ts_teamplanningdata_FiscalYear_tc_tcfisca
 		/// </summary>
 		[AttributeLogicalName("ts_fiscalyear"), RelationshipSchemaName("ts_ts_teamplanningdata_FiscalYear_tc_tcfisca")]
-		public DG.XrmContext.tc_TCFiscalYear ts_ts_teamplanningdata_FiscalYear_tc_tcfisca
+		public DRASALOR.Plugins.tc_TCFiscalYear ts_ts_teamplanningdata_FiscalYear_tc_tcfisca
 		{
 			get
 			{
@@ -1100,7 +1100,7 @@ namespace DG.XrmContext
 		/// N:1, ts_ts_teamplanningdata_Team_team
 		/// </summary>
 		[AttributeLogicalName("ts_team"), RelationshipSchemaName("ts_ts_teamplanningdata_Team_team")]
-		public DG.XrmContext.Team ts_ts_teamplanningdata_Team_team
+		public DG.Tsis.XrmContext.Team ts_ts_teamplanningdata_Team_team
 		{
 			get
 			{
@@ -1116,7 +1116,7 @@ namespace DG.XrmContext
 		/// 1:N, ts_workorder_teamplanningdata
 		/// </summary>
 		[RelationshipSchemaName("ts_workorder_teamplanningdata")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorder> ts_workorder_teamplanningdata
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_workorder_teamplanningdata
 		{
 			get
 			{

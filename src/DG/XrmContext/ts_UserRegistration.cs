@@ -439,7 +439,7 @@ namespace DG.XrmContext
 			}
 		}
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_userregistration"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_ts_userregistration
+		public DG.Tsis.XrmContext.Team team_ts_userregistration
 		{
 			get
 			{

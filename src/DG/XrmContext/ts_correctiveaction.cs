@@ -489,7 +489,7 @@ namespace DG.XrmContext
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_correctiveaction")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_ts_correctiveaction
+		public DG.Tsis.XrmContext.Team team_ts_correctiveaction
 		{
 			get
 			{
@@ -519,7 +519,7 @@ namespace DG.XrmContext
 		/// loaded, not queried on access.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_correctiveaction_ovs_Finding_ovs_Finding")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_Finding> ts_correctiveaction_ovs_Finding_ovs_Finding
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_correctiveaction_ovs_Finding_ovs_Finding
 		{
 			get
 			{
@@ -536,7 +536,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_correctiveaction_Finding_ovs_finding")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_finding")]
-		public DG.XrmContext.ovs_Finding ts_ts_correctiveaction_Finding_ovs_finding
+		public Ovs.ovs_Finding ts_ts_correctiveaction_Finding_ovs_finding
 		{
 			get
 			{

@@ -539,7 +539,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_discretionaryfactor")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_ts_discretionaryfactor
+		public DG.Tsis.XrmContext.Team team_ts_discretionaryfactor
 		{
 			get
 			{
@@ -595,7 +595,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_discretionaryoption_discretionaryfactor'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_discretionaryoption_discretionaryfactor")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_discretionaryfactoroption> ts_discretionaryoption_discretionaryfactor
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_discretionaryfactoroption> ts_discretionaryoption_discretionaryfactor
 		{
 			get
 			{
@@ -613,7 +613,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_discretionaryresponse_discretionaryfactor'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_discretionaryresponse_discretionaryfactor")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_discretionaryfactorresponse> ts_discretionaryresponse_discretionaryfactor
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse> ts_discretionaryresponse_discretionaryfactor
 		{
 			get
 			{

@@ -9,12 +9,20 @@ using System.Linq;
 using System.Linq.Expressions;
 using System.ComponentModel;
 using System.Runtime.Serialization;
+using DG.Some.Namespace;
+using DG.Tools.XrmContext;
+using DG.Tools.XrmMockup.EarlyBound;
+using DG.XrmFramework.BusinessDomain.ServiceContext;
+using DRASALOR.Plugins;
+using DRASALOR.Plugins.Entities;
+using DRASALOR.Plugins.Workspace;
+using Xrm;
 using DataAnnotations = System.ComponentModel.DataAnnotations;
 namespace DG.XrmContext {
 	[DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[EntityLogicalName("ts_enforcementaction")]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public partial class ts_enforcementaction : DG.XrmContext.ExtendedEntity<ts_enforcementactionState, ts_enforcementaction_StatusCode> {
+	public partial class ts_enforcementaction : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.ts_EnforcementActionState, DRASALOR.Plugins.ts_EnforcementAction_statuscode> {
 		
 		/// <summary>
 		/// This builds a new, unsaved record. The base class receives the logical name, and the id
@@ -604,7 +612,7 @@ namespace DG.XrmContext {
 		/// normally changed together as a valid pair.
 		/// </summary>
 		[AttributeLogicalName("statecode"), DisplayName("Activity Status")]
-		public ts_enforcementactionState? StateCode {
+		public DRASALOR.Plugins.ts_EnforcementActionState? StateCode {
 			get {
 				return this.GetOptionSetValue<ts_enforcementactionState>("statecode");
 			}
@@ -614,7 +622,7 @@ namespace DG.XrmContext {
 		}
 		
 		[AttributeLogicalName("statuscode"), DisplayName("Status Reason")]
-		public ts_enforcementaction_StatusCode? StatusCode {
+		public DRASALOR.Plugins.ts_EnforcementAction_statuscode? StatusCode {
 			get {
 				return this.GetOptionSetValue<ts_enforcementaction_StatusCode>("statuscode");
 			}
@@ -890,7 +898,7 @@ namespace DG.XrmContext {
 		/// targets the record is not pointing at.
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("account_ts_enforcementactions")]
-		public DG.XrmContext.Account account_ts_enforcementactions {
+		public DRASALOR.Plugins.Account account_ts_enforcementactions {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Account>("account_ts_enforcementactions", null);
 			}
@@ -920,7 +928,7 @@ namespace DG.XrmContext {
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("campaign_ts_enforcementactions")]
-		public DG.XrmContext.Campaign campaign_ts_enforcementactions {
+		public DG.Campaign campaign_ts_enforcementactions {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Campaign>("campaign_ts_enforcementactions", null);
 			}
@@ -930,7 +938,7 @@ namespace DG.XrmContext {
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("campaignactivity_ts_enforcementactions")]
-		public DG.XrmContext.CampaignActivity campaignactivity_ts_enforcementactions {
+		public XrmGeneratedModel.CampaignActivity campaignactivity_ts_enforcementactions {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_ts_enforcementactions", null);
 			}
@@ -940,7 +948,7 @@ namespace DG.XrmContext {
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("contact_ts_enforcementactions")]
-		public DG.XrmContext.Contact contact_ts_enforcementactions {
+		public Generated.Contact contact_ts_enforcementactions {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Contact>("contact_ts_enforcementactions", null);
 			}
@@ -1025,7 +1033,7 @@ namespace DG.XrmContext {
         }
 
         [AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("lead_ts_enforcementactions")]
-		public DG.XrmContext.Lead lead_ts_enforcementactions {
+		public DRASALOR.Plugins.Entities.Lead lead_ts_enforcementactions {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Lead>("lead_ts_enforcementactions", null);
 			}
@@ -1124,7 +1132,7 @@ namespace DG.XrmContext {
         }
 
         [AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeproduct_ts_enforcementactions")]
-		public DG.XrmContext.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ts_enforcementactions {
+		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ts_enforcementactions {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_enforcementactions", null);
 			}
@@ -1180,7 +1188,7 @@ namespace DG.XrmContext {
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_rma_ts_enforcementactions")]
-		public DG.XrmContext.msdyn_rma msdyn_rma_ts_enforcementactions {
+		public DRASALOR.Plugins.msdyn_rma msdyn_rma_ts_enforcementactions {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ts_enforcementactions", null);
 			}
@@ -1190,7 +1198,7 @@ namespace DG.XrmContext {
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_timeoffrequest_ts_enforcementactions")]
-		public DG.XrmContext.msdyn_timeoffrequest msdyn_timeoffrequest_ts_enforcementactions {
+		public global::msdyn_timeoffrequest msdyn_timeoffrequest_ts_enforcementactions {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_enforcementactions", null);
 			}
@@ -1213,7 +1221,7 @@ namespace DG.XrmContext {
         }
 
         [AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorder_ts_enforcementactions")]
-		public DG.XrmContext.msdyn_workorder msdyn_workorder_ts_enforcementactions {
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_ts_enforcementactions {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ts_enforcementactions", null);
 			}
@@ -1275,7 +1283,7 @@ namespace DG.XrmContext {
         }
 
         [AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("opportunity_ts_enforcementactions")]
-		public DG.XrmContext.Opportunity opportunity_ts_enforcementactions {
+		public DG.XrmContext.Services_XrmContext.Opportunity opportunity_ts_enforcementactions {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_ts_enforcementactions", null);
 			}
@@ -1321,7 +1329,7 @@ namespace DG.XrmContext {
 		}
 
         [AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("salesorder_ts_enforcementactions")]
-		public DG.XrmContext.SalesOrder salesorder_ts_enforcementactions {
+		public DG.Some.Namespace.SalesOrder salesorder_ts_enforcementactions {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.SalesOrder>("salesorder_ts_enforcementactions", null);
 			}
@@ -1410,7 +1418,7 @@ namespace DG.XrmContext {
 		/// keep the two relationship names apart.
 		/// </summary>
 		[RelationshipSchemaName("ts_enforcementaction_connections1")]
-		public IEnumerable<DG.XrmContext.Connection> ts_enforcementaction_connections1 {
+		public IEnumerable<Plugins.Connection> ts_enforcementaction_connections1 {
 			get {
 				return this.GetRelatedEntities<DG.XrmContext.Connection>("ts_enforcementaction_connections1", null);
 			}
@@ -1420,7 +1428,7 @@ namespace DG.XrmContext {
 		}
 		
 		[RelationshipSchemaName("ts_enforcementaction_connections2")]
-		public IEnumerable<DG.XrmContext.Connection> ts_enforcementaction_connections2 {
+		public IEnumerable<Plugins.Connection> ts_enforcementaction_connections2 {
 			get {
 				return this.GetRelatedEntities<DG.XrmContext.Connection>("ts_enforcementaction_connections2", null);
 			}
@@ -1480,7 +1488,7 @@ namespace DG.XrmContext {
 		}
 		
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("ts_enforcementaction_team_owningteam")]
-		public DG.XrmContext.Team ts_enforcementaction_team_owningteam {
+		public DG.Tsis.XrmContext.Team ts_enforcementaction_team_owningteam {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Team>("ts_enforcementaction_team_owningteam", null);
 			}
@@ -1490,7 +1498,7 @@ namespace DG.XrmContext {
 		}
 		
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("ts_enforcementaction_transactioncurrency_transactioncurrencyid")]
-		public DG.XrmContext.TransactionCurrency ts_enforcementaction_transactioncurrency_transactioncurrencyid {
+		public DRASALOR.Context.TransactionCurrency ts_enforcementaction_transactioncurrency_transactioncurrencyid {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("ts_enforcementaction_transactioncurrency_transactioncurrencyid", null);
 			}
@@ -1504,7 +1512,7 @@ namespace DG.XrmContext {
 		/// go by the element type, not the name.
 		/// </summary>
 		[RelationshipSchemaName("ts_enforcementaction_ts_enforcementaction")]
-		public IEnumerable<DG.XrmContext.ovs_Finding> ts_enforcementaction_ts_enforcementaction {
+		public IEnumerable<Ovs.ovs_Finding> ts_enforcementaction_ts_enforcementaction {
 			get {
 				return this.GetRelatedEntities<DG.XrmContext.ovs_Finding>("ts_enforcementaction_ts_enforcementaction", null);
 			}
@@ -1557,7 +1565,7 @@ namespace DG.XrmContext {
         /// account_ts_enforcementactions, which uses the Regarding column.
         /// </summary>
         [AttributeLogicalName("ts_individualcompany"), RelationshipSchemaName("ts_ts_enforcementaction_Individualcompany_ac")]
-		public DG.XrmContext.Account ts_ts_enforcementaction_Individualcompany_ac {
+		public DRASALOR.Plugins.Account ts_ts_enforcementaction_Individualcompany_ac {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Account>("ts_ts_enforcementaction_Individualcompany_ac", null);
 			}
@@ -1572,7 +1580,7 @@ namespace DG.XrmContext {
         /// the others.
         /// </summary>
         [AttributeLogicalName("ts_verbalwarninggivento"), RelationshipSchemaName("ts_ts_enforcementaction_Verbalwarninggivento")]
-		public DG.XrmContext.Contact ts_ts_enforcementaction_Verbalwarninggivento {
+		public Generated.Contact ts_ts_enforcementaction_Verbalwarninggivento {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Contact>("ts_ts_enforcementaction_Verbalwarninggivento", null);
 			}
@@ -1582,7 +1590,7 @@ namespace DG.XrmContext {
 		}
 		
 		[AttributeLogicalName("ts_writtenwarningsentto"), RelationshipSchemaName("ts_ts_enforcementaction_Writtenwarningsentto")]
-		public DG.XrmContext.Contact ts_ts_enforcementaction_Writtenwarningsentto {
+		public Generated.Contact ts_ts_enforcementaction_Writtenwarningsentto {
 			get {
 				return this.GetRelatedEntity<DG.XrmContext.Contact>("ts_ts_enforcementaction_Writtenwarningsentto", null);
 			}

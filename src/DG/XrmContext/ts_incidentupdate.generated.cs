@@ -1,3 +1,5 @@
+using DG.Some.Namespace;
+using DRASALOR.Plugins;
 #pragma warning disable CS1591
 
 namespace DG.XrmContext
@@ -1289,7 +1291,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("account_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Account account_ts_incidentupdates
+		public DRASALOR.Plugins.Account account_ts_incidentupdates
 		{
 			get
 			{
@@ -1345,7 +1347,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Campaign campaign_ts_incidentupdates
+		public DG.Campaign campaign_ts_incidentupdates
 		{
 			get
 			{
@@ -1362,7 +1364,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.CampaignActivity campaignactivity_ts_incidentupdates
+		public XrmGeneratedModel.CampaignActivity campaignactivity_ts_incidentupdates
 		{
 			get
 			{
@@ -1379,7 +1381,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Contact contact_ts_incidentupdates
+		public Generated.Contact contact_ts_incidentupdates
 		{
 			get
 			{
@@ -1413,7 +1415,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Entitlement entitlement_ts_incidentupdates
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_ts_incidentupdates
 		{
 			get
 			{
@@ -1465,7 +1467,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("invoice_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Invoice invoice_ts_incidentupdates
+		public DRASALOR.Plugins.Invoice invoice_ts_incidentupdates
 		{
 			get
 			{
@@ -1482,7 +1484,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("knowledgearticle_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.KnowledgeArticle knowledgearticle_ts_incidentupdates
+		public global::Xrm.KnowledgeArticle knowledgearticle_ts_incidentupdates
 		{
 			get
 			{
@@ -1499,7 +1501,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lead_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Lead lead_ts_incidentupdates
+		public DRASALOR.Plugins.Entities.Lead lead_ts_incidentupdates
 		{
 			get
 			{
@@ -1601,7 +1603,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_customerasset_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_customerasset msdyn_customerasset_ts_incidentupdates
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_ts_incidentupdates
 		{
 			get
 			{
@@ -1618,7 +1620,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_fieldservicesetting_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_fieldservicesetting msdyn_fieldservicesetting_ts_incidentupdates
+		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_ts_incidentupdates
 		{
 			get
 			{
@@ -1635,7 +1637,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_functionallocation_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_FunctionalLocation msdyn_functionallocation_ts_incidentupdates
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_ts_incidentupdates
 		{
 			get
 			{
@@ -1652,7 +1654,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ts_incidentupdates
+		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ts_incidentupdates
 		{
 			get
 			{
@@ -1669,7 +1671,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeservice_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_incidenttypeservice msdyn_incidenttypeservice_ts_incidentupdates
+		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_ts_incidentupdates
 		{
 			get
 			{
@@ -1737,7 +1739,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_rma_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_rma msdyn_rma_ts_incidentupdates
+		public DRASALOR.Plugins.msdyn_rma msdyn_rma_ts_incidentupdates
 		{
 			get
 			{
@@ -1754,7 +1756,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_timeoffrequest_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_timeoffrequest msdyn_timeoffrequest_ts_incidentupdates
+		public global::msdyn_timeoffrequest msdyn_timeoffrequest_ts_incidentupdates
 		{
 			get
 			{
@@ -1771,7 +1773,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_warehouse msdyn_warehouse_ts_incidentupdates
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_warehouse_ts_incidentupdates
 		{
 			get
 			{
@@ -1788,7 +1790,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorder_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_workorder msdyn_workorder_ts_incidentupdates
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_ts_incidentupdates
 		{
 			get
 			{
@@ -1856,7 +1858,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorderservicetask_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.msdyn_workorderservicetask msdyn_workorderservicetask_ts_incidentupdates
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_ts_incidentupdates
 		{
 			get
 			{
@@ -1873,7 +1875,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("opportunity_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.Opportunity opportunity_ts_incidentupdates
+		public DG.XrmContext.Services_XrmContext.Opportunity opportunity_ts_incidentupdates
 		{
 			get
 			{
@@ -1890,7 +1892,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.ovs_operation ovs_operation_ts_incidentupdates
+		public DG.Tools.XrmContext.ovs_operation ovs_operation_ts_incidentupdates
 		{
 			get
 			{
@@ -1907,7 +1909,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.ppp_Traveller ppp_traveller_ts_incidentupdates
+		public DRASALOR.Plugins.ppp_Traveller ppp_traveller_ts_incidentupdates
 		{
 			get
 			{
@@ -1941,7 +1943,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("salesorder_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.SalesOrder salesorder_ts_incidentupdates
+		public DG.Some.Namespace.SalesOrder salesorder_ts_incidentupdates
 		{
 			get
 			{
@@ -2043,7 +2045,7 @@ namespace DG.XrmContext
 		/// 1:N, record1id_ts_incidentupdate
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_incidentupdate_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> ts_incidentupdate_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> ts_incidentupdate_connections1
 		{
 			get
 			{
@@ -2061,7 +2063,7 @@ namespace DG.XrmContext
 		/// 1:N, record2id_ts_incidentupdate
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_incidentupdate_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Connection> ts_incidentupdate_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> ts_incidentupdate_connections2
 		{
 			get
 			{
@@ -2165,7 +2167,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_incidentupdate_team_owningteam")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team ts_incidentupdate_team_owningteam
+		public DG.Tsis.XrmContext.Team ts_incidentupdate_team_owningteam
 		{
 			get
 			{
@@ -2183,7 +2185,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_incidentupdate_transactioncurrency_transactioncurrencyid")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("transactioncurrencyid")]
-		public DG.XrmContext.TransactionCurrency ts_incidentupdate_transactioncurrency_transactioncurrencyid
+		public DRASALOR.Context.TransactionCurrency ts_incidentupdate_transactioncurrency_transactioncurrencyid
 		{
 			get
 			{
@@ -2218,7 +2220,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_ts_incidentupdates")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("regardingobjectid")]
-		public DG.XrmContext.ts_securityincident ts_securityincident_ts_incidentupdates
+		public DRASALOR.Plugins.ts_securityincident ts_securityincident_ts_incidentupdates
 		{
 			get
 			{

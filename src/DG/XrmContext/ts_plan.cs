@@ -7,6 +7,7 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
+using DRASALOR.Context;
 namespace DG.XrmContext
 {
 	/// <summary>
@@ -534,7 +535,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_msdyn_workorder_plan_ts_plan")]
-		public IEnumerable<DG.XrmContext.msdyn_workorder> ts_msdyn_workorder_plan_ts_plan
+		public IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_msdyn_workorder_plan_ts_plan
 		{
 			get
 			{
@@ -615,7 +616,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("team_ts_plan"), AttributeLogicalName("owningteam")]
-		public DG.XrmContext.Team team_ts_plan
+		public DG.Tsis.XrmContext.Team team_ts_plan
 		{
 			get
 			{
@@ -644,7 +645,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_plan_fiscalyear"), AttributeLogicalName("ts_fiscalyear")]
-		public DG.XrmContext.tc_TCFiscalYear ts_plan_fiscalyear
+		public DRASALOR.Plugins.tc_TCFiscalYear ts_plan_fiscalyear
 		{
 			get
 			{
@@ -657,7 +658,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_plan_team"), AttributeLogicalName("ts_team")]
-		public DG.XrmContext.Team ts_plan_team
+		public DG.Tsis.XrmContext.Team ts_plan_team
 		{
 			get
 			{
@@ -672,7 +673,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_planinspectorhours_plan")]
-		public IEnumerable<DG.XrmContext.ts_planinspectorhours> ts_planinspectorhours_plan
+		public IEnumerable<DRASALOR.Plugins.ts_planinspectorhours> ts_planinspectorhours_plan
 		{
 			get
 			{
@@ -685,7 +686,7 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("ts_suggestedinspection_ts_plan")]
-		public IEnumerable<DG.XrmContext.ts_SuggestedInspection> ts_suggestedinspection_ts_plan
+		public IEnumerable<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection> ts_suggestedinspection_ts_plan
 		{
 			get
 			{

@@ -424,7 +424,7 @@ namespace DG.XrmContext
 		/// N:1, team_ts_planinspectionsupportregion
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_planinspectionsupportregion"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_ts_planinspectionsupportregion
+		public DG.Tsis.XrmContext.Team team_ts_planinspectionsupportregion
 		{
 			get
 			{
@@ -456,7 +456,7 @@ namespace DG.XrmContext
 		/// N:1, ts_tc_tcfiscalyear_ts_planinspectionsupportregion_fiscalyear
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_tc_tcfiscalyear_ts_planinspectionsupportregion_fiscalyear"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_fiscalyear")]
-		public DG.XrmContext.tc_TCFiscalYear ts_tc_tcfiscalyear_ts_planinspectionsupportregion_fiscalyear
+		public DRASALOR.Plugins.tc_TCFiscalYear ts_tc_tcfiscalyear_ts_planinspectionsupportregion_fiscalyear
 		{
 			get
 			{
@@ -472,7 +472,7 @@ namespace DG.XrmContext
 		/// N:1, ts_territory_ts_planinspectionsupportregion_Region
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_territory_ts_planinspectionsupportregion_Region"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_region")]
-		public DG.XrmContext.Territory ts_territory_ts_planinspectionsupportregion_Region
+		public DG.Xrm.Territory ts_territory_ts_planinspectionsupportregion_Region
 		{
 			get
 			{
@@ -488,7 +488,7 @@ namespace DG.XrmContext
 		/// N:1, ts_ts_suggestedinspection_ts_planinspectionsupportregion_SuggestedInspection
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_suggestedinspection_ts_planinspectionsupportregion_SuggestedInspection"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_suggestedinspection")]
-		public DG.XrmContext.ts_SuggestedInspection ts_ts_suggestedinspection_ts_planinspectionsupportregion_SuggestedInspection
+		public Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection ts_ts_suggestedinspection_ts_planinspectionsupportregion_SuggestedInspection
 		{
 			get
 			{

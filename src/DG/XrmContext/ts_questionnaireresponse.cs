@@ -422,7 +422,7 @@ namespace DG.XrmContext
 		/// N:1, 'team_ts_questionnaireresponse'
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_ts_questionnaireresponse")]
-		public DG.XrmContext.Team team_ts_questionnaireresponse
+		public DG.Tsis.XrmContext.Team team_ts_questionnaireresponse
 		{
 			// Owner links split by owner type: only one of this and user_ts_questionnaireresponse
 			// is filled, matching whether OwnerId points to a team or a user.

@@ -609,7 +609,7 @@ namespace DG.XrmContext
 		/// N:1, team_ts_questionnaireversion
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_questionnaireversion"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_ts_questionnaireversion
+		public DG.Tsis.XrmContext.Team team_ts_questionnaireversion
 		{
 			get
 			{

@@ -332,7 +332,7 @@ namespace DG.XrmContext
 		/// N:1, 'team_ts_request'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_request"), AttributeLogicalName("owningteam")]
-		public DG.XrmContext.Team team_ts_request
+		public DG.Tsis.XrmContext.Team team_ts_request
 		{
 			// Filled only when a team owns the record; for a user-owned record look at
 			// user_ts_request.
@@ -368,7 +368,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_request_Emails'
 		/// </summary>
 		[RelationshipSchemaName("ts_request_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Email> ts_request_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> ts_request_Emails
 		{
 			get => this.GetRelatedEntities<DG.XrmContext.Email>("ts_request_Emails", null);
 			set => this.SetRelatedEntities<DG.XrmContext.Email>("ts_request_Emails", null, value);
@@ -418,7 +418,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_request_Tasks'
 		/// </summary>
 		[RelationshipSchemaName("ts_request_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.Task> ts_request_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> ts_request_Tasks
 		{
 			get => this.GetRelatedEntities<DG.XrmContext.Task>("ts_request_Tasks", null);
 			set => this.SetRelatedEntities<DG.XrmContext.Task>("ts_request_Tasks", null, value);
@@ -428,7 +428,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_request_msdyn_bookingalerts'
 		/// </summary>
 		[RelationshipSchemaName("ts_request_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingalert> ts_request_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> ts_request_msdyn_bookingalerts
 		{
 			get => this.GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("ts_request_msdyn_bookingalerts", null);
 			set => this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("ts_request_msdyn_bookingalerts", null, value);
@@ -458,7 +458,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_request_ts_incidentnotifications'
 		/// </summary>
 		[RelationshipSchemaName("ts_request_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentnotification> ts_request_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> ts_request_ts_incidentnotifications
 		{
 			get => this.GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("ts_request_ts_incidentnotifications", null);
 			set => this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("ts_request_ts_incidentnotifications", null, value);
@@ -478,7 +478,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_request_ts_interviews'
 		/// </summary>
 		[RelationshipSchemaName("ts_request_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_interview> ts_request_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> ts_request_ts_interviews
 		{
 			get => this.GetRelatedEntities<DG.XrmContext.ts_interview>("ts_request_ts_interviews", null);
 			set => this.SetRelatedEntities<DG.XrmContext.ts_interview>("ts_request_ts_interviews", null, value);

@@ -17,7 +17,7 @@ namespace DG.XrmContext
 	[DataContract]
 	[DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[EntityLogicalName("ts_serviceofenforcementaction")]
-	public class ts_serviceofenforcementaction : DG.XrmContext.ExtendedEntity<DG.XrmContext.ts_serviceofenforcementactionState, DG.XrmContext.ts_serviceofenforcementaction_StatusCode>
+	public class ts_serviceofenforcementaction : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.ts_serviceofenforcementactionState, DRASALOR.Plugins.ts_serviceofenforcementaction_StatusCode>
 	{
 		
 		/// <summary>
@@ -193,7 +193,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("community"), DisplayName("Social Channel")]
-		public DG.XrmContext.socialprofile_community? Community
+		public DRASALOR.Plugins.socialprofile_community? Community
 		{
 			get
 			{
@@ -358,7 +358,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("instancetypecode"), DisplayName("Recurring Instance Type")]
-		public DG.XrmContext.ts_serviceofenforcementaction_InstanceTypeCode? InstanceTypeCode
+		public DRASALOR.Plugins.ts_serviceofenforcementaction_InstanceTypeCode? InstanceTypeCode
 		{
 			get
 			{
@@ -588,7 +588,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("prioritycode"), DisplayName("Priority")]
-		public DG.XrmContext.ts_serviceofenforcementaction_PriorityCode? PriorityCode
+		public DRASALOR.Plugins.ts_serviceofenforcementaction_PriorityCode? PriorityCode
 		{
 			get
 			{
@@ -788,7 +788,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("statecode"), DisplayName("Activity Status")]
-		public DG.XrmContext.ts_serviceofenforcementactionState? StateCode
+		public DRASALOR.Plugins.ts_serviceofenforcementactionState? StateCode
 		{
 			get
 			{
@@ -803,7 +803,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("statuscode"), DisplayName("Status Reason")]
-		public DG.XrmContext.ts_serviceofenforcementaction_StatusCode? StatusCode
+		public DRASALOR.Plugins.ts_serviceofenforcementaction_StatusCode? StatusCode
 		{
 			get
 			{
@@ -999,7 +999,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("ts_methodofservice"), DisplayName("Method of Service")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_methodofservice> ts_MethodofService
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_methodofservice> ts_MethodofService
 		{
 			get
 			{
@@ -1061,7 +1061,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("ts_verbalwarningwhere"), DisplayName("Verbal Warning Where")]
-		public DG.XrmContext.ts_verbalwarninglocation? ts_VerbalWarningWhere
+		public DRASALOR.Plugins.ts_verbalwarninglocation? ts_VerbalWarningWhere
 		{
 			get
 			{
@@ -1118,7 +1118,7 @@ namespace DG.XrmContext
 		/// one replaces whatever another had set.
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("account_ts_serviceofenforcementactions")]
-		public DG.XrmContext.Account account_ts_serviceofenforcementactions
+		public DRASALOR.Plugins.Account account_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1163,7 +1163,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("campaign_ts_serviceofenforcementactions")]
-		public DG.XrmContext.Campaign campaign_ts_serviceofenforcementactions
+		public DG.Campaign campaign_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1176,7 +1176,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("campaignactivity_ts_serviceofenforcementactions")]
-		public DG.XrmContext.CampaignActivity campaignactivity_ts_serviceofenforcementactions
+		public XrmGeneratedModel.CampaignActivity campaignactivity_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1189,7 +1189,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("contact_ts_serviceofenforcementactions")]
-		public DG.XrmContext.Contact contact_ts_serviceofenforcementactions
+		public Generated.Contact contact_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1215,7 +1215,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("entitlement_ts_serviceofenforcementactions")]
-		public DG.XrmContext.Entitlement entitlement_ts_serviceofenforcementactions
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1254,7 +1254,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("invoice_ts_serviceofenforcementactions")]
-		public DG.XrmContext.Invoice invoice_ts_serviceofenforcementactions
+		public DRASALOR.Plugins.Invoice invoice_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1267,7 +1267,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("knowledgearticle_ts_serviceofenforcementactions")]
-		public DG.XrmContext.KnowledgeArticle knowledgearticle_ts_serviceofenforcementactions
+		public global::Xrm.KnowledgeArticle knowledgearticle_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1280,7 +1280,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("lead_ts_serviceofenforcementactions")]
-		public DG.XrmContext.Lead lead_ts_serviceofenforcementactions
+		public DRASALOR.Plugins.Entities.Lead lead_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1358,7 +1358,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_customerasset_ts_serviceofenforcementactions")]
-		public DG.XrmContext.msdyn_customerasset msdyn_customerasset_ts_serviceofenforcementactions
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1371,7 +1371,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_fieldservicesetting_ts_serviceofenforcementactions")]
-		public DG.XrmContext.msdyn_fieldservicesetting msdyn_fieldservicesetting_ts_serviceofenforcementactions
+		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1384,7 +1384,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeproduct_ts_serviceofenforcementactions")]
-		public DG.XrmContext.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ts_serviceofenforcementactions
+		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1397,7 +1397,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeservice_ts_serviceofenforcementactions")]
-		public DG.XrmContext.msdyn_incidenttypeservice msdyn_incidenttypeservice_ts_serviceofenforcementactions
+		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1449,7 +1449,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_rma_ts_serviceofenforcementactions")]
-		public DG.XrmContext.msdyn_rma msdyn_rma_ts_serviceofenforcementactions
+		public DRASALOR.Plugins.msdyn_rma msdyn_rma_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1462,7 +1462,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_timeoffrequest_ts_serviceofenforcementactions")]
-		public DG.XrmContext.msdyn_timeoffrequest msdyn_timeoffrequest_ts_serviceofenforcementactions
+		public global::msdyn_timeoffrequest msdyn_timeoffrequest_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1475,7 +1475,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_warehouse_ts_serviceofenforcementactions")]
-		public DG.XrmContext.msdyn_warehouse msdyn_warehouse_ts_serviceofenforcementactions
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_warehouse_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1488,7 +1488,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorder_ts_serviceofenforcementactions")]
-		public DG.XrmContext.msdyn_workorder msdyn_workorder_ts_serviceofenforcementactions
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1540,7 +1540,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorderservicetask_ts_serviceofenforcementactions")]
-		public DG.XrmContext.msdyn_workorderservicetask msdyn_workorderservicetask_ts_serviceofenforcementactions
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1553,7 +1553,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("opportunity_ts_serviceofenforcementactions")]
-		public DG.XrmContext.Opportunity opportunity_ts_serviceofenforcementactions
+		public DG.XrmContext.Services_XrmContext.Opportunity opportunity_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1566,7 +1566,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ovs_operation_ts_serviceofenforcementactions")]
-		public DG.XrmContext.ovs_operation ovs_operation_ts_serviceofenforcementactions
+		public DG.Tools.XrmContext.ovs_operation ovs_operation_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1579,7 +1579,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ppp_traveller_ts_serviceofenforcementactions")]
-		public DG.XrmContext.ppp_Traveller ppp_traveller_ts_serviceofenforcementactions
+		public DRASALOR.Plugins.ppp_Traveller ppp_traveller_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1605,7 +1605,7 @@ namespace DG.XrmContext
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("salesorder_ts_serviceofenforcementactions")]
-		public DG.XrmContext.SalesOrder salesorder_ts_serviceofenforcementactions
+		public DG.Some.Namespace.SalesOrder salesorder_ts_serviceofenforcementactions
 		{
 			get
 			{
@@ -1674,7 +1674,7 @@ namespace DG.XrmContext
 		/// either the reference or this entity, not both with different records.
 		/// </summary>
 		[AttributeLogicalName("ts_authorizedrepresentative"), RelationshipSchemaName("ts_serviceofenforcementaction_AuthorizedR")]
-		public DG.XrmContext.Contact ts_serviceofenforcementaction_AuthorizedR
+		public Generated.Contact ts_serviceofenforcementaction_AuthorizedR
 		{
 			get
 			{
@@ -1691,7 +1691,7 @@ namespace DG.XrmContext
 		/// the two must agree.
 		/// </summary>
 		[AttributeLogicalName("ts_individualcompany"), RelationshipSchemaName("ts_serviceofenforcementaction_IndividualC")]
-		public DG.XrmContext.Account ts_serviceofenforcementaction_IndividualC
+		public DRASALOR.Plugins.Account ts_serviceofenforcementaction_IndividualC
 		{
 			get
 			{
@@ -1720,7 +1720,7 @@ namespace DG.XrmContext
 		/// This is backed by "ts_verbalwarninggivento", the same column as ts_VerbalWarningGivenTo.
 		/// </summary>
 		[AttributeLogicalName("ts_verbalwarninggivento"), RelationshipSchemaName("ts_serviceofenforcementaction_VerbalWarni")]
-		public DG.XrmContext.Contact ts_serviceofenforcementaction_VerbalWarni
+		public Generated.Contact ts_serviceofenforcementaction_VerbalWarni
 		{
 			get
 			{
@@ -1771,7 +1771,7 @@ namespace DG.XrmContext
 		/// type. Query or set the one whose side of the connection this record is on.
 		/// </summary>
 		[RelationshipSchemaName("ts_serviceofenforcementaction_connections1")]
-		public IEnumerable<DG.XrmContext.Connection> ts_serviceofenforcementaction_connections1
+		public IEnumerable<Plugins.Connection> ts_serviceofenforcementaction_connections1
 		{
 			get
 			{
@@ -1784,7 +1784,7 @@ namespace DG.XrmContext
 		}
 		
 		[RelationshipSchemaName("ts_serviceofenforcementaction_connections2")]
-		public IEnumerable<DG.XrmContext.Connection> ts_serviceofenforcementaction_connections2
+		public IEnumerable<Plugins.Connection> ts_serviceofenforcementaction_connections2
 		{
 			get
 			{
@@ -1872,7 +1872,7 @@ namespace DG.XrmContext
 		/// Bound to "owningteam". OwningTeam itself is read-only here.
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("ts_serviceofenforcementaction_team_owningteam")]
-		public DG.XrmContext.Team ts_serviceofenforcementaction_team_owningteam
+		public DG.Tsis.XrmContext.Team ts_serviceofenforcementaction_team_owningteam
 		{
 			get
 			{
@@ -1888,7 +1888,7 @@ namespace DG.XrmContext
 		/// Bound to "transactioncurrencyid", the same column as TransactionCurrencyId.
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("ts_serviceofenforcementaction_transactioncurrency_transactioncurrencyid")]
-		public DG.XrmContext.TransactionCurrency ts_serviceofenforcementaction_transactioncurrency_transactioncurrencyid
+		public DRASALOR.Context.TransactionCurrency ts_serviceofenforcementaction_transactioncurrency_transactioncurrencyid
 		{
 			get
 			{

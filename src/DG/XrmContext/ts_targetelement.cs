@@ -380,7 +380,7 @@ namespace DG.XrmContext
 		/// empty, and user_ts_targetelement carries the owner instead.
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_ts_targetelement")]
-		public DG.XrmContext.Team team_ts_targetelement
+		public DG.Tsis.XrmContext.Team team_ts_targetelement
 		{
 			get
 			{
@@ -412,7 +412,7 @@ namespace DG.XrmContext
 		/// set held by the entity object; it does not change incidents already stored.
 		/// </summary>
 		[RelationshipSchemaName("ts_ts_targetelement_ts_securityincident_TargetElement")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_securityincident> ts_ts_targetelement_ts_securityincident_TargetElement
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_securityincident> ts_ts_targetelement_ts_securityincident_TargetElement
 		{
 			get
 			{

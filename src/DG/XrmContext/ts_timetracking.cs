@@ -529,7 +529,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("team_ts_timetracking"), Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
-		public DG.XrmContext.Team team_ts_timetracking
+		public DG.Tsis.XrmContext.Team team_ts_timetracking
 		{
 			get
 			{
@@ -555,7 +555,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_nonoversightactivity_ts_timetracking_nonoversightactivity"), Microsoft.Xrm.Sdk.AttributeLogicalName("ts_nonoversightactivity")]
-		public DG.XrmContext.ts_nonoversightactivity ts_nonoversightactivity_ts_timetracking_nonoversightactivity
+		public DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity ts_nonoversightactivity_ts_timetracking_nonoversightactivity
 		{
 			get
 			{
@@ -568,7 +568,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_securityincident_ts_timetracking_securityincident"), Microsoft.Xrm.Sdk.AttributeLogicalName("ts_securityincident")]
-		public DG.XrmContext.ts_securityincident ts_securityincident_ts_timetracking_securityincident
+		public DRASALOR.Plugins.ts_securityincident ts_securityincident_ts_timetracking_securityincident
 		{
 			get
 			{
@@ -598,7 +598,7 @@ namespace DG.XrmContext
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_workorder_ts_timetracking_workorder"), Microsoft.Xrm.Sdk.AttributeLogicalName("ts_workorder")]
-		public DG.XrmContext.msdyn_workorder ts_workorder_ts_timetracking_workorder
+		public DG.XrmContext_QY_DEV.msdyn_workorder ts_workorder_ts_timetracking_workorder
 		{
 			get
 			{

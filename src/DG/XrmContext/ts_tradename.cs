@@ -9,6 +9,9 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
+using DG.Some.Namespace;
+using DG.Tsis.XrmContext;
+using DRASALOR.Plugins;
 
 namespace DG.XrmContext
 {
@@ -363,7 +366,7 @@ namespace DG.XrmContext
 		/// 1:N, 'ts_msdyn_workorder_ts_tradenameId_ts_tradena'
 		/// </summary>
 		[RelationshipSchemaName("ts_msdyn_workorder_ts_tradenameId_ts_tradena")]
-		public IEnumerable<DG.XrmContext.msdyn_workorder> ts_msdyn_workorder_ts_tradenameId_ts_tradena
+		public IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_msdyn_workorder_ts_tradenameId_ts_tradena
 		{
 			// One-to-many list of work orders; empty or null unless the related records were
 			// loaded, and setting it replaces the loaded set.

@@ -519,7 +519,7 @@ namespace DG.XrmContext
 		/// N:1, 'team_ts_tripinspectionbatchadd'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_tripinspectionbatchadd"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmContext.Team team_ts_tripinspectionbatchadd
+		public DG.Tsis.XrmContext.Team team_ts_tripinspectionbatchadd
 		{
 			get
 			{
@@ -554,7 +554,7 @@ namespace DG.XrmContext
 		/// N:1, 'ts_ts_trip_ts_tripinspectionbatchadd_trip'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_trip_ts_tripinspectionbatchadd_trip"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_trip")]
-		public DG.XrmContext.ts_trip ts_ts_trip_ts_tripinspectionbatchadd_trip
+		public global::ts_trip ts_ts_trip_ts_tripinspectionbatchadd_trip
 		{
 			get
 			{

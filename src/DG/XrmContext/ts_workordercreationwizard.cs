@@ -547,7 +547,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
 		[RelationshipSchemaName("team_ts_workordercreationwizard"), AttributeLogicalName("owningteam")]
-		public DG.XrmContext.Team team_ts_workordercreationwizard
+		public DG.Tsis.XrmContext.Team team_ts_workordercreationwizard
 		{
 			get
 			{
@@ -564,7 +564,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
 		[RelationshipSchemaName("ts_account_ts_workordercreationwizard"), AttributeLogicalName("ts_stakeholderid")]
-		public DG.XrmContext.Account ts_account_ts_workordercreationwizard
+		public DRASALOR.Plugins.Account ts_account_ts_workordercreationwizard
 		{
 			// This relationship is tied to ts_stakeholderid, so the related Account is the
 			// stakeholder and not the owner.
@@ -600,7 +600,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
 		[RelationshipSchemaName("ts_msdyn_customerasset_ts_workordercreationw"), AttributeLogicalName("ts_operationid")]
-		public DG.XrmContext.msdyn_customerasset ts_msdyn_customerasset_ts_workordercreationw
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset ts_msdyn_customerasset_ts_workordercreationw
 		{
 			// Schema names such as this one are cut short; they must be used exactly as written,
 			// or the relationship lookup finds nothing.
@@ -619,7 +619,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
 		[RelationshipSchemaName("ts_msdyn_functionallocation_ts_workordercrea"), AttributeLogicalName("ts_siteid")]
-		public DG.XrmContext.msdyn_FunctionalLocation ts_msdyn_functionallocation_ts_workordercrea
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_msdyn_functionallocation_ts_workordercrea
 		{
 			// Two relationships reach msdyn_FunctionalLocation: this one through ts_siteid and the
 			// next through ts_functionallocationid. The schema name alone decides which one is
@@ -639,7 +639,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
 		[RelationshipSchemaName("ts_msdyn_functionallocation_ts_workordercw"), AttributeLogicalName("ts_functionallocationid")]
-		public DG.XrmContext.msdyn_FunctionalLocation ts_msdyn_functionallocation_ts_workordercw
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_msdyn_functionallocation_ts_workordercw
 		{
 			get
 			{
@@ -690,7 +690,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
 		[RelationshipSchemaName("ts_tc_country_ts_workordercreationwizard"), AttributeLogicalName("ts_countryid")]
-		public DG.XrmContext.tc_Country ts_tc_country_ts_workordercreationwizard
+		public DRASALOR.Plugins.tc_Country ts_tc_country_ts_workordercreationwizard
 		{
 			get
 			{
@@ -707,7 +707,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
 		[RelationshipSchemaName("ts_territory_ts_workordercreationwizard"), AttributeLogicalName("ts_regionid")]
-		public DG.XrmContext.Territory ts_territory_ts_workordercreationwizard
+		public DG.Xrm.Territory ts_territory_ts_workordercreationwizard
 		{
 			// Region is held as a Territory record through ts_regionid.
 			get
@@ -725,7 +725,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
 		[RelationshipSchemaName("ts_ts_workordercreationwizard_msdyn_workorde")]
-		public IEnumerable<DG.XrmContext.msdyn_workorder> ts_ts_workordercreationwizard_msdyn_workorde
+		public IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_ts_workordercreationwizard_msdyn_workorde
 		{
 			get
 			{
@@ -744,7 +744,7 @@ namespace DG.XrmContext
 		/// </summary>
 		[System.Diagnostics.CodeAnalysis.SuppressMessage("Microsoft.Maintainability", "CA1506:AvoidExcessiveClassCoupling")]
 		[RelationshipSchemaName("ts_ts_workordercreationwizard_ts_workorderac")]
-		public IEnumerable<DG.XrmContext.ts_workorderactivitytype> ts_ts_workordercreationwizard_ts_workorderac
+		public IEnumerable<global::ts_workorderactivitytype> ts_ts_workordercreationwizard_ts_workorderac
 		{
 			get
 			{

@@ -431,7 +431,7 @@ namespace DG.XrmContext {
         
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_workordertimetracking")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-        public DG.XrmContext.Team team_ts_workordertimetracking {
+        public DG.Tsis.XrmContext.Team team_ts_workordertimetracking {
             get {
                 return this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_workordertimetracking", null);
             }
@@ -447,7 +447,7 @@ namespace DG.XrmContext {
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_territory_ts_workordertimetracking_Region")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_region")]
-        public DG.XrmContext.Territory ts_territory_ts_workordertimetracking_Region {
+        public DG.Xrm.Territory ts_territory_ts_workordertimetracking_Region {
             get {
                 return this.GetRelatedEntity<DG.XrmContext.Territory>("ts_territory_ts_workordertimetracking_Region", null);
             }
@@ -463,7 +463,7 @@ namespace DG.XrmContext {
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_workorder_ts_workordertimetracking_WorkOrder")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_workorder")]
-        public DG.XrmContext.msdyn_workorder ts_workorder_ts_workordertimetracking_WorkOrder {
+        public DG.XrmContext_QY_DEV.msdyn_workorder ts_workorder_ts_workordertimetracking_WorkOrder {
             get {
                 return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("ts_workorder_ts_workordertimetracking_WorkOrder", null);
             }

@@ -12,6 +12,24 @@ using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using DG.XrmContext;
 using System.Collections;
+using CYDETEC.DRASALOR.Plugins;
+using DG;
+using DG.Model.Crm.OptionSets;
+using DG.Some.Namespace;
+using DG.Tools.XrmMockup.EarlyBound;
+using DG.Tsis.XrmContext;
+using DG.Xrm;
+using DG.XrmContext.Services_XrmContext;
+using DG.XrmContext_QY_DEV;
+using DRASALOR.Plugins;
+using DRASALOR.Plugins.Entities;
+using Generated;
+using Mibenix.DynamicsCrm.Plugins.XrmContext;
+using Plugins;
+using Plugins.Generated;
+using Xrm;
+using XrmContext.XrmEntities;
+using XrmGeneratedModel;
 
 namespace DRASALOR.Context
 {

@@ -1,3 +1,4 @@
+using DG.XrmContext;
 #pragma warning disable CS1591
 
 namespace DRASALOR.Plugins
@@ -184,7 +185,7 @@ namespace DRASALOR.Plugins
 		/// Select the first address type.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("address1_addresstypecode"), System.ComponentModel.DisplayName("Address 1: Address Type")]
-		public DRASALOR.Plugins.Account_Address1_AddressTypeCode? Address1_AddressTypeCode
+		public DG.XrmContext.Account_Address1_AddressTypeCode? Address1_AddressTypeCode
 		{
 			get
 			{
@@ -279,7 +280,7 @@ namespace DRASALOR.Plugins
 		/// Select the freight terms for the first address to make sure shipping orders are processed correctly.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("address1_freighttermscode"), System.ComponentModel.DisplayName("Address 1: Freight Terms")]
-		public DRASALOR.Plugins.Account_Address1_FreightTermsCode? Address1_FreightTermsCode
+		public DG.XrmContext.Account_Address1_FreightTermsCode? Address1_FreightTermsCode
 		{
 			get
 			{
@@ -440,7 +441,7 @@ namespace DRASALOR.Plugins
 		/// Select a shipping method for deliveries sent to this address.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("address1_shippingmethodcode"), System.ComponentModel.DisplayName("Address 1: Shipping Method")]
-		public DRASALOR.Plugins.Account_Address1_ShippingMethodCode? Address1_ShippingMethodCode
+		public DG.XrmContext.Account_Address1_ShippingMethodCode? Address1_ShippingMethodCode
 		{
 			get
 			{
@@ -572,7 +573,7 @@ namespace DRASALOR.Plugins
 		/// Select the second address type.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("address2_addresstypecode"), System.ComponentModel.DisplayName("Address 2: Address Type")]
-		public DRASALOR.Plugins.Account_Address2_AddressTypeCode? Address2_AddressTypeCode
+		public DG.XrmContext.Account_Address2_AddressTypeCode? Address2_AddressTypeCode
 		{
 			get
 			{
@@ -667,7 +668,7 @@ namespace DRASALOR.Plugins
 		/// Select the freight terms for the second address to make sure shipping orders are processed correctly.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("address2_freighttermscode"), System.ComponentModel.DisplayName("Address 2: Freight Terms")]
-		public DRASALOR.Plugins.Account_Address2_FreightTermsCode? Address2_FreightTermsCode
+		public DG.XrmContext.Account_Address2_FreightTermsCode? Address2_FreightTermsCode
 		{
 			get
 			{
@@ -828,7 +829,7 @@ namespace DRASALOR.Plugins
 		/// Select a shipping method for deliveries sent to this address.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("address2_shippingmethodcode"), System.ComponentModel.DisplayName("Address 2: Shipping Method")]
-		public DRASALOR.Plugins.Account_Address2_ShippingMethodCode? Address2_ShippingMethodCode
+		public DG.XrmContext.Account_Address2_ShippingMethodCode? Address2_ShippingMethodCode
 		{
 			get
 			{
@@ -1079,7 +1080,7 @@ namespace DRASALOR.Plugins
 		/// Select the business type of the account for segmentation and reporting purposes.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("businesstypecode"), System.ComponentModel.DisplayName("Business Type")]
-		public DRASALOR.Plugins.Account_BusinessTypeCode? BusinessTypeCode
+		public DG.XrmContext.Account_BusinessTypeCode? BusinessTypeCode
 		{
 			get
 			{
@@ -1197,7 +1198,7 @@ namespace DRASALOR.Plugins
 		/// Select the size category or range of the account for segmentation and reporting purposes.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("customersizecode"), System.ComponentModel.DisplayName("Customer Size")]
-		public DRASALOR.Plugins.Account_CustomerSizeCode? CustomerSizeCode
+		public DG.XrmContext.Account_CustomerSizeCode? CustomerSizeCode
 		{
 			get
 			{
@@ -1214,7 +1215,7 @@ namespace DRASALOR.Plugins
 		/// Select the category that best describes the relationship between the account and your organization.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("customertypecode"), System.ComponentModel.DisplayName("Relationship Type")]
-		public DRASALOR.Plugins.Account_CustomerTypeCode? CustomerTypeCode
+		public DG.XrmContext.Account_CustomerTypeCode? CustomerTypeCode
 		{
 			get
 			{
@@ -1523,7 +1524,7 @@ namespace DRASALOR.Plugins
 		/// Choose the account's primary industry for use in profiling and financial performance analysis.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("industrycode"), System.ComponentModel.DisplayName("Industry")]
-		public DRASALOR.Plugins.Account_IndustryCode? IndustryCode
+		public DG.XrmContext.Account_IndustryCode? IndustryCode
 		{
 			get
 			{
@@ -1885,7 +1886,7 @@ namespace DRASALOR.Plugins
 		/// Shows the ownership of the account. For example, public, private, or subsidiary.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("ownershipcode"), System.ComponentModel.DisplayName("Ownership")]
-		public DRASALOR.Plugins.Account_OwnershipCode? OwnershipCode
+		public DG.XrmContext.Account_OwnershipCode? OwnershipCode
 		{
 			get
 			{
@@ -1972,7 +1973,7 @@ namespace DRASALOR.Plugins
 		/// Select the payment terms for the account to indicate when the customer needs to pay the total amount.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("paymenttermscode"), System.ComponentModel.DisplayName("Payment Terms")]
-		public DRASALOR.Plugins.Account_PaymentTermsCode? PaymentTermsCode
+		public DG.XrmContext.Account_PaymentTermsCode? PaymentTermsCode
 		{
 			get
 			{
@@ -1989,7 +1990,7 @@ namespace DRASALOR.Plugins
 		/// Select the preferred day for service appointments for the account.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("preferredappointmentdaycode"), System.ComponentModel.DisplayName("Preferred Day")]
-		public DRASALOR.Plugins.Account_PreferredAppointmentDayCode? PreferredAppointmentDayCode
+		public DG.XrmContext.Account_PreferredAppointmentDayCode? PreferredAppointmentDayCode
 		{
 			get
 			{
@@ -2006,7 +2007,7 @@ namespace DRASALOR.Plugins
 		/// Select the preferred time for service appointments for the account.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("preferredappointmenttimecode"), System.ComponentModel.DisplayName("Preferred Time")]
-		public DRASALOR.Plugins.Account_PreferredAppointmentTimeCode? PreferredAppointmentTimeCode
+		public DG.XrmContext.Account_PreferredAppointmentTimeCode? PreferredAppointmentTimeCode
 		{
 			get
 			{
@@ -2023,7 +2024,7 @@ namespace DRASALOR.Plugins
 		/// Select the preferred method of contact.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("preferredcontactmethodcode"), System.ComponentModel.DisplayName("Preferred Method of Contact")]
-		public DRASALOR.Plugins.Account_PreferredContactMethodCode? PreferredContactMethodCode
+		public DG.XrmContext.Account_PreferredContactMethodCode? PreferredContactMethodCode
 		{
 			get
 			{
@@ -2249,7 +2250,7 @@ namespace DRASALOR.Plugins
 		/// Select the default shipping method.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("shippingmethodcode"), System.ComponentModel.DisplayName("Shipping Method")]
-		public DRASALOR.Plugins.Account_ShippingMethodCode? ShippingMethodCode
+		public DG.XrmContext.Account_ShippingMethodCode? ShippingMethodCode
 		{
 			get
 			{
@@ -2304,7 +2305,7 @@ namespace DRASALOR.Plugins
 		/// Select the account's status.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("statuscode"), System.ComponentModel.DisplayName("Status Reason")]
-		public DRASALOR.Plugins.Account_StatusCode? StatusCode
+		public DG.XrmContext.Account_StatusCode? StatusCode
 		{
 			get
 			{
@@ -2402,7 +2403,7 @@ namespace DRASALOR.Plugins
 		/// Choose the territory to identify the salesperson or sales team responsible for the account.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("territorycode"), System.ComponentModel.DisplayName("Territory Code")]
-		public DRASALOR.Plugins.Account_TerritoryCode? TerritoryCode
+		public DG.XrmContext.Account_TerritoryCode? TerritoryCode
 		{
 			get
 			{
@@ -2738,7 +2739,7 @@ namespace DRASALOR.Plugins
 		/// Select the type of travel charge to apply to an new work order created for this account.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_travelchargetype"), System.ComponentModel.DisplayName("Travel Charge Type")]
-		public DRASALOR.Plugins.msdyn_travelchargetype? msdyn_TravelChargeType
+		public global::msdyn_travelchargetype? msdyn_TravelChargeType
 		{
 			get
 			{
@@ -2867,7 +2868,7 @@ namespace DRASALOR.Plugins
 		/// Determines whether the data is imported from Acquisition or Manually Created in Dynamics
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msft_datastate"), System.ComponentModel.DisplayName("msft_DataState")]
-		public DRASALOR.Plugins.msft_datastate? msft_DataState
+		public DG.Some.Namespace.msft_datastate? msft_DataState
 		{
 			get
 			{
@@ -3243,7 +3244,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'Account_ActivityPointers'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Account_ActivityPointers")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityPointer> Account_ActivityPointers
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> Account_ActivityPointers
 		{
 			get
 			{
@@ -3279,7 +3280,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'Account_Appointments'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Account_Appointments")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Appointment> Account_Appointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> Account_Appointments
 		{
 			get
 			{
@@ -3343,7 +3344,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'Account_Phonecalls'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Account_Phonecalls")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.PhoneCall> Account_Phonecalls
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> Account_Phonecalls
 		{
 			get
 			{
@@ -3359,7 +3360,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'Account_RecurringAppointmentMasters'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Account_RecurringAppointmentMasters")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.RecurringAppointmentMaster> Account_RecurringAppointmentMasters
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> Account_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -3375,7 +3376,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'Account_ServiceAppointments'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Account_ServiceAppointments")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ServiceAppointment> Account_ServiceAppointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> Account_ServiceAppointments
 		{
 			get
 			{
@@ -3391,7 +3392,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'Account_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Account_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> Account_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> Account_SyncErrors
 		{
 			get
 			{
@@ -3407,7 +3408,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'Account_Tasks'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Account_Tasks")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Task> Account_Tasks
+		public System.Collections.Generic.IEnumerable<global::Plugins.Generated.Task> Account_Tasks
 		{
 			get
 			{
@@ -3423,7 +3424,7 @@ namespace DRASALOR.Plugins
 		/// N:N, 'CampaignActivity_Accounts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("CampaignActivity_Accounts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.CampaignActivity> CampaignActivity_Accounts
+		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.CampaignActivity> CampaignActivity_Accounts
 		{
 			get
 			{
@@ -3615,7 +3616,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_CampaignResponses'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_CampaignResponses")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.CampaignResponse> account_CampaignResponses
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignResponse> account_CampaignResponses
 		{
 			get
 			{
@@ -3647,7 +3648,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_Teams'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_Teams")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Team> account_Teams
+		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Team> account_Teams
 		{
 			get
 			{
@@ -3663,7 +3664,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_activity_parties'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_activity_parties")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityParty> account_activity_parties
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> account_activity_parties
 		{
 			get
 			{
@@ -3679,7 +3680,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_bookableresource_AccountId'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_bookableresource_AccountId")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BookableResource> account_bookableresource_AccountId
+		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.BookableResource> account_bookableresource_AccountId
 		{
 			get
 			{
@@ -3695,7 +3696,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_connections1")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> account_connections1
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> account_connections1
 		{
 			get
 			{
@@ -3711,7 +3712,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_connections2")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> account_connections2
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> account_connections2
 		{
 			get
 			{
@@ -3727,7 +3728,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_entitlement_Account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_entitlement_Account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entitlement> account_entitlement_Account
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Entitlement> account_entitlement_Account
 		{
 			get
 			{
@@ -3743,7 +3744,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_entitlement_Customer'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_entitlement_Customer")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entitlement> account_entitlement_Customer
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Entitlement> account_entitlement_Customer
 		{
 			get
 			{
@@ -3775,7 +3776,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_msfp_alerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_msfp_alerts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msfp_alert> account_msfp_alerts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> account_msfp_alerts
 		{
 			get
 			{
@@ -3792,7 +3793,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("originatingleadid")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_originating_lead")]
-		public DRASALOR.Plugins.Lead account_originating_lead
+		public DRASALOR.Plugins.Entities.Lead account_originating_lead
 		{
 			get
 			{
@@ -3812,7 +3813,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("primarycontactid")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_primary_contact")]
-		public DRASALOR.Plugins.Contact account_primary_contact
+		public global::Generated.Contact account_primary_contact
 		{
 			get
 			{
@@ -3829,7 +3830,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_ts_enforcementactions'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_ts_enforcementactions")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_enforcementaction> account_ts_enforcementactions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> account_ts_enforcementactions
 		{
 			get
 			{
@@ -3845,7 +3846,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_ts_incidentnotifications'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_incidentnotification> account_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> account_ts_incidentnotifications
 		{
 			get
 			{
@@ -3861,7 +3862,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_ts_incidentupdates'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_ts_incidentupdates")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_incidentupdate> account_ts_incidentupdates
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> account_ts_incidentupdates
 		{
 			get
 			{
@@ -3877,7 +3878,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_ts_interviews'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_interview> account_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> account_ts_interviews
 		{
 			get
 			{
@@ -3893,7 +3894,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'accountleads_association'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("accountleads_association")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Lead> accountleads_association
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> accountleads_association
 		{
 			get
 			{
@@ -3910,7 +3911,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owningbusinessunit")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("business_unit_accounts")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_accounts
+		public DG.XrmContext.BusinessUnit business_unit_accounts
 		{
 			get
 			{
@@ -3928,7 +3929,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'contact_customer_accounts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("contact_customer_accounts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Contact> contact_customer_accounts
+		public System.Collections.Generic.IEnumerable<global::Generated.Contact> contact_customer_accounts
 		{
 			get
 			{
@@ -3992,7 +3993,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'incident_customer_accounts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("incident_customer_accounts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Incident> incident_customer_accounts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> incident_customer_accounts
 		{
 			get
 			{
@@ -4024,7 +4025,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'lead_customer_accounts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_customer_accounts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Lead> lead_customer_accounts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> lead_customer_accounts
 		{
 			get
 			{
@@ -4040,7 +4041,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'lead_parent_account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_parent_account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Lead> lead_parent_account
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> lead_parent_account
 		{
 			get
 			{
@@ -4126,7 +4127,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msa_contact_managingpartner'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msa_contact_managingpartner")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Contact> msa_contact_managingpartner
+		public System.Collections.Generic.IEnumerable<global::Generated.Contact> msa_contact_managingpartner
 		{
 			get
 			{
@@ -4142,7 +4143,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_account_msdyn_agreement_BillingAccount'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_msdyn_agreement_BillingAccount")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_agreement> msdyn_account_msdyn_agreement_BillingAccount
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_agreement> msdyn_account_msdyn_agreement_BillingAccount
 		{
 			get
 			{
@@ -4158,7 +4159,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_account_msdyn_agreement_ServiceAccount'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_msdyn_agreement_ServiceAccount")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_agreement> msdyn_account_msdyn_agreement_ServiceAccount
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_agreement> msdyn_account_msdyn_agreement_ServiceAccount
 		{
 			get
 			{
@@ -4174,7 +4175,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_account_msdyn_customerasset_Account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_msdyn_customerasset_Account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_customerasset> msdyn_account_msdyn_customerasset_Account
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Workspace.msdyn_customerasset> msdyn_account_msdyn_customerasset_Account
 		{
 			get
 			{
@@ -4190,7 +4191,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_account_msdyn_iotdevice_Account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_msdyn_iotdevice_Account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotdevice> msdyn_account_msdyn_iotdevice_Account
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotdevice> msdyn_account_msdyn_iotdevice_Account
 		{
 			get
 			{
@@ -4206,7 +4207,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_account_msdyn_purchaseorder_Vendor'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_msdyn_purchaseorder_Vendor")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_purchaseorder> msdyn_account_msdyn_purchaseorder_Vendor
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_purchaseorder> msdyn_account_msdyn_purchaseorder_Vendor
 		{
 			get
 			{
@@ -4254,7 +4255,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_account_msdyn_workorder_BillingAccount'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_msdyn_workorder_BillingAccount")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorder> msdyn_account_msdyn_workorder_BillingAccount
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_account_msdyn_workorder_BillingAccount
 		{
 			get
 			{
@@ -4270,7 +4271,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_account_msdyn_workorder_ServiceAccount'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_msdyn_workorder_ServiceAccount")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorder> msdyn_account_msdyn_workorder_ServiceAccount
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_account_msdyn_workorder_ServiceAccount
 		{
 			get
 			{
@@ -4286,7 +4287,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_account_product_DefaultVendor'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_product_DefaultVendor")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Product> msdyn_account_product_DefaultVendor
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Product> msdyn_account_product_DefaultVendor
 		{
 			get
 			{
@@ -4302,7 +4303,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_account_quote_Account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_quote_Account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Quote> msdyn_account_quote_Account
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Quote> msdyn_account_quote_Account
 		{
 			get
 			{
@@ -4318,7 +4319,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_account_salesorder_Account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_salesorder_Account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SalesOrder> msdyn_account_salesorder_Account
+		public System.Collections.Generic.IEnumerable<DG.Some.Namespace.SalesOrder> msdyn_account_salesorder_Account
 		{
 			get
 			{
@@ -4335,7 +4336,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_preferredresource")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_bookableresource_account_PreferredResource")]
-		public DRASALOR.Plugins.BookableResource msdyn_bookableresource_account_PreferredResource
+		public XrmContext.XrmEntities.BookableResource msdyn_bookableresource_account_PreferredResource
 		{
 			get
 			{
@@ -4351,7 +4352,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_msdyn_functionallocation_account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_functionallocation_account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_FunctionalLocation> msdyn_msdyn_functionallocation_account
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation> msdyn_msdyn_functionallocation_account
 		{
 			get
 			{
@@ -4368,7 +4369,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_salestaxcode")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_taxcode_account_SalesTaxCode")]
-		public DRASALOR.Plugins.msdyn_taxcode msdyn_msdyn_taxcode_account_SalesTaxCode
+		public DG.XrmContext.msdyn_taxcode msdyn_msdyn_taxcode_account_SalesTaxCode
 		{
 			get
 			{
@@ -4385,7 +4386,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_serviceterritory")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_territory_account_ServiceTerritory")]
-		public DRASALOR.Plugins.Territory msdyn_territory_account_ServiceTerritory
+		public DG.Xrm.Territory msdyn_territory_account_ServiceTerritory
 		{
 			get
 			{
@@ -4401,7 +4402,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'opportunity_customer_accounts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("opportunity_customer_accounts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Opportunity> opportunity_customer_accounts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Services_XrmContext.Opportunity> opportunity_customer_accounts
 		{
 			get
 			{
@@ -4417,7 +4418,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'opportunity_parent_account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("opportunity_parent_account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Opportunity> opportunity_parent_account
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Services_XrmContext.Opportunity> opportunity_parent_account
 		{
 			get
 			{
@@ -4433,7 +4434,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'order_customer_accounts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("order_customer_accounts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SalesOrder> order_customer_accounts
+		public System.Collections.Generic.IEnumerable<DG.Some.Namespace.SalesOrder> order_customer_accounts
 		{
 			get
 			{
@@ -4450,7 +4451,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("ovs_sitetype")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ovs_Account_SiteType_ovs_SiteType")]
-		public DRASALOR.Plugins.ovs_SiteType ovs_Account_SiteType_ovs_SiteType
+		public global::ovs_SiteType ovs_Account_SiteType_ovs_SiteType
 		{
 			get
 			{
@@ -4467,7 +4468,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ovs_AirCarrier_Organization_Account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ovs_AirCarrier_Organization_Account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ovs_AirCarrier> ovs_AirCarrier_Organization_Account
+		public System.Collections.Generic.IEnumerable<global::ovs_AirCarrier> ovs_AirCarrier_Organization_Account
 		{
 			get
 			{
@@ -4484,7 +4485,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("defaultpricelevelid")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("price_level_accounts")]
-		public DRASALOR.Plugins.PriceLevel price_level_accounts
+		public DG.XrmContext.PriceLevel price_level_accounts
 		{
 			get
 			{
@@ -4500,7 +4501,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'qm_account_tylegislationcharacteristic'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("qm_account_tylegislationcharacteristic")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.qm_tylegislationcharacteristic> qm_account_tylegislationcharacteristic
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.qm_tylegislationcharacteristic> qm_account_tylegislationcharacteristic
 		{
 			get
 			{
@@ -4516,7 +4517,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'quote_customer_accounts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("quote_customer_accounts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Quote> quote_customer_accounts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Quote> quote_customer_accounts
 		{
 			get
 			{
@@ -4551,7 +4552,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("team_accounts")]
-		public DRASALOR.Plugins.Team team_accounts
+		public DG.Tsis.XrmContext.Team team_accounts
 		{
 			get
 			{
@@ -4569,7 +4570,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("territoryid")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("territory_accounts")]
-		public DRASALOR.Plugins.Territory territory_accounts
+		public DG.Xrm.Territory territory_accounts
 		{
 			get
 			{
@@ -4586,7 +4587,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("transactioncurrencyid")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("transactioncurrency_account")]
-		public DRASALOR.Plugins.TransactionCurrency transactioncurrency_account
+		public DRASALOR.Context.TransactionCurrency transactioncurrency_account
 		{
 			get
 			{
@@ -4622,7 +4623,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_File_Stakeholder_Account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_File_Stakeholder_Account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_File> ts_File_Stakeholder_Account
+		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.ts_File> ts_File_Stakeholder_Account
 		{
 			get
 			{
@@ -4640,7 +4641,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_Files_Accounts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_Files_Accounts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_File> ts_Files_Accounts
+		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.ts_File> ts_Files_Accounts
 		{
 			get
 			{
@@ -4657,7 +4658,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("ts_principaloperationtype")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_PrincipalOperationType_ovs_operat")]
-		public DRASALOR.Plugins.ovs_operationtype ts_account_PrincipalOperationType_ovs_operat
+		public DG.XrmContext.ovs_operationtype ts_account_PrincipalOperationType_ovs_operat
 		{
 			get
 			{
@@ -4674,7 +4675,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_msdyn_workorderservicetask_AOCStakeholder'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_msdyn_workorderservicetask_AOCStakeholder")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_AOCStakeholder
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_AOCStakeholder
 		{
 			get
 			{
@@ -4692,7 +4693,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_msdyn_workorderservicetask_AccessControlSecurityServices'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_msdyn_workorderservicetask_AccessControlSecurityServices")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_AccessControlSecurityServices
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_AccessControlSecurityServices
 		{
 			get
 			{
@@ -4708,7 +4709,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_msdyn_workorderservicetask_CargoServices'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_msdyn_workorderservicetask_CargoServices")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_CargoServices
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_CargoServices
 		{
 			get
 			{
@@ -4724,7 +4725,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_msdyn_workorderservicetask_CateringServices'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_msdyn_workorderservicetask_CateringServices")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_CateringServices
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_CateringServices
 		{
 			get
 			{
@@ -4740,7 +4741,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_msdyn_workorderservicetask_GroomingServices'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_msdyn_workorderservicetask_GroomingServices")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_GroomingServices
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_GroomingServices
 		{
 			get
 			{
@@ -4756,7 +4757,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_msdyn_workorderservicetask_OtherSecurityServices'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_msdyn_workorderservicetask_OtherSecurityServices")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_OtherSecurityServices
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_OtherSecurityServices
 		{
 			get
 			{
@@ -4772,7 +4773,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_msdyn_workorderservicetask_PassengerServices'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_msdyn_workorderservicetask_PassengerServices")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_PassengerServices
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_PassengerServices
 		{
 			get
 			{
@@ -4788,7 +4789,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_msdyn_workorderservicetask_RampServices'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_msdyn_workorderservicetask_RampServices")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_RampServices
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_RampServices
 		{
 			get
 			{
@@ -4804,7 +4805,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_msdyn_workorderservicetask_SecuritySearchServices'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_msdyn_workorderservicetask_SecuritySearchServices")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_SecuritySearchServices
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_account_msdyn_workorderservicetask_SecuritySearchServices
 		{
 			get
 			{
@@ -4836,7 +4837,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_ts_planningsettings_stakeholder'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_ts_planningsettings_stakeholder")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_planningsettings> ts_account_ts_planningsettings_stakeholder
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_planningsettings> ts_account_ts_planningsettings_stakeholder
 		{
 			get
 			{
@@ -4886,7 +4887,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_ts_workordercreationwizard'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_ts_workordercreationwizard")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_workordercreationwizard> ts_account_ts_workordercreationwizard
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_workordercreationwizard> ts_account_ts_workordercreationwizard
 		{
 			get
 			{
@@ -4902,7 +4903,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_workorder_operatingcarrier'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_workorder_operatingcarrier")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorder> ts_account_workorder_operatingcarrier
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_account_workorder_operatingcarrier
 		{
 			get
 			{
@@ -4920,7 +4921,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_workorder_operatingname'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_workorder_operatingname")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorder> ts_account_workorder_operatingname
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_account_workorder_operatingname
 		{
 			get
 			{
@@ -4936,7 +4937,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_exemption_Account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_exemption_Account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_exemption> ts_exemption_Account
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_exemption> ts_exemption_Account
 		{
 			get
 			{
@@ -4953,7 +4954,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("ts_msdyn_workorder")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_workorder_msdyn_workorder_Account")]
-		public DRASALOR.Plugins.msdyn_workorder ts_msdyn_workorder_msdyn_workorder_Account
+		public DG.XrmContext_QY_DEV.msdyn_workorder ts_msdyn_workorder_msdyn_workorder_Account
 		{
 			get
 			{
@@ -4970,7 +4971,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_ovs_Finding_accountid_Account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ovs_Finding_accountid_Account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ovs_Finding> ts_ovs_Finding_accountid_Account
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_ovs_Finding_accountid_Account
 		{
 			get
 			{
@@ -4986,7 +4987,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_ovs_operation_stakeholder_account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ovs_operation_stakeholder_account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ovs_operation> ts_ovs_operation_stakeholder_account
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_ovs_operation_stakeholder_account
 		{
 			get
 			{
@@ -5002,7 +5003,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_suggestedinspection_stakeholder'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_suggestedinspection_stakeholder")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_SuggestedInspection> ts_suggestedinspection_stakeholder
+		public System.Collections.Generic.IEnumerable<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection> ts_suggestedinspection_stakeholder
 		{
 			get
 			{
@@ -5018,7 +5019,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_tradename_StakeholderId_Account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_tradename_StakeholderId_Account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_tradename> ts_tradename_StakeholderId_Account
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_tradename> ts_tradename_StakeholderId_Account
 		{
 			get
 			{
@@ -5034,7 +5035,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_ts_enforcementaction_Individualcompany_ac'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ts_enforcementaction_Individualcompany_ac")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_enforcementaction> ts_ts_enforcementaction_Individualcompany_ac
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> ts_ts_enforcementaction_Individualcompany_ac
 		{
 			get
 			{

@@ -24,7 +24,7 @@ namespace DRASALOR.Plugins
 	/// </summary>
 	[DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[DataContract, EntityLogicalName("bookingstatus")]
-	public class BookingStatus : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.BookingStatusState, DRASALOR.Plugins.BookingStatus_StatusCode>
+	public class BookingStatus : DG.XrmContext.ExtendedEntity<DG.XrmPluginCore.References.BookingStatus.BookingStatusState, DG.XrmPluginCore.References.BookingStatus.BookingStatus_StatusCode>
 	{
 		/// <summary>
 		/// Builds an empty record tied to the "bookingstatus" logical name. The id stays unset
@@ -259,7 +259,7 @@ namespace DRASALOR.Plugins
 		}
 
 		[AttributeLogicalName("statecode"), System.ComponentModel.DisplayNameAttribute("Status")]
-		public DRASALOR.Plugins.BookingStatusState? StateCode
+		public DG.XrmPluginCore.References.BookingStatus.BookingStatusState? StateCode
 		{
 			get
 			{
@@ -275,7 +275,7 @@ namespace DRASALOR.Plugins
 		}
 
 		[AttributeLogicalName("status"), System.ComponentModel.DisplayNameAttribute("Status")]
-		public DRASALOR.Plugins.BookingStatus_Status? Status
+		public DG.XrmPluginCore.References.BookingStatus.BookingStatus_Status? Status
 		{
 			get
 			{
@@ -290,7 +290,7 @@ namespace DRASALOR.Plugins
 		}
 
 		[AttributeLogicalName("statuscode"), System.ComponentModel.DisplayNameAttribute("Status Reason")]
-		public DRASALOR.Plugins.BookingStatus_StatusCode? StatusCode
+		public DG.XrmPluginCore.References.BookingStatus.BookingStatus_StatusCode? StatusCode
 		{
 			get
 			{
@@ -360,7 +360,7 @@ namespace DRASALOR.Plugins
 		}
 
 		[AttributeLogicalName("msdyn_fieldservicestatus"), System.ComponentModel.DisplayNameAttribute("Field Service Status")]
-		public DRASALOR.Plugins.msdyn_bookingsystemstatus? msdyn_FieldServiceStatus
+		public DG.XrmContext.msdyn_bookingsystemstatus? msdyn_FieldServiceStatus
 		{
 			get
 			{
@@ -416,7 +416,7 @@ namespace DRASALOR.Plugins
 		}
 
 		[AttributeLogicalName("msdyn_serviceappointmentstatus"), System.ComponentModel.DisplayNameAttribute("ServiceAppointment Status")]
-		public DRASALOR.Plugins.msdyn_serviceappointmentstatus? msdyn_ServiceAppointmentStatus
+		public global::msdyn_serviceappointmentstatus? msdyn_ServiceAppointmentStatus
 		{
 			get
 			{
@@ -462,7 +462,7 @@ namespace DRASALOR.Plugins
 		#region 1:N, "BookingStatus_SyncErrors"
 
 		[RelationshipSchemaName("BookingStatus_SyncErrors")]
-		public IEnumerable<DRASALOR.Plugins.SyncError> BookingStatus_SyncErrors
+		public IEnumerable<DG.XrmContext.SyncError> BookingStatus_SyncErrors
 		{
 			get
 			{
@@ -485,7 +485,7 @@ namespace DRASALOR.Plugins
 		/// N:1, "TransactionCurrency_bookingstatus"
 		/// </summary>
 		[RelationshipSchemaName("TransactionCurrency_bookingstatus"), AttributeLogicalName("transactioncurrencyid")]
-		public DRASALOR.Plugins.TransactionCurrency TransactionCurrency_bookingstatus
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_bookingstatus
 		{
 			get
 			{
@@ -505,7 +505,7 @@ namespace DRASALOR.Plugins
 		#region 1:N, "bookingstatus_bookableresourcebooking_BookingStatus"
 
 		[RelationshipSchemaName("bookingstatus_bookableresourcebooking_BookingStatus")]
-		public IEnumerable<DRASALOR.Plugins.BookableResourceBooking> bookingstatus_bookableresourcebooking_BookingStatus
+		public IEnumerable<DG.XrmContext.BookableResourceBooking> bookingstatus_bookableresourcebooking_BookingStatus
 		{
 			get
 			{
@@ -525,7 +525,7 @@ namespace DRASALOR.Plugins
 		/// N:1, "business_unit_bookingstatus"
 		/// </summary>
 		[RelationshipSchemaName("business_unit_bookingstatus"), AttributeLogicalName("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_bookingstatus
+		public DG.XrmContext.BusinessUnit business_unit_bookingstatus
 		{
 			get
 			{
@@ -622,7 +622,7 @@ namespace DRASALOR.Plugins
 		#region 1:N, "msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus"
 
 		[RelationshipSchemaName("msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus")]
-		public IEnumerable<DRASALOR.Plugins.msdyn_bookingtimestamp> msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus
+		public IEnumerable<DG.XrmContext.msdyn_bookingtimestamp> msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus
 		{
 			get
 			{
@@ -639,7 +639,7 @@ namespace DRASALOR.Plugins
 		#region 1:N, "msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultCanceledBookingStatus"
 
 		[RelationshipSchemaName("msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultCanceledBookingStatus")]
-		public IEnumerable<DRASALOR.Plugins.msdyn_fieldservicesetting> msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultCanceledBookingStatus
+		public IEnumerable<global::msdyn_fieldservicesetting> msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultCanceledBookingStatus
 		{
 			get
 			{
@@ -659,7 +659,7 @@ namespace DRASALOR.Plugins
 		#region 1:N, "msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultScheduledBookingStatus"
 
 		[RelationshipSchemaName("msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultScheduledBookingStatus")]
-		public IEnumerable<DRASALOR.Plugins.msdyn_fieldservicesetting> msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultScheduledBookingStatus
+		public IEnumerable<global::msdyn_fieldservicesetting> msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultScheduledBookingStatus
 		{
 			get
 			{
@@ -676,7 +676,7 @@ namespace DRASALOR.Plugins
 		#region 1:N, "msdyn_bookingstatus_msdyn_timeentry_BookingStatus"
 
 		[RelationshipSchemaName("msdyn_bookingstatus_msdyn_timeentry_BookingStatus")]
-		public IEnumerable<DRASALOR.Plugins.msdyn_timeentry> msdyn_bookingstatus_msdyn_timeentry_BookingStatus
+		public IEnumerable<global::msdyn_timeentry> msdyn_bookingstatus_msdyn_timeentry_BookingStatus
 		{
 			get
 			{
@@ -696,7 +696,7 @@ namespace DRASALOR.Plugins
 		/// N:1, "team_bookingstatus"
 		/// </summary>
 		[RelationshipSchemaName("team_bookingstatus"), AttributeLogicalName("owningteam")]
-		public DRASALOR.Plugins.Team team_bookingstatus
+		public DG.Tsis.XrmContext.Team team_bookingstatus
 		{
 			get
 			{

@@ -365,7 +365,7 @@ namespace DRASALOR.Plugins
 		#region Relationships
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("CampaignActivity_logs"), Microsoft.Xrm.Sdk.AttributeLogicalName("campaignactivityid")]
-		public DRASALOR.Plugins.CampaignActivity CampaignActivity_logs
+		public XrmGeneratedModel.CampaignActivity CampaignActivity_logs
 		{
 			get
 			{
@@ -399,7 +399,7 @@ namespace DRASALOR.Plugins
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("CreatedActivity_BulkOperationLogs"), Microsoft.Xrm.Sdk.AttributeLogicalName("createdobjectid")]
-		public DRASALOR.Plugins.ActivityPointer CreatedActivity_BulkOperationLogs
+		public DG.XrmContext.ActivityPointer CreatedActivity_BulkOperationLogs
 		{
 			get
 			{
@@ -412,7 +412,7 @@ namespace DRASALOR.Plugins
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("CreatedContact_BulkOperationLogs"), Microsoft.Xrm.Sdk.AttributeLogicalName("createdobjectid")]
-		public DRASALOR.Plugins.Contact CreatedContact_BulkOperationLogs
+		public global::Generated.Contact CreatedContact_BulkOperationLogs
 		{
 			get
 			{
@@ -425,7 +425,7 @@ namespace DRASALOR.Plugins
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("CreatedLead_BulkOperationLogs"), Microsoft.Xrm.Sdk.AttributeLogicalName("createdobjectid")]
-		public DRASALOR.Plugins.Lead CreatedLead_BulkOperationLogs
+		public DRASALOR.Plugins.Entities.Lead CreatedLead_BulkOperationLogs
 		{
 			get
 			{
@@ -438,7 +438,7 @@ namespace DRASALOR.Plugins
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("CreatedOpportunity_BulkOperationLogs"), Microsoft.Xrm.Sdk.AttributeLogicalName("createdobjectid")]
-		public DRASALOR.Plugins.Opportunity CreatedOpportunity_BulkOperationLogs
+		public DG.XrmContext.Services_XrmContext.Opportunity CreatedOpportunity_BulkOperationLogs
 		{
 			get
 			{
@@ -468,7 +468,7 @@ namespace DRASALOR.Plugins
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("SourceContact_BulkOperationLogs"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.Contact SourceContact_BulkOperationLogs
+		public global::Generated.Contact SourceContact_BulkOperationLogs
 		{
 			get
 			{
@@ -481,7 +481,7 @@ namespace DRASALOR.Plugins
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("SourceLead_BulkOperationLogs"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.Lead SourceLead_BulkOperationLogs
+		public DRASALOR.Plugins.Entities.Lead SourceLead_BulkOperationLogs
 		{
 			get
 			{
@@ -501,7 +501,7 @@ namespace DRASALOR.Plugins
 		/// N:1, activity_pointer_BulkOperation_logs
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("activity_pointer_BulkOperation_logs"), Microsoft.Xrm.Sdk.AttributeLogicalName("bulkoperationid")]
-		public DRASALOR.Plugins.ActivityPointer activity_pointer_BulkOperation_logs
+		public DG.XrmContext.ActivityPointer activity_pointer_BulkOperation_logs
 		{
 			get
 			{
@@ -517,7 +517,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, bulkoperationlog_SyncErrors
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("bulkoperationlog_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> bulkoperationlog_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> bulkoperationlog_SyncErrors
 		{
 			get
 			{
@@ -535,7 +535,7 @@ namespace DRASALOR.Plugins
 		/// N:1, team_bulkoperationlog
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("team_bulkoperationlog"), Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
-		public DRASALOR.Plugins.Team team_bulkoperationlog
+		public DG.Tsis.XrmContext.Team team_bulkoperationlog
 		{
 			get
 			{

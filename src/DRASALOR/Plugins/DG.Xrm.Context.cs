@@ -1,3 +1,6 @@
+using DG.Some.Namespace;
+using DG.Tsis.XrmContext;
+using DG.XrmContext;
 #pragma warning disable CS1591
 
 namespace DRASALOR.Plugins
@@ -531,7 +534,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_workorder_TYRational_ovs_TYRational'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_workorder_TYRational_ovs_TYRational")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorder> msdyn_workorder_TYRational_ovs_TYRational
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_workorder_TYRational_ovs_TYRational
 		{
 			get
 			{
@@ -549,7 +552,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ovs_msdyn_workorder_Rational_ovs_TYRational'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_msdyn_workorder_Rational_ovs_TYRational")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorder> ovs_msdyn_workorder_Rational_ovs_TYRational
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ovs_msdyn_workorder_Rational_ovs_TYRational
 		{
 			get
 			{
@@ -567,7 +570,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ovs_tyrational_SyncErrors'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_tyrational_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ovs_tyrational_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ovs_tyrational_SyncErrors
 		{
 			get
 			{

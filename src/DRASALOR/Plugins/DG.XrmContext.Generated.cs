@@ -5,6 +5,7 @@ using System.Diagnostics;
 using System.Linq;
 using System.Linq.Expressions;
 using System.Runtime.Serialization;
+using DG.XrmContext;
 
 namespace DRASALOR.Plugins
 {
@@ -1524,7 +1525,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("Invoice_ActivityPointers")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityPointer> Invoice_ActivityPointers
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> Invoice_ActivityPointers
 	{
 		get
 		{
@@ -1562,7 +1563,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("Invoice_Appointments")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Appointment> Invoice_Appointments
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> Invoice_Appointments
 	{
 		get
 		{
@@ -1596,7 +1597,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("Invoice_Phonecalls")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.PhoneCall> Invoice_Phonecalls
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> Invoice_Phonecalls
 	{
 		get
 		{
@@ -1613,7 +1614,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("Invoice_RecurringAppointmentMasters")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.RecurringAppointmentMaster> Invoice_RecurringAppointmentMasters
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> Invoice_RecurringAppointmentMasters
 	{
 		get
 		{
@@ -1630,7 +1631,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("Invoice_ServiceAppointments")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ServiceAppointment> Invoice_ServiceAppointments
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> Invoice_ServiceAppointments
 	{
 		get
 		{
@@ -1647,7 +1648,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("Invoice_SyncErrors")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> Invoice_SyncErrors
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> Invoice_SyncErrors
 	{
 		get
 		{
@@ -1664,7 +1665,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("Invoice_Tasks")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Task> Invoice_Tasks
+	public System.Collections.Generic.IEnumerable<global::Plugins.Generated.Task> Invoice_Tasks
 	{
 		get
 		{
@@ -1682,7 +1683,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalName("owningbusinessunit")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("business_unit_invoices")]
-	public DRASALOR.Plugins.BusinessUnit business_unit_invoices
+	public DG.XrmContext.BusinessUnit business_unit_invoices
 	{
 		get
 		{
@@ -1701,7 +1702,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("contactinvoices_association")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Contact> contactinvoices_association
+	public System.Collections.Generic.IEnumerable<global::Generated.Contact> contactinvoices_association
 	{
 		get
 		{
@@ -1718,7 +1719,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("invoice_activity_parties")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityParty> invoice_activity_parties
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> invoice_activity_parties
 	{
 		get
 		{
@@ -1735,7 +1736,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("invoice_connections1")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> invoice_connections1
+	public System.Collections.Generic.IEnumerable<global::Plugins.Connection> invoice_connections1
 	{
 		get
 		{
@@ -1754,7 +1755,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("invoice_connections2")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> invoice_connections2
+	public System.Collections.Generic.IEnumerable<global::Plugins.Connection> invoice_connections2
 	{
 		get
 		{
@@ -1792,7 +1793,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalName("customerid")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("invoice_customer_contacts")]
-	public DRASALOR.Plugins.Contact invoice_customer_contacts
+	public global::Generated.Contact invoice_customer_contacts
 	{
 		get
 		{
@@ -1826,7 +1827,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("invoice_msfp_alerts")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msfp_alert> invoice_msfp_alerts
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> invoice_msfp_alerts
 	{
 		get
 		{
@@ -1843,7 +1844,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("invoice_ts_enforcementactions")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_enforcementaction> invoice_ts_enforcementactions
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> invoice_ts_enforcementactions
 	{
 		get
 		{
@@ -1860,7 +1861,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("invoice_ts_incidentnotifications")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_incidentnotification> invoice_ts_incidentnotifications
+	public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> invoice_ts_incidentnotifications
 	{
 		get
 		{
@@ -1877,7 +1878,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("invoice_ts_incidentupdates")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_incidentupdate> invoice_ts_incidentupdates
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> invoice_ts_incidentupdates
 	{
 		get
 		{
@@ -1894,7 +1895,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("invoice_ts_interviews")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_interview> invoice_ts_interviews
+	public System.Collections.Generic.IEnumerable<global::ts_interview> invoice_ts_interviews
 	{
 		get
 		{
@@ -1987,7 +1988,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalName("opportunityid")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("opportunity_invoices")]
-	public DRASALOR.Plugins.Opportunity opportunity_invoices
+	public DG.XrmContext.Services_XrmContext.Opportunity opportunity_invoices
 	{
 		get
 		{
@@ -2005,7 +2006,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalName("salesorderid")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("order_invoices")]
-	public DRASALOR.Plugins.SalesOrder order_invoices
+	public DG.Some.Namespace.SalesOrder order_invoices
 	{
 		get
 		{
@@ -2023,7 +2024,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalName("pricelevelid")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("price_level_invoices")]
-	public DRASALOR.Plugins.PriceLevel price_level_invoices
+	public DG.XrmContext.PriceLevel price_level_invoices
 	{
 		get
 		{
@@ -2061,7 +2062,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("team_invoices")]
-	public DRASALOR.Plugins.Team team_invoices
+	public DG.Tsis.XrmContext.Team team_invoices
 	{
 		get
 		{
@@ -2079,7 +2080,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalName("transactioncurrencyid")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("transactioncurrency_invoice")]
-	public DRASALOR.Plugins.TransactionCurrency transactioncurrency_invoice
+	public DRASALOR.Context.TransactionCurrency transactioncurrency_invoice
 	{
 		get
 		{

@@ -331,7 +331,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'UoM_SyncErrors'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("UoM_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> UoM_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> UoM_SyncErrors
 		{
 			// Relationships whose two ends are different entity types pass a null role, since
 			// there is only one side this class can be on.
@@ -387,7 +387,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_uom_msdyn_agreementbookingproduct_Unit'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_agreementbookingproduct_Unit")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_agreementbookingproduct> msdyn_uom_msdyn_agreementbookingproduct_Unit
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_agreementbookingproduct> msdyn_uom_msdyn_agreementbookingproduct_Unit
 		{
 			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_agreementbookingproduct>("msdyn_uom_msdyn_agreementbookingproduct_Unit", null);
 			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_agreementbookingproduct>("msdyn_uom_msdyn_agreementbookingproduct_Unit", null, value);
@@ -397,7 +397,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_uom_msdyn_agreementbookingservice_Unit'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_agreementbookingservice_Unit")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_agreementbookingservice> msdyn_uom_msdyn_agreementbookingservice_Unit
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_agreementbookingservice> msdyn_uom_msdyn_agreementbookingservice_Unit
 		{
 			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_agreementbookingservice>("msdyn_uom_msdyn_agreementbookingservice_Unit", null);
 			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_agreementbookingservice>("msdyn_uom_msdyn_agreementbookingservice_Unit", null, value);
@@ -407,7 +407,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_uom_msdyn_agreementinvoiceproduct_Unit'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_agreementinvoiceproduct_Unit")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_agreementinvoiceproduct> msdyn_uom_msdyn_agreementinvoiceproduct_Unit
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_agreementinvoiceproduct> msdyn_uom_msdyn_agreementinvoiceproduct_Unit
 		{
 			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_agreementinvoiceproduct>("msdyn_uom_msdyn_agreementinvoiceproduct_Unit", null);
 			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_agreementinvoiceproduct>("msdyn_uom_msdyn_agreementinvoiceproduct_Unit", null, value);
@@ -417,7 +417,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_uom_msdyn_incidenttypeproduct_Unit'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_incidenttypeproduct_Unit")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_incidenttypeproduct> msdyn_uom_msdyn_incidenttypeproduct_Unit
+		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.msdyn_incidenttypeproduct> msdyn_uom_msdyn_incidenttypeproduct_Unit
 		{
 			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeproduct>("msdyn_uom_msdyn_incidenttypeproduct_Unit", null);
 			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeproduct>("msdyn_uom_msdyn_incidenttypeproduct_Unit", null, value);
@@ -427,7 +427,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_uom_msdyn_incidenttypeservice_Unit'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_incidenttypeservice_Unit")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_incidenttypeservice> msdyn_uom_msdyn_incidenttypeservice_Unit
+		public System.Collections.Generic.IEnumerable<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice> msdyn_uom_msdyn_incidenttypeservice_Unit
 		{
 			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeservice>("msdyn_uom_msdyn_incidenttypeservice_Unit", null);
 			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeservice>("msdyn_uom_msdyn_incidenttypeservice_Unit", null, value);
@@ -437,7 +437,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_uom_msdyn_orderinvoicingproduct_Unit'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_orderinvoicingproduct_Unit")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_orderinvoicingproduct> msdyn_uom_msdyn_orderinvoicingproduct_Unit
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_orderinvoicingproduct> msdyn_uom_msdyn_orderinvoicingproduct_Unit
 		{
 			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_orderinvoicingproduct>("msdyn_uom_msdyn_orderinvoicingproduct_Unit", null);
 			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_orderinvoicingproduct>("msdyn_uom_msdyn_orderinvoicingproduct_Unit", null, value);
@@ -447,7 +447,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_uom_msdyn_productinventory_Unit'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_productinventory_Unit")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_productinventory> msdyn_uom_msdyn_productinventory_Unit
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_productinventory> msdyn_uom_msdyn_productinventory_Unit
 		{
 			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_productinventory>("msdyn_uom_msdyn_productinventory_Unit", null);
 			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_productinventory>("msdyn_uom_msdyn_productinventory_Unit", null, value);
@@ -457,7 +457,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_uom_msdyn_purchaseorderproduct_Unit'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_purchaseorderproduct_Unit")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_purchaseorderproduct> msdyn_uom_msdyn_purchaseorderproduct_Unit
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_purchaseorderproduct> msdyn_uom_msdyn_purchaseorderproduct_Unit
 		{
 			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_purchaseorderproduct>("msdyn_uom_msdyn_purchaseorderproduct_Unit", null);
 			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_purchaseorderproduct>("msdyn_uom_msdyn_purchaseorderproduct_Unit", null, value);
@@ -467,7 +467,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_uom_msdyn_quoteinvoicingproduct_Unit'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_quoteinvoicingproduct_Unit")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_quoteinvoicingproduct> msdyn_uom_msdyn_quoteinvoicingproduct_Unit
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_quoteinvoicingproduct> msdyn_uom_msdyn_quoteinvoicingproduct_Unit
 		{
 			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_quoteinvoicingproduct>("msdyn_uom_msdyn_quoteinvoicingproduct_Unit", null);
 			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_quoteinvoicingproduct>("msdyn_uom_msdyn_quoteinvoicingproduct_Unit", null, value);
@@ -477,7 +477,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_uom_msdyn_workorderproduct_Unit'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_workorderproduct_Unit")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorderproduct> msdyn_uom_msdyn_workorderproduct_Unit
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderproduct> msdyn_uom_msdyn_workorderproduct_Unit
 		{
 			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderproduct>("msdyn_uom_msdyn_workorderproduct_Unit", null);
 			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderproduct>("msdyn_uom_msdyn_workorderproduct_Unit", null, value);
@@ -487,7 +487,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_uom_msdyn_workorderservice_Unit'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_workorderservice_Unit")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorderservice> msdyn_uom_msdyn_workorderservice_Unit
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderservice> msdyn_uom_msdyn_workorderservice_Unit
 		{
 			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservice>("msdyn_uom_msdyn_workorderservice_Unit", null);
 			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservice>("msdyn_uom_msdyn_workorderservice_Unit", null, value);
@@ -529,7 +529,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'unit_of_measurement_products'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("unit_of_measurement_products")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Product> unit_of_measurement_products
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Product> unit_of_measurement_products
 		{
 			get => this.GetRelatedEntities<DRASALOR.Plugins.Product>("unit_of_measurement_products", null);
 			set => this.SetRelatedEntities<DRASALOR.Plugins.Product>("unit_of_measurement_products", null, value);

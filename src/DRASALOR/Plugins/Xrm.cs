@@ -368,7 +368,7 @@ namespace DRASALOR.Plugins {
 		/// 1:N, 'business_unit_ts_tripinspector'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_tripinspector"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ts_tripinspector {
+		public DG.XrmContext.BusinessUnit business_unit_ts_tripinspector {
 			// Every relationship accessor passes a null role, so none of them tells the two sides
 			// of a self-referencing relationship apart.
 			get {
@@ -435,7 +435,7 @@ namespace DRASALOR.Plugins {
 		/// 1:N, 'team_ts_tripinspector'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_tripinspector"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DRASALOR.Plugins.Team team_ts_tripinspector {
+		public DG.Tsis.XrmContext.Team team_ts_tripinspector {
 			get {
 				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_tripinspector", null);
 			}
@@ -461,7 +461,7 @@ namespace DRASALOR.Plugins {
 		/// 1:N, 'ts_tripinspector_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_tripinspector_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_tripinspector_SyncErrors {
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_tripinspector_SyncErrors {
 			get {
 				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_tripinspector_SyncErrors", null);
 			}
@@ -474,7 +474,7 @@ namespace DRASALOR.Plugins {
 		/// N:1, 'ts_ts_trip_ts_tripinspector_trip'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_trip_ts_tripinspector_trip"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_trip")]
-		public DRASALOR.Plugins.ts_trip ts_ts_trip_ts_tripinspector_trip {
+		public global::ts_trip ts_ts_trip_ts_tripinspector_trip {
 			get {
 				return this.GetRelatedEntity<DRASALOR.Plugins.ts_trip>("ts_ts_trip_ts_tripinspector_trip", null);
 			}

@@ -8,7 +8,7 @@ namespace DRASALOR.Plugins
 	[System.Diagnostics.DebuggerDisplayAttribute("{DebuggerDisplay,nq}")]
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("email")]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class Email : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.EmailState, DRASALOR.Plugins.Email_StatusCode>
+	public class Email : DG.XrmContext.ExtendedEntity<DG.Xrm.EmailState, DG.Xrm.Email_StatusCode>
 	{
 		/// <summary>
 		/// Default Constructor.
@@ -254,7 +254,7 @@ namespace DRASALOR.Plugins
 		/// Shows the activity parties that are in the Bcc list for the email message.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("bcc"), System.ComponentModel.DisplayName("Bcc")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityParty> Bcc
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> Bcc
 		{
 			// The party list comes through GetEntityCollection typed as ActivityParty, not as
 			// EntityReference. Each recipient is a party record that in turn points at the
@@ -293,7 +293,7 @@ namespace DRASALOR.Plugins
 		/// Shows the activity parties that are in the Cc list for the email message.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("cc"), System.ComponentModel.DisplayName("Cc")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityParty> Cc
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> Cc
 		{
 			get
 			{
@@ -375,7 +375,7 @@ namespace DRASALOR.Plugins
 		/// Shows the method used to locate a promoted email that is related to an existing queue item, case, or workflow instance.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("correlationmethod"), System.ComponentModel.DisplayName("Correlation Method")]
-		public DRASALOR.Plugins.Email_CorrelationMethod? CorrelationMethod
+		public DG.Xrm.Email_CorrelationMethod? CorrelationMethod
 		{
 			// An option set read as a nullable enum: null when the column is unset or not
 			// retrieved. No setter exists, so this class only reads the correlation method.
@@ -464,7 +464,7 @@ namespace DRASALOR.Plugins
 		/// Shows the priority assigned to the delivery of the activity or record.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("deliveryprioritycode"), System.ComponentModel.DisplayName("Delivery Priority")]
-		public DRASALOR.Plugins.activitypointer_deliveryprioritycode? DeliveryPriorityCode
+		public DG.XrmContext.activitypointer_deliveryprioritycode? DeliveryPriorityCode
 		{
 			get
 			{
@@ -550,7 +550,7 @@ namespace DRASALOR.Plugins
 		/// Shows the reminder status of the email alert.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("emailreminderstatus"), System.ComponentModel.DisplayName("Email Reminder Status")]
-		public DRASALOR.Plugins.Email_EmailReminderStatus? EmailReminderStatus
+		public DG.Xrm.Email_EmailReminderStatus? EmailReminderStatus
 		{
 			get
 			{
@@ -581,7 +581,7 @@ namespace DRASALOR.Plugins
 		/// Shows the type of reminder alert.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("emailremindertype"), System.ComponentModel.DisplayName("Email Reminder Type")]
-		public DRASALOR.Plugins.Email_EmailReminderType? EmailReminderType
+		public DG.Xrm.Email_EmailReminderType? EmailReminderType
 		{
 			get
 			{
@@ -659,7 +659,7 @@ namespace DRASALOR.Plugins
 		/// Shows the activity party that is the sender of the email message. If the email is sent to multiple recipients, then this will have multiple values.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("from"), System.ComponentModel.DisplayName("From")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityParty> From
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> From
 		{
 			// The "from" column uses the same party-collection mechanism as to, cc and bcc, so its
 			// items are ActivityParty records.
@@ -951,7 +951,7 @@ namespace DRASALOR.Plugins
 		/// Notifications that the email has been read or a link has been clicked in the body of the email.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("notifications"), System.ComponentModel.DisplayName("Notifications")]
-		public DRASALOR.Plugins.Email_Notifications? Notifications
+		public DG.Xrm.Email_Notifications? Notifications
 		{
 			get
 			{
@@ -1104,7 +1104,7 @@ namespace DRASALOR.Plugins
 		/// Select the priority so that preferred customers or critical issues are handled quickly.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("prioritycode"), System.ComponentModel.DisplayName("Priority")]
-		public DRASALOR.Plugins.Email_PriorityCode? PriorityCode
+		public DG.Xrm.Email_PriorityCode? PriorityCode
 		{
 			get
 			{
@@ -1418,7 +1418,7 @@ namespace DRASALOR.Plugins
 		/// Shows whether the email message is draft, completed, or canceled.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("statecode"), System.ComponentModel.DisplayName("Activity Status")]
-		public DRASALOR.Plugins.EmailState? StateCode
+		public DG.Xrm.EmailState? StateCode
 		{
 			get
 			{
@@ -1438,7 +1438,7 @@ namespace DRASALOR.Plugins
 		/// Reason for the status of the email.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("statuscode"), System.ComponentModel.DisplayName("Status Reason")]
-		public DRASALOR.Plugins.Email_StatusCode? StatusCode
+		public DG.Xrm.Email_StatusCode? StatusCode
 		{
 			get
 			{
@@ -1543,7 +1543,7 @@ namespace DRASALOR.Plugins
 		/// Shows the activity parties that are in the To list for the email message.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("to"), System.ComponentModel.DisplayName("To")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityParty> To
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> To
 		{
 			// This is the To party collection, read as typed ActivityParty records.
 			get
@@ -1711,7 +1711,7 @@ namespace DRASALOR.Plugins
 		/// Data loss prevention state
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msft_datastate"), System.ComponentModel.DisplayName("msft_DataState")]
-		public DRASALOR.Plugins.msft_datastate? msft_DataState
+		public DG.Some.Namespace.msft_datastate? msft_DataState
 		{
 			// Read-only option set, read as a nullable enum.
 			get
@@ -1724,7 +1724,7 @@ namespace DRASALOR.Plugins
 		/// Shows the activity parties that are related to the email message.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("related"), System.ComponentModel.DisplayName("Related")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityParty> related
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> related
 		{
 			// This is the "related" party collection, read and replaced like To and Cc.
 			get
@@ -1795,7 +1795,7 @@ namespace DRASALOR.Plugins
 		/// N:1, CampaignActivity_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("CampaignActivity_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.CampaignActivity CampaignActivity_Emails
+		public XrmGeneratedModel.CampaignActivity CampaignActivity_Emails
 		{
 			get
 			{
@@ -1811,7 +1811,7 @@ namespace DRASALOR.Plugins
 		/// N:1, Campaign_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Campaign_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.Campaign Campaign_Emails
+		public DG.Campaign Campaign_Emails
 		{
 			get
 			{
@@ -1827,7 +1827,7 @@ namespace DRASALOR.Plugins
 		/// N:1, Contact_Email_EmailSender
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Contact_Email_EmailSender"), Microsoft.Xrm.Sdk.AttributeLogicalName("emailsender")]
-		public DRASALOR.Plugins.Contact Contact_Email_EmailSender
+		public global::Generated.Contact Contact_Email_EmailSender
 		{
 			get
 			{
@@ -1843,7 +1843,7 @@ namespace DRASALOR.Plugins
 		/// N:1, Contact_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Contact_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.Contact Contact_Emails
+		public global::Generated.Contact Contact_Emails
 		{
 			get
 			{
@@ -1894,7 +1894,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, Email_SyncErrors
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Email_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> Email_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> Email_SyncErrors
 		{
 			get
 			{
@@ -1910,7 +1910,7 @@ namespace DRASALOR.Plugins
 		/// N:1, Incident_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Incident_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.Incident Incident_Emails
+		public DG.XrmContext.Incident Incident_Emails
 		{
 			get
 			{
@@ -1942,7 +1942,7 @@ namespace DRASALOR.Plugins
 		/// N:1, KnowledgeArticle_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("KnowledgeArticle_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.KnowledgeArticle KnowledgeArticle_Emails
+		public Xrm.KnowledgeArticle KnowledgeArticle_Emails
 		{
 			get
 			{
@@ -1958,7 +1958,7 @@ namespace DRASALOR.Plugins
 		/// N:1, Lead_Email_EmailSender
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Lead_Email_EmailSender"), Microsoft.Xrm.Sdk.AttributeLogicalName("emailsender")]
-		public DRASALOR.Plugins.Lead Lead_Email_EmailSender
+		public DRASALOR.Plugins.Entities.Lead Lead_Email_EmailSender
 		{
 			get
 			{
@@ -1974,7 +1974,7 @@ namespace DRASALOR.Plugins
 		/// N:1, Lead_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Lead_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.Lead Lead_Emails
+		public DRASALOR.Plugins.Entities.Lead Lead_Emails
 		{
 			get
 			{
@@ -1990,7 +1990,7 @@ namespace DRASALOR.Plugins
 		/// N:1, Opportunity_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Opportunity_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.Opportunity Opportunity_Emails
+		public DG.XrmContext.Services_XrmContext.Opportunity Opportunity_Emails
 		{
 			get
 			{
@@ -2022,7 +2022,7 @@ namespace DRASALOR.Plugins
 		/// N:1, Quote_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Quote_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.Quote Quote_Emails
+		public DG.XrmContext.Quote Quote_Emails
 		{
 			get
 			{
@@ -2111,7 +2111,7 @@ namespace DRASALOR.Plugins
 		/// N:1, SalesOrder_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("SalesOrder_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.SalesOrder SalesOrder_Emails
+		public DG.Some.Namespace.SalesOrder SalesOrder_Emails
 		{
 			get
 			{
@@ -2143,7 +2143,7 @@ namespace DRASALOR.Plugins
 		/// N:1, TransactionCurrency_Email
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("TransactionCurrency_Email"), Microsoft.Xrm.Sdk.AttributeLogicalName("transactioncurrencyid")]
-		public DRASALOR.Plugins.TransactionCurrency TransactionCurrency_Email
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_Email
 		{
 			get
 			{
@@ -2159,7 +2159,7 @@ namespace DRASALOR.Plugins
 		/// N:1, activity_pointer_email
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("activity_pointer_email"), Microsoft.Xrm.Sdk.AttributeLogicalName("activityid")]
-		public DRASALOR.Plugins.ActivityPointer activity_pointer_email
+		public DG.XrmContext.ActivityPointer activity_pointer_email
 		{
 			get
 			{
@@ -2177,7 +2177,7 @@ namespace DRASALOR.Plugins
 		/// N:1, bookableresourcebooking_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("bookableresourcebooking_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.BookableResourceBooking bookableresourcebooking_Emails
+		public DG.XrmContext.BookableResourceBooking bookableresourcebooking_Emails
 		{
 			get
 			{
@@ -2193,7 +2193,7 @@ namespace DRASALOR.Plugins
 		/// N:1, business_unit_email_activities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("business_unit_email_activities"), Microsoft.Xrm.Sdk.AttributeLogicalName("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_email_activities
+		public DG.XrmContext.BusinessUnit business_unit_email_activities
 		{
 			get
 			{
@@ -2244,7 +2244,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, email_activity_parties
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("email_activity_parties")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityParty> email_activity_parties
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> email_activity_parties
 		{
 			get
 			{
@@ -2263,7 +2263,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, email_campaignresponse
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("email_campaignresponse")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.CampaignResponse> email_campaignresponse
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignResponse> email_campaignresponse
 		{
 			get
 			{
@@ -2279,7 +2279,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, email_connections1
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("email_connections1")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> email_connections1
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> email_connections1
 		{
 			get
 			{
@@ -2297,7 +2297,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, email_connections2
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("email_connections2")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> email_connections2
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> email_connections2
 		{
 			get
 			{
@@ -2313,7 +2313,7 @@ namespace DRASALOR.Plugins
 		/// N:1, entitlement_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("entitlement_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.Entitlement entitlement_Emails
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_Emails
 		{
 			get
 			{
@@ -2409,7 +2409,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_agreement_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_agreement_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_agreement msdyn_agreement_Emails
+		public DG.XrmContext.msdyn_agreement msdyn_agreement_Emails
 		{
 			get
 			{
@@ -2425,7 +2425,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_agreementbookingproduct_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_agreementbookingproduct_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_agreementbookingproduct msdyn_agreementbookingproduct_Emails
+		public DG.XrmContext.msdyn_agreementbookingproduct msdyn_agreementbookingproduct_Emails
 		{
 			get
 			{
@@ -2441,7 +2441,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_agreementbookingservice_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_agreementbookingservice_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_agreementbookingservice msdyn_agreementbookingservice_Emails
+		public DG.XrmContext.msdyn_agreementbookingservice msdyn_agreementbookingservice_Emails
 		{
 			get
 			{
@@ -2457,7 +2457,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_agreementinvoiceproduct_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_agreementinvoiceproduct_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_agreementinvoiceproduct msdyn_agreementinvoiceproduct_Emails
+		public DG.XrmContext.msdyn_agreementinvoiceproduct msdyn_agreementinvoiceproduct_Emails
 		{
 			get
 			{
@@ -2473,7 +2473,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_bookingtimestamp_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_bookingtimestamp_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_bookingtimestamp msdyn_bookingtimestamp_Emails
+		public DG.XrmContext.msdyn_bookingtimestamp msdyn_bookingtimestamp_Emails
 		{
 			get
 			{
@@ -2489,7 +2489,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_customerasset_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_customerasset msdyn_customerasset_Emails
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_Emails
 		{
 			get
 			{
@@ -2505,7 +2505,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_fieldservicesetting_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_fieldservicesetting_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_fieldservicesetting msdyn_fieldservicesetting_Emails
+		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_Emails
 		{
 			get
 			{
@@ -2521,7 +2521,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_functionallocation_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_FunctionalLocation msdyn_functionallocation_Emails
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_Emails
 		{
 			get
 			{
@@ -2537,7 +2537,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_incidenttypeproduct_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_incidenttypeproduct_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_Emails
+		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_Emails
 		{
 			get
 			{
@@ -2553,7 +2553,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_incidenttypeservice_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_incidenttypeservice_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_incidenttypeservice msdyn_incidenttypeservice_Emails
+		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_Emails
 		{
 			get
 			{
@@ -2569,7 +2569,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_productinventory_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_productinventory_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_productinventory msdyn_productinventory_Emails
+		public DG.XrmContext.msdyn_productinventory msdyn_productinventory_Emails
 		{
 			get
 			{
@@ -2585,7 +2585,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_purchaseorder_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_purchaseorder_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_purchaseorder msdyn_purchaseorder_Emails
+		public DG.XrmContext.msdyn_purchaseorder msdyn_purchaseorder_Emails
 		{
 			get
 			{
@@ -2601,7 +2601,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_purchaseorderproduct_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_purchaseorderproduct_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_purchaseorderproduct msdyn_purchaseorderproduct_Emails
+		public DG.XrmContext.msdyn_purchaseorderproduct msdyn_purchaseorderproduct_Emails
 		{
 			get
 			{
@@ -2633,7 +2633,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_timeoffrequest_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_timeoffrequest_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_timeoffrequest msdyn_timeoffrequest_Emails
+		public global::msdyn_timeoffrequest msdyn_timeoffrequest_Emails
 		{
 			get
 			{
@@ -2665,7 +2665,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_workorder_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorder_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_workorder msdyn_workorder_Emails
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_Emails
 		{
 			get
 			{
@@ -2681,7 +2681,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_workorderincident_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorderincident_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_workorderincident msdyn_workorderincident_Emails
+		public DG.XrmContext.msdyn_workorderincident msdyn_workorderincident_Emails
 		{
 			get
 			{
@@ -2697,7 +2697,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_workorderproduct_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorderproduct_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_workorderproduct msdyn_workorderproduct_Emails
+		public DG.XrmContext.msdyn_workorderproduct msdyn_workorderproduct_Emails
 		{
 			get
 			{
@@ -2713,7 +2713,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_workorderservice_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorderservice_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_workorderservice msdyn_workorderservice_Emails
+		public DG.XrmContext.msdyn_workorderservice msdyn_workorderservice_Emails
 		{
 			get
 			{
@@ -2729,7 +2729,7 @@ namespace DRASALOR.Plugins
 		/// N:1, msdyn_workorderservicetask_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorderservicetask_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.msdyn_workorderservicetask msdyn_workorderservicetask_Emails
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_Emails
 		{
 			get
 			{
@@ -2745,7 +2745,7 @@ namespace DRASALOR.Plugins
 		/// N:1, ovs_operation_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ovs_operation_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.ovs_operation ovs_operation_Emails
+		public DG.Tools.XrmContext.ovs_operation ovs_operation_Emails
 		{
 			get
 			{
@@ -2793,7 +2793,7 @@ namespace DRASALOR.Plugins
 		/// N:1, team_email
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("team_email"), Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
-		public DRASALOR.Plugins.Team team_email
+		public DG.Tsis.XrmContext.Team team_email
 		{
 			get
 			{
@@ -2811,7 +2811,7 @@ namespace DRASALOR.Plugins
 		/// N:1, ts_request_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_request_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.ts_request ts_request_Emails
+		public DG.XrmContext.ts_request ts_request_Emails
 		{
 			get
 			{
@@ -2843,7 +2843,7 @@ namespace DRASALOR.Plugins
 		/// N:1, ts_teamplanningdata_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_teamplanningdata_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.ts_TeamPlanningData ts_teamplanningdata_Emails
+		public DG.XrmContext.ts_TeamPlanningData ts_teamplanningdata_Emails
 		{
 			get
 			{

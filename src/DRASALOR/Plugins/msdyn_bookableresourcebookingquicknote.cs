@@ -1,3 +1,4 @@
+using DG.XrmContext;
 [assembly: Microsoft.Xrm.Sdk.Client.ProxyTypesAssemblyAttribute()]
 namespace DRASALOR.Plugins {
 #region Entities
@@ -401,7 +402,7 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_msdyn_bookableresourcebookingquicknote")]
     [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-    public DRASALOR.Plugins.BusinessUnit business_unit_msdyn_bookableresourcebookingquicknote {
+    public DG.XrmContext.BusinessUnit business_unit_msdyn_bookableresourcebookingquicknote {
         // Like the other N:1 navigation properties, assigning a related entity here affects only
         // what is sent through a context that tracks related entities, not the lookup attribute
         // itself.
@@ -473,7 +474,7 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
     /// 1:N, msdyn_bookableresourcebookingquicknote_SyncErrors
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresourcebookingquicknote_SyncErrors")]
-    public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> msdyn_bookableresourcebookingquicknote_SyncErrors {
+    public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_bookableresourcebookingquicknote_SyncErrors {
         // Yields only the sync errors that were loaded with the record; an empty or null result
         // does not prove that none exist.
         get {
@@ -489,7 +490,7 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresourcebookingquicknote_bookableresourcebooking")]
     [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_quicknote_lookup_entity")]
-    public DRASALOR.Plugins.BookableResourceBooking msdyn_bookableresourcebookingquicknote_bookableresourcebooking {
+    public DG.XrmContext.BookableResourceBooking msdyn_bookableresourcebookingquicknote_bookableresourcebooking {
         // Returns a related entity only when it was loaded with the record, for example through a
         // query context; it does not query by itself, so null can simply mean not loaded.
         get {
@@ -505,7 +506,7 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_bookableresourcebookingquicknote")]
     [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-    public DRASALOR.Plugins.Team team_msdyn_bookableresourcebookingquicknote {
+    public DG.Tsis.XrmContext.Team team_msdyn_bookableresourcebookingquicknote {
         get {
             return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_bookableresourcebookingquicknote", null);
         }

@@ -10,6 +10,7 @@ using System.Linq.Expressions;
 using System.Runtime.Serialization;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
+using DG.Some.Namespace;
     
     
 namespace DRASALOR.Plugins {
@@ -731,7 +732,7 @@ namespace DRASALOR.Plugins {
 		/// this record holds them. The related rows point back at this alert instead.
 		/// </summary>
 		[RelationshipSchemaName("CampaignResponse_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.CampaignResponse> CampaignResponse_msdyn_bookingalerts {
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignResponse> CampaignResponse_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntities<DRASALOR.Plugins.CampaignResponse>("CampaignResponse_msdyn_bookingalerts", null);
 			}
@@ -760,7 +761,7 @@ namespace DRASALOR.Plugins {
 		/// through a lookup column.
 		/// </summary>
 		[AttributeLogicalName("activityid"), RelationshipSchemaName("activity_pointer_msdyn_bookingalert")]
-		public DRASALOR.Plugins.ActivityPointer activity_pointer_msdyn_bookingalert {
+		public DG.XrmContext.ActivityPointer activity_pointer_msdyn_bookingalert {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.ActivityPointer>("activity_pointer_msdyn_bookingalert", null);
 			}
@@ -770,7 +771,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("bookableresourcebooking_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.BookableResourceBooking bookableresourcebooking_msdyn_bookingalerts {
+		public DG.XrmContext.BookableResourceBooking bookableresourcebooking_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.BookableResourceBooking>("bookableresourcebooking_msdyn_bookingalerts", null);
 			}
@@ -780,7 +781,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("campaign_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.Campaign campaign_msdyn_bookingalerts {
+		public DG.Campaign campaign_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.Campaign>("campaign_msdyn_bookingalerts", null);
 			}
@@ -790,7 +791,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("campaignactivity_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.CampaignActivity campaignactivity_msdyn_bookingalerts {
+		public XrmGeneratedModel.CampaignActivity campaignactivity_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.CampaignActivity>("campaignactivity_msdyn_bookingalerts", null);
 			}
@@ -800,7 +801,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("contact_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.Contact contact_msdyn_bookingalerts {
+		public global::Generated.Contact contact_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.Contact>("contact_msdyn_bookingalerts", null);
 			}
@@ -820,7 +821,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("entitlement_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.Entitlement entitlement_msdyn_bookingalerts {
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.Entitlement>("entitlement_msdyn_bookingalerts", null);
 			}
@@ -840,7 +841,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("incident_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.Incident incident_msdyn_bookingalerts {
+		public DG.XrmContext.Incident incident_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.Incident>("incident_msdyn_bookingalerts", null);
 			}
@@ -860,7 +861,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("knowledgearticle_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.KnowledgeArticle knowledgearticle_msdyn_bookingalerts {
+		public Xrm.KnowledgeArticle knowledgearticle_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.KnowledgeArticle>("knowledgearticle_msdyn_bookingalerts", null);
 			}
@@ -870,7 +871,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("lead_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.Lead lead_msdyn_bookingalerts {
+		public DRASALOR.Plugins.Entities.Lead lead_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.Lead>("lead_msdyn_bookingalerts", null);
 			}
@@ -880,7 +881,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_agreement_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_agreement msdyn_agreement_msdyn_bookingalerts {
+		public DG.XrmContext.msdyn_agreement msdyn_agreement_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_agreement>("msdyn_agreement_msdyn_bookingalerts", null);
 			}
@@ -890,7 +891,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_agreementbookingproduct_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_agreementbookingproduct msdyn_agreementbookingproduct_msdyn_bookingalerts {
+		public DG.XrmContext.msdyn_agreementbookingproduct msdyn_agreementbookingproduct_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_msdyn_bookingalerts", null);
 			}
@@ -900,7 +901,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_agreementbookingservice_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_agreementbookingservice msdyn_agreementbookingservice_msdyn_bookingalerts {
+		public DG.XrmContext.msdyn_agreementbookingservice msdyn_agreementbookingservice_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_msdyn_bookingalerts", null);
 			}
@@ -910,7 +911,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_agreementinvoiceproduct_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_agreementinvoiceproduct msdyn_agreementinvoiceproduct_msdyn_bookingalerts {
+		public DG.XrmContext.msdyn_agreementinvoiceproduct msdyn_agreementinvoiceproduct_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_msdyn_bookingalerts", null);
 			}
@@ -930,7 +931,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[RelationshipSchemaName("msdyn_bookingalert_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> msdyn_bookingalert_SyncErrors {
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_bookingalert_SyncErrors {
 			get {
 				return base.GetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_bookingalert_SyncErrors", null);
 			}
@@ -940,7 +941,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[RelationshipSchemaName("msdyn_bookingalert_activity_parties")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityParty> msdyn_bookingalert_activity_parties {
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> msdyn_bookingalert_activity_parties {
 			get {
 				return base.GetRelatedEntities<DRASALOR.Plugins.ActivityParty>("msdyn_bookingalert_activity_parties", null);
 			}
@@ -954,7 +955,7 @@ namespace DRASALOR.Plugins {
 		/// this link still has one through SetRelatedEntity.
 		/// </summary>
 		[AttributeLogicalName("owningbusinessunit"), RelationshipSchemaName("msdyn_bookingalert_businessunit_owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit msdyn_bookingalert_businessunit_owningbusinessunit {
+		public DG.XrmContext.BusinessUnit msdyn_bookingalert_businessunit_owningbusinessunit {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("msdyn_bookingalert_businessunit_owningbusinessunit", null);
 			}
@@ -968,7 +969,7 @@ namespace DRASALOR.Plugins {
 		/// two ends, and each end is a separate relationship.
 		/// </summary>
 		[RelationshipSchemaName("msdyn_bookingalert_connections1")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> msdyn_bookingalert_connections1 {
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_bookingalert_connections1 {
 			get {
 				return base.GetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_bookingalert_connections1", null);
 			}
@@ -978,7 +979,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[RelationshipSchemaName("msdyn_bookingalert_connections2")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> msdyn_bookingalert_connections2 {
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_bookingalert_connections2 {
 			get {
 				return base.GetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_bookingalert_connections2", null);
 			}
@@ -1041,7 +1042,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("msdyn_bookingalert_team_owningteam")]
-		public DRASALOR.Plugins.Team msdyn_bookingalert_team_owningteam {
+		public DG.Tsis.XrmContext.Team msdyn_bookingalert_team_owningteam {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.Team>("msdyn_bookingalert_team_owningteam", null);
 			}
@@ -1051,7 +1052,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("msdyn_bookingalert_transactioncurrency_transactioncurrencyid")]
-		public DRASALOR.Plugins.TransactionCurrency msdyn_bookingalert_transactioncurrency_transactioncurrencyid {
+		public DRASALOR.Context.TransactionCurrency msdyn_bookingalert_transactioncurrency_transactioncurrencyid {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.TransactionCurrency>("msdyn_bookingalert_transactioncurrency_transactioncurrencyid", null);
 			}
@@ -1061,7 +1062,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_bookingtimestamp_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_bookingtimestamp msdyn_bookingtimestamp_msdyn_bookingalerts {
+		public DG.XrmContext.msdyn_bookingtimestamp msdyn_bookingtimestamp_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_msdyn_bookingalerts", null);
 			}
@@ -1071,7 +1072,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_customerasset_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_customerasset msdyn_customerasset_msdyn_bookingalerts {
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_customerasset>("msdyn_customerasset_msdyn_bookingalerts", null);
 			}
@@ -1081,7 +1082,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_fieldservicesetting_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_fieldservicesetting msdyn_fieldservicesetting_msdyn_bookingalerts {
+		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_msdyn_bookingalerts", null);
 			}
@@ -1091,7 +1092,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_functionallocation_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_FunctionalLocation msdyn_functionallocation_msdyn_bookingalerts {
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("msdyn_functionallocation_msdyn_bookingalerts", null);
 			}
@@ -1101,7 +1102,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeproduct_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_msdyn_bookingalerts {
+		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_msdyn_bookingalerts", null);
 			}
@@ -1111,7 +1112,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeservice_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_incidenttypeservice msdyn_incidenttypeservice_msdyn_bookingalerts {
+		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_msdyn_bookingalerts", null);
 			}
@@ -1121,7 +1122,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_productinventory_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_productinventory msdyn_productinventory_msdyn_bookingalerts {
+		public DG.XrmContext.msdyn_productinventory msdyn_productinventory_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_productinventory>("msdyn_productinventory_msdyn_bookingalerts", null);
 			}
@@ -1131,7 +1132,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_purchaseorder_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_purchaseorder msdyn_purchaseorder_msdyn_bookingalerts {
+		public DG.XrmContext.msdyn_purchaseorder msdyn_purchaseorder_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_purchaseorder>("msdyn_purchaseorder_msdyn_bookingalerts", null);
 			}
@@ -1141,7 +1142,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_purchaseorderproduct_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_purchaseorderproduct msdyn_purchaseorderproduct_msdyn_bookingalerts {
+		public DG.XrmContext.msdyn_purchaseorderproduct msdyn_purchaseorderproduct_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_msdyn_bookingalerts", null);
 			}
@@ -1161,7 +1162,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_timeoffrequest_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_timeoffrequest msdyn_timeoffrequest_msdyn_bookingalerts {
+		public global::msdyn_timeoffrequest msdyn_timeoffrequest_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_timeoffrequest>("msdyn_timeoffrequest_msdyn_bookingalerts", null);
 			}
@@ -1181,7 +1182,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorder_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_workorder msdyn_workorder_msdyn_bookingalerts {
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorder>("msdyn_workorder_msdyn_bookingalerts", null);
 			}
@@ -1191,7 +1192,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorderincident_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_workorderincident msdyn_workorderincident_msdyn_bookingalerts {
+		public DG.XrmContext.msdyn_workorderincident msdyn_workorderincident_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorderincident>("msdyn_workorderincident_msdyn_bookingalerts", null);
 			}
@@ -1201,7 +1202,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorderproduct_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_workorderproduct msdyn_workorderproduct_msdyn_bookingalerts {
+		public DG.XrmContext.msdyn_workorderproduct msdyn_workorderproduct_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorderproduct>("msdyn_workorderproduct_msdyn_bookingalerts", null);
 			}
@@ -1211,7 +1212,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorderservice_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_workorderservice msdyn_workorderservice_msdyn_bookingalerts {
+		public DG.XrmContext.msdyn_workorderservice msdyn_workorderservice_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorderservice>("msdyn_workorderservice_msdyn_bookingalerts", null);
 			}
@@ -1221,7 +1222,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorderservicetask_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.msdyn_workorderservicetask msdyn_workorderservicetask_msdyn_bookingalerts {
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorderservicetask>("msdyn_workorderservicetask_msdyn_bookingalerts", null);
 			}
@@ -1231,7 +1232,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("opportunity_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.Opportunity opportunity_msdyn_bookingalerts {
+		public DG.XrmContext.Services_XrmContext.Opportunity opportunity_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.Opportunity>("opportunity_msdyn_bookingalerts", null);
 			}
@@ -1241,7 +1242,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ovs_operation_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.ovs_operation ovs_operation_msdyn_bookingalerts {
+		public DG.Tools.XrmContext.ovs_operation ovs_operation_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.ovs_operation>("ovs_operation_msdyn_bookingalerts", null);
 			}
@@ -1261,7 +1262,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("quote_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.Quote quote_msdyn_bookingalerts {
+		public DG.XrmContext.Quote quote_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.Quote>("quote_msdyn_bookingalerts", null);
 			}
@@ -1271,7 +1272,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("salesorder_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.SalesOrder salesorder_msdyn_bookingalerts {
+		public DG.Some.Namespace.SalesOrder salesorder_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.SalesOrder>("salesorder_msdyn_bookingalerts", null);
 			}
@@ -1291,7 +1292,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ts_request_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.ts_request ts_request_msdyn_bookingalerts {
+		public DG.XrmContext.ts_request ts_request_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.ts_request>("ts_request_msdyn_bookingalerts", null);
 			}
@@ -1311,7 +1312,7 @@ namespace DRASALOR.Plugins {
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ts_teamplanningdata_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.ts_TeamPlanningData ts_teamplanningdata_msdyn_bookingalerts {
+		public DG.XrmContext.ts_TeamPlanningData ts_teamplanningdata_msdyn_bookingalerts {
 			get {
 				return base.GetRelatedEntity<DRASALOR.Plugins.ts_TeamPlanningData>("ts_teamplanningdata_msdyn_bookingalerts", null);
 			}

@@ -1,3 +1,4 @@
+using DG.XrmContext;
 #region Attributes
 
 #pragma warning disable CS1591
@@ -452,7 +453,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName("Status")]
-		public System.Nullable<DRASALOR.Plugins.msdyn_incidenttypeservicetaskState> statecode
+		public System.Nullable<DG.XrmContext.msdyn_incidenttypeservicetaskState> statecode
 		{
 			get
 			{
@@ -470,7 +471,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Status Reason")]
-		public System.Nullable<DRASALOR.Plugins.msdyn_incidenttypeservicetask_statuscode> statuscode
+		public System.Nullable<DG.XrmContext.msdyn_incidenttypeservicetask_statuscode> statuscode
 		{
 			get
 			{
@@ -492,7 +493,7 @@ namespace DRASALOR.Plugins
 		/// relationship requires changing the attribute and both string literals.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_msdyn_incidenttypeservicetask"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_msdyn_incidenttypeservicetask
+		public DG.XrmContext.BusinessUnit business_unit_msdyn_incidenttypeservicetask
 		{
 			get
 			{
@@ -561,7 +562,7 @@ namespace DRASALOR.Plugins
 		/// related rows that were explicitly loaded into the entity, not a query result.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeservicetask_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> msdyn_incidenttypeservicetask_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_incidenttypeservicetask_SyncErrors
 		{
 			get
 			{
@@ -578,7 +579,7 @@ namespace DRASALOR.Plugins
 		/// and the lookup separately can leave them pointing at different rows.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_incidenttype_msdyn_incidenttypeservicetask_IncidentType"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_incidenttype")]
-		public DRASALOR.Plugins.msdyn_incidenttype msdyn_msdyn_incidenttype_msdyn_incidenttypeservicetask_IncidentType
+		public global::msdyn_incidenttype msdyn_msdyn_incidenttype_msdyn_incidenttypeservicetask_IncidentType
 		{
 			get
 			{
@@ -594,7 +595,7 @@ namespace DRASALOR.Plugins
 		/// Follows the msdyn_tasktype lookup in the same way as msdyn_TaskType.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_tasktype")]
-		public DRASALOR.Plugins.msdyn_servicetasktype msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType
+		public DG.XrmContext.msdyn_servicetasktype msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType
 		{
 			get
 			{
@@ -610,7 +611,7 @@ namespace DRASALOR.Plugins
 		/// Follows ovs_questionnaire. This is separate from ovs_questionnaireenabled.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_incidenttypeservicetask_Questionnaire"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ovs_questionnaire")]
-		public DRASALOR.Plugins.ovs_Questionnaire ovs_incidenttypeservicetask_Questionnaire
+		public DG.XrmContext.ovs_Questionnaire ovs_incidenttypeservicetask_Questionnaire
 		{
 			get
 			{
@@ -623,7 +624,7 @@ namespace DRASALOR.Plugins
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_incidenttypeservicetask"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DRASALOR.Plugins.Team team_msdyn_incidenttypeservicetask
+		public DG.Tsis.XrmContext.Team team_msdyn_incidenttypeservicetask
 		{
 			get
 			{

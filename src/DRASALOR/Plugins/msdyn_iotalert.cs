@@ -7,7 +7,7 @@ namespace DRASALOR.Plugins
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_iotalert")]
 	[System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class msdyn_iotalert : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.msdyn_iotalertState, DRASALOR.Plugins.msdyn_iotalert_statuscode>
+	public class msdyn_iotalert : DG.XrmContext.ExtendedEntity<DG.XrmContext.msdyn_iotalertState, DG.XrmContext.msdyn_iotalert_statuscode>
 	{
 		
 		/// <summary>
@@ -606,7 +606,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_alerttype")]
 		[System.ComponentModel.DisplayName("Alert Type")]
-		public DRASALOR.Plugins.msdyn_iotalert_msdyn_alerttype? msdyn_alerttype
+		public DG.XrmContext.msdyn_iotalert_msdyn_alerttype? msdyn_alerttype
 		{
 			get
 			{
@@ -660,7 +660,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_suggestedpriority")]
 		[System.ComponentModel.DisplayName("Suggested Priority")]
-		public DRASALOR.Plugins.msdyn_suggestedpriority? msdyn_suggestedpriority
+		public global::msdyn_suggestedpriority? msdyn_suggestedpriority
 		{
 			get
 			{
@@ -712,7 +712,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName("Status")]
-		public DRASALOR.Plugins.msdyn_iotalertState? statecode
+		public DG.XrmContext.msdyn_iotalertState? statecode
 		{
 			get
 			{
@@ -734,7 +734,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Alert Status")]
-		public DRASALOR.Plugins.msdyn_iotalert_statuscode? statuscode
+		public DG.XrmContext.msdyn_iotalert_statuscode? statuscode
 		{
 			get
 			{
@@ -817,7 +817,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_msdyn_iotalert")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_msdyn_iotalert
+		public DG.XrmContext.BusinessUnit business_unit_msdyn_iotalert
 		{
 			get
 			{
@@ -907,7 +907,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_case")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incident_msdyn_iotalert_Case")]
-		public DRASALOR.Plugins.Incident msdyn_incident_msdyn_iotalert_Case
+		public DG.XrmContext.Incident msdyn_incident_msdyn_iotalert_Case
 		{
 			get
 			{
@@ -939,7 +939,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, msdyn_iotalert_SyncErrors
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotalert_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> msdyn_iotalert_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_iotalert_SyncErrors
 		{
 			get
 			{
@@ -955,7 +955,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, msdyn_iotalert_connections1
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotalert_connections1")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> msdyn_iotalert_connections1
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_iotalert_connections1
 		{
 			get
 			{
@@ -973,7 +973,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, msdyn_iotalert_connections2
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotalert_connections2")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> msdyn_iotalert_connections2
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_iotalert_connections2
 		{
 			get
 			{
@@ -992,7 +992,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_customerasset")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset")]
-		public DRASALOR.Plugins.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset
 		{
 			get
 			{
@@ -1009,7 +1009,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_suggestedincidenttype")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_incidenttype_msdyn_iotalert_IncidentType")]
-		public DRASALOR.Plugins.msdyn_incidenttype msdyn_msdyn_incidenttype_msdyn_iotalert_IncidentType
+		public global::msdyn_incidenttype msdyn_msdyn_incidenttype_msdyn_iotalert_IncidentType
 		{
 			get
 			{
@@ -1025,7 +1025,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, msdyn_msdyn_iotalert_incident_IoTAlert
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotalert_incident_IoTAlert")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Incident> msdyn_msdyn_iotalert_incident_IoTAlert
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> msdyn_msdyn_iotalert_incident_IoTAlert
 		{
 			get
 			{
@@ -1059,7 +1059,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, msdyn_msdyn_iotalert_msdyn_workorder_IoTAlert
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotalert_msdyn_workorder_IoTAlert")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorder> msdyn_msdyn_iotalert_msdyn_workorder_IoTAlert
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_msdyn_iotalert_msdyn_workorder_IoTAlert
 		{
 			get
 			{
@@ -1079,7 +1079,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_device")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotdevice_msdyn_iotalert_Device")]
-		public DRASALOR.Plugins.msdyn_iotdevice msdyn_msdyn_iotdevice_msdyn_iotalert_Device
+		public DG.XrmContext.msdyn_iotdevice msdyn_msdyn_iotdevice_msdyn_iotalert_Device
 		{
 			get
 			{
@@ -1113,7 +1113,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_workorder")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_workorder_msdyn_iotalert_Workorder")]
-		public DRASALOR.Plugins.msdyn_workorder msdyn_msdyn_workorder_msdyn_iotalert_Workorder
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_msdyn_workorder_msdyn_iotalert_Workorder
 		{
 			get
 			{
@@ -1130,7 +1130,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_iotalert")]
-		public DRASALOR.Plugins.Team team_msdyn_iotalert
+		public DG.Tsis.XrmContext.Team team_msdyn_iotalert
 		{
 			get
 			{

@@ -9,7 +9,7 @@ namespace DRASALOR.Plugins
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_iotdevicecommand")]
 	[System.Diagnostics.DebuggerDisplayAttribute("{DebuggerDisplay,nq}")]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class msdyn_iotdevicecommand : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.msdyn_iotdevicecommandState, DRASALOR.Plugins.msdyn_iotdevicecommand_statuscode>
+	public class msdyn_iotdevicecommand : DG.XrmContext.ExtendedEntity<DG.XrmContext.msdyn_iotdevicecommandState, DG.XrmContext.msdyn_iotdevicecommand_statuscode>
 	{
 		/// <summary>
 		/// Logical name used by both constructors, by the class attribute and by Retrieve. Changing
@@ -339,7 +339,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_commandstatus")]
 		[System.ComponentModel.DisplayName(@"Command Status")]
-		public DRASALOR.Plugins.msdyn_iotdevicecommand_msdyn_CommandStatus? msdyn_CommandStatus
+		public DG.XrmContext.msdyn_iotdevicecommand_msdyn_CommandStatus? msdyn_CommandStatus
 		{
 			// The option set is read as a nullable enum, so a record without a command status
 			// yields null rather than a default member.
@@ -497,7 +497,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName(@"Status")]
-		public DRASALOR.Plugins.msdyn_iotdevicecommandState? statecode
+		public DG.XrmContext.msdyn_iotdevicecommandState? statecode
 		{
 			get
 			{
@@ -516,7 +516,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName(@"Status Reason")]
-		public DRASALOR.Plugins.msdyn_iotdevicecommand_statuscode? statuscode
+		public DG.XrmContext.msdyn_iotdevicecommand_statuscode? statuscode
 		{
 			get
 			{
@@ -533,7 +533,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_msdyn_iotdevicecommand")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_msdyn_iotdevicecommand
+		public DG.XrmContext.BusinessUnit business_unit_msdyn_iotdevicecommand
 		{
 			get
 			{
@@ -637,7 +637,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_iotdevicecommand_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdevicecommand_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> msdyn_iotdevicecommand_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_iotdevicecommand_SyncErrors
 		{
 			get
 			{
@@ -653,7 +653,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_iotdevicecommand_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdevicecommand_connections1")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> msdyn_iotdevicecommand_connections1
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_iotdevicecommand_connections1
 		{
 			get
 			{
@@ -669,7 +669,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_iotdevicecommand_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdevicecommand_connections2")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> msdyn_iotdevicecommand_connections2
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_iotdevicecommand_connections2
 		{
 			get
 			{
@@ -686,7 +686,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_customerasset")]
-		public DRASALOR.Plugins.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset
 		{
 			get
 			{
@@ -720,7 +720,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_device")]
-		public DRASALOR.Plugins.msdyn_iotdevice msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device
+		public DG.XrmContext.msdyn_iotdevice msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device
 		{
 			get
 			{
@@ -736,7 +736,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_customerasset> msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Workspace.msdyn_customerasset> msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent
 		{
 			get
 			{
@@ -768,7 +768,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotdevice> msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotdevice> msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent
 		{
 			get
 			{
@@ -802,7 +802,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_iotdevicecommand")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DRASALOR.Plugins.Team team_msdyn_iotdevicecommand
+		public DG.Tsis.XrmContext.Team team_msdyn_iotdevicecommand
 		{
 			get
 			{

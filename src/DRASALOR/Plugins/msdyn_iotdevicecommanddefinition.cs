@@ -8,7 +8,7 @@ namespace DRASALOR.Plugins
 	[System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_iotdevicecommanddefinition")]
-	public partial class msdyn_iotdevicecommanddefinition : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.msdyn_iotdevicecommanddefinitionState, DRASALOR.Plugins.msdyn_iotdevicecommanddefinition_statuscode>
+	public partial class msdyn_iotdevicecommanddefinition : DG.XrmContext.ExtendedEntity<DG.XrmContext.msdyn_iotdevicecommanddefinitionState, DG.XrmContext.msdyn_iotdevicecommanddefinition_statuscode>
 	{
 		
 		/// <summary>
@@ -338,7 +338,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[System.ComponentModel.DisplayName("Status")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
-		public DRASALOR.Plugins.msdyn_iotdevicecommanddefinitionState? statecode
+		public DG.XrmContext.msdyn_iotdevicecommanddefinitionState? statecode
 		{
 			get
 			{
@@ -359,7 +359,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Status Reason")]
-		public DRASALOR.Plugins.msdyn_iotdevicecommanddefinition_statuscode? statuscode
+		public DG.XrmContext.msdyn_iotdevicecommanddefinition_statuscode? statuscode
 		{
 			get
 			{
@@ -380,7 +380,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_msdyn_iotdevicecommanddefinition")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_msdyn_iotdevicecommanddefinition
+		public DG.XrmContext.BusinessUnit business_unit_msdyn_iotdevicecommanddefinition
 		{
 			get
 			{
@@ -457,7 +457,7 @@ namespace DRASALOR.Plugins
 		/// Categories that can run this command; it is empty until the related records are loaded.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdevicecategorycommands")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotdevicecategory> msdyn_iotdevicecategorycommands
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotdevicecategory> msdyn_iotdevicecategorycommands
 		{
 			get
 			{
@@ -470,7 +470,7 @@ namespace DRASALOR.Plugins
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdevicecommanddefinition_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> msdyn_iotdevicecommanddefinition_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_iotdevicecommanddefinition_SyncErrors
 		{
 			get
 			{
@@ -521,7 +521,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_iotdevicecommanddefinition")]
-		public DRASALOR.Plugins.Team team_msdyn_iotdevicecommanddefinition
+		public DG.Tsis.XrmContext.Team team_msdyn_iotdevicecommanddefinition
 		{
 			get
 			{

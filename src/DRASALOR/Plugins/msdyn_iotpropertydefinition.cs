@@ -1,3 +1,4 @@
+using DG.XrmContext;
 namespace DRASALOR.Plugins
 {
 	
@@ -373,7 +374,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_type")]
 		[System.ComponentModel.DisplayName("Type")]
-		public System.Nullable<DRASALOR.Plugins.msdyn_iotpropertydefinition_msdyn_Type> msdyn_Type
+		public System.Nullable<DG.XrmContext.msdyn_iotpropertydefinition_msdyn_Type> msdyn_Type
 		{
 			get
 			{
@@ -450,7 +451,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName("Status")]
-		public System.Nullable<DRASALOR.Plugins.msdyn_iotpropertydefinitionState> statecode
+		public System.Nullable<DG.XrmContext.msdyn_iotpropertydefinitionState> statecode
 		{
 			get
 			{
@@ -469,7 +470,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Status Reason")]
-		public System.Nullable<DRASALOR.Plugins.msdyn_iotpropertydefinition_statuscode> statuscode
+		public System.Nullable<DG.XrmContext.msdyn_iotpropertydefinition_statuscode> statuscode
 		{
 			get
 			{
@@ -531,7 +532,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_msdyn_iotpropertydefinition")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_msdyn_iotpropertydefinition
+		public DG.XrmContext.BusinessUnit business_unit_msdyn_iotpropertydefinition
 		{
 			get
 			{
@@ -635,7 +636,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_iotpropertydefinition_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotpropertydefinition_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> msdyn_iotpropertydefinition_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_iotpropertydefinition_SyncErrors
 		{
 			get
 			{
@@ -651,7 +652,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_msdyn_iotpropertydefinition_msdyn_iotdeviceproperty_Property'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotpropertydefinition_msdyn_iotdeviceproperty_Property")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotdeviceproperty> msdyn_msdyn_iotpropertydefinition_msdyn_iotdeviceproperty_Property
+		public System.Collections.Generic.IEnumerable<global::msdyn_iotdeviceproperty> msdyn_msdyn_iotpropertydefinition_msdyn_iotdeviceproperty_Property
 		{
 			get
 			{
@@ -668,7 +669,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_iotpropertydefinition")]
-		public DRASALOR.Plugins.Team team_msdyn_iotpropertydefinition
+		public DG.Tsis.XrmContext.Team team_msdyn_iotpropertydefinition
 		{
 			get
 			{

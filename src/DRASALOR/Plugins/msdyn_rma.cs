@@ -4,6 +4,13 @@ using System.ComponentModel;
 using System.ComponentModel.DataAnnotations;
 using Microsoft.Xrm.Sdk;
 using DG.XrmContext;
+using CYDETEC.DRASALOR.Plugins;
+using DG.Tsis.XrmContext;
+using DG.XrmContext_QY_DEV;
+using DRASALOR.Context;
+using Generated;
+using Plugins;
+using Plugins.Generated;
 
 namespace DRASALOR.Plugins
 {

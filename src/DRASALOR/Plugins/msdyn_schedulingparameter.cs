@@ -296,7 +296,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_autoupdatebookingtravel")]
 		[System.ComponentModel.DisplayNameAttribute("Auto Update Booking Travel")]
-		public System.Nullable<DRASALOR.Plugins.msdyn_autoupdatebookingtraveltype> msdyn_AutoUpdateBookingTravel
+		public System.Nullable<DG.XrmContext.msdyn_autoupdatebookingtraveltype> msdyn_AutoUpdateBookingTravel
 		{
 			get
 			{
@@ -445,7 +445,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_defaultradiusunit")]
 		[System.ComponentModel.DisplayNameAttribute("Default Radius Unit")]
-		public System.Nullable<DRASALOR.Plugins.msdyn_distanceunit> msdyn_DefaultRadiusUnit
+		public System.Nullable<DG.XrmContext.msdyn_distanceunit> msdyn_DefaultRadiusUnit
 		{
 			get
 			{
@@ -501,7 +501,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_enableappointments")]
 		[System.ComponentModel.DisplayNameAttribute("Include Appointments")]
-		public System.Nullable<DRASALOR.Plugins.msdyn_enableappointmentsoption> msdyn_EnableAppointments
+		public System.Nullable<DG.XrmContext.msdyn_enableappointmentsoption> msdyn_EnableAppointments
 		{
 			get
 			{
@@ -535,7 +535,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_enableoutlookschedules")]
 		[System.ComponentModel.DisplayNameAttribute("Include Outlook Free/Busy in Search Resource Availability API")]
-		public System.Nullable<DRASALOR.Plugins.msdyn_enableappointmentsoption> msdyn_EnableOutlookSchedules
+		public System.Nullable<DG.XrmContext.msdyn_enableappointmentsoption> msdyn_EnableOutlookSchedules
 		{
 			get
 			{
@@ -701,7 +701,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayNameAttribute("Status")]
-		public System.Nullable<DRASALOR.Plugins.msdyn_schedulingparameterState> statecode
+		public System.Nullable<global::msdyn_schedulingparameterState> statecode
 		{
 			get
 			{
@@ -720,7 +720,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayNameAttribute("Status Reason")]
-		public System.Nullable<DRASALOR.Plugins.msdyn_schedulingparameter_statuscode> statuscode
+		public System.Nullable<global::msdyn_schedulingparameter_statuscode> statuscode
 		{
 			get
 			{
@@ -810,7 +810,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, msdyn_schedulingparameter_SyncErrors
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_schedulingparameter_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> msdyn_schedulingparameter_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_schedulingparameter_SyncErrors
 		{
 			get
 			{

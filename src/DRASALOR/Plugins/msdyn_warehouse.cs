@@ -9,7 +9,7 @@ namespace DRASALOR.Plugins
 	[System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_warehouse")]
-	public class msdyn_warehouse : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.msdyn_warehouseState, DRASALOR.Plugins.msdyn_warehouse_statuscode>
+	public class msdyn_warehouse : DG.XrmContext.ExtendedEntity<global::msdyn_warehouseState, global::msdyn_warehouse_statuscode>
 	{
 		
 		/// <summary>
@@ -372,7 +372,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName("Status")]
-		public DRASALOR.Plugins.msdyn_warehouseState? statecode
+		public global::msdyn_warehouseState? statecode
 		{
 			get
 			{
@@ -394,7 +394,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Status Reason")]
-		public DRASALOR.Plugins.msdyn_warehouse_statuscode? statuscode
+		public global::msdyn_warehouse_statuscode? statuscode
 		{
 			get
 			{
@@ -418,7 +418,7 @@ namespace DRASALOR.Plugins
 		/// N:1, 'business_unit_msdyn_warehouse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_msdyn_warehouse"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_msdyn_warehouse
+		public DG.XrmContext.BusinessUnit business_unit_msdyn_warehouse
 		{
 			get
 			{
@@ -501,7 +501,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_msdyn_warehouse_bookableresource_Warehouse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_warehouse_bookableresource_Warehouse")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BookableResource> msdyn_msdyn_warehouse_bookableresource_Warehouse
+		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.BookableResource> msdyn_msdyn_warehouse_bookableresource_Warehouse
 		{
 			get
 			{
@@ -521,7 +521,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_msdyn_warehouse_businessunit_Warehouse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_warehouse_businessunit_Warehouse")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BusinessUnit> msdyn_msdyn_warehouse_businessunit_Warehouse
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.BusinessUnit> msdyn_msdyn_warehouse_businessunit_Warehouse
 		{
 			get
 			{
@@ -539,7 +539,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_msdyn_warehouse_msdyn_fieldservicesetting_DefaultWarehouse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_warehouse_msdyn_fieldservicesetting_DefaultWarehouse")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_fieldservicesetting> msdyn_msdyn_warehouse_msdyn_fieldservicesetting_DefaultWarehouse
+		public System.Collections.Generic.IEnumerable<global::msdyn_fieldservicesetting> msdyn_msdyn_warehouse_msdyn_fieldservicesetting_DefaultWarehouse
 		{
 			get
 			{
@@ -555,7 +555,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_productinventory> msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_productinventory> msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse
 		{
 			get
 			{
@@ -571,7 +571,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_purchaseorder> msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_purchaseorder> msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse
 		{
 			get
 			{
@@ -587,7 +587,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_msdyn_warehouse_msdyn_purchaseorderproduct_AssociateToWarehouse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_warehouse_msdyn_purchaseorderproduct_AssociateToWarehouse")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_purchaseorderproduct> msdyn_msdyn_warehouse_msdyn_purchaseorderproduct_AssociateToWarehouse
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_purchaseorderproduct> msdyn_msdyn_warehouse_msdyn_purchaseorderproduct_AssociateToWarehouse
 		{
 			get
 			{
@@ -603,7 +603,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorderproduct> msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderproduct> msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse
 		{
 			get
 			{
@@ -619,7 +619,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_ActivityPointers'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_ActivityPointers")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityPointer> msdyn_warehouse_ActivityPointers
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> msdyn_warehouse_ActivityPointers
 		{
 			get
 			{
@@ -651,7 +651,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_Appointments'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_Appointments")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Appointment> msdyn_warehouse_Appointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> msdyn_warehouse_Appointments
 		{
 			get
 			{
@@ -683,7 +683,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_PhoneCalls'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_PhoneCalls")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.PhoneCall> msdyn_warehouse_PhoneCalls
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> msdyn_warehouse_PhoneCalls
 		{
 			get
 			{
@@ -699,7 +699,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_RecurringAppointmentMasters'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_RecurringAppointmentMasters")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.RecurringAppointmentMaster> msdyn_warehouse_RecurringAppointmentMasters
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> msdyn_warehouse_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -715,7 +715,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_ServiceAppointments'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_ServiceAppointments")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ServiceAppointment> msdyn_warehouse_ServiceAppointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> msdyn_warehouse_ServiceAppointments
 		{
 			get
 			{
@@ -731,7 +731,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> msdyn_warehouse_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_warehouse_SyncErrors
 		{
 			get
 			{
@@ -747,7 +747,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_Tasks'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_Tasks")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Task> msdyn_warehouse_Tasks
+		public System.Collections.Generic.IEnumerable<global::Plugins.Generated.Task> msdyn_warehouse_Tasks
 		{
 			get
 			{
@@ -763,7 +763,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_connections1")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> msdyn_warehouse_connections1
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_warehouse_connections1
 		{
 			get
 			{
@@ -781,7 +781,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_connections2")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> msdyn_warehouse_connections2
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_warehouse_connections2
 		{
 			get
 			{
@@ -813,7 +813,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_msfp_alerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_msfp_alerts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msfp_alert> msdyn_warehouse_msfp_alerts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> msdyn_warehouse_msfp_alerts
 		{
 			get
 			{
@@ -829,7 +829,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_ts_enforcementactions'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_ts_enforcementactions")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_enforcementaction> msdyn_warehouse_ts_enforcementactions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> msdyn_warehouse_ts_enforcementactions
 		{
 			get
 			{
@@ -845,7 +845,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_ts_incidentnotifications'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_incidentnotification> msdyn_warehouse_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_warehouse_ts_incidentnotifications
 		{
 			get
 			{
@@ -861,7 +861,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_ts_incidentupdates'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_ts_incidentupdates")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_incidentupdate> msdyn_warehouse_ts_incidentupdates
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> msdyn_warehouse_ts_incidentupdates
 		{
 			get
 			{
@@ -877,7 +877,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_ts_interviews'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_interview> msdyn_warehouse_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_warehouse_ts_interviews
 		{
 			get
 			{
@@ -893,7 +893,7 @@ namespace DRASALOR.Plugins
 		/// N:1, 'team_msdyn_warehouse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_warehouse"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DRASALOR.Plugins.Team team_msdyn_warehouse
+		public DG.Tsis.XrmContext.Team team_msdyn_warehouse
 		{
 			get
 			{

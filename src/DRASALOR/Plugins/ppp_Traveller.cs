@@ -1991,7 +1991,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ppp_traveller")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ppp_traveller
+		public DG.XrmContext.BusinessUnit business_unit_ppp_traveller
 		{
 			get
 			{
@@ -2079,7 +2079,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_aircarrier")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_AirCarrier_ovs_AirCarrier")]
-		public DRASALOR.Plugins.ovs_AirCarrier ppp_Traveller_AirCarrier_ovs_AirCarrier
+		public global::ovs_AirCarrier ppp_Traveller_AirCarrier_ovs_AirCarrier
 		{
 			get
 			{
@@ -2135,7 +2135,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_flightconnection1")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection1")]
-		public DRASALOR.Plugins.ovs_Facility ppp_Traveller_FlightConnection1
+		public DG.XrmContext.ovs_Facility ppp_Traveller_FlightConnection1
 		{
 			get
 			{
@@ -2154,7 +2154,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_flightconnection10")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection10")]
-		public DRASALOR.Plugins.ovs_Facility ppp_Traveller_FlightConnection10
+		public DG.XrmContext.ovs_Facility ppp_Traveller_FlightConnection10
 		{
 			get
 			{
@@ -2171,7 +2171,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_flightconnection2")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection2")]
-		public DRASALOR.Plugins.ovs_Facility ppp_Traveller_FlightConnection2
+		public DG.XrmContext.ovs_Facility ppp_Traveller_FlightConnection2
 		{
 			get
 			{
@@ -2188,7 +2188,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_flightconnection3")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection3")]
-		public DRASALOR.Plugins.ovs_Facility ppp_Traveller_FlightConnection3
+		public DG.XrmContext.ovs_Facility ppp_Traveller_FlightConnection3
 		{
 			get
 			{
@@ -2205,7 +2205,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_flightconnection4")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection4")]
-		public DRASALOR.Plugins.ovs_Facility ppp_Traveller_FlightConnection4
+		public DG.XrmContext.ovs_Facility ppp_Traveller_FlightConnection4
 		{
 			get
 			{
@@ -2222,7 +2222,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_flightconnection5")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection5")]
-		public DRASALOR.Plugins.ovs_Facility ppp_Traveller_FlightConnection5
+		public DG.XrmContext.ovs_Facility ppp_Traveller_FlightConnection5
 		{
 			get
 			{
@@ -2239,7 +2239,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_flightconnection6")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection6")]
-		public DRASALOR.Plugins.ovs_Facility ppp_Traveller_FlightConnection6
+		public DG.XrmContext.ovs_Facility ppp_Traveller_FlightConnection6
 		{
 			get
 			{
@@ -2256,7 +2256,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_flightconnection7")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection7")]
-		public DRASALOR.Plugins.ovs_Facility ppp_Traveller_FlightConnection7
+		public DG.XrmContext.ovs_Facility ppp_Traveller_FlightConnection7
 		{
 			get
 			{
@@ -2273,7 +2273,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_flightconnection8")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection8")]
-		public DRASALOR.Plugins.ovs_Facility ppp_Traveller_FlightConnection8
+		public DG.XrmContext.ovs_Facility ppp_Traveller_FlightConnection8
 		{
 			get
 			{
@@ -2290,7 +2290,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_flightconnection9")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightConnection9")]
-		public DRASALOR.Plugins.ovs_Facility ppp_Traveller_FlightConnection9
+		public DG.XrmContext.ovs_Facility ppp_Traveller_FlightConnection9
 		{
 			get
 			{
@@ -2307,7 +2307,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_flightdestination")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightDestination_ovs_Facili")]
-		public DRASALOR.Plugins.ovs_Facility ppp_Traveller_FlightDestination_ovs_Facili
+		public DG.XrmContext.ovs_Facility ppp_Traveller_FlightDestination_ovs_Facili
 		{
 			get
 			{
@@ -2326,7 +2326,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ppp_flightorigin")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_Traveller_FlightOrigin_ovs_Facility")]
-		public DRASALOR.Plugins.ovs_Facility ppp_Traveller_FlightOrigin_ovs_Facility
+		public DG.XrmContext.ovs_Facility ppp_Traveller_FlightOrigin_ovs_Facility
 		{
 			get
 			{
@@ -2342,7 +2342,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_ActivityPointers'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_ActivityPointers")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityPointer> ppp_traveller_ActivityPointers
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> ppp_traveller_ActivityPointers
 		{
 			get
 			{
@@ -2377,7 +2377,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_Appointments'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_Appointments")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Appointment> ppp_traveller_Appointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> ppp_traveller_Appointments
 		{
 			get
 			{
@@ -2409,7 +2409,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_PhoneCalls'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_PhoneCalls")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.PhoneCall> ppp_traveller_PhoneCalls
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> ppp_traveller_PhoneCalls
 		{
 			get
 			{
@@ -2425,7 +2425,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_RecurringAppointmentMasters'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_RecurringAppointmentMasters")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.RecurringAppointmentMaster> ppp_traveller_RecurringAppointmentMasters
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> ppp_traveller_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -2441,7 +2441,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_ServiceAppointments'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_ServiceAppointments")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ServiceAppointment> ppp_traveller_ServiceAppointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> ppp_traveller_ServiceAppointments
 		{
 			get
 			{
@@ -2457,7 +2457,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ppp_traveller_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ppp_traveller_SyncErrors
 		{
 			get
 			{
@@ -2473,7 +2473,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_Tasks'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_Tasks")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Task> ppp_traveller_Tasks
+		public System.Collections.Generic.IEnumerable<global::Plugins.Generated.Task> ppp_traveller_Tasks
 		{
 			get
 			{
@@ -2505,7 +2505,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_msfp_alerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_msfp_alerts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msfp_alert> ppp_traveller_msfp_alerts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> ppp_traveller_msfp_alerts
 		{
 			get
 			{
@@ -2521,7 +2521,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_ts_enforcementactions'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_ts_enforcementactions")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_enforcementaction> ppp_traveller_ts_enforcementactions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> ppp_traveller_ts_enforcementactions
 		{
 			get
 			{
@@ -2538,7 +2538,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_ts_incidentnotifications'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_incidentnotification> ppp_traveller_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> ppp_traveller_ts_incidentnotifications
 		{
 			get
 			{
@@ -2554,7 +2554,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_ts_incidentupdates'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_ts_incidentupdates")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_incidentupdate> ppp_traveller_ts_incidentupdates
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> ppp_traveller_ts_incidentupdates
 		{
 			get
 			{
@@ -2570,7 +2570,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_ts_interviews'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_interview> ppp_traveller_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> ppp_traveller_ts_interviews
 		{
 			get
 			{
@@ -2587,7 +2587,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ppp_traveller")]
-		public DRASALOR.Plugins.Team team_ppp_traveller
+		public DG.Tsis.XrmContext.Team team_ppp_traveller
 		{
 			get
 			{

@@ -491,7 +491,7 @@ namespace DRASALOR.Plugins
 		/// N:1, 'business_unit_tc_country'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_tc_country"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_tc_country
+		public DG.XrmContext.BusinessUnit business_unit_tc_country
 		{
 			get
 			{
@@ -577,7 +577,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ovs_Facility_ovs_Countryid_tc_Country'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_Facility_ovs_Countryid_tc_Country")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ovs_Facility> ovs_Facility_ovs_Countryid_tc_Country
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_Facility> ovs_Facility_ovs_Countryid_tc_Country
 		{
 			get
 			{
@@ -632,7 +632,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'tc_Province_Country'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("tc_Province_Country")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.tc_Province> tc_Province_Country
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.tc_Province> tc_Province_Country
 		{
 			get
 			{
@@ -648,7 +648,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'tc_country_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("tc_country_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> tc_country_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> tc_country_SyncErrors
 		{
 			get
 			{
@@ -664,7 +664,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'tc_country_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("tc_country_connections1")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> tc_country_connections1
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> tc_country_connections1
 		{
 			get
 			{
@@ -682,7 +682,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'tc_country_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("tc_country_connections2")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> tc_country_connections2
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> tc_country_connections2
 		{
 			get
 			{
@@ -698,7 +698,7 @@ namespace DRASALOR.Plugins
 		/// N:1, 'team_tc_country'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_tc_country"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DRASALOR.Plugins.Team team_tc_country
+		public DG.Tsis.XrmContext.Team team_tc_country
 		{
 			get
 			{
@@ -730,7 +730,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_Incident_Country_tc_Country'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Incident_Country_tc_Country")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Incident> ts_Incident_Country_tc_Country
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> ts_Incident_Country_tc_Country
 		{
 			get
 			{
@@ -746,7 +746,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_msdyn_FunctionalLocation_Country_tc_Count'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_msdyn_FunctionalLocation_Country_tc_Count")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_FunctionalLocation> ts_msdyn_FunctionalLocation_Country_tc_Count
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation> ts_msdyn_FunctionalLocation_Country_tc_Count
 		{
 			get
 			{
@@ -764,7 +764,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_msdyn_workorder_Country_tc_Country'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_msdyn_workorder_Country_tc_Country")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorder> ts_msdyn_workorder_Country_tc_Country
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_msdyn_workorder_Country_tc_Country
 		{
 			get
 			{
@@ -780,7 +780,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_ovs_AirCarrier_Country_tc_Country'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_AirCarrier_Country_tc_Country")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ovs_AirCarrier> ts_ovs_AirCarrier_Country_tc_Country
+		public System.Collections.Generic.IEnumerable<global::ovs_AirCarrier> ts_ovs_AirCarrier_Country_tc_Country
 		{
 			get
 			{
@@ -796,7 +796,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_tc_country_ts_workordercreationwizard'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_tc_country_ts_workordercreationwizard")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_workordercreationwizard> ts_tc_country_ts_workordercreationwizard
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_workordercreationwizard> ts_tc_country_ts_workordercreationwizard
 		{
 			get
 			{

@@ -342,7 +342,7 @@ namespace DRASALOR.Plugins
 		/// N:1, 'business_unit_tc_tcfiscalperiod'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_tc_tcfiscalperiod"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_tc_tcfiscalperiod
+		public DG.XrmContext.BusinessUnit business_unit_tc_tcfiscalperiod
 		{
 			get
 			{
@@ -428,7 +428,7 @@ namespace DRASALOR.Plugins
 		/// N:1, 'tc_TCFiscalPeriod_TCFiscalQuarter'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("tc_TCFiscalPeriod_TCFiscalQuarter"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("tc_tcfiscalquarterid")]
-		public DRASALOR.Plugins.tc_TCFiscalQuarter tc_TCFiscalPeriod_TCFiscalQuarter
+		public DG.XrmContext.tc_TCFiscalQuarter tc_TCFiscalPeriod_TCFiscalQuarter
 		{
 			get
 			{
@@ -465,7 +465,7 @@ namespace DRASALOR.Plugins
 		/// N:1, 'tc_TCFiscalPeriod_TCMonth'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("tc_TCFiscalPeriod_TCMonth"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("tc_tcmonthid")]
-		public DRASALOR.Plugins.tc_TCMonth tc_TCFiscalPeriod_TCMonth
+		public DG.XrmContext.tc_TCMonth tc_TCFiscalPeriod_TCMonth
 		{
 			get
 			{
@@ -483,7 +483,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'tc_tcfiscalperiod_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("tc_tcfiscalperiod_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> tc_tcfiscalperiod_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> tc_tcfiscalperiod_SyncErrors
 		{
 			get
 			{
@@ -502,7 +502,7 @@ namespace DRASALOR.Plugins
 		/// N:1, 'team_tc_tcfiscalperiod'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_tc_tcfiscalperiod"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DRASALOR.Plugins.Team team_tc_tcfiscalperiod
+		public DG.Tsis.XrmContext.Team team_tc_tcfiscalperiod
 		{
 			get
 			{

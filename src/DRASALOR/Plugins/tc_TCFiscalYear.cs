@@ -1,3 +1,8 @@
+using DG.CrmSchema;
+using DG.Tsis.XrmContext;
+using DG.XrmContext;
+using DG.XrmContext_QY_DEV;
+using DG.XrmFramework.BusinessDomain.ServiceContext;
 #pragma warning disable CS1591
 
 namespace DRASALOR.Plugins

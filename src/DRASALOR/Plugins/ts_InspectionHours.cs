@@ -10,6 +10,9 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
+using DG.Tsis.XrmContext;
+using DG.XrmContext;
+using DRASALOR.Plugins.Entities;
 
 namespace DRASALOR.Plugins
 {
@@ -19,7 +22,7 @@ namespace DRASALOR.Plugins
     /// </summary>
     [DebuggerDisplay("{DebuggerDisplay,nq}")]
     [DataContract, EntityLogicalName("ts_inspectionhours")]
-    public class ts_InspectionHours : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.Schema.OptionSets.ts_InspectionHoursState, DRASALOR.Plugins.Schema.OptionSets.ts_InspectionHours_statuscode>
+    public class ts_InspectionHours : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.ts_InspectionHoursState, DRASALOR.Plugins.ts_InspectionHours_statuscode>
     {
         
         /// <summary>
@@ -657,7 +660,7 @@ namespace DRASALOR.Plugins
         /// must match the second. A status reason is only valid together with its matching state.
         /// </summary>
         [AttributeLogicalName("statecode"), DisplayName(@"Status")]
-        public DRASALOR.Plugins.Schema.OptionSets.ts_InspectionHoursState? statecode
+        public DRASALOR.Plugins.ts_InspectionHoursState? statecode
         {
 			get
 			{
@@ -673,7 +676,7 @@ namespace DRASALOR.Plugins
         #region 'statuscode'
 
         [AttributeLogicalName("statuscode"), DisplayName(@"Status Reason")]
-        public DRASALOR.Plugins.Schema.OptionSets.ts_InspectionHours_statuscode? statuscode
+        public DRASALOR.Plugins.ts_InspectionHours_statuscode? statuscode
         {
 			get
 			{

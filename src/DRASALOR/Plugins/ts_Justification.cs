@@ -401,7 +401,7 @@ namespace DRASALOR.Plugins
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_justification")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		[System.Diagnostics.DebuggerNonUserCode()]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ts_justification
+		public DG.XrmContext.BusinessUnit business_unit_ts_justification
 		{
 			get
 			{
@@ -476,7 +476,7 @@ namespace DRASALOR.Plugins
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_justification")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		[System.Diagnostics.DebuggerNonUserCode()]
-		public DRASALOR.Plugins.Team team_ts_justification
+		public DG.Tsis.XrmContext.Team team_ts_justification
 		{
 			get
 			{
@@ -517,7 +517,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_justification_SyncErrors")]
 		[System.Diagnostics.DebuggerNonUserCode()]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_justification_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_justification_SyncErrors
 		{
 			get
 			{
@@ -535,7 +535,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_justification_msdyn_workorder_ScheduledQuarterJustification")]
 		[System.Diagnostics.DebuggerNonUserCode()]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorder> ts_ts_justification_msdyn_workorder_ScheduledQuarterJustification
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_ts_justification_msdyn_workorder_ScheduledQuarterJustification
 		{
 			get
 			{

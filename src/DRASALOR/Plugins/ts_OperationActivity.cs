@@ -539,7 +539,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_operationactivity")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ts_operationactivity
+		public DG.XrmContext.BusinessUnit business_unit_ts_operationactivity
 		{
 			get
 			{
@@ -609,7 +609,7 @@ namespace DRASALOR.Plugins
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_operationactivity")]
-		public DRASALOR.Plugins.Team team_ts_operationactivity
+		public DG.Tsis.XrmContext.Team team_ts_operationactivity
 		{
 			get
 			{
@@ -626,7 +626,7 @@ namespace DRASALOR.Plugins
 		/// SyncError record.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_operationactivity_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_operationactivity_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_operationactivity_SyncErrors
 		{
 			get
 			{
@@ -640,7 +640,7 @@ namespace DRASALOR.Plugins
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_activity")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_Activity_msdyn_incid")]
-		public DRASALOR.Plugins.msdyn_incidenttype ts_ts_operationactivity_Activity_msdyn_incid
+		public global::msdyn_incidenttype ts_ts_operationactivity_Activity_msdyn_incid
 		{
 			get
 			{
@@ -654,7 +654,7 @@ namespace DRASALOR.Plugins
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_duedate")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_DueDate_tc_tcfiscalq")]
-		public DRASALOR.Plugins.tc_TCFiscalQuarter ts_ts_operationactivity_DueDate_tc_tcfiscalq
+		public DG.XrmContext.tc_TCFiscalQuarter ts_ts_operationactivity_DueDate_tc_tcfiscalq
 		{
 			get
 			{
@@ -672,7 +672,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_lastcompletedwo")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_LastCompletedWO_tc_t")]
-		public DRASALOR.Plugins.tc_TCFiscalQuarter ts_ts_operationactivity_LastCompletedWO_tc_t
+		public DG.XrmContext.tc_TCFiscalQuarter ts_ts_operationactivity_LastCompletedWO_tc_t
 		{
 			get
 			{
@@ -686,7 +686,7 @@ namespace DRASALOR.Plugins
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_nextplannedwo")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_NextPlannedWO_tc_tcf")]
-		public DRASALOR.Plugins.tc_TCFiscalQuarter ts_ts_operationactivity_NextPlannedWO_tc_tcf
+		public DG.XrmContext.tc_TCFiscalQuarter ts_ts_operationactivity_NextPlannedWO_tc_tcf
 		{
 			get
 			{
@@ -700,7 +700,7 @@ namespace DRASALOR.Plugins
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_operationtype")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_OperationType_ovs_op")]
-		public DRASALOR.Plugins.ovs_operationtype ts_ts_operationactivity_OperationType_ovs_op
+		public DG.XrmContext.ovs_operationtype ts_ts_operationactivity_OperationType_ovs_op
 		{
 			get
 			{
@@ -714,7 +714,7 @@ namespace DRASALOR.Plugins
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_operation")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_Operation_ovs_operat")]
-		public DRASALOR.Plugins.ovs_operation ts_ts_operationactivity_Operation_ovs_operat
+		public DG.Tools.XrmContext.ovs_operation ts_ts_operationactivity_Operation_ovs_operat
 		{
 			get
 			{
@@ -742,7 +742,7 @@ namespace DRASALOR.Plugins
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_site")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_Site_msdyn_functiona")]
-		public DRASALOR.Plugins.msdyn_FunctionalLocation ts_ts_operationactivity_Site_msdyn_functiona
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_ts_operationactivity_Site_msdyn_functiona
 		{
 			get
 			{

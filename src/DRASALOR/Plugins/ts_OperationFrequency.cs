@@ -431,7 +431,7 @@ namespace DRASALOR.Plugins
 	#region Relationships
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("business_unit_ts_operationfrequency"), Microsoft.Xrm.Sdk.AttributeLogicalName("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ts_operationfrequency
+		public DG.XrmContext.BusinessUnit business_unit_ts_operationfrequency
 		{
 			get
 			{
@@ -499,7 +499,7 @@ namespace DRASALOR.Plugins
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("team_ts_operationfrequency"), Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
-		public DRASALOR.Plugins.Team team_ts_operationfrequency
+		public DG.Tsis.XrmContext.Team team_ts_operationfrequency
 		{
 			get
 			{
@@ -513,7 +513,7 @@ namespace DRASALOR.Plugins
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_operationfrequency_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_operationfrequency_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_operationfrequency_SyncErrors
 		{
 			get
 			{
@@ -528,7 +528,7 @@ namespace DRASALOR.Plugins
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_operationfrequency_ovs_operation_operationfrequency")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ovs_operation> ts_operationfrequency_ovs_operation_operationfrequency
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_operationfrequency_ovs_operation_operationfrequency
 		{
 			get
 			{
@@ -543,7 +543,7 @@ namespace DRASALOR.Plugins
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ts_riskcategory_OperationFrequency_ts_ope")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_RiskCategory> ts_ts_riskcategory_OperationFrequency_ts_ope
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_RiskCategory> ts_ts_riskcategory_OperationFrequency_ts_ope
 		{
 			get
 			{

@@ -943,7 +943,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_planningdata")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ts_planningdata
+		public DG.XrmContext.BusinessUnit business_unit_ts_planningdata
 		{
 			get
 			{
@@ -1031,7 +1031,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_planningdata")]
-		public DRASALOR.Plugins.Team team_ts_planningdata
+		public DG.Tsis.XrmContext.Team team_ts_planningdata
 		{
 			get
 			{
@@ -1047,7 +1047,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, <br />
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_planningdata_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_planningdata_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_planningdata_SyncErrors
 		{
 			// Rows come only from a query that requested this one-to-many relationship, so an
 			// empty or null result does not prove that no sync errors exist.
@@ -1083,7 +1083,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_activitytype")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_planningdata_ActivityType_msdyn_incide")]
-		public DRASALOR.Plugins.msdyn_incidenttype ts_ts_planningdata_ActivityType_msdyn_incide
+		public global::msdyn_incidenttype ts_ts_planningdata_ActivityType_msdyn_incide
 		{
 			get
 			{
@@ -1134,7 +1134,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_operationtype")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_planningdata_OperationType_ovs_operati")]
-		public DRASALOR.Plugins.ovs_operationtype ts_ts_planningdata_OperationType_ovs_operati
+		public DG.XrmContext.ovs_operationtype ts_ts_planningdata_OperationType_ovs_operati
 		{
 			get
 			{
@@ -1151,7 +1151,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_operation")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_planningdata_Operation_ovs_operation")]
-		public DRASALOR.Plugins.ovs_operation ts_ts_planningdata_Operation_ovs_operation
+		public DG.Tools.XrmContext.ovs_operation ts_ts_planningdata_Operation_ovs_operation
 		{
 			get
 			{
@@ -1168,7 +1168,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_site")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_planningdata_Site_msdyn_functionalloca")]
-		public DRASALOR.Plugins.msdyn_FunctionalLocation ts_ts_planningdata_Site_msdyn_functionalloca
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_ts_planningdata_Site_msdyn_functionalloca
 		{
 			get
 			{
@@ -1202,7 +1202,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_teamplanningdata")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_planningdata_TeamPlanningData_ts_teamp")]
-		public DRASALOR.Plugins.ts_TeamPlanningData ts_ts_planningdata_TeamPlanningData_ts_teamp
+		public DG.XrmContext.ts_TeamPlanningData ts_ts_planningdata_TeamPlanningData_ts_teamp
 		{
 			get
 			{
@@ -1219,7 +1219,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_team")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_planningdata_Team_team")]
-		public DRASALOR.Plugins.Team ts_ts_planningdata_Team_team
+		public DG.Tsis.XrmContext.Team ts_ts_planningdata_Team_team
 		{
 			get
 			{
@@ -1235,7 +1235,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, <br />
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_workorder_planningdata")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorder> ts_workorder_planningdata
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_workorder_planningdata
 		{
 			get
 			{

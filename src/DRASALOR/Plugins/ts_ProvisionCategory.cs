@@ -178,7 +178,7 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     /// </summary>
     [Microsoft.Xrm.Sdk.AttributeLogicalName("owningbusinessunit")]
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("business_unit_ts_provisioncategory")]
-    public DRASALOR.Plugins.BusinessUnit business_unit_ts_provisioncategory
+    public DG.XrmContext.BusinessUnit business_unit_ts_provisioncategory
     {
         // The null argument means no relationship role is given. The same pattern is used for
         // every relationship property in this class.
@@ -228,7 +228,7 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     /// </summary>
     [Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("team_ts_provisioncategory")]
-    public DRASALOR.Plugins.Team team_ts_provisioncategory
+    public DG.Tsis.XrmContext.Team team_ts_provisioncategory
     {
         get => this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_provisioncategory", null);
         set => this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_provisioncategory", null, value);
@@ -239,7 +239,7 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     /// the property name and the element type differ.
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ProvisionCategory_ts_ProvisionCategory")]
-    public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.qm_rclegislation> ts_ProvisionCategory_ts_ProvisionCategory
+    public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.qm_rclegislation> ts_ProvisionCategory_ts_ProvisionCategory
     {
         get => this.GetRelatedEntities<DRASALOR.Plugins.qm_rclegislation>("ts_ProvisionCategory_ts_ProvisionCategory", null);
         set => this.SetRelatedEntities<DRASALOR.Plugins.qm_rclegislation>("ts_ProvisionCategory_ts_ProvisionCategory", null, value);
@@ -250,7 +250,7 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     /// ending.
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ovs_Finding_ts_ProvisionCategory_ts_Provi")]
-    public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ovs_Finding> ts_ovs_Finding_ts_ProvisionCategory_ts_Provi
+    public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_ovs_Finding_ts_ProvisionCategory_ts_Provi
     {
         get => this.GetRelatedEntities<DRASALOR.Plugins.ovs_Finding>("ts_ovs_Finding_ts_ProvisionCategory_ts_Provi", null);
         set => this.SetRelatedEntities<DRASALOR.Plugins.ovs_Finding>("ts_ovs_Finding_ts_ProvisionCategory_ts_Provi", null, value);
@@ -261,7 +261,7 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     /// instance.
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_provisioncategory_SyncErrors")]
-    public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_provisioncategory_SyncErrors
+    public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_provisioncategory_SyncErrors
     {
         get => this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_provisioncategory_SyncErrors", null);
         set => this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_provisioncategory_SyncErrors", null, value);

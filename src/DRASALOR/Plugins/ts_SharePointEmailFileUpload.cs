@@ -1,3 +1,5 @@
+using DG.Tsis.XrmContext;
+using DG.XrmContext;
 namespace DRASALOR.Plugins {
     
     
@@ -425,7 +427,7 @@ namespace DRASALOR.Plugins {
         /// 1:N, 'ts_sharepointemailfileupload_SyncErrors'
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_sharepointemailfileupload_SyncErrors")]
-        public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_sharepointemailfileupload_SyncErrors {
+        public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_sharepointemailfileupload_SyncErrors {
             // Returns the related sync errors only when they were loaded with the entity. An empty
             // or null result does not prove none exist.
             get {

@@ -470,7 +470,7 @@ namespace DRASALOR.Plugins
 		/// N:1, business_unit_ts_sharepointfile
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_sharepointfile"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ts_sharepointfile
+		public DG.XrmContext.BusinessUnit business_unit_ts_sharepointfile
 		{
 			// This property and OwningBusinessUnit are bound to the same "owningbusinessunit"
 			// attribute. OwningBusinessUnit can only be read, while this property can also attach
@@ -553,7 +553,7 @@ namespace DRASALOR.Plugins
 		/// N:1, team_ts_sharepointfile
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_sharepointfile"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DRASALOR.Plugins.Team team_ts_sharepointfile
+		public DG.Tsis.XrmContext.Team team_ts_sharepointfile
 		{
 			get
 			{
@@ -569,7 +569,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_sharepointfile_SyncErrors
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_sharepointfile_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_sharepointfile_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_sharepointfile_SyncErrors
 		{
 			get
 			{
@@ -585,7 +585,7 @@ namespace DRASALOR.Plugins
 		/// N:1, ts_ts_sharepointfile_SharePointFileGroup_ts_
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_sharepointfile_SharePointFileGroup_ts_"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_sharepointfilegroup")]
-		public DRASALOR.Plugins.ts_sharepointfilegroup ts_ts_sharepointfile_SharePointFileGroup_ts_
+		public global::ts_sharepointfilegroup ts_ts_sharepointfile_SharePointFileGroup_ts_
 		{
 			get
 			{

@@ -342,7 +342,7 @@ namespace DRASALOR.Plugins
 		/// business_unit_ts_actionfinding
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_actionfinding"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ts_actionfinding
+		public DG.XrmContext.BusinessUnit business_unit_ts_actionfinding
 		{
 			get
 			{
@@ -425,7 +425,7 @@ namespace DRASALOR.Plugins
 		/// N:1, Owning Team
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_actionfinding"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DRASALOR.Plugins.Team team_ts_actionfinding
+		public DG.Tsis.XrmContext.Team team_ts_actionfinding
 		{
 			get
 			{
@@ -441,7 +441,7 @@ namespace DRASALOR.Plugins
 		/// N:1, ts_ActionFinding_ovs_Finding_ovs_Finding
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ActionFinding_ovs_Finding_ovs_Finding"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_ovs_finding")]
-		public DRASALOR.Plugins.ovs_Finding ts_ActionFinding_ovs_Finding_ovs_Finding
+		public Ovs.ovs_Finding ts_ActionFinding_ovs_Finding_ovs_Finding
 		{
 			get
 			{
@@ -473,7 +473,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_actionfinding_SyncErrors
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_actionfinding_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_actionfinding_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_actionfinding_SyncErrors
 		{
 			get
 			{

@@ -261,7 +261,7 @@ namespace DRASALOR.Plugins
 
         /// <summary>N:1, 'business_unit_ts_canceledinspectionjustification'</summary>
         [Microsoft.Xrm.Sdk.AttributeLogicalName("owningbusinessunit"), Microsoft.Xrm.Sdk.RelationshipSchemaName("business_unit_ts_canceledinspectionjustification")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ts_canceledinspectionjustification
+		public DG.XrmContext.BusinessUnit business_unit_ts_canceledinspectionjustification
 		{
 			// Related entities are only populated when the query or context loads them explicitly,
 			// so a null here does not mean no owning business unit exists.
@@ -303,7 +303,7 @@ namespace DRASALOR.Plugins
 
 		/// <summary>N:1, 'team_ts_canceledinspectionjustification'</summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam"), Microsoft.Xrm.Sdk.RelationshipSchemaName("team_ts_canceledinspectionjustification")]
-		public DRASALOR.Plugins.Team team_ts_canceledinspectionjustification
+		public DG.Tsis.XrmContext.Team team_ts_canceledinspectionjustification
 		{
 			get { return GetRelatedEntity<Team>("team_ts_canceledinspectionjustification", null); }
 			set { SetRelatedEntity<Team>("team_ts_canceledinspectionjustification", null, value); }
@@ -311,7 +311,7 @@ namespace DRASALOR.Plugins
 
 		/// <summary>1:N, 'ts_canceledinspectionjustification_SyncErrors'</summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_canceledinspectionjustification_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_canceledinspectionjustification_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_canceledinspectionjustification_SyncErrors
 		{
 			// This enumerates only what has been attached or loaded on this instance, so an empty
 			// or null result can still mean sync errors exist on the server.
@@ -321,7 +321,7 @@ namespace DRASALOR.Plugins
 
 		/// <summary>1:N, 'ts_msdyn_workorder_canceledinspectionjustifi'</summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_workorder_canceledinspectionjustifi")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorder> ts_msdyn_workorder_canceledinspectionjustifi
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_msdyn_workorder_canceledinspectionjustifi
 		{
 			// This lists the work orders that refer to this justification through their lookup,
 			// and like the other collections it is empty unless the relationship was loaded.

@@ -345,7 +345,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_discretionaryfactoroption"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ts_discretionaryfactoroption
+		public DG.XrmContext.BusinessUnit business_unit_ts_discretionaryfactoroption
 		{
 			// The N:1 navigation properties pass a null role because each relationship here is
 			// between different tables. The attribute named on each one must stay the lookup the
@@ -403,7 +403,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_discretionaryfactoroption"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DRASALOR.Plugins.Team team_ts_discretionaryfactoroption
+		public DG.Tsis.XrmContext.Team team_ts_discretionaryfactoroption
 		{
 			get => GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_discretionaryfactoroption", null);
 			set => SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_discretionaryfactoroption", null, value);
@@ -413,7 +413,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_discretionaryfactoroption_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_discretionaryfactoroption_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_discretionaryfactoroption_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_discretionaryfactoroption_SyncErrors
 		{
 			// Sync errors follow the same rule: only entities attached to this instance appear
 			// here.
@@ -426,7 +426,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_discretionaryoption_discretionaryfactor"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_discretionaryfactor")]
-		public DRASALOR.Plugins.ts_discretionaryfactor ts_discretionaryoption_discretionaryfactor
+		public DG.XrmContext.ts_discretionaryfactor ts_discretionaryoption_discretionaryfactor
 		{
 			// This navigation property and ts_discretionaryfactor are both bound to the
 			// "ts_discretionaryfactor" attribute. A related parent attached here and the lookup
@@ -439,7 +439,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_discretionaryresponse_discretionaryoption'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_discretionaryresponse_discretionaryoption")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_discretionaryfactorresponse> ts_discretionaryresponse_discretionaryoption
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse> ts_discretionaryresponse_discretionaryoption
 		{
 			// The collection holds only the related responses attached to this instance. It is not
 			// a live query, so an option fetched without the relationship shows none here even if

@@ -370,7 +370,7 @@ namespace DRASALOR.Plugins {
 		/// themselves.
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_filecategory"), AttributeLogicalName("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ts_filecategory
+		public DG.XrmContext.BusinessUnit business_unit_ts_filecategory
 		{
 			get
 			{
@@ -435,7 +435,7 @@ namespace DRASALOR.Plugins {
 		}
 		
 		[RelationshipSchemaName("team_ts_filecategory"), AttributeLogicalName("owningteam")]
-		public DRASALOR.Plugins.Team team_ts_filecategory
+		public DG.Tsis.XrmContext.Team team_ts_filecategory
 		{
 			get
 			{
@@ -452,7 +452,7 @@ namespace DRASALOR.Plugins {
 		/// beforehand, so an empty result does not prove that no files exist.
 		/// </summary>
 		[RelationshipSchemaName("ts_File_filecategory_ts_filecategory")]
-		public IEnumerable<DRASALOR.Plugins.ts_File> ts_File_filecategory_ts_filecategory
+		public IEnumerable<XrmContext.XrmEntities.ts_File> ts_File_filecategory_ts_filecategory
 		{
 			get
 			{
@@ -465,7 +465,7 @@ namespace DRASALOR.Plugins {
 		}
 		
 		[RelationshipSchemaName("ts_filecategory_SyncErrors")]
-		public IEnumerable<DRASALOR.Plugins.SyncError> ts_filecategory_SyncErrors
+		public IEnumerable<DG.XrmContext.SyncError> ts_filecategory_SyncErrors
 		{
 			get
 			{
@@ -482,7 +482,7 @@ namespace DRASALOR.Plugins {
 		/// exactly as it stands.
 		/// </summary>
 		[RelationshipSchemaName("ts_filesubcategory_filecategory_ts_fileca")]
-		public IEnumerable<DRASALOR.Plugins.ts_filesubcategory> ts_filesubcategory_filecategory_ts_fileca
+		public IEnumerable<global::ts_filesubcategory> ts_filesubcategory_filecategory_ts_fileca
 		{
 			get
 			{

@@ -512,7 +512,7 @@ namespace DRASALOR.Plugins
 		/// N:1, 'business_unit_ts_planinspectorhours'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_planinspectorhours"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ts_planinspectorhours
+		public DG.XrmContext.BusinessUnit business_unit_ts_planinspectorhours
 		{
 			get
 			{
@@ -595,7 +595,7 @@ namespace DRASALOR.Plugins
 		/// N:1, 'team_ts_planinspectorhours'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_planinspectorhours"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DRASALOR.Plugins.Team team_ts_planinspectorhours
+		public DG.Tsis.XrmContext.Team team_ts_planinspectorhours
 		{
 			get
 			{
@@ -611,7 +611,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_planinspectorhours_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_planinspectorhours_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_planinspectorhours_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_planinspectorhours_SyncErrors
 		{
 			get
 			{
@@ -647,7 +647,7 @@ namespace DRASALOR.Plugins
 		/// N:1, 'ts_planinspectorhours_plan'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_planinspectorhours_plan"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_plan")]
-		public DRASALOR.Plugins.ts_Plan ts_planinspectorhours_plan
+		public DG.XrmContext.ts_Plan ts_planinspectorhours_plan
 		{
 			get
 			{

@@ -1518,7 +1518,7 @@ namespace DRASALOR.Plugins
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_quarterofsitime")]
 		[System.ComponentModel.DisplayName("Quarter of SI Time")]
-		public System.Nullable<DRASALOR.Plugins.ts_quarter> ts_quarterofsitime
+		public System.Nullable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_quarter> ts_quarterofsitime
 		{
 			get
 			{
@@ -1532,7 +1532,7 @@ namespace DRASALOR.Plugins
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_quarterofsitraveltime")]
 		[System.ComponentModel.DisplayName("Quarter of SI Travel Time")]
-		public System.Nullable<DRASALOR.Plugins.ts_quarter> ts_quarterofsitraveltime
+		public System.Nullable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_quarter> ts_quarterofsitraveltime
 		{
 			get
 			{
@@ -1624,7 +1624,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_securityincident")]
-		public DRASALOR.Plugins.BusinessUnit business_unit_ts_securityincident
+		public DG.XrmContext.BusinessUnit business_unit_ts_securityincident
 		{
 			// This navigation property and OwningBusinessUnit bind to the same
 			// "owningbusinessunit" column. The null second argument means no entity role is given.
@@ -1713,7 +1713,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_securityincident")]
-		public DRASALOR.Plugins.Team team_ts_securityincident
+		public DG.Tsis.XrmContext.Team team_ts_securityincident
 		{
 			get
 			{
@@ -1729,7 +1729,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_Contact_ts_securityincident_ts_securityin
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Contact_ts_securityincident_ts_securityin")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Contact> ts_Contact_ts_securityincident_ts_securityin
+		public System.Collections.Generic.IEnumerable<global::Generated.Contact> ts_Contact_ts_securityincident_ts_securityin
 		{
 			// This is a 1:N collection keyed by relationship name only. It holds whatever related
 			// records were attached or loaded with the entity, and it can be empty even when
@@ -1786,7 +1786,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_destination")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_msdyn_functionallocation_ts_securityincident_Destination")]
-		public DRASALOR.Plugins.msdyn_FunctionalLocation ts_msdyn_functionallocation_ts_securityincident_Destination
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_msdyn_functionallocation_ts_securityincident_Destination
 		{
 			// Origin, Destination, Site, Subsite and DiversionAerodrome all point at
 			// msdyn_FunctionalLocation. Each has its own relationship name, so assigning to the
@@ -1806,7 +1806,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_origin")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_msdyn_functionallocation_ts_securityincident_Origin")]
-		public DRASALOR.Plugins.msdyn_FunctionalLocation ts_msdyn_functionallocation_ts_securityincident_Origin
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_msdyn_functionallocation_ts_securityincident_Origin
 		{
 			get
 			{
@@ -1823,7 +1823,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_site")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_msdyn_functionallocation_ts_securityincident_Site")]
-		public DRASALOR.Plugins.msdyn_FunctionalLocation ts_msdyn_functionallocation_ts_securityincident_Site
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_msdyn_functionallocation_ts_securityincident_Site
 		{
 			get
 			{
@@ -1840,7 +1840,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_subsite")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_msdyn_functionallocation_ts_securityincident_Subsite")]
-		public DRASALOR.Plugins.msdyn_FunctionalLocation ts_msdyn_functionallocation_ts_securityincident_Subsite
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_msdyn_functionallocation_ts_securityincident_Subsite
 		{
 			get
 			{
@@ -1857,7 +1857,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_sitetype")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_sitetype_ts_securityincident_SiteType")]
-		public DRASALOR.Plugins.ovs_SiteType ts_ovs_sitetype_ts_securityincident_SiteType
+		public global::ovs_SiteType ts_ovs_sitetype_ts_securityincident_SiteType
 		{
 			// Site type and subsite type both target ovs_SiteType and differ only by relationship
 			// name.
@@ -1876,7 +1876,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_subsitetype")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_sitetype_ts_securityincident_SubsiteType")]
-		public DRASALOR.Plugins.ovs_SiteType ts_ovs_sitetype_ts_securityincident_SubsiteType
+		public global::ovs_SiteType ts_ovs_sitetype_ts_securityincident_SubsiteType
 		{
 			get
 			{
@@ -1892,7 +1892,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_ActivityPointers
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_ActivityPointers")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ActivityPointer> ts_securityincident_ActivityPointers
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> ts_securityincident_ActivityPointers
 		{
 			get
 			{
@@ -1924,7 +1924,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_Appointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_Appointments")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Appointment> ts_securityincident_Appointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> ts_securityincident_Appointments
 		{
 			get
 			{
@@ -1956,7 +1956,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_PhoneCalls
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_PhoneCalls")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.PhoneCall> ts_securityincident_PhoneCalls
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> ts_securityincident_PhoneCalls
 		{
 			get
 			{
@@ -1972,7 +1972,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_RecurringAppointmentMasters
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_RecurringAppointmentMasters")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.RecurringAppointmentMaster> ts_securityincident_RecurringAppointmentMasters
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> ts_securityincident_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1988,7 +1988,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_ServiceAppointments
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_ServiceAppointments")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ServiceAppointment> ts_securityincident_ServiceAppointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> ts_securityincident_ServiceAppointments
 		{
 			get
 			{
@@ -2004,7 +2004,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_SyncErrors
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.SyncError> ts_securityincident_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_securityincident_SyncErrors
 		{
 			get
 			{
@@ -2020,7 +2020,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_Tasks
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_Tasks")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Task> ts_securityincident_Tasks
+		public System.Collections.Generic.IEnumerable<global::Plugins.Generated.Task> ts_securityincident_Tasks
 		{
 			get
 			{
@@ -2053,7 +2053,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_connections1
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_connections1")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> ts_securityincident_connections1
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> ts_securityincident_connections1
 		{
 			// connections1 and connections2 both hold Connection records. They are two separate
 			// relationships, so a connection appears in only the one whose name matches how it
@@ -2072,7 +2072,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_connections2
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_connections2")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Connection> ts_securityincident_connections2
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> ts_securityincident_connections2
 		{
 			get
 			{
@@ -2104,7 +2104,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_msfp_alerts
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_msfp_alerts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msfp_alert> ts_securityincident_msfp_alerts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> ts_securityincident_msfp_alerts
 		{
 			get
 			{
@@ -2120,7 +2120,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_ts_enforcementactions
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_ts_enforcementactions")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_enforcementaction> ts_securityincident_ts_enforcementactions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> ts_securityincident_ts_enforcementactions
 		{
 			get
 			{
@@ -2136,7 +2136,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_ts_incidentnotifications
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_incidentnotification> ts_securityincident_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> ts_securityincident_ts_incidentnotifications
 		{
 			get
 			{
@@ -2152,7 +2152,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_ts_incidentupdates
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_ts_incidentupdates")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_incidentupdate> ts_securityincident_ts_incidentupdates
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> ts_securityincident_ts_incidentupdates
 		{
 			get
 			{
@@ -2168,7 +2168,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_ts_interviews
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_interview> ts_securityincident_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> ts_securityincident_ts_interviews
 		{
 			get
 			{
@@ -2184,7 +2184,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_ts_timetracking_securityincident
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_ts_timetracking_securityincident")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_timetracking> ts_securityincident_ts_timetracking_securityincident
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_timetracking> ts_securityincident_ts_timetracking_securityincident
 		{
 			get
 			{
@@ -2201,7 +2201,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_region")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_territory_ts_securityincident_Region")]
-		public DRASALOR.Plugins.Territory ts_territory_ts_securityincident_Region
+		public DG.Xrm.Territory ts_territory_ts_securityincident_Region
 		{
 			get
 			{
@@ -2235,7 +2235,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_diversionaerodrome")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_securityincident_DiversionAerodrome_ms")]
-		public DRASALOR.Plugins.msdyn_FunctionalLocation ts_ts_securityincident_DiversionAerodrome_ms
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_ts_securityincident_DiversionAerodrome_ms
 		{
 			get
 			{
@@ -2251,7 +2251,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_ts_securityincident_msdyn_workorder_SecurityIncident
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_securityincident_msdyn_workorder_SecurityIncident")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_workorder> ts_ts_securityincident_msdyn_workorder_SecurityIncident
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_ts_securityincident_msdyn_workorder_SecurityIncident
 		{
 			// This lists work orders whose own lookup points at this incident. Unlike the N:1
 			// properties, it has no column on this table.
@@ -2269,7 +2269,7 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_ts_securityincident_ts_file_SecurityIncident
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_securityincident_ts_file_SecurityIncident")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_File> ts_ts_securityincident_ts_file_SecurityIncident
+		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.ts_File> ts_ts_securityincident_ts_file_SecurityIncident
 		{
 			get
 			{
@@ -2286,7 +2286,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_securityincidenttype")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_securityincidenttype_ts_securityincident_SecurityIncidentType")]
-		public DRASALOR.Plugins.ts_securityincidenttype ts_ts_securityincidenttype_ts_securityincident_SecurityIncidentType
+		public global::ts_securityincidenttype ts_ts_securityincidenttype_ts_securityincident_SecurityIncidentType
 		{
 			get
 			{
@@ -2303,7 +2303,7 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_targetelement")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_targetelement_ts_securityincident_TargetElement")]
-		public DRASALOR.Plugins.ts_targetelement ts_ts_targetelement_ts_securityincident_TargetElement
+		public DG.XrmContext.ts_targetelement ts_ts_targetelement_ts_securityincident_TargetElement
 		{
 			get
 			{

@@ -8,6 +8,8 @@ using System.ComponentModel.DataAnnotations;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
+using DG.Tsis.XrmContext;
+using DG.XrmContext_QY_DEV;
 
 namespace DRASALOR.Plugins
 {

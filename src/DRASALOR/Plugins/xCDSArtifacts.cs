@@ -11,6 +11,7 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using DG.XrmContext;
+using DG.Tsis.XrmContext;
 	namespace DRASALOR.Plugins
 	{
 		#region Entities
@@ -520,7 +521,7 @@ using DG.XrmContext;
 			/// 1:N, 'ts_incompleteworkorderreason_SyncErrors'
 			/// </summary>
 			[RelationshipSchemaName("ts_incompleteworkorderreason_SyncErrors")]
-			public IEnumerable<DRASALOR.Plugins.SyncError> ts_incompleteworkorderreason_SyncErrors
+			public IEnumerable<DG.XrmContext.SyncError> ts_incompleteworkorderreason_SyncErrors
 			{
 				get
 				{
@@ -538,7 +539,7 @@ using DG.XrmContext;
 			/// 1:N, 'ts_msdyn_workorder_IncompleteWorkOrderReason'
 			/// </summary>
 			[RelationshipSchemaName("ts_msdyn_workorder_IncompleteWorkOrderReason")]
-			public IEnumerable<DRASALOR.Plugins.msdyn_workorder> ts_msdyn_workorder_IncompleteWorkOrderReason
+			public IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_msdyn_workorder_IncompleteWorkOrderReason
 			{
 				get
 				{

@@ -24,7 +24,7 @@ namespace DataverseClient.Xrm
 		/// a server-side query rather than applied in memory. LINQ operators the provider cannot
 		/// translate fail at enumeration, not when the query is composed.
 		/// </summary>
-		public System.Linq.IQueryable<DataverseClient.Xrm.Account> AccountSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.Account> AccountSet
 		{
 			get
 			{
@@ -49,14 +49,14 @@ namespace DataverseClient.Xrm
 		/// Queries of this type depend on the same service connection as every other set. A failing
 		/// call on the service surfaces when the query is enumerated.
 		/// </summary>
-		public System.Linq.IQueryable<DataverseClient.Xrm.ActivityParty> ActivityPartySet
+		public System.Linq.IQueryable<DG.XrmContext.ActivityParty> ActivityPartySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ActivityParty>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ActivityPointer> ActivityPointerSet
+		public System.Linq.IQueryable<DG.XrmContext.ActivityPointer> ActivityPointerSet
 		{
 			get
 			{
@@ -70,56 +70,56 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.Annotation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Appointment> AppointmentSet
+		public System.Linq.IQueryable<DG.XrmContext.Appointment> AppointmentSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.Appointment>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.BookableResource> BookableResourceSet
+		public System.Linq.IQueryable<XrmContext.XrmEntities.BookableResource> BookableResourceSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.BookableResource>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.BookableResourceBooking> BookableResourceBookingSet
+		public System.Linq.IQueryable<DG.XrmContext.BookableResourceBooking> BookableResourceBookingSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.BookableResourceBooking>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.BookingStatus> BookingStatusSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.BookingStatus> BookingStatusSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.BookingStatus>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.BulkOperationLog> BulkOperationLogSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.BulkOperationLog> BulkOperationLogSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.BulkOperationLog>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.BusinessUnit> BusinessUnitSet
+		public System.Linq.IQueryable<DG.XrmContext.BusinessUnit> BusinessUnitSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.BusinessUnit>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Campaign> CampaignSet
+		public System.Linq.IQueryable<DG.Campaign> CampaignSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.Campaign>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.CampaignActivity> CampaignActivitySet
+		public System.Linq.IQueryable<XrmGeneratedModel.CampaignActivity> CampaignActivitySet
 		{
 			get
 			{
@@ -140,14 +140,14 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.CampaignItem>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.CampaignResponse> CampaignResponseSet
+		public System.Linq.IQueryable<DG.XrmContext.CampaignResponse> CampaignResponseSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.CampaignResponse>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Connection> ConnectionSet
+		public System.Linq.IQueryable<Plugins.Connection> ConnectionSet
 		{
 			get
 			{
@@ -168,7 +168,7 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.ConnectionRoleAssociation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Contact> ContactSet
+		public System.Linq.IQueryable<Generated.Contact> ContactSet
 		{
 			get
 			{
@@ -217,14 +217,14 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.ContractDetail>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Email> EmailSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.Email> EmailSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.Email>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Entitlement> EntitlementSet
+		public System.Linq.IQueryable<DG.Tools.XrmMockup.EarlyBound.Entitlement> EntitlementSet
 		{
 			get
 			{
@@ -259,7 +259,7 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.EntitlementTemplateProducts>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Incident> IncidentSet
+		public System.Linq.IQueryable<DG.XrmContext.Incident> IncidentSet
 		{
 			get
 			{
@@ -273,7 +273,7 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.IncidentResolution>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Invoice> InvoiceSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.Invoice> InvoiceSet
 		{
 			get
 			{
@@ -287,7 +287,7 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.KbArticle>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.KnowledgeArticle> KnowledgeArticleSet
+		public System.Linq.IQueryable<Xrm.KnowledgeArticle> KnowledgeArticleSet
 		{
 			get
 			{
@@ -301,7 +301,7 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.KnowledgeArticleViews>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Lead> LeadSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.Entities.Lead> LeadSet
 		{
 			get
 			{
@@ -315,28 +315,28 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.LeadProduct>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Opportunity> OpportunitySet
+		public System.Linq.IQueryable<DG.XrmContext.Services_XrmContext.Opportunity> OpportunitySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.Opportunity>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.PhoneCall> PhoneCallSet
+		public System.Linq.IQueryable<DG.XrmContext.PhoneCall> PhoneCallSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.PhoneCall>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.PriceLevel> PriceLevelSet
+		public System.Linq.IQueryable<DG.XrmContext.PriceLevel> PriceLevelSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.PriceLevel>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Product> ProductSet
+		public System.Linq.IQueryable<DG.XrmContext.Product> ProductSet
 		{
 			get
 			{
@@ -371,14 +371,14 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.QueueMembership>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Quote> QuoteSet
+		public System.Linq.IQueryable<DG.XrmContext.Quote> QuoteSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.Quote>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.RecurringAppointmentMaster> RecurringAppointmentMasterSet
+		public System.Linq.IQueryable<DG.XrmContext.RecurringAppointmentMaster> RecurringAppointmentMasterSet
 		{
 			get
 			{
@@ -399,14 +399,14 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.SalesLiterature>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.SalesOrder> SalesOrderSet
+		public System.Linq.IQueryable<DG.Some.Namespace.SalesOrder> SalesOrderSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.SalesOrder>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ServiceAppointment> ServiceAppointmentSet
+		public System.Linq.IQueryable<DG.XrmContext.ServiceAppointment> ServiceAppointmentSet
 		{
 			get
 			{
@@ -427,7 +427,7 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.Site>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.SyncError> SyncErrorSet
+		public System.Linq.IQueryable<DG.XrmContext.SyncError> SyncErrorSet
 		{
 			get
 			{
@@ -448,14 +448,14 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.SystemUserRoles>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Task> TaskSet
+		public System.Linq.IQueryable<Plugins.Generated.Task> TaskSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.Task>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Team> TeamSet
+		public System.Linq.IQueryable<DG.Tsis.XrmContext.Team> TeamSet
 		{
 			get
 			{
@@ -476,21 +476,21 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.TeamRoles>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.Territory> TerritorySet
+		public System.Linq.IQueryable<DG.Xrm.Territory> TerritorySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.Territory>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.TransactionCurrency> TransactionCurrencySet
+		public System.Linq.IQueryable<DRASALOR.Context.TransactionCurrency> TransactionCurrencySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.TransactionCurrency>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.UoM> UoMSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.UoM> UoMSet
 		{
 			get
 			{
@@ -516,203 +516,203 @@ namespace DataverseClient.Xrm
 		/// property name is always the type name followed by Set, and callers depend on that exact
 		/// spelling.
 		/// </summary>
-		public System.Linq.IQueryable<DataverseClient.Xrm.adx_kbarticle_kbarticle> adx_kbarticle_kbarticleSet
+		public System.Linq.IQueryable<DG.XrmContext.adx_kbarticle_kbarticle> adx_kbarticle_kbarticleSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.adx_kbarticle_kbarticle>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_FunctionalLocation> msdyn_FunctionalLocationSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation> msdyn_FunctionalLocationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_FunctionalLocation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_agreement> msdyn_agreementSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_agreement> msdyn_agreementSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_agreement>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_agreementbookingproduct> msdyn_agreementbookingproductSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_agreementbookingproduct> msdyn_agreementbookingproductSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_agreementbookingproduct>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_agreementbookingservice> msdyn_agreementbookingserviceSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_agreementbookingservice> msdyn_agreementbookingserviceSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_agreementbookingservice>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_agreementinvoiceproduct> msdyn_agreementinvoiceproductSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_agreementinvoiceproduct> msdyn_agreementinvoiceproductSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_agreementinvoiceproduct>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_assetcategorytemplateassociation> msdyn_assetcategorytemplateassociationSet
+		public System.Linq.IQueryable<Org.Xrmfme.msdyn_assetcategorytemplateassociation> msdyn_assetcategorytemplateassociationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_assetcategorytemplateassociation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_assettemplateassociation> msdyn_assettemplateassociationSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_assettemplateassociation> msdyn_assettemplateassociationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_assettemplateassociation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_bookableresourcebookingquicknote> msdyn_bookableresourcebookingquicknoteSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.msdyn_bookableresourcebookingquicknote> msdyn_bookableresourcebookingquicknoteSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_bookableresourcebookingquicknote>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_bookingalert> msdyn_bookingalertSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_bookingalertSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_bookingalert>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_bookingjournal> msdyn_bookingjournalSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.Entities.msdyn_bookingjournal> msdyn_bookingjournalSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_bookingjournal>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_bookingtimestamp> msdyn_bookingtimestampSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_bookingtimestamp> msdyn_bookingtimestampSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_bookingtimestamp>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_customerasset> msdyn_customerassetSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.Workspace.msdyn_customerasset> msdyn_customerassetSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_customerasset>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_customerassetcategory> msdyn_customerassetcategorySet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_customerassetcategory> msdyn_customerassetcategorySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_customerassetcategory>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_fieldservicepricelistitem> msdyn_fieldservicepricelistitemSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_fieldservicepricelistitem> msdyn_fieldservicepricelistitemSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_fieldservicepricelistitem>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_fieldservicesetting> msdyn_fieldservicesettingSet
+		public System.Linq.IQueryable<global::msdyn_fieldservicesetting> msdyn_fieldservicesettingSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_fieldservicesetting>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_incident_msdyn_customerasset> msdyn_incident_msdyn_customerassetSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_incident_msdyn_customerasset> msdyn_incident_msdyn_customerassetSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_incident_msdyn_customerasset>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_incidenttype> msdyn_incidenttypeSet
+		public System.Linq.IQueryable<global::msdyn_incidenttype> msdyn_incidenttypeSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_incidenttype>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_incidenttypeproduct> msdyn_incidenttypeproductSet
+		public System.Linq.IQueryable<TSIS_2_Plugins.msdyn_incidenttypeproduct> msdyn_incidenttypeproductSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_incidenttypeproduct>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_incidenttyperesolution> msdyn_incidenttyperesolutionSet
+		public System.Linq.IQueryable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_incidenttyperesolution> msdyn_incidenttyperesolutionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_incidenttyperesolution>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_incidenttypeservice> msdyn_incidenttypeserviceSet
+		public System.Linq.IQueryable<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice> msdyn_incidenttypeserviceSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_incidenttypeservice>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_incidenttypeservicetask> msdyn_incidenttypeservicetaskSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.msdyn_incidenttypeservicetask> msdyn_incidenttypeservicetaskSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_incidenttypeservicetask>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotalert> msdyn_iotalertSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.msdyn_iotalert> msdyn_iotalertSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotalert>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotdevice> msdyn_iotdeviceSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_iotdevice> msdyn_iotdeviceSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotdevice>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotdevicecategory> msdyn_iotdevicecategorySet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_iotdevicecategory> msdyn_iotdevicecategorySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotdevicecategory>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotdevicecategorycommands> msdyn_iotdevicecategorycommandsSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_iotdevicecategorycommands> msdyn_iotdevicecategorycommandsSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotdevicecategorycommands>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotdevicecommand> msdyn_iotdevicecommandSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.msdyn_iotdevicecommand> msdyn_iotdevicecommandSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotdevicecommand>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotdevicecommanddefinition> msdyn_iotdevicecommanddefinitionSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.msdyn_iotdevicecommanddefinition> msdyn_iotdevicecommanddefinitionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotdevicecommanddefinition>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotdevicecommandparameters> msdyn_iotdevicecommandparametersSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.msdyn_iotdevicecommandparameters> msdyn_iotdevicecommandparametersSet
 		{
 			get
 			{
@@ -726,49 +726,49 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotdevicedatahistory>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotdeviceproperty> msdyn_iotdevicepropertySet
+		public System.Linq.IQueryable<global::msdyn_iotdeviceproperty> msdyn_iotdevicepropertySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotdeviceproperty>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotdeviceregistrationhistory> msdyn_iotdeviceregistrationhistorySet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_iotdeviceregistrationhistory> msdyn_iotdeviceregistrationhistorySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotdeviceregistrationhistory>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotpropertydefinition> msdyn_iotpropertydefinitionSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.msdyn_iotpropertydefinition> msdyn_iotpropertydefinitionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotpropertydefinition>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotprovider> msdyn_iotproviderSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_iotprovider> msdyn_iotproviderSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotprovider>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotproviderinstance> msdyn_iotproviderinstanceSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_iotproviderinstance> msdyn_iotproviderinstanceSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotproviderinstance>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_iotsettings> msdyn_iotsettingsSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_iotsettings> msdyn_iotsettingsSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_iotsettings>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_knowledgemanagementsetting> msdyn_knowledgemanagementsettingSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_knowledgemanagementsetting> msdyn_knowledgemanagementsettingSet
 		{
 			get
 			{
@@ -779,70 +779,70 @@ namespace DataverseClient.Xrm
 		/// The type name here is cut short and is used exactly as declared. The property must keep
 		/// the same spelling so that it stays in step with the type.
 		/// </summary>
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_msdyn_customerasset_knowledgearticl> msdyn_msdyn_customerasset_knowledgearticlSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_msdyn_customerasset_knowledgearticl> msdyn_msdyn_customerasset_knowledgearticlSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_msdyn_customerasset_knowledgearticl>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_msdyn_functionallocation_account> msdyn_msdyn_functionallocation_accountSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_msdyn_functionallocation_account> msdyn_msdyn_functionallocation_accountSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_msdyn_functionallocation_account>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_msdyn_incidenttype_knowledgearticle> msdyn_msdyn_incidenttype_knowledgearticleSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_msdyn_incidenttype_knowledgearticle> msdyn_msdyn_incidenttype_knowledgearticleSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_msdyn_incidenttype_knowledgearticle>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_msdyn_workorder_knowledgearticle> msdyn_msdyn_workorder_knowledgearticleSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_msdyn_workorder_knowledgearticle> msdyn_msdyn_workorder_knowledgearticleSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_msdyn_workorder_knowledgearticle>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_orderinvoicingproduct> msdyn_orderinvoicingproductSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_orderinvoicingproduct> msdyn_orderinvoicingproductSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_orderinvoicingproduct>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_ovs_finding_knowledgearticle> msdyn_ovs_finding_knowledgearticleSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_ovs_finding_knowledgearticle> msdyn_ovs_finding_knowledgearticleSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_ovs_finding_knowledgearticle>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_ovs_operation_knowledgearticle> msdyn_ovs_operation_knowledgearticleSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_ovs_operation_knowledgearticle> msdyn_ovs_operation_knowledgearticleSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_ovs_operation_knowledgearticle>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_priority> msdyn_prioritySet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_priority> msdyn_prioritySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_priority>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_product_knowledgearticle> msdyn_product_knowledgearticleSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_product_knowledgearticle> msdyn_product_knowledgearticleSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_product_knowledgearticle>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_productinventory> msdyn_productinventorySet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_productinventory> msdyn_productinventorySet
 		{
 			get
 			{
@@ -856,42 +856,42 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_property>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_propertyassetassociation> msdyn_propertyassetassociationSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_propertyassetassociation> msdyn_propertyassetassociationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_propertyassetassociation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_propertylog> msdyn_propertylogSet
+		public System.Linq.IQueryable<Service.DLaB.CrmSchema.msdyn_propertylog> msdyn_propertylogSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_propertylog>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_propertytemplateassociation> msdyn_propertytemplateassociationSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_propertytemplateassociation> msdyn_propertytemplateassociationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_propertytemplateassociation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_purchaseorder> msdyn_purchaseorderSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_purchaseorder> msdyn_purchaseorderSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_purchaseorder>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_purchaseorderproduct> msdyn_purchaseorderproductSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_purchaseorderproduct> msdyn_purchaseorderproductSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_purchaseorderproduct>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_quoteinvoicingproduct> msdyn_quoteinvoicingproductSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_quoteinvoicingproduct> msdyn_quoteinvoicingproductSet
 		{
 			get
 			{
@@ -905,28 +905,28 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_resolution>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_rma> msdyn_rmaSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.msdyn_rma> msdyn_rmaSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_rma>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_schedulingparameter> msdyn_schedulingparameterSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.msdyn_schedulingparameter> msdyn_schedulingparameterSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_schedulingparameter>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_servicetasktype> msdyn_servicetasktypeSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_servicetasktype> msdyn_servicetasktypeSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_servicetasktype>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_taxcode> msdyn_taxcodeSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_taxcode> msdyn_taxcodeSet
 		{
 			get
 			{
@@ -940,196 +940,196 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_templateforproperties>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_timeentry> msdyn_timeentrySet
+		public System.Linq.IQueryable<global::msdyn_timeentry> msdyn_timeentrySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_timeentry>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_timeentrysetting> msdyn_timeentrysettingSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_timeentrysetting> msdyn_timeentrysettingSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_timeentrysetting>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_timeoffrequest> msdyn_timeoffrequestSet
+		public System.Linq.IQueryable<global::msdyn_timeoffrequest> msdyn_timeoffrequestSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_timeoffrequest>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_ts_action_knowledgearticle> msdyn_ts_action_knowledgearticleSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_ts_action_knowledgearticle> msdyn_ts_action_knowledgearticleSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_ts_action_knowledgearticle>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_warehouse> msdyn_warehouseSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.msdyn_warehouse> msdyn_warehouseSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_warehouse>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_workorder> msdyn_workorderSet
+		public System.Linq.IQueryable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_workorderSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_workorder>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_workorderincident> msdyn_workorderincidentSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_workorderincident> msdyn_workorderincidentSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_workorderincident>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_workorderproduct> msdyn_workorderproductSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_workorderproduct> msdyn_workorderproductSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_workorderproduct>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_workorderresolution> msdyn_workorderresolutionSet
+		public System.Linq.IQueryable<global::msdyn_workorderresolution> msdyn_workorderresolutionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_workorderresolution>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_workorderservice> msdyn_workorderserviceSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_workorderservice> msdyn_workorderserviceSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_workorderservice>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_workorderservicetask> msdyn_workorderservicetaskSet
+		public System.Linq.IQueryable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> msdyn_workorderservicetaskSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_workorderservicetask>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_workordersubstatus> msdyn_workordersubstatusSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_workordersubstatus> msdyn_workordersubstatusSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_workordersubstatus>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msdyn_workordertype> msdyn_workordertypeSet
+		public System.Linq.IQueryable<DG.XrmContext.msdyn_workordertype> msdyn_workordertypeSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msdyn_workordertype>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.msfp_alert> msfp_alertSet
+		public System.Linq.IQueryable<DG.XrmContext.msfp_alert> msfp_alertSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.msfp_alert>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ovs_AirCarrier> ovs_AirCarrierSet
+		public System.Linq.IQueryable<global::ovs_AirCarrier> ovs_AirCarrierSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ovs_AirCarrier>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ovs_Facility> ovs_FacilitySet
+		public System.Linq.IQueryable<DG.XrmContext.ovs_Facility> ovs_FacilitySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ovs_Facility>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ovs_Finding> ovs_FindingSet
+		public System.Linq.IQueryable<Ovs.ovs_Finding> ovs_FindingSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ovs_Finding>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ovs_Questionnaire> ovs_QuestionnaireSet
+		public System.Linq.IQueryable<DG.XrmContext.ovs_Questionnaire> ovs_QuestionnaireSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ovs_Questionnaire>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ovs_SiteType> ovs_SiteTypeSet
+		public System.Linq.IQueryable<global::ovs_SiteType> ovs_SiteTypeSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ovs_SiteType>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ovs_TYRational> ovs_TYRationalSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ovs_TYRational> ovs_TYRationalSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ovs_TYRational>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ovs_lob> ovs_lobSet
+		public System.Linq.IQueryable<DG.XrmContext.ovs_lob> ovs_lobSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ovs_lob>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ovs_msdyn_servicetasktype_qm_rclegislation> ovs_msdyn_servicetasktype_qm_rclegislationSet
+		public System.Linq.IQueryable<DG.XrmContext.ovs_msdyn_servicetasktype_qm_rclegislation> ovs_msdyn_servicetasktype_qm_rclegislationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ovs_msdyn_servicetasktype_qm_rclegislation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ovs_operation> ovs_operationSet
+		public System.Linq.IQueryable<DG.Tools.XrmContext.ovs_operation> ovs_operationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ovs_operation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ovs_operationtype> ovs_operationtypeSet
+		public System.Linq.IQueryable<DG.XrmContext.ovs_operationtype> ovs_operationtypeSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ovs_operationtype>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ovs_workorderservicetaskprovision> ovs_workorderservicetaskprovisionSet
+		public System.Linq.IQueryable<DG.TaltaVel.Model.ovs_workorderservicetaskprovision> ovs_workorderservicetaskprovisionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ovs_workorderservicetaskprovision>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ppp_Traveller> ppp_TravellerSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ppp_Traveller> ppp_TravellerSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ppp_Traveller>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.qm_account_tylegislationcharacteristic> qm_account_tylegislationcharacteristicSet
+		public System.Linq.IQueryable<global::qm_account_tylegislationcharacteristic> qm_account_tylegislationcharacteristicSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.qm_account_tylegislationcharacteristic>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.qm_rclegislation> qm_rclegislationSet
+		public System.Linq.IQueryable<DG.Normetia.Class.Plugins.qm_rclegislation> qm_rclegislationSet
 		{
 			get
 			{
@@ -1139,77 +1139,77 @@ namespace DataverseClient.Xrm
 		/// <summary>
 		/// The type name is cut short here as well and must match the declared type exactly.
 		/// </summary>
-		public System.Linq.IQueryable<DataverseClient.Xrm.qm_rclegislation_tylegislationcharacterist> qm_rclegislation_tylegislationcharacteristSet
+		public System.Linq.IQueryable<DG.XrmContext.qm_rclegislation_tylegislationcharacterist> qm_rclegislation_tylegislationcharacteristSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.qm_rclegislation_tylegislationcharacterist>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.qm_tylegislationcharacteristic> qm_tylegislationcharacteristicSet
+		public System.Linq.IQueryable<DG.XrmContext.qm_tylegislationcharacteristic> qm_tylegislationcharacteristicSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.qm_tylegislationcharacteristic>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.qm_tylegislationsource> qm_tylegislationsourceSet
+		public System.Linq.IQueryable<DG.XrmContext.qm_tylegislationsource> qm_tylegislationsourceSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.qm_tylegislationsource>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.qm_tylegislationtype> qm_tylegislationtypeSet
+		public System.Linq.IQueryable<XrmContext.qm_tylegislationtype> qm_tylegislationtypeSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.qm_tylegislationtype>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.tc_Country> tc_CountrySet
+		public System.Linq.IQueryable<DRASALOR.Plugins.tc_Country> tc_CountrySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.tc_Country>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.tc_Province> tc_ProvinceSet
+		public System.Linq.IQueryable<DG.XrmContext.tc_Province> tc_ProvinceSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.tc_Province>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.tc_TCFiscalPeriod> tc_TCFiscalPeriodSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.tc_TCFiscalPeriod> tc_TCFiscalPeriodSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.tc_TCFiscalPeriod>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.tc_TCFiscalQuarter> tc_TCFiscalQuarterSet
+		public System.Linq.IQueryable<DG.XrmContext.tc_TCFiscalQuarter> tc_TCFiscalQuarterSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.tc_TCFiscalQuarter>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.tc_TCFiscalYear> tc_TCFiscalYearSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.tc_TCFiscalYear> tc_TCFiscalYearSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.tc_TCFiscalYear>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.tc_TCMonth> tc_TCMonthSet
+		public System.Linq.IQueryable<DG.XrmContext.tc_TCMonth> tc_TCMonthSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.tc_TCMonth>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_ActionFinding> ts_ActionFindingSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_ActionFinding> ts_ActionFindingSet
 		{
 			get
 			{
@@ -1223,182 +1223,182 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.ts_AssessmentRating>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_BaselineHours> ts_BaselineHoursSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.Entities.ts_BaselineHours> ts_BaselineHoursSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_BaselineHours>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_BlockedFileExtensionsForCanvasApps> ts_BlockedFileExtensionsForCanvasAppsSet
+		public System.Linq.IQueryable<XrmContext.ts_BlockedFileExtensionsForCanvasApps> ts_BlockedFileExtensionsForCanvasAppsSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_BlockedFileExtensionsForCanvasApps>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Contact_Incident> ts_Contact_IncidentSet
+		public System.Linq.IQueryable<XrmContext.ts_Contact_Incident> ts_Contact_IncidentSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Contact_Incident>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Contact_msdyn_workorder> ts_Contact_msdyn_workorderSet
+		public System.Linq.IQueryable<XrmContext.ts_Contact_msdyn_workorder> ts_Contact_msdyn_workorderSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Contact_msdyn_workorder>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Contact_ts_securityincident> ts_Contact_ts_securityincidentSet
+		public System.Linq.IQueryable<XrmContext.ts_Contact_ts_securityincident> ts_Contact_ts_securityincidentSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Contact_ts_securityincident>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Evidence> ts_EvidenceSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_Evidence> ts_EvidenceSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Evidence>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_File> ts_FileSet
+		public System.Linq.IQueryable<XrmContext.XrmEntities.ts_File> ts_FileSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_File>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_File_Team> ts_File_TeamSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.AttributeHandler.ts_File_Team> ts_File_TeamSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_File_Team>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Files_Accounts> ts_Files_AccountsSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.AttributeHandler.ts_Files_Accounts> ts_Files_AccountsSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Files_Accounts>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Files_Incidents> ts_Files_IncidentsSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.AttributeHandler.ts_Files_Incidents> ts_Files_IncidentsSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Files_Incidents>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Files_msdyn_FunctionalLocations> ts_Files_msdyn_FunctionalLocationsSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.AttributeHandler.ts_Files_msdyn_FunctionalLocations> ts_Files_msdyn_FunctionalLocationsSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Files_msdyn_FunctionalLocations>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Files_msdyn_workorders> ts_Files_msdyn_workordersSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.AttributeHandler.ts_Files_msdyn_workorders> ts_Files_msdyn_workordersSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Files_msdyn_workorders>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Files_msdyn_workorderservicetasks> ts_Files_msdyn_workorderservicetasksSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.AttributeHandler.ts_Files_msdyn_workorderservicetasks> ts_Files_msdyn_workorderservicetasksSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Files_msdyn_workorderservicetasks>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Files_ovs_operations> ts_Files_ovs_operationsSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.AttributeHandler.ts_Files_ovs_operations> ts_Files_ovs_operationsSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Files_ovs_operations>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_FindingsReport> ts_FindingsReportSet
+		public System.Linq.IQueryable<Services.ts_FindingsReport> ts_FindingsReportSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_FindingsReport>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_FindingsReport_ovs_Finding> ts_FindingsReport_ovs_FindingSet
+		public System.Linq.IQueryable<Services.ts_FindingsReport_ovs_Finding> ts_FindingsReport_ovs_FindingSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_FindingsReport_ovs_Finding>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_FindingsReport_ts_File> ts_FindingsReport_ts_FileSet
+		public System.Linq.IQueryable<Services.ts_FindingsReport_ts_File> ts_FindingsReport_ts_FileSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_FindingsReport_ts_File>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Incident_ts_operationcontact> ts_Incident_ts_operationcontactSet
+		public System.Linq.IQueryable<Services.ts_Incident_ts_operationcontact> ts_Incident_ts_operationcontactSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Incident_ts_operationcontact>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_IncompleteWorkOrderReason> ts_IncompleteWorkOrderReasonSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_IncompleteWorkOrderReason> ts_IncompleteWorkOrderReasonSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_IncompleteWorkOrderReason>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_InspectionHours> ts_InspectionHoursSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_InspectionHours> ts_InspectionHoursSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_InspectionHours>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Justification> ts_JustificationSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_Justification> ts_JustificationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Justification>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_OperationActivity> ts_OperationActivitySet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_OperationActivity> ts_OperationActivitySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_OperationActivity>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_OperationFrequency> ts_OperationFrequencySet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_OperationFrequency> ts_OperationFrequencySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_OperationFrequency>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_Plan> ts_PlanSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_Plan> ts_PlanSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_Plan>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_PlanningData> ts_PlanningDataSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_PlanningData> ts_PlanningDataSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_PlanningData>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_ProvisionCategory> ts_ProvisionCategorySet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_ProvisionCategory> ts_ProvisionCategorySet
 		{
 			get
 			{
@@ -1412,7 +1412,7 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.ts_RecurrenceFrequencies>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_RiskCategory> ts_RiskCategorySet
+		public System.Linq.IQueryable<DRASALOR.Plugins.Entities.ts_RiskCategory> ts_RiskCategorySet
 		{
 			get
 			{
@@ -1426,42 +1426,42 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.ts_SecurityRolePrivilegeCompare>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_SharePointEmailFileUpload> ts_SharePointEmailFileUploadSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_SharePointEmailFileUpload> ts_SharePointEmailFileUploadSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_SharePointEmailFileUpload>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_SharePointFile> ts_SharePointFileSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_SharePointFile> ts_SharePointFileSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_SharePointFile>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_SharePointFileRequest> ts_SharePointFileRequestSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_SharePointFileRequest> ts_SharePointFileRequestSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_SharePointFileRequest>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_SuggestedInspection> ts_SuggestedInspectionSet
+		public System.Linq.IQueryable<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection> ts_SuggestedInspectionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_SuggestedInspection>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_TeamActivityTypeEstimatedDuration> ts_TeamActivityTypeEstimatedDurationSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_TeamActivityTypeEstimatedDuration> ts_TeamActivityTypeEstimatedDurationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_TeamActivityTypeEstimatedDuration>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_TeamPlanningData> ts_TeamPlanningDataSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_TeamPlanningData> ts_TeamPlanningDataSet
 		{
 			get
 			{
@@ -1475,14 +1475,14 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.ts_TeamPlanningHours>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_TeamPlanningInspectorHours> ts_TeamPlanningInspectorHoursSet
+		public System.Linq.IQueryable<DataverseEntities.GeneratedTypes.ts_TeamPlanningInspectorHours> ts_TeamPlanningInspectorHoursSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_TeamPlanningInspectorHours>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_UserRegistration> ts_UserRegistrationSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_UserRegistration> ts_UserRegistrationSet
 		{
 			get
 			{
@@ -1507,21 +1507,21 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.ts_assessmentscorethredshots>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_canceledinspectionjustification> ts_canceledinspectionjustificationSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_canceledinspectionjustification> ts_canceledinspectionjustificationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_canceledinspectionjustification>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_correctiveaction> ts_correctiveactionSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_correctiveaction> ts_correctiveactionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_correctiveaction>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_correctiveaction_ovs_Finding> ts_correctiveaction_ovs_FindingSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_correctiveaction_ovs_Finding> ts_correctiveaction_ovs_FindingSet
 		{
 			get
 			{
@@ -1535,7 +1535,7 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.ts_correctiveactionfinding>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_discretionaryfactor> ts_discretionaryfactorSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_discretionaryfactor> ts_discretionaryfactorSet
 		{
 			get
 			{
@@ -1549,231 +1549,231 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.ts_discretionaryfactorgrouping>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_discretionaryfactoroption> ts_discretionaryfactoroptionSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_discretionaryfactoroption> ts_discretionaryfactoroptionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_discretionaryfactoroption>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_discretionaryfactorresponse> ts_discretionaryfactorresponseSet
+		public System.Linq.IQueryable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse> ts_discretionaryfactorresponseSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_discretionaryfactorresponse>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_enforcementaction> ts_enforcementactionSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_enforcementaction> ts_enforcementactionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_enforcementaction>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_exemption> ts_exemptionSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_exemption> ts_exemptionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_exemption>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_exemption_Account> ts_exemption_AccountSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_exemption_Account> ts_exemption_AccountSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_exemption_Account>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_exemption_Territory> ts_exemption_TerritorySet
+		public System.Linq.IQueryable<DRASALOR.ts_exemption_Territory> ts_exemption_TerritorySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_exemption_Territory>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_exemption_msdyn_FunctionalLocation> ts_exemption_msdyn_FunctionalLocationSet
+		public System.Linq.IQueryable<DRASALOR.ts_exemption_msdyn_FunctionalLocation> ts_exemption_msdyn_FunctionalLocationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_exemption_msdyn_FunctionalLocation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_exemption_ovs_operation> ts_exemption_ovs_operationSet
+		public System.Linq.IQueryable<DRASALOR.ts_exemption_ovs_operation> ts_exemption_ovs_operationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_exemption_ovs_operation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_exemption_ovs_operationtype> ts_exemption_ovs_operationtypeSet
+		public System.Linq.IQueryable<DRASALOR.ts_exemption_ovs_operationtype> ts_exemption_ovs_operationtypeSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_exemption_ovs_operationtype>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_exemption_qm_rclegislation> ts_exemption_qm_rclegislationSet
+		public System.Linq.IQueryable<DRASALOR.ts_exemption_qm_rclegislation> ts_exemption_qm_rclegislationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_exemption_qm_rclegislation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_exemptionfilter> ts_exemptionfilterSet
+		public System.Linq.IQueryable<DRASALOR.ts_exemptionfilter> ts_exemptionfilterSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_exemptionfilter>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_filecategory> ts_filecategorySet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_filecategory> ts_filecategorySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_filecategory>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_filesubcategory> ts_filesubcategorySet
+		public System.Linq.IQueryable<global::ts_filesubcategory> ts_filesubcategorySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_filesubcategory>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_incidentnotification> ts_incidentnotificationSet
+		public System.Linq.IQueryable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> ts_incidentnotificationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_incidentnotification>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_incidentupdate> ts_incidentupdateSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_incidentupdate> ts_incidentupdateSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_incidentupdate>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_interview> ts_interviewSet
+		public System.Linq.IQueryable<global::ts_interview> ts_interviewSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_interview>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_msdyn_customerasset_msdyn_customerasset> ts_msdyn_customerasset_msdyn_customerassetSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_msdyn_customerasset_msdyn_customerasset> ts_msdyn_customerasset_msdyn_customerassetSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_msdyn_customerasset_msdyn_customerasset>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_msdyn_customerasset_msdyn_workorder> ts_msdyn_customerasset_msdyn_workorderSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_msdyn_customerasset_msdyn_workorder> ts_msdyn_customerasset_msdyn_workorderSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_msdyn_customerasset_msdyn_workorder>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_msdyn_workorder_ovs_operation> ts_msdyn_workorder_ovs_operationSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_msdyn_workorder_ovs_operation> ts_msdyn_workorder_ovs_operationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_msdyn_workorder_ovs_operation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_msdyn_workorder_supportingregion> ts_msdyn_workorder_supportingregionSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_msdyn_workorder_supportingregion> ts_msdyn_workorder_supportingregionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_msdyn_workorder_supportingregion>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_msdyn_workorder_ts_operationcontact> ts_msdyn_workorder_ts_operationcontactSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_msdyn_workorder_ts_operationcontact> ts_msdyn_workorder_ts_operationcontactSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_msdyn_workorder_ts_operationcontact>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_msdyn_workorderservicetask_systemuser> ts_msdyn_workorderservicetask_systemuserSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_msdyn_workorderservicetask_systemuser> ts_msdyn_workorderservicetask_systemuserSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_msdyn_workorderservicetask_systemuser>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_msdyn_workordertype_msdyn_incidenttype> ts_msdyn_workordertype_msdyn_incidenttypeSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_msdyn_workordertype_msdyn_incidenttype> ts_msdyn_workordertype_msdyn_incidenttypeSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_msdyn_workordertype_msdyn_incidenttype>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_nonoversightactivity> ts_nonoversightactivitySet
+		public System.Linq.IQueryable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity> ts_nonoversightactivitySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_nonoversightactivity>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_operationcontact> ts_operationcontactSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_operationcontact> ts_operationcontactSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_operationcontact>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_operationriskassessment> ts_operationriskassessmentSet
+		public System.Linq.IQueryable<DG.Xrm.ts_operationriskassessment> ts_operationriskassessmentSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_operationriskassessment>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_ovs_Finding_ts_File> ts_ovs_Finding_ts_FileSet
+		public System.Linq.IQueryable<DG.Xrm.ts_ovs_Finding_ts_File> ts_ovs_Finding_ts_FileSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_ovs_Finding_ts_File>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_ovs_operation_ovs_operation> ts_ovs_operation_ovs_operationSet
+		public System.Linq.IQueryable<DG.Xrm.ts_ovs_operation_ovs_operation> ts_ovs_operation_ovs_operationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_ovs_operation_ovs_operation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_ovs_operation_qm_rclegislation> ts_ovs_operation_qm_rclegislationSet
+		public System.Linq.IQueryable<DG.Xrm.ts_ovs_operation_qm_rclegislation> ts_ovs_operation_qm_rclegislationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_ovs_operation_qm_rclegislation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_ovs_operationtype_qm_rclegislation> ts_ovs_operationtype_qm_rclegislationSet
+		public System.Linq.IQueryable<DG.Xrm.ts_ovs_operationtype_qm_rclegislation> ts_ovs_operationtype_qm_rclegislationSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_ovs_operationtype_qm_rclegislation>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_ovs_operationtypes_msdyn_incidenttypes> ts_ovs_operationtypes_msdyn_incidenttypesSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_ovs_operationtypes_msdyn_incidenttypes> ts_ovs_operationtypes_msdyn_incidenttypesSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_ovs_operationtypes_msdyn_incidenttypes>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_planinspectionsupportregion> ts_planinspectionsupportregionSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_planinspectionsupportregion> ts_planinspectionsupportregionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_planinspectionsupportregion>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_planinspectorhours> ts_planinspectorhoursSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_planinspectorhours> ts_planinspectorhoursSet
 		{
 			get
 			{
@@ -1794,56 +1794,56 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.ts_planningreason>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_planningsettings> ts_planningsettingsSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_planningsettings> ts_planningsettingsSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_planningsettings>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_qm_rclegislation_causes> ts_qm_rclegislation_causesSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_qm_rclegislation_causes> ts_qm_rclegislation_causesSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_qm_rclegislation_causes>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_qm_rclegislation_references> ts_qm_rclegislation_referencesSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_qm_rclegislation_references> ts_qm_rclegislation_referencesSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_qm_rclegislation_references>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_questionnaireresponse> ts_questionnaireresponseSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_questionnaireresponse> ts_questionnaireresponseSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_questionnaireresponse>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_questionnaireversion> ts_questionnaireversionSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_questionnaireversion> ts_questionnaireversionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_questionnaireversion>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_request> ts_requestSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_request> ts_requestSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_request>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_riskcriteria> ts_riskcriteriaSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_riskcriteria> ts_riskcriteriaSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_riskcriteria>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_riskcriteria_ovs_operationtype> ts_riskcriteria_ovs_operationtypeSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_riskcriteria_ovs_operationtype> ts_riskcriteria_ovs_operationtypeSet
 		{
 			get
 			{
@@ -1857,7 +1857,7 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.ts_riskcriteriaoption>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_riskcriteriaresponse> ts_riskcriteriaresponseSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse> ts_riskcriteriaresponseSet
 		{
 			get
 			{
@@ -1871,126 +1871,126 @@ namespace DataverseClient.Xrm
 				return this.CreateQuery<DataverseClient.Xrm.ts_role>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_securityincident> ts_securityincidentSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_securityincident> ts_securityincidentSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_securityincident>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_securityincidenttype> ts_securityincidenttypeSet
+		public System.Linq.IQueryable<global::ts_securityincidenttype> ts_securityincidenttypeSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_securityincidenttype>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_sharepointfilegroup> ts_sharepointfilegroupSet
+		public System.Linq.IQueryable<global::ts_sharepointfilegroup> ts_sharepointfilegroupSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_sharepointfilegroup>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_sitevisit> ts_sitevisitSet
+		public System.Linq.IQueryable<DG.CrmSchema.ts_sitevisit> ts_sitevisitSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_sitevisit>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_targetelement> ts_targetelementSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_targetelement> ts_targetelementSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_targetelement>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_timetracking> ts_timetrackingSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_timetracking> ts_timetrackingSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_timetracking>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_timetrackingcategory> ts_timetrackingcategorySet
+		public System.Linq.IQueryable<DG.Tools.XrmObjectModel.ts_timetrackingcategory> ts_timetrackingcategorySet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_timetrackingcategory>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_tradename> ts_tradenameSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_tradename> ts_tradenameSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_tradename>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_trip> ts_tripSet
+		public System.Linq.IQueryable<global::ts_trip> ts_tripSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_trip>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_tripinspection> ts_tripinspectionSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_tripinspection> ts_tripinspectionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_tripinspection>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_tripinspectionbatchadd> ts_tripinspectionbatchaddSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_tripinspectionbatchadd> ts_tripinspectionbatchaddSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_tripinspectionbatchadd>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_tripinspector> ts_tripinspectorSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_tripinspector> ts_tripinspectorSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_tripinspector>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_ts_suggestedinspection_supportingregion> ts_ts_suggestedinspection_supportingregionSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_ts_suggestedinspection_supportingregion> ts_ts_suggestedinspection_supportingregionSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_ts_suggestedinspection_supportingregion>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_ts_suggestedinspection_systemuser> ts_ts_suggestedinspection_systemuserSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_ts_suggestedinspection_systemuser> ts_ts_suggestedinspection_systemuserSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_ts_suggestedinspection_systemuser>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_tylegislationsource_ovs_operationtype> ts_tylegislationsource_ovs_operationtypeSet
+		public System.Linq.IQueryable<DRASALOR.Plugins.ts_tylegislationsource_ovs_operationtype> ts_tylegislationsource_ovs_operationtypeSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_tylegislationsource_ovs_operationtype>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_workorderactivitytype> ts_workorderactivitytypeSet
+		public System.Linq.IQueryable<global::ts_workorderactivitytype> ts_workorderactivitytypeSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_workorderactivitytype>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_workordercreationwizard> ts_workordercreationwizardSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_workordercreationwizard> ts_workordercreationwizardSet
 		{
 			get
 			{
 				return this.CreateQuery<DataverseClient.Xrm.ts_workordercreationwizard>();
 			}
 		}
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_workorderservicetask_qm_rclegislation> ts_workorderservicetask_qm_rclegislationSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_workorderservicetask_qm_rclegislation> ts_workorderservicetask_qm_rclegislationSet
 		{
 			get
 			{
@@ -2001,7 +2001,7 @@ namespace DataverseClient.Xrm
 		/// Last set in the list. New properties may go anywhere, because the order of members has
 		/// no effect on behaviour.
 		/// </summary>
-		public System.Linq.IQueryable<DataverseClient.Xrm.ts_workordertimetracking> ts_workordertimetrackingSet
+		public System.Linq.IQueryable<DG.XrmContext.ts_workordertimetracking> ts_workordertimetrackingSet
 		{
 			get
 			{

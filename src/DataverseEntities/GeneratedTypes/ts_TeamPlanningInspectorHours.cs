@@ -257,7 +257,7 @@ namespace DataverseEntities.GeneratedTypes
 		/// N:1, 'business_unit_ts_teamplanninginspectorhours'
 		/// </summary>
 		[AttributeLogicalName("owningbusinessunit"), RelationshipSchemaName("business_unit_ts_teamplanninginspectorhours")]
-		public DataverseEntities.GeneratedTypes.BusinessUnit business_unit_ts_teamplanninginspectorhours
+		public DG.XrmContext.BusinessUnit business_unit_ts_teamplanninginspectorhours
 		{
 			// Each N:1 property names the lookup attribute it rides on, so it and the matching
 			// lookup property describe the same link. The null argument is the entity role, which
@@ -310,7 +310,7 @@ namespace DataverseEntities.GeneratedTypes
 		/// N:1, 'team_ts_teamplanninginspectorhours'
 		/// </summary>
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_ts_teamplanninginspectorhours")]
-		public DataverseEntities.GeneratedTypes.Team team_ts_teamplanninginspectorhours
+		public DG.Tsis.XrmContext.Team team_ts_teamplanninginspectorhours
 		{
 			get { return GetRelatedEntity<DataverseEntities.GeneratedTypes.Team>("team_ts_teamplanninginspectorhours", null); }
 			set { SetRelatedEntity<DataverseEntities.GeneratedTypes.Team>("team_ts_teamplanninginspectorhours", null, value); }
@@ -320,7 +320,7 @@ namespace DataverseEntities.GeneratedTypes
 		/// 1:N, 'ts_teamplanninginspectorhours_SyncErrors'
 		/// </summary>
 		[RelationshipSchemaName("ts_teamplanninginspectorhours_SyncErrors")]
-		public IEnumerable<DataverseEntities.GeneratedTypes.SyncError> ts_teamplanninginspectorhours_SyncErrors
+		public IEnumerable<DG.XrmContext.SyncError> ts_teamplanninginspectorhours_SyncErrors
 		{
 			// This has no AttributeLogicalName because the lookup for this 1:N link sits on the
 			// SyncError side.
@@ -332,7 +332,7 @@ namespace DataverseEntities.GeneratedTypes
 		/// N:1, 'ts_teamplanninginspectorhours_TeamPlannin'
 		/// </summary>
 		[AttributeLogicalName("ts_teamplanningdata"), RelationshipSchemaName("ts_teamplanninginspectorhours_TeamPlannin")]
-		public DataverseEntities.GeneratedTypes.ts_TeamPlanningData ts_teamplanninginspectorhours_TeamPlannin
+		public DG.XrmContext.ts_TeamPlanningData ts_teamplanninginspectorhours_TeamPlannin
 		{
 			get { return GetRelatedEntity<DataverseEntities.GeneratedTypes.ts_TeamPlanningData>("ts_teamplanninginspectorhours_TeamPlannin", null); }
 			set { SetRelatedEntity<DataverseEntities.GeneratedTypes.ts_TeamPlanningData>("ts_teamplanninginspectorhours_TeamPlannin", null, value); }

@@ -1,3 +1,4 @@
+using DG.XrmContext;
 #pragma warning disable CS1591
 
 namespace Org.Xrmfme
@@ -428,7 +429,7 @@ namespace Org.Xrmfme
 		/// N:1, 'business_unit_msdyn_assetcategorytemplateassociation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_msdyn_assetcategorytemplateassociation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public Org.Xrmfme.BusinessUnit business_unit_msdyn_assetcategorytemplateassociation
+		public DG.XrmContext.BusinessUnit business_unit_msdyn_assetcategorytemplateassociation
 		{
 			get
 			{
@@ -516,7 +517,7 @@ namespace Org.Xrmfme
 		/// 1:N, 'msdyn_assetcategorytemplateassociation_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_assetcategorytemplateassociation_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<Org.Xrmfme.SyncError> msdyn_assetcategorytemplateassociation_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_assetcategorytemplateassociation_SyncErrors
 		{
 			get
 			{
@@ -537,7 +538,7 @@ namespace Org.Xrmfme
 		/// N:1, 'msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_customerassetcategory")]
-		public Org.Xrmfme.msdyn_customerassetcategory msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty
+		public DG.XrmContext.msdyn_customerassetcategory msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty
 		{
 			get
 			{
@@ -571,7 +572,7 @@ namespace Org.Xrmfme
 		/// N:1, 'team_msdyn_assetcategorytemplateassociation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_assetcategorytemplateassociation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public Org.Xrmfme.Team team_msdyn_assetcategorytemplateassociation
+		public DG.Tsis.XrmContext.Team team_msdyn_assetcategorytemplateassociation
 		{
 			get
 			{

@@ -9,6 +9,8 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using System.Runtime.Serialization;
+using DG.Model.Crm.OptionSets;
+using DG.Some.Namespace;
 
 namespace Plugins.Generated
 {
@@ -866,7 +868,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("Account_Tasks")]
-		public Plugins.Generated.Account Account_Tasks
+		public DRASALOR.Plugins.Account Account_Tasks
 		{
 			// The null second argument means no relationship role is given. That is the only form
 			// used in this class, for both N:1 and 1:N members.
@@ -889,7 +891,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("CampaignActivity_Tasks")]
-		public Plugins.Generated.CampaignActivity CampaignActivity_Tasks
+		public XrmGeneratedModel.CampaignActivity CampaignActivity_Tasks
 		{
 			get
 			{
@@ -906,7 +908,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("Campaign_Tasks")]
-		public Plugins.Generated.Campaign Campaign_Tasks
+		public DG.Campaign Campaign_Tasks
 		{
 			get
 			{
@@ -923,7 +925,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("Contact_Tasks")]
-		public Plugins.Generated.Contact Contact_Tasks
+		public global::Generated.Contact Contact_Tasks
 		{
 			get
 			{
@@ -957,7 +959,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("Incident_Tasks")]
-		public Plugins.Generated.Incident Incident_Tasks
+		public DG.XrmContext.Incident Incident_Tasks
 		{
 			get
 			{
@@ -974,7 +976,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("Invoice_Tasks")]
-		public Plugins.Generated.Invoice Invoice_Tasks
+		public DRASALOR.Plugins.Invoice Invoice_Tasks
 		{
 			get
 			{
@@ -991,7 +993,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("KnowledgeArticle_Tasks")]
-		public Plugins.Generated.KnowledgeArticle KnowledgeArticle_Tasks
+		public Xrm.KnowledgeArticle KnowledgeArticle_Tasks
 		{
 			get
 			{
@@ -1008,7 +1010,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("Lead_Tasks")]
-		public Plugins.Generated.Lead Lead_Tasks
+		public DRASALOR.Plugins.Entities.Lead Lead_Tasks
 		{
 			get
 			{
@@ -1025,7 +1027,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("Opportunity_Tasks")]
-		public Plugins.Generated.Opportunity Opportunity_Tasks
+		public DG.XrmContext.Services_XrmContext.Opportunity Opportunity_Tasks
 		{
 			get
 			{
@@ -1042,7 +1044,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("Quote_Tasks")]
-		public Plugins.Generated.Quote Quote_Tasks
+		public DG.XrmContext.Quote Quote_Tasks
 		{
 			get
 			{
@@ -1059,7 +1061,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("SalesOrder_Tasks")]
-		public Plugins.Generated.SalesOrder SalesOrder_Tasks
+		public DG.Some.Namespace.SalesOrder SalesOrder_Tasks
 		{
 			get
 			{
@@ -1095,7 +1097,7 @@ namespace Plugins.Generated
 		/// 1:N, Task_SyncErrors
 		/// </summary>
 		[RelationshipSchemaName("Task_SyncErrors")]
-		public IEnumerable<Plugins.Generated.SyncError> Task_SyncErrors
+		public IEnumerable<DG.XrmContext.SyncError> Task_SyncErrors
 		{
 			get
 			{
@@ -1112,7 +1114,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid")]
 		[RelationshipSchemaName("TransactionCurrency_Task")]
-		public Plugins.Generated.TransactionCurrency TransactionCurrency_Task
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_Task
 		{
 			get
 			{
@@ -1131,7 +1133,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("activityid")]
 		[RelationshipSchemaName("activity_pointer_task")]
-		public Plugins.Generated.ActivityPointer activity_pointer_task
+		public DG.XrmContext.ActivityPointer activity_pointer_task
 		{
 			// This link is keyed on "activityid", the task's own primary key, and not on a
 			// separate lookup. Changing the task Id also changes which activity pointer record
@@ -1151,7 +1153,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("bookableresourcebooking_Tasks")]
-		public Plugins.Generated.BookableResourceBooking bookableresourcebooking_Tasks
+		public DG.XrmContext.BookableResourceBooking bookableresourcebooking_Tasks
 		{
 			get
 			{
@@ -1168,7 +1170,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("owningbusinessunit")]
 		[RelationshipSchemaName("business_unit_task_activities")]
-		public Plugins.Generated.BusinessUnit business_unit_task_activities
+		public DG.XrmContext.BusinessUnit business_unit_task_activities
 		{
 			get
 			{
@@ -1187,7 +1189,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("entitlement_Tasks")]
-		public Plugins.Generated.Entitlement entitlement_Tasks
+		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_Tasks
 		{
 			get
 			{
@@ -1291,7 +1293,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_agreement_Tasks")]
-		public Plugins.Generated.msdyn_agreement msdyn_agreement_Tasks
+		public DG.XrmContext.msdyn_agreement msdyn_agreement_Tasks
 		{
 			get
 			{
@@ -1308,7 +1310,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_agreementbookingproduct_Tasks")]
-		public Plugins.Generated.msdyn_agreementbookingproduct msdyn_agreementbookingproduct_Tasks
+		public DG.XrmContext.msdyn_agreementbookingproduct msdyn_agreementbookingproduct_Tasks
 		{
 			get
 			{
@@ -1325,7 +1327,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_agreementbookingservice_Tasks")]
-		public Plugins.Generated.msdyn_agreementbookingservice msdyn_agreementbookingservice_Tasks
+		public DG.XrmContext.msdyn_agreementbookingservice msdyn_agreementbookingservice_Tasks
 		{
 			get
 			{
@@ -1342,7 +1344,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_agreementinvoiceproduct_Tasks")]
-		public Plugins.Generated.msdyn_agreementinvoiceproduct msdyn_agreementinvoiceproduct_Tasks
+		public DG.XrmContext.msdyn_agreementinvoiceproduct msdyn_agreementinvoiceproduct_Tasks
 		{
 			get
 			{
@@ -1359,7 +1361,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_bookingtimestamp_Tasks")]
-		public Plugins.Generated.msdyn_bookingtimestamp msdyn_bookingtimestamp_Tasks
+		public DG.XrmContext.msdyn_bookingtimestamp msdyn_bookingtimestamp_Tasks
 		{
 			get
 			{
@@ -1376,7 +1378,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_customerasset_Tasks")]
-		public Plugins.Generated.msdyn_customerasset msdyn_customerasset_Tasks
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_Tasks
 		{
 			get
 			{
@@ -1393,7 +1395,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_fieldservicesetting_Tasks")]
-		public Plugins.Generated.msdyn_fieldservicesetting msdyn_fieldservicesetting_Tasks
+		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_Tasks
 		{
 			get
 			{
@@ -1410,7 +1412,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_functionallocation_Tasks")]
-		public Plugins.Generated.msdyn_FunctionalLocation msdyn_functionallocation_Tasks
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_Tasks
 		{
 			get
 			{
@@ -1427,7 +1429,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_incidenttypeproduct_Tasks")]
-		public Plugins.Generated.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_Tasks
+		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_Tasks
 		{
 			get
 			{
@@ -1444,7 +1446,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_incidenttypeservice_Tasks")]
-		public Plugins.Generated.msdyn_incidenttypeservice msdyn_incidenttypeservice_Tasks
+		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_Tasks
 		{
 			get
 			{
@@ -1461,7 +1463,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_productinventory_Tasks")]
-		public Plugins.Generated.msdyn_productinventory msdyn_productinventory_Tasks
+		public DG.XrmContext.msdyn_productinventory msdyn_productinventory_Tasks
 		{
 			get
 			{
@@ -1478,7 +1480,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_purchaseorder_Tasks")]
-		public Plugins.Generated.msdyn_purchaseorder msdyn_purchaseorder_Tasks
+		public DG.XrmContext.msdyn_purchaseorder msdyn_purchaseorder_Tasks
 		{
 			get
 			{
@@ -1495,7 +1497,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_purchaseorderproduct_Tasks")]
-		public Plugins.Generated.msdyn_purchaseorderproduct msdyn_purchaseorderproduct_Tasks
+		public DG.XrmContext.msdyn_purchaseorderproduct msdyn_purchaseorderproduct_Tasks
 		{
 			get
 			{
@@ -1512,7 +1514,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_rma_Tasks")]
-		public Plugins.Generated.msdyn_rma msdyn_rma_Tasks
+		public DRASALOR.Plugins.msdyn_rma msdyn_rma_Tasks
 		{
 			get
 			{
@@ -1529,7 +1531,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_timeoffrequest_Tasks")]
-		public Plugins.Generated.msdyn_timeoffrequest msdyn_timeoffrequest_Tasks
+		public global::msdyn_timeoffrequest msdyn_timeoffrequest_Tasks
 		{
 			get
 			{
@@ -1546,7 +1548,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_warehouse_Tasks")]
-		public Plugins.Generated.msdyn_warehouse msdyn_warehouse_Tasks
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_warehouse_Tasks
 		{
 			get
 			{
@@ -1563,7 +1565,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_workorder_Tasks")]
-		public Plugins.Generated.msdyn_workorder msdyn_workorder_Tasks
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_Tasks
 		{
 			get
 			{
@@ -1580,7 +1582,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_workorderincident_Tasks")]
-		public Plugins.Generated.msdyn_workorderincident msdyn_workorderincident_Tasks
+		public DG.XrmContext.msdyn_workorderincident msdyn_workorderincident_Tasks
 		{
 			get
 			{
@@ -1597,7 +1599,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_workorderproduct_Tasks")]
-		public Plugins.Generated.msdyn_workorderproduct msdyn_workorderproduct_Tasks
+		public DG.XrmContext.msdyn_workorderproduct msdyn_workorderproduct_Tasks
 		{
 			get
 			{
@@ -1614,7 +1616,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_workorderservice_Tasks")]
-		public Plugins.Generated.msdyn_workorderservice msdyn_workorderservice_Tasks
+		public DG.XrmContext.msdyn_workorderservice msdyn_workorderservice_Tasks
 		{
 			get
 			{
@@ -1631,7 +1633,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("msdyn_workorderservicetask_Tasks")]
-		public Plugins.Generated.msdyn_workorderservicetask msdyn_workorderservicetask_Tasks
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_Tasks
 		{
 			get
 			{
@@ -1648,7 +1650,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("ovs_operation_Tasks")]
-		public Plugins.Generated.ovs_operation ovs_operation_Tasks
+		public DG.Tools.XrmContext.ovs_operation ovs_operation_Tasks
 		{
 			get
 			{
@@ -1665,7 +1667,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("ppp_traveller_Tasks")]
-		public Plugins.Generated.ppp_Traveller ppp_traveller_Tasks
+		public DRASALOR.Plugins.ppp_Traveller ppp_traveller_Tasks
 		{
 			get
 			{
@@ -1698,7 +1700,7 @@ namespace Plugins.Generated
 		/// 1:N, task_activity_parties
 		/// </summary>
 		[RelationshipSchemaName("task_activity_parties")]
-		public IEnumerable<Plugins.Generated.ActivityParty> task_activity_parties
+		public IEnumerable<DG.XrmContext.ActivityParty> task_activity_parties
 		{
 			get
 			{
@@ -1715,7 +1717,7 @@ namespace Plugins.Generated
 		/// 1:N, task_connections1
 		/// </summary>
 		[RelationshipSchemaName("task_connections1")]
-		public IEnumerable<Plugins.Generated.Connection> task_connections1
+		public IEnumerable<Plugins.Connection> task_connections1
 		{
 			get
 			{
@@ -1734,7 +1736,7 @@ namespace Plugins.Generated
 		/// 1:N, task_connections2
 		/// </summary>
 		[RelationshipSchemaName("task_connections2")]
-		public IEnumerable<Plugins.Generated.Connection> task_connections2
+		public IEnumerable<Plugins.Connection> task_connections2
 		{
 			get
 			{
@@ -1751,7 +1753,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("owningteam")]
 		[RelationshipSchemaName("team_task")]
-		public Plugins.Generated.Team team_task
+		public DG.Tsis.XrmContext.Team team_task
 		{
 			get
 			{
@@ -1770,7 +1772,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("ts_request_Tasks")]
-		public Plugins.Generated.ts_request ts_request_Tasks
+		public DG.XrmContext.ts_request ts_request_Tasks
 		{
 			get
 			{
@@ -1787,7 +1789,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("ts_securityincident_Tasks")]
-		public Plugins.Generated.ts_securityincident ts_securityincident_Tasks
+		public DRASALOR.Plugins.ts_securityincident ts_securityincident_Tasks
 		{
 			get
 			{
@@ -1804,7 +1806,7 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("ts_teamplanningdata_Tasks")]
-		public Plugins.Generated.ts_TeamPlanningData ts_teamplanningdata_Tasks
+		public DG.XrmContext.ts_TeamPlanningData ts_teamplanningdata_Tasks
 		{
 			get
 			{

@@ -9,7 +9,7 @@ namespace XrmContext.XrmEntities
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("bookableresource")]
 	[System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
-	public class BookableResource : DG.XrmContext.ExtendedEntity<XrmContext.XrmEntities.BookableResourceState, XrmContext.XrmEntities.BookableResource_StatusCode>
+	public class BookableResource : DG.XrmContext.ExtendedEntity<DG.XrmPluginCore.References.BookableResource.BookableResourceState, DG.XrmPluginCore.References.BookableResource.BookableResource_StatusCode>
 	{
 		/// <summary>
 		/// Must equal the logical name in the EntityLogicalName attribute above. Both the
@@ -372,7 +372,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("resourcetype")]
 		[System.ComponentModel.DisplayName("Resource Type")]
-		public XrmContext.XrmEntities.BookableResource_ResourceType? ResourceType
+		public DG.XrmPluginCore.References.BookableResource.BookableResource_ResourceType? ResourceType
 		{
 			get
 			{
@@ -408,7 +408,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName("Status")]
-		public System.Nullable<XrmContext.XrmEntities.BookableResourceState> StateCode
+		public System.Nullable<DG.XrmPluginCore.References.BookableResource.BookableResourceState> StateCode
 		{
 			get
 			{
@@ -427,7 +427,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Status Reason")]
-		public System.Nullable<XrmContext.XrmEntities.BookableResource_StatusCode> StatusCode
+		public System.Nullable<DG.XrmPluginCore.References.BookableResource.BookableResource_StatusCode> StatusCode
 		{
 			get
 			{
@@ -581,7 +581,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_crewstrategy")]
 		[System.ComponentModel.DisplayName("Crew Strategy")]
-		public XrmContext.XrmEntities.msdyn_crewstrategy? msdyn_CrewStrategy
+		public DG.XrmContext.msdyn_crewstrategy? msdyn_CrewStrategy
 		{
 			get
 			{
@@ -649,7 +649,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_enableappointments")]
 		[System.ComponentModel.DisplayName("Include Appointments")]
-		public XrmContext.XrmEntities.msdyn_enableappointmentsoption? msdyn_EnableAppointments
+		public DG.XrmContext.msdyn_enableappointmentsoption? msdyn_EnableAppointments
 		{
 			get
 			{
@@ -683,7 +683,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_enableoutlookschedules")]
 		[System.ComponentModel.DisplayName("Include Outlook Free/Busy in Search Resource Availability API")]
-		public XrmContext.XrmEntities.msdyn_enableappointmentsoption? msdyn_EnableOutlookSchedules
+		public DG.XrmContext.msdyn_enableappointmentsoption? msdyn_EnableOutlookSchedules
 		{
 			get
 			{
@@ -719,7 +719,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_endlocation")]
 		[System.ComponentModel.DisplayName("End Location")]
-		public XrmContext.XrmEntities.msdyn_workstartlocationtype? msdyn_EndLocation
+		public DG.Some.Namespace.msdyn_workstartlocationtype? msdyn_EndLocation
 		{
 			get
 			{
@@ -738,7 +738,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_generictype")]
 		[System.ComponentModel.DisplayName("Generic Type (Deprecated)")]
-		public XrmContext.XrmEntities.msdyn_generictype? msdyn_GenericType
+		public DG.XrmContext.msdyn_generictype? msdyn_GenericType
 		{
 			get
 			{
@@ -828,7 +828,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_pooltype")]
 		[System.ComponentModel.DisplayName("Pool Type")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.msdyn_pooltype> msdyn_PoolType
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_pooltype> msdyn_PoolType
 		{
 			get
 			{
@@ -867,7 +867,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_startlocation")]
 		[System.ComponentModel.DisplayName("Start Location")]
-		public XrmContext.XrmEntities.msdyn_workstartlocationtype? msdyn_StartLocation
+		public DG.Some.Namespace.msdyn_workstartlocationtype? msdyn_StartLocation
 		{
 			get
 			{
@@ -1040,7 +1040,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'BookableResource_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("BookableResource_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.SyncError> BookableResource_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> BookableResource_SyncErrors
 		{
 			get
 			{
@@ -1062,7 +1062,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("TransactionCurrency_bookableresource")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("transactioncurrencyid")]
-		public XrmContext.XrmEntities.TransactionCurrency TransactionCurrency_bookableresource
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_bookableresource
 		{
 			get
 			{
@@ -1081,7 +1081,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("account_bookableresource_AccountId")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("accountid")]
-		public XrmContext.XrmEntities.Account account_bookableresource_AccountId
+		public DRASALOR.Plugins.Account account_bookableresource_AccountId
 		{
 			get
 			{
@@ -1113,7 +1113,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'bookableresource_bookableresourcebooking_Resource'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("bookableresource_bookableresourcebooking_Resource")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.BookableResourceBooking> bookableresource_bookableresourcebooking_Resource
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.BookableResourceBooking> bookableresource_bookableresourcebooking_Resource
 		{
 			get
 			{
@@ -1130,7 +1130,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_bookableresource")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owningbusinessunit")]
-		public XrmContext.XrmEntities.BusinessUnit business_unit_bookableresource
+		public DG.XrmContext.BusinessUnit business_unit_bookableresource
 		{
 			get
 			{
@@ -1147,7 +1147,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_bookableresource_ContactId")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("contactid")]
-		public XrmContext.XrmEntities.Contact contact_bookableresource_ContactId
+		public Generated.Contact contact_bookableresource_ContactId
 		{
 			get
 			{
@@ -1231,7 +1231,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'msdyn_bookableresource_account_PreferredResource'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresource_account_PreferredResource")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.Account> msdyn_bookableresource_account_PreferredResource
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Account> msdyn_bookableresource_account_PreferredResource
 		{
 			get
 			{
@@ -1247,7 +1247,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'msdyn_bookableresource_bookableresourcebooking_Crew'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresource_bookableresourcebooking_Crew")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.BookableResourceBooking> msdyn_bookableresource_bookableresourcebooking_Crew
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.BookableResourceBooking> msdyn_bookableresource_bookableresourcebooking_Crew
 		{
 			get
 			{
@@ -1263,7 +1263,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'msdyn_bookableresource_bookableresourcebooking_ResourceGroup'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresource_bookableresourcebooking_ResourceGroup")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.BookableResourceBooking> msdyn_bookableresource_bookableresourcebooking_ResourceGroup
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.BookableResourceBooking> msdyn_bookableresource_bookableresourcebooking_ResourceGroup
 		{
 			get
 			{
@@ -1279,7 +1279,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.msdyn_purchaseorder> msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_purchaseorder> msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource
 		{
 			get
 			{
@@ -1295,7 +1295,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'msdyn_bookableresource_msdyn_timeentry_bookableresource'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresource_msdyn_timeentry_bookableresource")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.msdyn_timeentry> msdyn_bookableresource_msdyn_timeentry_bookableresource
+		public System.Collections.Generic.IEnumerable<global::msdyn_timeentry> msdyn_bookableresource_msdyn_timeentry_bookableresource
 		{
 			get
 			{
@@ -1311,7 +1311,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'msdyn_bookableresource_msdyn_timeoffrequest_Resource'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresource_msdyn_timeoffrequest_Resource")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.msdyn_timeoffrequest> msdyn_bookableresource_msdyn_timeoffrequest_Resource
+		public System.Collections.Generic.IEnumerable<global::msdyn_timeoffrequest> msdyn_bookableresource_msdyn_timeoffrequest_Resource
 		{
 			get
 			{
@@ -1327,7 +1327,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'msdyn_bookableresource_msdyn_workorder_PreferredResource'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresource_msdyn_workorder_PreferredResource")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.msdyn_workorder> msdyn_bookableresource_msdyn_workorder_PreferredResource
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_bookableresource_msdyn_workorder_PreferredResource
 		{
 			get
 			{
@@ -1343,7 +1343,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'msdyn_bookableresource_msdyn_workorder_SupportContact'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_bookableresource_msdyn_workorder_SupportContact")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.msdyn_workorder> msdyn_bookableresource_msdyn_workorder_SupportContact
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_bookableresource_msdyn_workorder_SupportContact
 		{
 			get
 			{
@@ -1360,7 +1360,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_warehouse_bookableresource_Warehouse")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_warehouse")]
-		public XrmContext.XrmEntities.msdyn_warehouse msdyn_msdyn_warehouse_bookableresource_Warehouse
+		public DRASALOR.Plugins.msdyn_warehouse msdyn_msdyn_warehouse_bookableresource_Warehouse
 		{
 			get
 			{
@@ -1376,7 +1376,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'ovs_msdyn_workorder_PrimaryInspector_Bookable'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_msdyn_workorder_PrimaryInspector_Bookable")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.msdyn_workorder> ovs_msdyn_workorder_PrimaryInspector_Bookable
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ovs_msdyn_workorder_PrimaryInspector_Bookable
 		{
 			get
 			{
@@ -1392,7 +1392,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'ovs_msdyn_workorder_SecondaryInspector_Bookab'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_msdyn_workorder_SecondaryInspector_Bookab")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.msdyn_workorder> ovs_msdyn_workorder_SecondaryInspector_Bookab
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ovs_msdyn_workorder_SecondaryInspector_Bookab
 		{
 			get
 			{
@@ -1426,7 +1426,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_bookableresource")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
-		public XrmContext.XrmEntities.Team team_bookableresource
+		public DG.Tsis.XrmContext.Team team_bookableresource
 		{
 			get
 			{

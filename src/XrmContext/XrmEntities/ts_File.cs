@@ -8,7 +8,7 @@ namespace XrmContext.XrmEntities
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("ts_file")]
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
-	public class ts_File : DG.XrmContext.ExtendedEntity<XrmContext.XrmEntities.Enums.ts_File.ts_FileState, XrmContext.XrmEntities.Enums.ts_File.ts_File_statuscode>
+	public class ts_File : DG.XrmContext.ExtendedEntity<XrmContext.XrmEntities.ts_File.ts_FileState, XrmContext.XrmEntities.ts_File.ts_File_statuscode>
 	{
 		
 		/// <summary>
@@ -224,7 +224,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName("Status")]
-		public XrmContext.XrmEntities.Enums.ts_File.ts_FileState? statecode
+		public XrmContext.XrmEntities.ts_File.ts_FileState? statecode
 		{
 			get => this.GetOptionSetValue<XrmContext.XrmEntities.Enums.ts_File.ts_FileState>("statecode");
 			set => this.SetOptionSetValue("statecode", value);
@@ -236,7 +236,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Status Reason")]
-		public XrmContext.XrmEntities.Enums.ts_File.ts_File_statuscode? statuscode
+		public XrmContext.XrmEntities.ts_File.ts_File_statuscode? statuscode
 		{
 			get => this.GetOptionSetValue<XrmContext.XrmEntities.Enums.ts_File.ts_File_statuscode>("statuscode");
 			set => this.SetOptionSetValue("statuscode", value);
@@ -257,7 +257,7 @@ namespace XrmContext.XrmEntities
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_documenttype")]
 		[System.ComponentModel.DisplayName("Document Type")]
-		public XrmContext.XrmEntities.Enums.ts_File.ts_documenttype? ts_DocumentType
+		public XrmContext.XrmEntities.ts_File.ts_documenttype? ts_DocumentType
 		{
 			get => this.GetOptionSetValue<XrmContext.XrmEntities.Enums.ts_File.ts_documenttype>("ts_documenttype");
 			set => this.SetOptionSetValue("ts_documenttype", value);
@@ -277,7 +277,7 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_filecontext")]
 		[System.ComponentModel.DisplayName("File Context")]
-		public XrmContext.XrmEntities.Enums.ts_File.ts_filecontext? ts_FileContext
+		public XrmContext.XrmEntities.ts_File.ts_filecontext? ts_FileContext
 		{
 			get => this.GetOptionSetValue<XrmContext.XrmEntities.Enums.ts_File.ts_filecontext>("ts_filecontext");
 			set => this.SetOptionSetValue("ts_filecontext", value);
@@ -285,7 +285,7 @@ namespace XrmContext.XrmEntities
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_filesubcontext")]
 		[System.ComponentModel.DisplayName("File Sub-Context")]
-		public XrmContext.XrmEntities.Enums.ts_File.ts_filesubcontext? ts_FileSubContext
+		public XrmContext.XrmEntities.ts_File.ts_filesubcontext? ts_FileSubContext
 		{
 			get => this.GetOptionSetValue<XrmContext.XrmEntities.Enums.ts_File.ts_filesubcontext>("ts_filesubcontext");
 			set => this.SetOptionSetValue("ts_filesubcontext", value);
@@ -355,7 +355,7 @@ namespace XrmContext.XrmEntities
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_sensitivitylevel")]
 		[System.ComponentModel.DisplayName("Sensitivity Level")]
-		public XrmContext.XrmEntities.Enums.ts_File.ts_sensitivitylevel? ts_SensitivityLevel
+		public XrmContext.XrmEntities.ts_File.ts_sensitivitylevel? ts_SensitivityLevel
 		{
 			get => this.GetOptionSetValue<XrmContext.XrmEntities.Enums.ts_File.ts_sensitivitylevel>("ts_sensitivitylevel");
 			set => this.SetOptionSetValue("ts_sensitivitylevel", value);
@@ -460,7 +460,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, business_unit_ts_file
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_file"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public XrmContext.XrmEntities.BusinessUnit business_unit_ts_file
+		public DG.XrmContext.BusinessUnit business_unit_ts_file
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.BusinessUnit>("business_unit_ts_file", null);
 			// Assigning a related entity here does not make the read-only OwningBusinessUnit
@@ -512,7 +512,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, team_ts_file
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_file"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public XrmContext.XrmEntities.Team team_ts_file
+		public DG.Tsis.XrmContext.Team team_ts_file
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.Team>("team_ts_file", null);
 			set => this.SetRelatedEntity<XrmContext.XrmEntities.Team>("team_ts_file", null, value);
@@ -522,7 +522,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, ts_File_Finding_ovs_Finding
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_Finding_ovs_Finding"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_finding")]
-		public XrmContext.XrmEntities.ovs_Finding ts_File_Finding_ovs_Finding
+		public Ovs.ovs_Finding ts_File_Finding_ovs_Finding
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.ovs_Finding>("ts_File_Finding_ovs_Finding", null);
 			set => this.SetRelatedEntity<XrmContext.XrmEntities.ovs_Finding>("ts_File_Finding_ovs_Finding", null, value);
@@ -532,7 +532,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, ts_File_Incident_Incident
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_Incident_Incident"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_incident")]
-		public XrmContext.XrmEntities.Incident ts_File_Incident_Incident
+		public DG.XrmContext.Incident ts_File_Incident_Incident
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.Incident>("ts_File_Incident_Incident", null);
 			set => this.SetRelatedEntity<XrmContext.XrmEntities.Incident>("ts_File_Incident_Incident", null, value);
@@ -542,7 +542,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, ts_File_Site_msdyn_FunctionalLocation
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_Site_msdyn_FunctionalLocation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_site")]
-		public XrmContext.XrmEntities.msdyn_FunctionalLocation ts_File_Site_msdyn_FunctionalLocation
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_File_Site_msdyn_FunctionalLocation
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.msdyn_FunctionalLocation>("ts_File_Site_msdyn_FunctionalLocation", null);
 			set => this.SetRelatedEntity<XrmContext.XrmEntities.msdyn_FunctionalLocation>("ts_File_Site_msdyn_FunctionalLocation", null, value);
@@ -552,7 +552,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, ts_File_Stakeholder_Account
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_Stakeholder_Account"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_stakeholder")]
-		public XrmContext.XrmEntities.Account ts_File_Stakeholder_Account
+		public DRASALOR.Plugins.Account ts_File_Stakeholder_Account
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.Account>("ts_File_Stakeholder_Account", null);
 			set => this.SetRelatedEntity<XrmContext.XrmEntities.Account>("ts_File_Stakeholder_Account", null, value);
@@ -562,7 +562,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_File_Team_Team
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_Team_Team")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.Team> ts_File_Team_Team
+		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Team> ts_File_Team_Team
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.Team>("ts_File_Team_Team", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.Team>("ts_File_Team_Team", null, value);
@@ -572,7 +572,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, ts_File_filecategory_ts_filecategory
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_filecategory_ts_filecategory"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_filecategory")]
-		public XrmContext.XrmEntities.ts_filecategory ts_File_filecategory_ts_filecategory
+		public DRASALOR.Plugins.ts_filecategory ts_File_filecategory_ts_filecategory
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.ts_filecategory>("ts_File_filecategory_ts_filecategory", null);
 			set => this.SetRelatedEntity<XrmContext.XrmEntities.ts_filecategory>("ts_File_filecategory_ts_filecategory", null, value);
@@ -582,7 +582,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, ts_File_filesubcategory_ts_filesubcategor
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_filesubcategory_ts_filesubcategor"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_filesubcategory")]
-		public XrmContext.XrmEntities.ts_filesubcategory ts_File_filesubcategory_ts_filesubcategor
+		public global::ts_filesubcategory ts_File_filesubcategory_ts_filesubcategor
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.ts_filesubcategory>("ts_File_filesubcategory_ts_filesubcategor", null);
 			set => this.SetRelatedEntity<XrmContext.XrmEntities.ts_filesubcategory>("ts_File_filesubcategory_ts_filesubcategor", null, value);
@@ -592,7 +592,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, ts_File_msdyn_workorder_msdyn_workorder
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_msdyn_workorder_msdyn_workorder"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_msdyn_workorder")]
-		public XrmContext.XrmEntities.msdyn_workorder ts_File_msdyn_workorder_msdyn_workorder
+		public DG.XrmContext_QY_DEV.msdyn_workorder ts_File_msdyn_workorder_msdyn_workorder
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.msdyn_workorder>("ts_File_msdyn_workorder_msdyn_workorder", null);
 			set => this.SetRelatedEntity<XrmContext.XrmEntities.msdyn_workorder>("ts_File_msdyn_workorder_msdyn_workorder", null, value);
@@ -602,7 +602,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, ts_File_ovs_operation_ovs_operation
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_ovs_operation_ovs_operation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_ovs_operation")]
-		public XrmContext.XrmEntities.ovs_operation ts_File_ovs_operation_ovs_operation
+		public DG.Tools.XrmContext.ovs_operation ts_File_ovs_operation_ovs_operation
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.ovs_operation>("ts_File_ovs_operation_ovs_operation", null);
 			set => this.SetRelatedEntity<XrmContext.XrmEntities.ovs_operation>("ts_File_ovs_operation_ovs_operation", null, value);
@@ -612,7 +612,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, ts_File_workorderservicetask_msdyn_workor
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_workorderservicetask_msdyn_workor"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_workorderservicetask")]
-		public XrmContext.XrmEntities.msdyn_workorderservicetask ts_File_workorderservicetask_msdyn_workor
+		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask ts_File_workorderservicetask_msdyn_workor
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.msdyn_workorderservicetask>("ts_File_workorderservicetask_msdyn_workor", null);
 			set => this.SetRelatedEntity<XrmContext.XrmEntities.msdyn_workorderservicetask>("ts_File_workorderservicetask_msdyn_workor", null, value);
@@ -622,7 +622,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_Files_Accounts
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_Accounts")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.Account> ts_Files_Accounts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Account> ts_Files_Accounts
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.Account>("ts_Files_Accounts", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.Account>("ts_Files_Accounts", null, value);
@@ -632,7 +632,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_Files_Incidents
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_Incidents")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.Incident> ts_Files_Incidents
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> ts_Files_Incidents
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.Incident>("ts_Files_Incidents", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.Incident>("ts_Files_Incidents", null, value);
@@ -642,7 +642,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_Files_msdyn_FunctionalLocations
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_msdyn_FunctionalLocations")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.msdyn_FunctionalLocation> ts_Files_msdyn_FunctionalLocations
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation> ts_Files_msdyn_FunctionalLocations
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_FunctionalLocation>("ts_Files_msdyn_FunctionalLocations", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_FunctionalLocation>("ts_Files_msdyn_FunctionalLocations", null, value);
@@ -652,7 +652,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_Files_msdyn_workorders
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_msdyn_workorders")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.msdyn_workorder> ts_Files_msdyn_workorders
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_Files_msdyn_workorders
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_workorder>("ts_Files_msdyn_workorders", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_workorder>("ts_Files_msdyn_workorders", null, value);
@@ -662,7 +662,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_Files_msdyn_workorderservicetasks
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_msdyn_workorderservicetasks")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.msdyn_workorderservicetask> ts_Files_msdyn_workorderservicetasks
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_Files_msdyn_workorderservicetasks
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_workorderservicetask>("ts_Files_msdyn_workorderservicetasks", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_workorderservicetask>("ts_Files_msdyn_workorderservicetasks", null, value);
@@ -672,7 +672,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_Files_ovs_operations
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_ovs_operations")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.ovs_operation> ts_Files_ovs_operations
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_Files_ovs_operations
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.ovs_operation>("ts_Files_ovs_operations", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.ovs_operation>("ts_Files_ovs_operations", null, value);
@@ -682,7 +682,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_FindingsReport_ts_File_ts_File
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_FindingsReport_ts_File_ts_File")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.ts_FindingsReport> ts_FindingsReport_ts_File_ts_File
+		public System.Collections.Generic.IEnumerable<Services.ts_FindingsReport> ts_FindingsReport_ts_File_ts_File
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.ts_FindingsReport>("ts_FindingsReport_ts_File_ts_File", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.ts_FindingsReport>("ts_FindingsReport_ts_File_ts_File", null, value);
@@ -702,7 +702,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_file_SyncErrors
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_file_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.SyncError> ts_file_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_file_SyncErrors
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.SyncError>("ts_file_SyncErrors", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.SyncError>("ts_file_SyncErrors", null, value);
@@ -712,7 +712,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_file_connections1
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_file_connections1")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.Connection> ts_file_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> ts_file_connections1
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.Connection>("ts_file_connections1", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.Connection>("ts_file_connections1", null, value);
@@ -722,7 +722,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_file_connections2
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_file_connections2")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.Connection> ts_file_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> ts_file_connections2
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.Connection>("ts_file_connections2", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.Connection>("ts_file_connections2", null, value);
@@ -732,7 +732,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_ovs_Finding_File_ts_File
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_Finding_File_ts_File")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.ovs_Finding> ts_ovs_Finding_File_ts_File
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_ovs_Finding_File_ts_File
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.ovs_Finding>("ts_ovs_Finding_File_ts_File", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.ovs_Finding>("ts_ovs_Finding_File_ts_File", null, value);
@@ -742,7 +742,7 @@ namespace XrmContext.XrmEntities
 		/// 1:N, ts_ovs_Finding_ts_File_ts_File
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_Finding_ts_File_ts_File")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.ovs_Finding> ts_ovs_Finding_ts_File_ts_File
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_ovs_Finding_ts_File_ts_File
 		{
 			get => this.GetRelatedEntities<XrmContext.XrmEntities.ovs_Finding>("ts_ovs_Finding_ts_File_ts_File", null);
 			set => this.SetRelatedEntities<XrmContext.XrmEntities.ovs_Finding>("ts_ovs_Finding_ts_File_ts_File", null, value);
@@ -752,7 +752,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, ts_ts_file_Exemption_ts_exemption
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_file_Exemption_ts_exemption"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_exemption")]
-		public XrmContext.XrmEntities.ts_exemption ts_ts_file_Exemption_ts_exemption
+		public DG.XrmContext.ts_exemption ts_ts_file_Exemption_ts_exemption
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.ts_exemption>("ts_ts_file_Exemption_ts_exemption", null);
 			set => this.SetRelatedEntity<XrmContext.XrmEntities.ts_exemption>("ts_ts_file_Exemption_ts_exemption", null, value);
@@ -762,7 +762,7 @@ namespace XrmContext.XrmEntities
 		/// N:1, ts_ts_securityincident_ts_file_SecurityIncident
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_securityincident_ts_file_SecurityIncident"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_securityincident")]
-		public XrmContext.XrmEntities.ts_securityincident ts_ts_securityincident_ts_file_SecurityIncident
+		public DRASALOR.Plugins.ts_securityincident ts_ts_securityincident_ts_file_SecurityIncident
 		{
 			get => this.GetRelatedEntity<XrmContext.XrmEntities.ts_securityincident>("ts_ts_securityincident_ts_file_SecurityIncident", null);
 			set => this.SetRelatedEntity<XrmContext.XrmEntities.ts_securityincident>("ts_ts_securityincident_ts_file_SecurityIncident", null, value);

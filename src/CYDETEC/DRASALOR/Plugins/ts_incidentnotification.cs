@@ -10,6 +10,23 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using DG.XrmContext;
+using DG;
+using DG.Some.Namespace;
+using DG.Tools.XrmContext;
+using DG.Tools.XrmMockup.EarlyBound;
+using DG.Tsis.XrmContext;
+using DG.XrmContext.Services_XrmContext;
+using DG.XrmContext_QY_DEV;
+using DG.XrmFramework.BusinessDomain.ServiceContext;
+using DRASALOR.Context;
+using DRASALOR.Plugins;
+using DRASALOR.Plugins.Entities;
+using DRASALOR.Plugins.Workspace;
+using Generated;
+using Plugins;
+using TSIS_2_Plugins;
+using Xrm;
+using XrmGeneratedModel;
 namespace CYDETEC.DRASALOR.Plugins
 {
 	#region Entities
@@ -580,7 +597,7 @@ namespace CYDETEC.DRASALOR.Plugins
 		}
 
 		[AttributeLogicalName("msft_datastate"), DisplayName("msft_DataState")]
-		public msft_datastate? msft_DataState
+		public DG.Some.Namespace.msft_datastate? msft_DataState
 		{
 			// This is read-only. It uses the same unchecked integer cast as the other raw option
 			// set reads.

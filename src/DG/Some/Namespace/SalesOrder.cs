@@ -9,6 +9,14 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
+using CYDETEC.DRASALOR.Plugins;
+using DG.Tsis.XrmContext;
+using DG.XrmContext.Services_XrmContext;
+using DRASALOR.Context;
+using DRASALOR.Plugins;
+using Generated;
+using Plugins;
+using Plugins.Generated;
 namespace DG.Some.Namespace
 {
 	/// <summary>

@@ -1,3 +1,7 @@
+using DG.Normetia.Class.Plugins;
+using DG.Tsis.XrmContext;
+using DG.XrmContext;
+using DG.XrmFramework.BusinessDomain.ServiceContext;
 namespace DG.TaltaVel.Model
 {
 	#region Entities
@@ -605,7 +609,7 @@ namespace DG.TaltaVel.Model
 		/// 1:N, 'ovs_workorderservicetaskprovision_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_workorderservicetaskprovision_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DG.TaltaVel.Model.SyncError> ovs_workorderservicetaskprovision_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ovs_workorderservicetaskprovision_SyncErrors
 		{
 			get
 			{

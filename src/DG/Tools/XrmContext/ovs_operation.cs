@@ -1,3 +1,4 @@
+using DG.Some.Namespace;
 namespace DG.Tools.XrmContext
 {
 	/// <summary>
@@ -345,7 +346,7 @@ namespace DG.Tools.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName("Status")]
-		public DG.Tools.XrmContext.ovs_operationState? statecode
+		public DG.Some.Namespace.ovs_operationState? statecode
 		{
 			get
 			{
@@ -363,7 +364,7 @@ namespace DG.Tools.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Status Reason")]
-		public DG.Tools.XrmContext.ovs_operation_statuscode? statuscode
+		public DG.Some.Namespace.ovs_operation_statuscode? statuscode
 		{
 			get
 			{
@@ -1130,7 +1131,7 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'business_unit_ovs_operation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ovs_operation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DG.Tools.XrmContext.BusinessUnit business_unit_ovs_operation
+		public DG.XrmContext.BusinessUnit business_unit_ovs_operation
 		{
 			// Reads only a business unit already attached to this instance under this
 			// relationship. It does not query the server, so it is null unless the record was
@@ -1218,7 +1219,7 @@ namespace DG.Tools.XrmContext
 		/// N:N, 'msdyn_ovs_operation_knowledgearticle'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_ovs_operation_knowledgearticle")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.KnowledgeArticle> msdyn_ovs_operation_knowledgearticle
+		public System.Collections.Generic.IEnumerable<global::Xrm.KnowledgeArticle> msdyn_ovs_operation_knowledgearticle
 		{
 			// An N:N relationship. Assigning the collection attaches related records to this
 			// instance, but links are created only when a request or context saves them.
@@ -1237,7 +1238,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_ActivityPointers'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_ActivityPointers")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ActivityPointer> ovs_operation_ActivityPointers
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> ovs_operation_ActivityPointers
 		{
 			get
 			{
@@ -1271,7 +1272,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_Appointments'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_Appointments")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.Appointment> ovs_operation_Appointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> ovs_operation_Appointments
 		{
 			get
 			{
@@ -1288,7 +1289,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_Emails'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.Email> ovs_operation_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> ovs_operation_Emails
 		{
 			get
 			{
@@ -1305,7 +1306,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_PhoneCalls'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_PhoneCalls")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.PhoneCall> ovs_operation_PhoneCalls
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> ovs_operation_PhoneCalls
 		{
 			get
 			{
@@ -1322,7 +1323,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_RecurringAppointmentMasters'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_RecurringAppointmentMasters")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.RecurringAppointmentMaster> ovs_operation_RecurringAppointmentMasters
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> ovs_operation_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1339,7 +1340,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_ServiceAppointments'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_ServiceAppointments")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ServiceAppointment> ovs_operation_ServiceAppointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> ovs_operation_ServiceAppointments
 		{
 			get
 			{
@@ -1356,7 +1357,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.SyncError> ovs_operation_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ovs_operation_SyncErrors
 		{
 			get
 			{
@@ -1373,7 +1374,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_Tasks'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.Task> ovs_operation_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> ovs_operation_Tasks
 		{
 			get
 			{
@@ -1390,7 +1391,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.Connection> ovs_operation_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> ovs_operation_connections1
 		{
 			// Connections link through two roles, and each direction has its own relationship
 			// name. Reading only one of them misses connections made from the other side.
@@ -1409,7 +1410,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.Connection> ovs_operation_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> ovs_operation_connections2
 		{
 			get
 			{
@@ -1426,7 +1427,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_msdyn_bookingalerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.msdyn_bookingalert> ovs_operation_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> ovs_operation_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1443,7 +1444,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_msfp_alerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_msfp_alerts")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.msfp_alert> ovs_operation_msfp_alerts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> ovs_operation_msfp_alerts
 		{
 			get
 			{
@@ -1460,7 +1461,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_ts_enforcementactions'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_ts_enforcementactions")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ts_enforcementaction> ovs_operation_ts_enforcementactions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> ovs_operation_ts_enforcementactions
 		{
 			get
 			{
@@ -1477,7 +1478,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_ts_incidentnotifications'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ts_incidentnotification> ovs_operation_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> ovs_operation_ts_incidentnotifications
 		{
 			get
 			{
@@ -1494,7 +1495,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_ts_incidentupdates'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_ts_incidentupdates")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ts_incidentupdate> ovs_operation_ts_incidentupdates
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> ovs_operation_ts_incidentupdates
 		{
 			get
 			{
@@ -1511,7 +1512,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_ts_interviews'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ts_interview> ovs_operation_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> ovs_operation_ts_interviews
 		{
 			get
 			{
@@ -1528,7 +1529,7 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'ovs_ovs_lob_ovs_operation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_ovs_lob_ovs_operation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ovs_lobid")]
-		public DG.Tools.XrmContext.ovs_lob ovs_ovs_lob_ovs_operation
+		public DG.XrmContext.ovs_lob ovs_ovs_lob_ovs_operation
 		{
 			get
 			{
@@ -1545,7 +1546,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_ovs_operation_msdyn_workorder'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_ovs_operation_msdyn_workorder")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.msdyn_workorder> ovs_ovs_operation_msdyn_workorder
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ovs_ovs_operation_msdyn_workorder
 		{
 			// One of two 1:N work order relationships. This one and
 			// ts_msdyn_workorder_ovs_operation_ovs_operati use different lookups, so a work order
@@ -1565,7 +1566,7 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'ovs_ovs_operationtype_ovs_operation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_ovs_operationtype_ovs_operation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ovs_operationtypeid")]
-		public DG.Tools.XrmContext.ovs_operationtype ovs_ovs_operationtype_ovs_operation
+		public DG.XrmContext.ovs_operationtype ovs_ovs_operationtype_ovs_operation
 		{
 			get
 			{
@@ -1582,7 +1583,7 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'team_ovs_operation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ovs_operation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.Tools.XrmContext.Team team_ovs_operation
+		public DG.Tsis.XrmContext.Team team_ovs_operation
 		{
 			get
 			{
@@ -1599,7 +1600,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ts_File_ovs_operation_ovs_operation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_ovs_operation_ovs_operation")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ts_File> ts_File_ovs_operation_ovs_operation
+		public System.Collections.Generic.IEnumerable<global::XrmContext.XrmEntities.ts_File> ts_File_ovs_operation_ovs_operation
 		{
 			// A 1:N file relationship, separate from the N:N ts_Files_ovs_operations. Files linked
 			// one way do not appear in the other.
@@ -1618,7 +1619,7 @@ namespace DG.Tools.XrmContext
 		/// N:N, 'ts_Files_ovs_operations'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_ovs_operations")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ts_File> ts_Files_ovs_operations
+		public System.Collections.Generic.IEnumerable<global::XrmContext.XrmEntities.ts_File> ts_Files_ovs_operations
 		{
 			get
 			{
@@ -1635,7 +1636,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ts_exemption_ovs_operation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_exemption_ovs_operation")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ts_exemption> ts_exemption_ovs_operation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_exemption> ts_exemption_ovs_operation
 		{
 			get
 			{
@@ -1652,7 +1653,7 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'ts_msdyn_functionallocation_ovs_operation_Subsubsite'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_msdyn_functionallocation_ovs_operation_Subsubsite"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_subsubsite")]
-		public DG.Tools.XrmContext.msdyn_FunctionalLocation ts_msdyn_functionallocation_ovs_operation_Subsubsite
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_msdyn_functionallocation_ovs_operation_Subsubsite
 		{
 			get
 			{
@@ -1669,7 +1670,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ts_msdyn_workorder_ovs_operation_ovs_operati'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_msdyn_workorder_ovs_operation_ovs_operati")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.msdyn_workorder> ts_msdyn_workorder_ovs_operation_ovs_operati
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_msdyn_workorder_ovs_operation_ovs_operati
 		{
 			get
 			{
@@ -1686,7 +1687,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ts_operation_ts_operationcontact_operation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_operation_ts_operationcontact_operation")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ts_operationcontact> ts_operation_ts_operationcontact_operation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_operationcontact> ts_operation_ts_operationcontact_operation
 		{
 			get
 			{
@@ -1703,7 +1704,7 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'ts_operationfrequency_ovs_operation_operationfrequency'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_operationfrequency_ovs_operation_operationfrequency"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_operationfrequency")]
-		public DG.Tools.XrmContext.ts_OperationFrequency ts_operationfrequency_ovs_operation_operationfrequency
+		public DRASALOR.Plugins.ts_OperationFrequency ts_operationfrequency_ovs_operation_operationfrequency
 		{
 			get
 			{
@@ -1720,7 +1721,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ts_operationriskassessment_operation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_operationriskassessment_operation")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ts_operationriskassessment> ts_operationriskassessment_operation
+		public System.Collections.Generic.IEnumerable<DG.Xrm.ts_operationriskassessment> ts_operationriskassessment_operation
 		{
 			get
 			{
@@ -1737,7 +1738,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ts_ovs_Finding_operationid_ovs_operation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_Finding_operationid_ovs_operation")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_Finding> ts_ovs_Finding_operationid_ovs_operation
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_ovs_Finding_operationid_ovs_operation
 		{
 			get
 			{
@@ -1754,7 +1755,7 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'ts_ovs_operation_OPITeam_team'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operation_OPITeam_team"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_opiteam")]
-		public DG.Tools.XrmContext.Team ts_ovs_operation_OPITeam_team
+		public DG.Tsis.XrmContext.Team ts_ovs_operation_OPITeam_team
 		{
 			get
 			{
@@ -1771,7 +1772,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ts_ovs_operation_msdyn_workorderservicetask_AOCOperation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operation_msdyn_workorderservicetask_AOCOperation")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.msdyn_workorderservicetask> ts_ovs_operation_msdyn_workorderservicetask_AOCOperation
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_ovs_operation_msdyn_workorderservicetask_AOCOperation
 		{
 			get
 			{
@@ -1788,7 +1789,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ts_ovs_operation_ovs_operation_msdyn_inciden'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operation_ovs_operation_msdyn_inciden")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.msdyn_incidenttype> ts_ovs_operation_ovs_operation_msdyn_inciden
+		public System.Collections.Generic.IEnumerable<global::msdyn_incidenttype> ts_ovs_operation_ovs_operation_msdyn_inciden
 		{
 			get
 			{
@@ -1824,7 +1825,7 @@ namespace DG.Tools.XrmContext
 		/// N:N, 'ts_ovs_operation_qm_rclegislation_qm_rclegis'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operation_qm_rclegislation_qm_rclegis")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.qm_rclegislation> ts_ovs_operation_qm_rclegislation_qm_rclegis
+		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.qm_rclegislation> ts_ovs_operation_qm_rclegislation_qm_rclegis
 		{
 			get
 			{
@@ -1841,7 +1842,7 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'ts_ovs_operation_site_msdyn_functionallocati'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operation_site_msdyn_functionallocati"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_site")]
-		public DG.Tools.XrmContext.msdyn_FunctionalLocation ts_ovs_operation_site_msdyn_functionallocati
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_ovs_operation_site_msdyn_functionallocati
 		{
 			get
 			{
@@ -1858,7 +1859,7 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'ts_ovs_operation_stakeholder_account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operation_stakeholder_account"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_stakeholder")]
-		public DG.Tools.XrmContext.Account ts_ovs_operation_stakeholder_account
+		public DRASALOR.Plugins.Account ts_ovs_operation_stakeholder_account
 		{
 			get
 			{
@@ -1875,7 +1876,7 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'ts_ovs_operation_subsite_msdyn_functionalloc'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operation_subsite_msdyn_functionalloc"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_subsite")]
-		public DG.Tools.XrmContext.msdyn_FunctionalLocation ts_ovs_operation_subsite_msdyn_functionalloc
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_ovs_operation_subsite_msdyn_functionalloc
 		{
 			get
 			{
@@ -1892,7 +1893,7 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'ts_riskcategory_ovs_operation_risk'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_riskcategory_ovs_operation_risk"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_risk")]
-		public DG.Tools.XrmContext.ts_RiskCategory ts_riskcategory_ovs_operation_risk
+		public DRASALOR.Plugins.Entities.ts_RiskCategory ts_riskcategory_ovs_operation_risk
 		{
 			get
 			{
@@ -1909,7 +1910,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ts_suggestedinspection_operation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_suggestedinspection_operation")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ts_SuggestedInspection> ts_suggestedinspection_operation
+		public System.Collections.Generic.IEnumerable<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection> ts_suggestedinspection_operation
 		{
 			get
 			{
@@ -1926,7 +1927,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ts_ts_operationactivity_Operation_ovs_operat'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_Operation_ovs_operat")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ts_OperationActivity> ts_ts_operationactivity_Operation_ovs_operat
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_OperationActivity> ts_ts_operationactivity_Operation_ovs_operat
 		{
 			get
 			{
@@ -1943,7 +1944,7 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ts_ts_planningdata_Operation_ovs_operation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_planningdata_Operation_ovs_operation")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ts_PlanningData> ts_ts_planningdata_Operation_ovs_operation
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_PlanningData> ts_ts_planningdata_Operation_ovs_operation
 		{
 			get
 			{

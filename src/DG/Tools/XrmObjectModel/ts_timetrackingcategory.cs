@@ -1,3 +1,5 @@
+using DG.Tsis.XrmContext;
+using DG.XrmContext;
 #pragma warning disable CS1591
 
 namespace DG.Tools.XrmObjectModel
@@ -314,7 +316,7 @@ namespace DG.Tools.XrmObjectModel
 		/// 1:N, 'ts_timetrackingcategory_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_timetrackingcategory_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmObjectModel.SyncError> ts_timetrackingcategory_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_timetrackingcategory_SyncErrors
 		{
 			// This returns the related SyncError records attached to this instance, which requires
 			// them to have been loaded. Assigning a sequence replaces the related collection held
@@ -327,7 +329,7 @@ namespace DG.Tools.XrmObjectModel
 		/// 1:N, 'ts_ts_timetrackingcategory_ts_nonoversightactivity_Category'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_timetrackingcategory_ts_nonoversightactivity_Category")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmObjectModel.ts_nonoversightactivity> ts_ts_timetrackingcategory_ts_nonoversightactivity_Category
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity> ts_ts_timetrackingcategory_ts_nonoversightactivity_Category
 		{
 			// Related non-oversight activities use this category through their Category lookup. As
 			// with sync errors, only loaded records appear here.

@@ -12,6 +12,8 @@ using System.ComponentModel.DataAnnotations;
 using DG.XrmContext;
 using System.ServiceModel;
 using Microsoft.Crm.Sdk.Messages;
+using DG.Model.Crm.OptionSets;
+using DG.Some.Namespace;
 namespace DG.Tsis.XrmContext{
 	///<summary>
 	/// 'Team'.<br />
@@ -596,7 +598,7 @@ namespace DG.Tsis.XrmContext{
 		/// 1:N, 'Team_SyncErrors'
 		/// </summary>
 		[RelationshipSchemaName("Team_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.SyncError> Team_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> Team_SyncErrors
 		{
 			// The null second argument means no entity role; that is enough for relationships that
 			// do not point the team back at another team.
@@ -611,7 +613,7 @@ namespace DG.Tsis.XrmContext{
 		/// 1:N, 'lead_owning_team'
 		/// </summary>
 		[RelationshipSchemaName("lead_owning_team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Lead> lead_owning_team
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> lead_owning_team
 		{
 			get { return GetRelatedEntities<Lead>("lead_owning_team", null); }
 			set
@@ -624,7 +626,7 @@ namespace DG.Tsis.XrmContext{
 		/// 1:N, 'msdyn_bookingalert_team_owningteam'
 		/// </summary>
 		[RelationshipSchemaName("msdyn_bookingalert_team_owningteam")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_bookingalert> msdyn_bookingalert_team_owningteam
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_bookingalert_team_owningteam
 		{
 			get { return GetRelatedEntities<msdyn_bookingalert>("msdyn_bookingalert_team_owningteam", null); }
 			set
@@ -637,7 +639,7 @@ namespace DG.Tsis.XrmContext{
 		/// 1:N, 'msfp_alert_team_owningteam'
 		/// </summary>
 		[RelationshipSchemaName("msfp_alert_team_owningteam")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msfp_alert> msfp_alert_team_owningteam
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> msfp_alert_team_owningteam
 		{
 			get { return GetRelatedEntities<msfp_alert>("msfp_alert_team_owningteam", null); }
 			set
@@ -654,7 +656,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'TransactionCurrency_Team'
 		/// </summary>
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("TransactionCurrency_Team")]
-		public DG.Tsis.XrmContext.TransactionCurrency TransactionCurrency_Team
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_Team
 		{
 			// Backed by the same column as TransactionCurrencyId, so setting one changes what the
 			// other reads.
@@ -665,7 +667,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'account_Teams'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("account_Teams")]
-		public DG.Tsis.XrmContext.Account account_Teams
+		public DRASALOR.Plugins.Account account_Teams
 		{
 			// Shares regardingobjectid with the other regarding relationships; it resolves only
 			// when the regarding record is an account.
@@ -676,7 +678,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'business_unit_teams'
 		/// </summary>
 		[AttributeLogicalName("businessunitid"), RelationshipSchemaName("business_unit_teams")]
-		public DG.Tsis.XrmContext.BusinessUnit business_unit_teams
+		public DG.XrmContext.BusinessUnit business_unit_teams
 		{
 			// Backed by businessunitid, the same column as BusinessUnitId.
 			get { return GetRelatedEntity<BusinessUnit>("business_unit_teams", null); }
@@ -686,7 +688,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'knowledgearticle_Teams'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("knowledgearticle_Teams")]
-		public DG.Tsis.XrmContext.KnowledgeArticle knowledgearticle_Teams
+		public global::Xrm.KnowledgeArticle knowledgearticle_Teams
 		{
 			get { return GetRelatedEntity<KnowledgeArticle>("knowledgearticle_Teams", null); }
 			set { SetRelatedEntity<KnowledgeArticle>("knowledgearticle_Teams", null, value); }
@@ -741,7 +743,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'msdyn_workorder_Teams'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorder_Teams")]
-		public DG.Tsis.XrmContext.msdyn_workorder msdyn_workorder_Teams
+		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_Teams
 		{
 			// Shares regardingobjectid; it resolves only when the regarding record is a work
 			// order.
@@ -752,7 +754,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'opportunity_Teams'
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("opportunity_Teams")]
-		public DG.Tsis.XrmContext.Opportunity opportunity_Teams
+		public DG.XrmContext.Services_XrmContext.Opportunity opportunity_Teams
 		{
 			get { return GetRelatedEntity<Opportunity>("opportunity_Teams", null); }
 			set { SetRelatedEntity<Opportunity>("opportunity_Teams", null, value); }
@@ -780,7 +782,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_Campaigns'
 		/// </summary>
 		[RelationshipSchemaName("team_Campaigns")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Campaign> team_Campaigns
+		public System.Collections.Generic.IEnumerable<DG.Campaign> team_Campaigns
 		{
 			get { return GetRelatedEntities<Campaign>("team_Campaigns", null); }
 			set
@@ -796,7 +798,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_SyncError'
 		/// </summary>
 		[RelationshipSchemaName("team_SyncError")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.SyncError> team_SyncError
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> team_SyncError
 		{
 			get { return GetRelatedEntities<SyncError>("team_SyncError", null); }
 			set
@@ -811,7 +813,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_accounts'
 		/// </summary>
 		[RelationshipSchemaName("team_accounts")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Account> team_accounts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Account> team_accounts
 		{
 			get { return GetRelatedEntities<Account>("team_accounts", null); }
 			set
@@ -827,7 +829,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_activity'
 		/// </summary>
 		[RelationshipSchemaName("team_activity")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ActivityPointer> team_activity
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> team_activity
 		{
 			get { return GetRelatedEntities<ActivityPointer>("team_activity", null); }
 			set
@@ -859,7 +861,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_appointment'
 		/// </summary>
 		[RelationshipSchemaName("team_appointment")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Appointment> team_appointment
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> team_appointment
 		{
 			get { return GetRelatedEntities<Appointment>("team_appointment", null); }
 			set
@@ -875,7 +877,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_bookableresource'
 		/// </summary>
 		[RelationshipSchemaName("team_bookableresource")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.BookableResource> team_bookableresource
+		public System.Collections.Generic.IEnumerable<global::XrmContext.XrmEntities.BookableResource> team_bookableresource
 		{
 			get { return GetRelatedEntities<BookableResource>("team_bookableresource", null); }
 			set
@@ -891,7 +893,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_bookableresourcebooking'
 		/// </summary>
 		[RelationshipSchemaName("team_bookableresourcebooking")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.BookableResourceBooking> team_bookableresourcebooking
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.BookableResourceBooking> team_bookableresourcebooking
 		{
 			get { return GetRelatedEntities<BookableResourceBooking>("team_bookableresourcebooking", null); }
 			set
@@ -907,7 +909,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_bookingstatus'
 		/// </summary>
 		[RelationshipSchemaName("team_bookingstatus")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.BookingStatus> team_bookingstatus
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BookingStatus> team_bookingstatus
 		{
 			get { return GetRelatedEntities<BookingStatus>("team_bookingstatus", null); }
 			set
@@ -923,7 +925,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_bulkoperationlog'
 		/// </summary>
 		[RelationshipSchemaName("team_bulkoperationlog")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.BulkOperationLog> team_bulkoperationlog
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BulkOperationLog> team_bulkoperationlog
 		{
 			get { return GetRelatedEntities<BulkOperationLog>("team_bulkoperationlog", null); }
 			set
@@ -939,7 +941,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_campaignactivity'
 		/// </summary>
 		[RelationshipSchemaName("team_campaignactivity")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.CampaignActivity> team_campaignactivity
+		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.CampaignActivity> team_campaignactivity
 		{
 			get { return GetRelatedEntities<CampaignActivity>("team_campaignactivity", null); }
 			set
@@ -955,7 +957,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_campaignresponse'
 		/// </summary>
 		[RelationshipSchemaName("team_campaignresponse")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.CampaignResponse> team_campaignresponse
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignResponse> team_campaignresponse
 		{
 			get { return GetRelatedEntities<CampaignResponse>("team_campaignresponse", null); }
 			set
@@ -971,7 +973,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_connections1'
 		/// </summary>
 		[RelationshipSchemaName("team_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Connection> team_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> team_connections1
 		{
 			// Connections link the team from either end; this side and team_connections2 below
 			// return different sets and must not be merged.
@@ -985,7 +987,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_connections2'
 		/// </summary>
 		[RelationshipSchemaName("team_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Connection> team_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> team_connections2
 		{
 			get { return GetRelatedEntities<Connection>("team_connections2", null); }
 			set
@@ -1001,7 +1003,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_contacts'
 		/// </summary>
 		[RelationshipSchemaName("team_contacts")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Contact> team_contacts
+		public System.Collections.Generic.IEnumerable<Generated.Contact> team_contacts
 		{
 			get { return GetRelatedEntities<Contact>("team_contacts", null); }
 			set
@@ -1033,7 +1035,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_email'
 		/// </summary>
 		[RelationshipSchemaName("team_email")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Email> team_email
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> team_email
 		{
 			get { return GetRelatedEntities<Email>("team_email", null); }
 			set
@@ -1049,7 +1051,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_entitlement'
 		/// </summary>
 		[RelationshipSchemaName("team_entitlement")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Entitlement> team_entitlement
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Entitlement> team_entitlement
 		{
 			get { return GetRelatedEntities<Entitlement>("team_entitlement", null); }
 			set
@@ -1081,7 +1083,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_incidents'
 		/// </summary>
 		[RelationshipSchemaName("team_incidents")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Incident> team_incidents
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> team_incidents
 		{
 			get { return GetRelatedEntities<Incident>("team_incidents", null); }
 			set
@@ -1097,7 +1099,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_invoices'
 		/// </summary>
 		[RelationshipSchemaName("team_invoices")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Invoice> team_invoices
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Invoice> team_invoices
 		{
 			get { return GetRelatedEntities<Invoice>("team_invoices", null); }
 			set
@@ -1113,7 +1115,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_knowledgearticle'
 		/// </summary>
 		[RelationshipSchemaName("team_knowledgearticle")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.KnowledgeArticle> team_knowledgearticle
+		public System.Collections.Generic.IEnumerable<global::Xrm.KnowledgeArticle> team_knowledgearticle
 		{
 			get { return GetRelatedEntities<KnowledgeArticle>("team_knowledgearticle", null); }
 			set
@@ -1129,7 +1131,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_agreement'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_agreement")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_agreement> team_msdyn_agreement
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_agreement> team_msdyn_agreement
 		{
 			get { return GetRelatedEntities<msdyn_agreement>("team_msdyn_agreement", null); }
 			set
@@ -1145,7 +1147,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_agreementbookingproduct'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_agreementbookingproduct")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_agreementbookingproduct> team_msdyn_agreementbookingproduct
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_agreementbookingproduct> team_msdyn_agreementbookingproduct
 		{
 			get { return GetRelatedEntities<msdyn_agreementbookingproduct>("team_msdyn_agreementbookingproduct", null); }
 			set
@@ -1161,7 +1163,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_agreementbookingservice'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_agreementbookingservice")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_agreementbookingservice> team_msdyn_agreementbookingservice
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_agreementbookingservice> team_msdyn_agreementbookingservice
 		{
 			get { return GetRelatedEntities<msdyn_agreementbookingservice>("team_msdyn_agreementbookingservice", null); }
 			set
@@ -1177,7 +1179,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_agreementinvoiceproduct'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_agreementinvoiceproduct")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_agreementinvoiceproduct> team_msdyn_agreementinvoiceproduct
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_agreementinvoiceproduct> team_msdyn_agreementinvoiceproduct
 		{
 			get { return GetRelatedEntities<msdyn_agreementinvoiceproduct>("team_msdyn_agreementinvoiceproduct", null); }
 			set
@@ -1193,7 +1195,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_assetcategorytemplateassociation'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_assetcategorytemplateassociation")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_assetcategorytemplateassociation> team_msdyn_assetcategorytemplateassociation
+		public System.Collections.Generic.IEnumerable<Org.Xrmfme.msdyn_assetcategorytemplateassociation> team_msdyn_assetcategorytemplateassociation
 		{
 			get { return GetRelatedEntities<msdyn_assetcategorytemplateassociation>("team_msdyn_assetcategorytemplateassociation", null); }
 			set
@@ -1209,7 +1211,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_assettemplateassociation'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_assettemplateassociation")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_assettemplateassociation> team_msdyn_assettemplateassociation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_assettemplateassociation> team_msdyn_assettemplateassociation
 		{
 			get { return GetRelatedEntities<msdyn_assettemplateassociation>("team_msdyn_assettemplateassociation", null); }
 			set
@@ -1225,7 +1227,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_bookableresourcebookingquicknote'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_bookableresourcebookingquicknote")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_bookableresourcebookingquicknote> team_msdyn_bookableresourcebookingquicknote
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookableresourcebookingquicknote> team_msdyn_bookableresourcebookingquicknote
 		{
 			get { return GetRelatedEntities<msdyn_bookableresourcebookingquicknote>("team_msdyn_bookableresourcebookingquicknote", null); }
 			set
@@ -1241,7 +1243,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_bookingjournal'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_bookingjournal")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_bookingjournal> team_msdyn_bookingjournal
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_bookingjournal> team_msdyn_bookingjournal
 		{
 			get { return GetRelatedEntities<msdyn_bookingjournal>("team_msdyn_bookingjournal", null); }
 			set
@@ -1257,7 +1259,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_bookingtimestamp'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_bookingtimestamp")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_bookingtimestamp> team_msdyn_bookingtimestamp
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_bookingtimestamp> team_msdyn_bookingtimestamp
 		{
 			get { return GetRelatedEntities<msdyn_bookingtimestamp>("team_msdyn_bookingtimestamp", null); }
 			set
@@ -1273,7 +1275,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_customerasset'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_customerasset")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_customerasset> team_msdyn_customerasset
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Workspace.msdyn_customerasset> team_msdyn_customerasset
 		{
 			get { return GetRelatedEntities<msdyn_customerasset>("team_msdyn_customerasset", null); }
 			set
@@ -1289,7 +1291,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_customerassetcategory'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_customerassetcategory")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_customerassetcategory> team_msdyn_customerassetcategory
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_customerassetcategory> team_msdyn_customerassetcategory
 		{
 			get { return GetRelatedEntities<msdyn_customerassetcategory>("team_msdyn_customerassetcategory", null); }
 			set
@@ -1305,7 +1307,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_fieldservicesetting'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_fieldservicesetting")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_fieldservicesetting> team_msdyn_fieldservicesetting
+		public System.Collections.Generic.IEnumerable<global::msdyn_fieldservicesetting> team_msdyn_fieldservicesetting
 		{
 			get { return GetRelatedEntities<msdyn_fieldservicesetting>("team_msdyn_fieldservicesetting", null); }
 			set
@@ -1321,7 +1323,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_functionallocation'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_functionallocation")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_FunctionalLocation> team_msdyn_functionallocation
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation> team_msdyn_functionallocation
 		{
 			get { return GetRelatedEntities<msdyn_FunctionalLocation>("team_msdyn_functionallocation", null); }
 			set
@@ -1337,7 +1339,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_incidenttype'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_incidenttype")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_incidenttype> team_msdyn_incidenttype
+		public System.Collections.Generic.IEnumerable<global::msdyn_incidenttype> team_msdyn_incidenttype
 		{
 			get { return GetRelatedEntities<msdyn_incidenttype>("team_msdyn_incidenttype", null); }
 			set
@@ -1353,7 +1355,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_incidenttypeproduct'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_incidenttypeproduct")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_incidenttypeproduct> team_msdyn_incidenttypeproduct
+		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.msdyn_incidenttypeproduct> team_msdyn_incidenttypeproduct
 		{
 			get { return GetRelatedEntities<msdyn_incidenttypeproduct>("team_msdyn_incidenttypeproduct", null); }
 			set
@@ -1369,7 +1371,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_incidenttyperesolution'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_incidenttyperesolution")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_incidenttyperesolution> team_msdyn_incidenttyperesolution
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_incidenttyperesolution> team_msdyn_incidenttyperesolution
 		{
 			get { return GetRelatedEntities<msdyn_incidenttyperesolution>("team_msdyn_incidenttyperesolution", null); }
 			set
@@ -1385,7 +1387,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_incidenttypeservice'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_incidenttypeservice")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_incidenttypeservice> team_msdyn_incidenttypeservice
+		public System.Collections.Generic.IEnumerable<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice> team_msdyn_incidenttypeservice
 		{
 			get { return GetRelatedEntities<msdyn_incidenttypeservice>("team_msdyn_incidenttypeservice", null); }
 			set
@@ -1401,7 +1403,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_incidenttypeservicetask'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_incidenttypeservicetask")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_incidenttypeservicetask> team_msdyn_incidenttypeservicetask
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_incidenttypeservicetask> team_msdyn_incidenttypeservicetask
 		{
 			get { return GetRelatedEntities<msdyn_incidenttypeservicetask>("team_msdyn_incidenttypeservicetask", null); }
 			set
@@ -1417,7 +1419,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_iotalert'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotalert")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_iotalert> team_msdyn_iotalert
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotalert> team_msdyn_iotalert
 		{
 			get { return GetRelatedEntities<msdyn_iotalert>("team_msdyn_iotalert", null); }
 			set
@@ -1433,7 +1435,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_iotdevice'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotdevice")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_iotdevice> team_msdyn_iotdevice
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotdevice> team_msdyn_iotdevice
 		{
 			get { return GetRelatedEntities<msdyn_iotdevice>("team_msdyn_iotdevice", null); }
 			set
@@ -1449,7 +1451,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_iotdevicecategory'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotdevicecategory")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_iotdevicecategory> team_msdyn_iotdevicecategory
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotdevicecategory> team_msdyn_iotdevicecategory
 		{
 			get { return GetRelatedEntities<msdyn_iotdevicecategory>("team_msdyn_iotdevicecategory", null); }
 			set
@@ -1465,7 +1467,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_iotdevicecommand'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotdevicecommand")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_iotdevicecommand> team_msdyn_iotdevicecommand
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotdevicecommand> team_msdyn_iotdevicecommand
 		{
 			get { return GetRelatedEntities<msdyn_iotdevicecommand>("team_msdyn_iotdevicecommand", null); }
 			set
@@ -1481,7 +1483,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_iotdevicecommanddefinition'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotdevicecommanddefinition")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_iotdevicecommanddefinition> team_msdyn_iotdevicecommanddefinition
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotdevicecommanddefinition> team_msdyn_iotdevicecommanddefinition
 		{
 			get { return GetRelatedEntities<msdyn_iotdevicecommanddefinition>("team_msdyn_iotdevicecommanddefinition", null); }
 			set
@@ -1513,7 +1515,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_iotdeviceproperty'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotdeviceproperty")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_iotdeviceproperty> team_msdyn_iotdeviceproperty
+		public System.Collections.Generic.IEnumerable<global::msdyn_iotdeviceproperty> team_msdyn_iotdeviceproperty
 		{
 			get { return GetRelatedEntities<msdyn_iotdeviceproperty>("team_msdyn_iotdeviceproperty", null); }
 			set
@@ -1529,7 +1531,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_iotdeviceregistrationhistory'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotdeviceregistrationhistory")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_iotdeviceregistrationhistory> team_msdyn_iotdeviceregistrationhistory
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotdeviceregistrationhistory> team_msdyn_iotdeviceregistrationhistory
 		{
 			get { return GetRelatedEntities<msdyn_iotdeviceregistrationhistory>("team_msdyn_iotdeviceregistrationhistory", null); }
 			set
@@ -1545,7 +1547,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_iotpropertydefinition'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotpropertydefinition")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_iotpropertydefinition> team_msdyn_iotpropertydefinition
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotpropertydefinition> team_msdyn_iotpropertydefinition
 		{
 			get { return GetRelatedEntities<msdyn_iotpropertydefinition>("team_msdyn_iotpropertydefinition", null); }
 			set
@@ -1561,7 +1563,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_iotprovider'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotprovider")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_iotprovider> team_msdyn_iotprovider
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotprovider> team_msdyn_iotprovider
 		{
 			get { return GetRelatedEntities<msdyn_iotprovider>("team_msdyn_iotprovider", null); }
 			set
@@ -1577,7 +1579,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_iotproviderinstance'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotproviderinstance")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_iotproviderinstance> team_msdyn_iotproviderinstance
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotproviderinstance> team_msdyn_iotproviderinstance
 		{
 			get { return GetRelatedEntities<msdyn_iotproviderinstance>("team_msdyn_iotproviderinstance", null); }
 			set
@@ -1593,7 +1595,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_iotsettings'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotsettings")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_iotsettings> team_msdyn_iotsettings
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotsettings> team_msdyn_iotsettings
 		{
 			get { return GetRelatedEntities<msdyn_iotsettings>("team_msdyn_iotsettings", null); }
 			set
@@ -1609,7 +1611,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_knowledgemanagementsetting'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_knowledgemanagementsetting")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_knowledgemanagementsetting> team_msdyn_knowledgemanagementsetting
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_knowledgemanagementsetting> team_msdyn_knowledgemanagementsetting
 		{
 			get { return GetRelatedEntities<msdyn_knowledgemanagementsetting>("team_msdyn_knowledgemanagementsetting", null); }
 			set
@@ -1625,7 +1627,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_orderinvoicingproduct'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_orderinvoicingproduct")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_orderinvoicingproduct> team_msdyn_orderinvoicingproduct
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_orderinvoicingproduct> team_msdyn_orderinvoicingproduct
 		{
 			get { return GetRelatedEntities<msdyn_orderinvoicingproduct>("team_msdyn_orderinvoicingproduct", null); }
 			set
@@ -1641,7 +1643,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_priority'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_priority")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_priority> team_msdyn_priority
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_priority> team_msdyn_priority
 		{
 			get { return GetRelatedEntities<msdyn_priority>("team_msdyn_priority", null); }
 			set
@@ -1673,7 +1675,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_propertyassetassociation'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_propertyassetassociation")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_propertyassetassociation> team_msdyn_propertyassetassociation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_propertyassetassociation> team_msdyn_propertyassetassociation
 		{
 			get { return GetRelatedEntities<msdyn_propertyassetassociation>("team_msdyn_propertyassetassociation", null); }
 			set
@@ -1689,7 +1691,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_propertylog'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_propertylog")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_propertylog> team_msdyn_propertylog
+		public System.Collections.Generic.IEnumerable<Service.DLaB.CrmSchema.msdyn_propertylog> team_msdyn_propertylog
 		{
 			get { return GetRelatedEntities<msdyn_propertylog>("team_msdyn_propertylog", null); }
 			set
@@ -1705,7 +1707,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_propertytemplateassociation'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_propertytemplateassociation")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_propertytemplateassociation> team_msdyn_propertytemplateassociation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_propertytemplateassociation> team_msdyn_propertytemplateassociation
 		{
 			get { return GetRelatedEntities<msdyn_propertytemplateassociation>("team_msdyn_propertytemplateassociation", null); }
 			set
@@ -1721,7 +1723,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_purchaseorder'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_purchaseorder")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_purchaseorder> team_msdyn_purchaseorder
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_purchaseorder> team_msdyn_purchaseorder
 		{
 			get { return GetRelatedEntities<msdyn_purchaseorder>("team_msdyn_purchaseorder", null); }
 			set
@@ -1737,7 +1739,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_purchaseorderproduct'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_purchaseorderproduct")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_purchaseorderproduct> team_msdyn_purchaseorderproduct
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_purchaseorderproduct> team_msdyn_purchaseorderproduct
 		{
 			get { return GetRelatedEntities<msdyn_purchaseorderproduct>("team_msdyn_purchaseorderproduct", null); }
 			set
@@ -1753,7 +1755,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_quoteinvoicingproduct'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_quoteinvoicingproduct")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_quoteinvoicingproduct> team_msdyn_quoteinvoicingproduct
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_quoteinvoicingproduct> team_msdyn_quoteinvoicingproduct
 		{
 			get { return GetRelatedEntities<msdyn_quoteinvoicingproduct>("team_msdyn_quoteinvoicingproduct", null); }
 			set
@@ -1785,7 +1787,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_rma'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_rma")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_rma> team_msdyn_rma
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_rma> team_msdyn_rma
 		{
 			get { return GetRelatedEntities<msdyn_rma>("team_msdyn_rma", null); }
 			set
@@ -1801,7 +1803,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_servicetasktype'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_servicetasktype")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_servicetasktype> team_msdyn_servicetasktype
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_servicetasktype> team_msdyn_servicetasktype
 		{
 			get { return GetRelatedEntities<msdyn_servicetasktype>("team_msdyn_servicetasktype", null); }
 			set
@@ -1817,7 +1819,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_taxcode'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_taxcode")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_taxcode> team_msdyn_taxcode
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_taxcode> team_msdyn_taxcode
 		{
 			get { return GetRelatedEntities<msdyn_taxcode>("team_msdyn_taxcode", null); }
 			set
@@ -1849,7 +1851,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_timeentry'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_timeentry")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_timeentry> team_msdyn_timeentry
+		public System.Collections.Generic.IEnumerable<global::msdyn_timeentry> team_msdyn_timeentry
 		{
 			get { return GetRelatedEntities<msdyn_timeentry>("team_msdyn_timeentry", null); }
 			set
@@ -1865,7 +1867,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_timeentrysetting'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_timeentrysetting")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_timeentrysetting> team_msdyn_timeentrysetting
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_timeentrysetting> team_msdyn_timeentrysetting
 		{
 			get { return GetRelatedEntities<msdyn_timeentrysetting>("team_msdyn_timeentrysetting", null); }
 			set
@@ -1881,7 +1883,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_timeoffrequest'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_timeoffrequest")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_timeoffrequest> team_msdyn_timeoffrequest
+		public System.Collections.Generic.IEnumerable<global::msdyn_timeoffrequest> team_msdyn_timeoffrequest
 		{
 			get { return GetRelatedEntities<msdyn_timeoffrequest>("team_msdyn_timeoffrequest", null); }
 			set
@@ -1897,7 +1899,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_warehouse'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_warehouse")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_warehouse> team_msdyn_warehouse
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_warehouse> team_msdyn_warehouse
 		{
 			get { return GetRelatedEntities<msdyn_warehouse>("team_msdyn_warehouse", null); }
 			set
@@ -1913,7 +1915,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_workorder'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_workorder")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_workorder> team_msdyn_workorder
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> team_msdyn_workorder
 		{
 			get { return GetRelatedEntities<msdyn_workorder>("team_msdyn_workorder", null); }
 			set
@@ -1929,7 +1931,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_workorderincident'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_workorderincident")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_workorderincident> team_msdyn_workorderincident
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderincident> team_msdyn_workorderincident
 		{
 			get { return GetRelatedEntities<msdyn_workorderincident>("team_msdyn_workorderincident", null); }
 			set
@@ -1945,7 +1947,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_workorderproduct'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_workorderproduct")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_workorderproduct> team_msdyn_workorderproduct
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderproduct> team_msdyn_workorderproduct
 		{
 			get { return GetRelatedEntities<msdyn_workorderproduct>("team_msdyn_workorderproduct", null); }
 			set
@@ -1961,7 +1963,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_workorderresolution'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_workorderresolution")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_workorderresolution> team_msdyn_workorderresolution
+		public System.Collections.Generic.IEnumerable<global::msdyn_workorderresolution> team_msdyn_workorderresolution
 		{
 			get { return GetRelatedEntities<msdyn_workorderresolution>("team_msdyn_workorderresolution", null); }
 			set
@@ -1977,7 +1979,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_workorderservice'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_workorderservice")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_workorderservice> team_msdyn_workorderservice
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderservice> team_msdyn_workorderservice
 		{
 			get { return GetRelatedEntities<msdyn_workorderservice>("team_msdyn_workorderservice", null); }
 			set
@@ -1993,7 +1995,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_workorderservicetask'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_workorderservicetask")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_workorderservicetask> team_msdyn_workorderservicetask
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> team_msdyn_workorderservicetask
 		{
 			get { return GetRelatedEntities<msdyn_workorderservicetask>("team_msdyn_workorderservicetask", null); }
 			set
@@ -2009,7 +2011,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_workordersubstatus'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_workordersubstatus")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_workordersubstatus> team_msdyn_workordersubstatus
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workordersubstatus> team_msdyn_workordersubstatus
 		{
 			get { return GetRelatedEntities<msdyn_workordersubstatus>("team_msdyn_workordersubstatus", null); }
 			set
@@ -2025,7 +2027,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_workordertype'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_workordertype")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_workordertype> team_msdyn_workordertype
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workordertype> team_msdyn_workordertype
 		{
 			get { return GetRelatedEntities<msdyn_workordertype>("team_msdyn_workordertype", null); }
 			set
@@ -2041,7 +2043,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_opportunities'
 		/// </summary>
 		[RelationshipSchemaName("team_opportunities")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Opportunity> team_opportunities
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Services_XrmContext.Opportunity> team_opportunities
 		{
 			get { return GetRelatedEntities<Opportunity>("team_opportunities", null); }
 			set
@@ -2057,7 +2059,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_orders'
 		/// </summary>
 		[RelationshipSchemaName("team_orders")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.SalesOrder> team_orders
+		public System.Collections.Generic.IEnumerable<DG.Some.Namespace.SalesOrder> team_orders
 		{
 			get { return GetRelatedEntities<SalesOrder>("team_orders", null); }
 			set
@@ -2073,7 +2075,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ovs_aircarrier'
 		/// </summary>
 		[RelationshipSchemaName("team_ovs_aircarrier")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_AirCarrier> team_ovs_aircarrier
+		public System.Collections.Generic.IEnumerable<global::ovs_AirCarrier> team_ovs_aircarrier
 		{
 			get { return GetRelatedEntities<ovs_AirCarrier>("team_ovs_aircarrier", null); }
 			set
@@ -2089,7 +2091,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ovs_facility'
 		/// </summary>
 		[RelationshipSchemaName("team_ovs_facility")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_Facility> team_ovs_facility
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_Facility> team_ovs_facility
 		{
 			get { return GetRelatedEntities<ovs_Facility>("team_ovs_facility", null); }
 			set
@@ -2105,7 +2107,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ovs_finding'
 		/// </summary>
 		[RelationshipSchemaName("team_ovs_finding")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_Finding> team_ovs_finding
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> team_ovs_finding
 		{
 			get { return GetRelatedEntities<ovs_Finding>("team_ovs_finding", null); }
 			set
@@ -2121,7 +2123,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ovs_lob'
 		/// </summary>
 		[RelationshipSchemaName("team_ovs_lob")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_lob> team_ovs_lob
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_lob> team_ovs_lob
 		{
 			get { return GetRelatedEntities<ovs_lob>("team_ovs_lob", null); }
 			set
@@ -2137,7 +2139,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ovs_operation'
 		/// </summary>
 		[RelationshipSchemaName("team_ovs_operation")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_operation> team_ovs_operation
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> team_ovs_operation
 		{
 			get { return GetRelatedEntities<ovs_operation>("team_ovs_operation", null); }
 			set
@@ -2153,7 +2155,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ovs_operationtype'
 		/// </summary>
 		[RelationshipSchemaName("team_ovs_operationtype")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_operationtype> team_ovs_operationtype
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_operationtype> team_ovs_operationtype
 		{
 			get { return GetRelatedEntities<ovs_operationtype>("team_ovs_operationtype", null); }
 			set
@@ -2169,7 +2171,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ovs_questionnaire'
 		/// </summary>
 		[RelationshipSchemaName("team_ovs_questionnaire")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_Questionnaire> team_ovs_questionnaire
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_Questionnaire> team_ovs_questionnaire
 		{
 			get { return GetRelatedEntities<ovs_Questionnaire>("team_ovs_questionnaire", null); }
 			set
@@ -2185,7 +2187,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ovs_sitetype'
 		/// </summary>
 		[RelationshipSchemaName("team_ovs_sitetype")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_SiteType> team_ovs_sitetype
+		public System.Collections.Generic.IEnumerable<global::ovs_SiteType> team_ovs_sitetype
 		{
 			get { return GetRelatedEntities<ovs_SiteType>("team_ovs_sitetype", null); }
 			set
@@ -2201,7 +2203,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ovs_tyrational'
 		/// </summary>
 		[RelationshipSchemaName("team_ovs_tyrational")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_TYRational> team_ovs_tyrational
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ovs_TYRational> team_ovs_tyrational
 		{
 			get { return GetRelatedEntities<ovs_TYRational>("team_ovs_tyrational", null); }
 			set
@@ -2217,7 +2219,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ovs_workorderservicetaskprovision'
 		/// </summary>
 		[RelationshipSchemaName("team_ovs_workorderservicetaskprovision")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_workorderservicetaskprovision> team_ovs_workorderservicetaskprovision
+		public System.Collections.Generic.IEnumerable<DG.TaltaVel.Model.ovs_workorderservicetaskprovision> team_ovs_workorderservicetaskprovision
 		{
 			get { return GetRelatedEntities<ovs_workorderservicetaskprovision>("team_ovs_workorderservicetaskprovision", null); }
 			set
@@ -2233,7 +2235,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_phonecall'
 		/// </summary>
 		[RelationshipSchemaName("team_phonecall")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.PhoneCall> team_phonecall
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> team_phonecall
 		{
 			get { return GetRelatedEntities<PhoneCall>("team_phonecall", null); }
 			set
@@ -2249,7 +2251,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ppp_traveller'
 		/// </summary>
 		[RelationshipSchemaName("team_ppp_traveller")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ppp_Traveller> team_ppp_traveller
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ppp_Traveller> team_ppp_traveller
 		{
 			get { return GetRelatedEntities<ppp_Traveller>("team_ppp_traveller", null); }
 			set
@@ -2265,7 +2267,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_quotes'
 		/// </summary>
 		[RelationshipSchemaName("team_quotes")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Quote> team_quotes
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Quote> team_quotes
 		{
 			get { return GetRelatedEntities<Quote>("team_quotes", null); }
 			set
@@ -2281,7 +2283,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_recurringappointmentmaster'
 		/// </summary>
 		[RelationshipSchemaName("team_recurringappointmentmaster")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.RecurringAppointmentMaster> team_recurringappointmentmaster
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> team_recurringappointmentmaster
 		{
 			get { return GetRelatedEntities<RecurringAppointmentMaster>("team_recurringappointmentmaster", null); }
 			set
@@ -2297,7 +2299,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_service_appointments'
 		/// </summary>
 		[RelationshipSchemaName("team_service_appointments")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ServiceAppointment> team_service_appointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> team_service_appointments
 		{
 			get { return GetRelatedEntities<ServiceAppointment>("team_service_appointments", null); }
 			set
@@ -2329,7 +2331,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_task'
 		/// </summary>
 		[RelationshipSchemaName("team_task")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Task> team_task
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> team_task
 		{
 			get { return GetRelatedEntities<Task>("team_task", null); }
 			set
@@ -2345,7 +2347,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_tc_country'
 		/// </summary>
 		[RelationshipSchemaName("team_tc_country")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.tc_Country> team_tc_country
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.tc_Country> team_tc_country
 		{
 			get { return GetRelatedEntities<tc_Country>("team_tc_country", null); }
 			set
@@ -2361,7 +2363,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_tc_province'
 		/// </summary>
 		[RelationshipSchemaName("team_tc_province")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.tc_Province> team_tc_province
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.tc_Province> team_tc_province
 		{
 			get { return GetRelatedEntities<tc_Province>("team_tc_province", null); }
 			set
@@ -2377,7 +2379,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_tc_tcfiscalperiod'
 		/// </summary>
 		[RelationshipSchemaName("team_tc_tcfiscalperiod")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.tc_TCFiscalPeriod> team_tc_tcfiscalperiod
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.tc_TCFiscalPeriod> team_tc_tcfiscalperiod
 		{
 			get { return GetRelatedEntities<tc_TCFiscalPeriod>("team_tc_tcfiscalperiod", null); }
 			set
@@ -2393,7 +2395,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_tc_tcfiscalquarter'
 		/// </summary>
 		[RelationshipSchemaName("team_tc_tcfiscalquarter")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.tc_TCFiscalQuarter> team_tc_tcfiscalquarter
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.tc_TCFiscalQuarter> team_tc_tcfiscalquarter
 		{
 			get { return GetRelatedEntities<tc_TCFiscalQuarter>("team_tc_tcfiscalquarter", null); }
 			set
@@ -2409,7 +2411,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_tc_tcfiscalyear'
 		/// </summary>
 		[RelationshipSchemaName("team_tc_tcfiscalyear")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.tc_TCFiscalYear> team_tc_tcfiscalyear
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.tc_TCFiscalYear> team_tc_tcfiscalyear
 		{
 			get { return GetRelatedEntities<tc_TCFiscalYear>("team_tc_tcfiscalyear", null); }
 			set
@@ -2425,7 +2427,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_tc_tcmonth'
 		/// </summary>
 		[RelationshipSchemaName("team_tc_tcmonth")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.tc_TCMonth> team_tc_tcmonth
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.tc_TCMonth> team_tc_tcmonth
 		{
 			get { return GetRelatedEntities<tc_TCMonth>("team_tc_tcmonth", null); }
 			set
@@ -2457,7 +2459,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_actionfinding'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_actionfinding")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_ActionFinding> team_ts_actionfinding
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_ActionFinding> team_ts_actionfinding
 		{
 			get { return GetRelatedEntities<ts_ActionFinding>("team_ts_actionfinding", null); }
 			set
@@ -2505,7 +2507,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_baselinehours'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_baselinehours")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_BaselineHours> team_ts_baselinehours
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_BaselineHours> team_ts_baselinehours
 		{
 			get { return GetRelatedEntities<ts_BaselineHours>("team_ts_baselinehours", null); }
 			set
@@ -2521,7 +2523,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_blockedfileextensionsforcanvasapps'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_blockedfileextensionsforcanvasapps")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_BlockedFileExtensionsForCanvasApps> team_ts_blockedfileextensionsforcanvasapps
+		public System.Collections.Generic.IEnumerable<global::XrmContext.ts_BlockedFileExtensionsForCanvasApps> team_ts_blockedfileextensionsforcanvasapps
 		{
 			get { return GetRelatedEntities<ts_BlockedFileExtensionsForCanvasApps>("team_ts_blockedfileextensionsforcanvasapps", null); }
 			set
@@ -2537,7 +2539,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_canceledinspectionjustification'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_canceledinspectionjustification")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_canceledinspectionjustification> team_ts_canceledinspectionjustification
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_canceledinspectionjustification> team_ts_canceledinspectionjustification
 		{
 			get { return GetRelatedEntities<ts_canceledinspectionjustification>("team_ts_canceledinspectionjustification", null); }
 			set
@@ -2553,7 +2555,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_correctiveaction'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_correctiveaction")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_correctiveaction> team_ts_correctiveaction
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_correctiveaction> team_ts_correctiveaction
 		{
 			get { return GetRelatedEntities<ts_correctiveaction>("team_ts_correctiveaction", null); }
 			set
@@ -2585,7 +2587,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_discretionaryfactor'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_discretionaryfactor")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_discretionaryfactor> team_ts_discretionaryfactor
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_discretionaryfactor> team_ts_discretionaryfactor
 		{
 			get { return GetRelatedEntities<ts_discretionaryfactor>("team_ts_discretionaryfactor", null); }
 			set
@@ -2617,7 +2619,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_discretionaryfactoroption'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_discretionaryfactoroption")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_discretionaryfactoroption> team_ts_discretionaryfactoroption
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_discretionaryfactoroption> team_ts_discretionaryfactoroption
 		{
 			get { return GetRelatedEntities<ts_discretionaryfactoroption>("team_ts_discretionaryfactoroption", null); }
 			set
@@ -2633,7 +2635,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_discretionaryfactorresponse'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_discretionaryfactorresponse")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_discretionaryfactorresponse> team_ts_discretionaryfactorresponse
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse> team_ts_discretionaryfactorresponse
 		{
 			get { return GetRelatedEntities<ts_discretionaryfactorresponse>("team_ts_discretionaryfactorresponse", null); }
 			set
@@ -2649,7 +2651,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_evidence'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_evidence")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_Evidence> team_ts_evidence
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_Evidence> team_ts_evidence
 		{
 			get { return GetRelatedEntities<ts_Evidence>("team_ts_evidence", null); }
 			set
@@ -2665,7 +2667,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_exemption'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_exemption")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_exemption> team_ts_exemption
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_exemption> team_ts_exemption
 		{
 			get { return GetRelatedEntities<ts_exemption>("team_ts_exemption", null); }
 			set
@@ -2681,7 +2683,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_exemptionfilter'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_exemptionfilter")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_exemptionfilter> team_ts_exemptionfilter
+		public System.Collections.Generic.IEnumerable<DRASALOR.ts_exemptionfilter> team_ts_exemptionfilter
 		{
 			get { return GetRelatedEntities<ts_exemptionfilter>("team_ts_exemptionfilter", null); }
 			set
@@ -2697,7 +2699,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_file'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_file")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_File> team_ts_file
+		public System.Collections.Generic.IEnumerable<global::XrmContext.XrmEntities.ts_File> team_ts_file
 		{
 			get { return GetRelatedEntities<ts_File>("team_ts_file", null); }
 			set
@@ -2713,7 +2715,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_filecategory'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_filecategory")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_filecategory> team_ts_filecategory
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_filecategory> team_ts_filecategory
 		{
 			get { return GetRelatedEntities<ts_filecategory>("team_ts_filecategory", null); }
 			set
@@ -2729,7 +2731,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_filesubcategory'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_filesubcategory")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_filesubcategory> team_ts_filesubcategory
+		public System.Collections.Generic.IEnumerable<global::ts_filesubcategory> team_ts_filesubcategory
 		{
 			get { return GetRelatedEntities<ts_filesubcategory>("team_ts_filesubcategory", null); }
 			set
@@ -2745,7 +2747,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_findingsreport'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_findingsreport")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_FindingsReport> team_ts_findingsreport
+		public System.Collections.Generic.IEnumerable<Services.ts_FindingsReport> team_ts_findingsreport
 		{
 			get { return GetRelatedEntities<ts_FindingsReport>("team_ts_findingsreport", null); }
 			set
@@ -2761,7 +2763,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_incompleteworkorderreason'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_incompleteworkorderreason")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_IncompleteWorkOrderReason> team_ts_incompleteworkorderreason
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_IncompleteWorkOrderReason> team_ts_incompleteworkorderreason
 		{
 			get { return GetRelatedEntities<ts_IncompleteWorkOrderReason>("team_ts_incompleteworkorderreason", null); }
 			set
@@ -2777,7 +2779,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_inspectionhours'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_inspectionhours")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_InspectionHours> team_ts_inspectionhours
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_InspectionHours> team_ts_inspectionhours
 		{
 			get { return GetRelatedEntities<ts_InspectionHours>("team_ts_inspectionhours", null); }
 			set
@@ -2793,7 +2795,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_justification'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_justification")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_Justification> team_ts_justification
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_Justification> team_ts_justification
 		{
 			get { return GetRelatedEntities<ts_Justification>("team_ts_justification", null); }
 			set
@@ -2809,7 +2811,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_nonoversightactivity'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_nonoversightactivity")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_nonoversightactivity> team_ts_nonoversightactivity
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity> team_ts_nonoversightactivity
 		{
 			get { return GetRelatedEntities<ts_nonoversightactivity>("team_ts_nonoversightactivity", null); }
 			set
@@ -2825,7 +2827,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_operationactivity'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_operationactivity")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_OperationActivity> team_ts_operationactivity
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_OperationActivity> team_ts_operationactivity
 		{
 			get { return GetRelatedEntities<ts_OperationActivity>("team_ts_operationactivity", null); }
 			set
@@ -2841,7 +2843,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_operationcontact'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_operationcontact")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_operationcontact> team_ts_operationcontact
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_operationcontact> team_ts_operationcontact
 		{
 			get { return GetRelatedEntities<ts_operationcontact>("team_ts_operationcontact", null); }
 			set
@@ -2857,7 +2859,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_operationfrequency'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_operationfrequency")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_OperationFrequency> team_ts_operationfrequency
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_OperationFrequency> team_ts_operationfrequency
 		{
 			get { return GetRelatedEntities<ts_OperationFrequency>("team_ts_operationfrequency", null); }
 			set
@@ -2873,7 +2875,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_operationriskassessment'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_operationriskassessment")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_operationriskassessment> team_ts_operationriskassessment
+		public System.Collections.Generic.IEnumerable<DG.Xrm.ts_operationriskassessment> team_ts_operationriskassessment
 		{
 			get { return GetRelatedEntities<ts_operationriskassessment>("team_ts_operationriskassessment", null); }
 			set
@@ -2889,7 +2891,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_plan'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_plan")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_Plan> team_ts_plan
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_Plan> team_ts_plan
 		{
 			get { return GetRelatedEntities<ts_Plan>("team_ts_plan", null); }
 			set
@@ -2905,7 +2907,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_planinspectionsupportregion'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_planinspectionsupportregion")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_planinspectionsupportregion> team_ts_planinspectionsupportregion
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_planinspectionsupportregion> team_ts_planinspectionsupportregion
 		{
 			get { return GetRelatedEntities<ts_planinspectionsupportregion>("team_ts_planinspectionsupportregion", null); }
 			set
@@ -2921,7 +2923,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_planinspectorhours'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_planinspectorhours")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_planinspectorhours> team_ts_planinspectorhours
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_planinspectorhours> team_ts_planinspectorhours
 		{
 			get { return GetRelatedEntities<ts_planinspectorhours>("team_ts_planinspectorhours", null); }
 			set
@@ -2937,7 +2939,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_planningdata'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_planningdata")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_PlanningData> team_ts_planningdata
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_PlanningData> team_ts_planningdata
 		{
 			get { return GetRelatedEntities<ts_PlanningData>("team_ts_planningdata", null); }
 			set
@@ -2985,7 +2987,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_planningsettings'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_planningsettings")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_planningsettings> team_ts_planningsettings
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_planningsettings> team_ts_planningsettings
 		{
 			get { return GetRelatedEntities<ts_planningsettings>("team_ts_planningsettings", null); }
 			set
@@ -3001,7 +3003,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_provisioncategory'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_provisioncategory")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_ProvisionCategory> team_ts_provisioncategory
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_ProvisionCategory> team_ts_provisioncategory
 		{
 			get { return GetRelatedEntities<ts_ProvisionCategory>("team_ts_provisioncategory", null); }
 			set
@@ -3017,7 +3019,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_questionnaireresponse'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_questionnaireresponse")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_questionnaireresponse> team_ts_questionnaireresponse
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_questionnaireresponse> team_ts_questionnaireresponse
 		{
 			get { return GetRelatedEntities<ts_questionnaireresponse>("team_ts_questionnaireresponse", null); }
 			set
@@ -3033,7 +3035,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_questionnaireversion'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_questionnaireversion")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_questionnaireversion> team_ts_questionnaireversion
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_questionnaireversion> team_ts_questionnaireversion
 		{
 			get { return GetRelatedEntities<ts_questionnaireversion>("team_ts_questionnaireversion", null); }
 			set
@@ -3065,7 +3067,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_request'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_request")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_request> team_ts_request
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_request> team_ts_request
 		{
 			get { return GetRelatedEntities<ts_request>("team_ts_request", null); }
 			set
@@ -3081,7 +3083,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_riskcategory'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_riskcategory")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_RiskCategory> team_ts_riskcategory
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_RiskCategory> team_ts_riskcategory
 		{
 			get { return GetRelatedEntities<ts_RiskCategory>("team_ts_riskcategory", null); }
 			set
@@ -3097,7 +3099,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_riskcriteria'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_riskcriteria")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_riskcriteria> team_ts_riskcriteria
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_riskcriteria> team_ts_riskcriteria
 		{
 			get { return GetRelatedEntities<ts_riskcriteria>("team_ts_riskcriteria", null); }
 			set
@@ -3129,7 +3131,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_riskcriteriaresponse'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_riskcriteriaresponse")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_riskcriteriaresponse> team_ts_riskcriteriaresponse
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse> team_ts_riskcriteriaresponse
 		{
 			get { return GetRelatedEntities<ts_riskcriteriaresponse>("team_ts_riskcriteriaresponse", null); }
 			set
@@ -3161,7 +3163,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_securityincident'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_securityincident")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_securityincident> team_ts_securityincident
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_securityincident> team_ts_securityincident
 		{
 			get { return GetRelatedEntities<ts_securityincident>("team_ts_securityincident", null); }
 			set
@@ -3177,7 +3179,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_securityincidenttype'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_securityincidenttype")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_securityincidenttype> team_ts_securityincidenttype
+		public System.Collections.Generic.IEnumerable<global::ts_securityincidenttype> team_ts_securityincidenttype
 		{
 			get { return GetRelatedEntities<ts_securityincidenttype>("team_ts_securityincidenttype", null); }
 			set
@@ -3209,7 +3211,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_sharepointemailfileupload'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_sharepointemailfileupload")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_SharePointEmailFileUpload> team_ts_sharepointemailfileupload
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_SharePointEmailFileUpload> team_ts_sharepointemailfileupload
 		{
 			get { return GetRelatedEntities<ts_SharePointEmailFileUpload>("team_ts_sharepointemailfileupload", null); }
 			set
@@ -3225,7 +3227,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_sharepointfile'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_sharepointfile")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_SharePointFile> team_ts_sharepointfile
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_SharePointFile> team_ts_sharepointfile
 		{
 			get { return GetRelatedEntities<ts_SharePointFile>("team_ts_sharepointfile", null); }
 			set
@@ -3241,7 +3243,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_sharepointfilegroup'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_sharepointfilegroup")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_sharepointfilegroup> team_ts_sharepointfilegroup
+		public System.Collections.Generic.IEnumerable<global::ts_sharepointfilegroup> team_ts_sharepointfilegroup
 		{
 			get { return GetRelatedEntities<ts_sharepointfilegroup>("team_ts_sharepointfilegroup", null); }
 			set
@@ -3257,7 +3259,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_sharepointfilerequest'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_sharepointfilerequest")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_SharePointFileRequest> team_ts_sharepointfilerequest
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_SharePointFileRequest> team_ts_sharepointfilerequest
 		{
 			get { return GetRelatedEntities<ts_SharePointFileRequest>("team_ts_sharepointfilerequest", null); }
 			set
@@ -3273,7 +3275,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_sitevisit'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_sitevisit")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_sitevisit> team_ts_sitevisit
+		public System.Collections.Generic.IEnumerable<DG.CrmSchema.ts_sitevisit> team_ts_sitevisit
 		{
 			get { return GetRelatedEntities<ts_sitevisit>("team_ts_sitevisit", null); }
 			set
@@ -3289,7 +3291,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_suggestedinspection'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_suggestedinspection")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_SuggestedInspection> team_ts_suggestedinspection
+		public System.Collections.Generic.IEnumerable<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection> team_ts_suggestedinspection
 		{
 			get { return GetRelatedEntities<ts_SuggestedInspection>("team_ts_suggestedinspection", null); }
 			set
@@ -3305,7 +3307,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_targetelement'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_targetelement")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_targetelement> team_ts_targetelement
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_targetelement> team_ts_targetelement
 		{
 			get { return GetRelatedEntities<ts_targetelement>("team_ts_targetelement", null); }
 			set
@@ -3321,7 +3323,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_teamactivitytypeestimatedduration'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_teamactivitytypeestimatedduration")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_TeamActivityTypeEstimatedDuration> team_ts_teamactivitytypeestimatedduration
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_TeamActivityTypeEstimatedDuration> team_ts_teamactivitytypeestimatedduration
 		{
 			get { return GetRelatedEntities<ts_TeamActivityTypeEstimatedDuration>("team_ts_teamactivitytypeestimatedduration", null); }
 			set
@@ -3337,7 +3339,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_teamplanningdata'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_teamplanningdata")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_TeamPlanningData> team_ts_teamplanningdata
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_TeamPlanningData> team_ts_teamplanningdata
 		{
 			get { return GetRelatedEntities<ts_TeamPlanningData>("team_ts_teamplanningdata", null); }
 			set
@@ -3369,7 +3371,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_teamplanninginspectorhours'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_teamplanninginspectorhours")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_TeamPlanningInspectorHours> team_ts_teamplanninginspectorhours
+		public System.Collections.Generic.IEnumerable<DataverseEntities.GeneratedTypes.ts_TeamPlanningInspectorHours> team_ts_teamplanninginspectorhours
 		{
 			get { return GetRelatedEntities<ts_TeamPlanningInspectorHours>("team_ts_teamplanninginspectorhours", null); }
 			set
@@ -3385,7 +3387,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_timetracking'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_timetracking")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_timetracking> team_ts_timetracking
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_timetracking> team_ts_timetracking
 		{
 			get { return GetRelatedEntities<ts_timetracking>("team_ts_timetracking", null); }
 			set
@@ -3401,7 +3403,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_timetrackingcategory'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_timetrackingcategory")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_timetrackingcategory> team_ts_timetrackingcategory
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmObjectModel.ts_timetrackingcategory> team_ts_timetrackingcategory
 		{
 			get { return GetRelatedEntities<ts_timetrackingcategory>("team_ts_timetrackingcategory", null); }
 			set
@@ -3417,7 +3419,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_tradename'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_tradename")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_tradename> team_ts_tradename
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_tradename> team_ts_tradename
 		{
 			get { return GetRelatedEntities<ts_tradename>("team_ts_tradename", null); }
 			set
@@ -3433,7 +3435,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_trip'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_trip")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_trip> team_ts_trip
+		public System.Collections.Generic.IEnumerable<global::ts_trip> team_ts_trip
 		{
 			get { return GetRelatedEntities<ts_trip>("team_ts_trip", null); }
 			set
@@ -3449,7 +3451,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_tripinspection'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_tripinspection")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_tripinspection> team_ts_tripinspection
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_tripinspection> team_ts_tripinspection
 		{
 			get { return GetRelatedEntities<ts_tripinspection>("team_ts_tripinspection", null); }
 			set
@@ -3465,7 +3467,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_tripinspectionbatchadd'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_tripinspectionbatchadd")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_tripinspectionbatchadd> team_ts_tripinspectionbatchadd
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_tripinspectionbatchadd> team_ts_tripinspectionbatchadd
 		{
 			get { return GetRelatedEntities<ts_tripinspectionbatchadd>("team_ts_tripinspectionbatchadd", null); }
 			set
@@ -3481,7 +3483,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_tripinspector'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_tripinspector")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_tripinspector> team_ts_tripinspector
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_tripinspector> team_ts_tripinspector
 		{
 			get { return GetRelatedEntities<ts_tripinspector>("team_ts_tripinspector", null); }
 			set
@@ -3497,7 +3499,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_userregistration'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_userregistration")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_UserRegistration> team_ts_userregistration
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_UserRegistration> team_ts_userregistration
 		{
 			get { return GetRelatedEntities<ts_UserRegistration>("team_ts_userregistration", null); }
 			set
@@ -3513,7 +3515,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_workorderactivitytype'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_workorderactivitytype")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_workorderactivitytype> team_ts_workorderactivitytype
+		public System.Collections.Generic.IEnumerable<global::ts_workorderactivitytype> team_ts_workorderactivitytype
 		{
 			get { return GetRelatedEntities<ts_workorderactivitytype>("team_ts_workorderactivitytype", null); }
 			set
@@ -3529,7 +3531,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_workordercreationwizard'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_workordercreationwizard")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_workordercreationwizard> team_ts_workordercreationwizard
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_workordercreationwizard> team_ts_workordercreationwizard
 		{
 			get { return GetRelatedEntities<ts_workordercreationwizard>("team_ts_workordercreationwizard", null); }
 			set
@@ -3545,7 +3547,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_workordertimetracking'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_workordertimetracking")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_workordertimetracking> team_ts_workordertimetracking
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_workordertimetracking> team_ts_workordertimetracking
 		{
 			get { return GetRelatedEntities<ts_workordertimetracking>("team_ts_workordertimetracking", null); }
 			set
@@ -3596,7 +3598,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_File_Team_Team'
 		/// </summary>
 		[RelationshipSchemaName("ts_File_Team_Team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_File> ts_File_Team_Team
+		public System.Collections.Generic.IEnumerable<global::XrmContext.XrmEntities.ts_File> ts_File_Team_Team
 		{
 			get { return GetRelatedEntities<ts_File>("ts_File_Team_Team", null); }
 			set
@@ -3612,7 +3614,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'ts_Team_Territory_Territory'
 		/// </summary>
 		[AttributeLogicalName("ts_territory"), RelationshipSchemaName("ts_Team_Territory_Territory")]
-		public DG.Tsis.XrmContext.Territory ts_Team_Territory_Territory
+		public DG.Xrm.Territory ts_Team_Territory_Territory
 		{
 			// Backed by ts_territory, the same column as ts_Territory.
 			get { return GetRelatedEntity<Territory>("ts_Team_Territory_Territory", null); }
@@ -3626,7 +3628,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_enforcementaction_team_owningteam'
 		/// </summary>
 		[RelationshipSchemaName("ts_enforcementaction_team_owningteam")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_enforcementaction> ts_enforcementaction_team_owningteam
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> ts_enforcementaction_team_owningteam
 		{
 			get { return GetRelatedEntities<ts_enforcementaction>("ts_enforcementaction_team_owningteam", null); }
 			set
@@ -3642,7 +3644,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_incidentnotification_team_owningteam'
 		/// </summary>
 		[RelationshipSchemaName("ts_incidentnotification_team_owningteam")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_incidentnotification> ts_incidentnotification_team_owningteam
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> ts_incidentnotification_team_owningteam
 		{
 			get { return GetRelatedEntities<ts_incidentnotification>("ts_incidentnotification_team_owningteam", null); }
 			set
@@ -3658,7 +3660,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_incidentupdate_team_owningteam'
 		/// </summary>
 		[RelationshipSchemaName("ts_incidentupdate_team_owningteam")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_incidentupdate> ts_incidentupdate_team_owningteam
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> ts_incidentupdate_team_owningteam
 		{
 			get { return GetRelatedEntities<ts_incidentupdate>("ts_incidentupdate_team_owningteam", null); }
 			set
@@ -3674,7 +3676,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_interview_team_owningteam'
 		/// </summary>
 		[RelationshipSchemaName("ts_interview_team_owningteam")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_interview> ts_interview_team_owningteam
+		public System.Collections.Generic.IEnumerable<global::ts_interview> ts_interview_team_owningteam
 		{
 			get { return GetRelatedEntities<ts_interview>("ts_interview_team_owningteam", null); }
 			set
@@ -3690,7 +3692,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_ovs_Finding_NCATApprovingTeam_Team'
 		/// </summary>
 		[RelationshipSchemaName("ts_ovs_Finding_NCATApprovingTeam_Team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_Finding> ts_ovs_Finding_NCATApprovingTeam_Team
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_ovs_Finding_NCATApprovingTeam_Team
 		{
 			// Findings where this team approves the NCAT step. The RATE relationship below uses
 			// the same finding type but a different schema name, so the two sets are separate.
@@ -3708,7 +3710,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_ovs_Finding_RATEApprovingTeam_Team'
 		/// </summary>
 		[RelationshipSchemaName("ts_ovs_Finding_RATEApprovingTeam_Team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_Finding> ts_ovs_Finding_RATEApprovingTeam_Team
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_ovs_Finding_RATEApprovingTeam_Team
 		{
 			get { return GetRelatedEntities<ovs_Finding>("ts_ovs_Finding_RATEApprovingTeam_Team", null); }
 			set
@@ -3724,7 +3726,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_ovs_operation_OPITeam_team'
 		/// </summary>
 		[RelationshipSchemaName("ts_ovs_operation_OPITeam_team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ovs_operation> ts_ovs_operation_OPITeam_team
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_ovs_operation_OPITeam_team
 		{
 			get { return GetRelatedEntities<ovs_operation>("ts_ovs_operation_OPITeam_team", null); }
 			set
@@ -3740,7 +3742,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_plan_team'
 		/// </summary>
 		[RelationshipSchemaName("ts_plan_team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_Plan> ts_plan_team
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_Plan> ts_plan_team
 		{
 			get { return GetRelatedEntities<ts_Plan>("ts_plan_team", null); }
 			set
@@ -3756,7 +3758,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_team_msdyn_workorder_AccountableTeam'
 		/// </summary>
 		[RelationshipSchemaName("ts_team_msdyn_workorder_AccountableTeam")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_workorder> ts_team_msdyn_workorder_AccountableTeam
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_team_msdyn_workorder_AccountableTeam
 		{
 			// Work orders for which the team is the accountable team; this is separate from the
 			// plain team_msdyn_workorder set.
@@ -3774,7 +3776,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_ts_baselinehours_OwnerTeam_team'
 		/// </summary>
 		[RelationshipSchemaName("ts_ts_baselinehours_OwnerTeam_team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_BaselineHours> ts_ts_baselinehours_OwnerTeam_team
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_BaselineHours> ts_ts_baselinehours_OwnerTeam_team
 		{
 			// Three relationships reach baseline hours, as owner team, regional team and team.
 			// Each schema name gives a different set, so pick the right one.
@@ -3792,7 +3794,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_ts_baselinehours_RegionalTeam_team'
 		/// </summary>
 		[RelationshipSchemaName("ts_ts_baselinehours_RegionalTeam_team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_BaselineHours> ts_ts_baselinehours_RegionalTeam_team
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_BaselineHours> ts_ts_baselinehours_RegionalTeam_team
 		{
 			get { return GetRelatedEntities<ts_BaselineHours>("ts_ts_baselinehours_RegionalTeam_team", null); }
 			set
@@ -3808,7 +3810,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_ts_baselinehours_Team_team'
 		/// </summary>
 		[RelationshipSchemaName("ts_ts_baselinehours_Team_team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_BaselineHours> ts_ts_baselinehours_Team_team
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_BaselineHours> ts_ts_baselinehours_Team_team
 		{
 			get { return GetRelatedEntities<ts_BaselineHours>("ts_ts_baselinehours_Team_team", null); }
 			set
@@ -3824,7 +3826,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_ts_planningdata_Team_team'
 		/// </summary>
 		[RelationshipSchemaName("ts_ts_planningdata_Team_team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_PlanningData> ts_ts_planningdata_Team_team
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_PlanningData> ts_ts_planningdata_Team_team
 		{
 			get { return GetRelatedEntities<ts_PlanningData>("ts_ts_planningdata_Team_team", null); }
 			set
@@ -3840,7 +3842,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_ts_teamactivitytypeestimatedduration_Team'
 		/// </summary>
 		[RelationshipSchemaName("ts_ts_teamactivitytypeestimatedduration_Team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_TeamActivityTypeEstimatedDuration> ts_ts_teamactivitytypeestimatedduration_Team
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_TeamActivityTypeEstimatedDuration> ts_ts_teamactivitytypeestimatedduration_Team
 		{
 			get { return GetRelatedEntities<ts_TeamActivityTypeEstimatedDuration>("ts_ts_teamactivitytypeestimatedduration_Team", null); }
 			set
@@ -3856,7 +3858,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_ts_teamplanningdata_Team_team'
 		/// </summary>
 		[RelationshipSchemaName("ts_ts_teamplanningdata_Team_team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_TeamPlanningData> ts_ts_teamplanningdata_Team_team
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_TeamPlanningData> ts_ts_teamplanningdata_Team_team
 		{
 			get { return GetRelatedEntities<ts_TeamPlanningData>("ts_ts_teamplanningdata_Team_team", null); }
 			set

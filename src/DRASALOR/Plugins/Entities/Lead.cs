@@ -8,7 +8,7 @@ namespace DRASALOR.Plugins.Entities
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalName("lead")]
 	[System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[System.Runtime.Serialization.DataContract]
-	public class Lead : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.Entities.LeadState, DRASALOR.Plugins.Entities.Lead_StatusCode>
+	public class Lead : DG.XrmContext.ExtendedEntity<DG.XrmContext.LeadState, DG.XrmContext.Lead_StatusCode>
 	{
 		
 		/// <summary>
@@ -122,7 +122,7 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[System.ComponentModel.DisplayName("Address 1: Address Type")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("address1_addresstypecode")]
-		public DRASALOR.Plugins.Entities.Lead_Address1_AddressTypeCode? Address1_AddressTypeCode
+		public DG.XrmContext.Lead_Address1_AddressTypeCode? Address1_AddressTypeCode
 		{
 			get
 			{
@@ -365,7 +365,7 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("address1_shippingmethodcode")]
 		[System.ComponentModel.DisplayName("Address 1: Shipping Method")]
-		public DRASALOR.Plugins.Entities.Lead_Address1_ShippingMethodCode? Address1_ShippingMethodCode
+		public DG.XrmContext.Lead_Address1_ShippingMethodCode? Address1_ShippingMethodCode
 		{
 			get
 			{
@@ -503,7 +503,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select the second address type.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("address2_addresstypecode"), System.ComponentModel.DisplayName("Address 2: Address Type")]
-		public DRASALOR.Plugins.Entities.Lead_Address2_AddressTypeCode? Address2_AddressTypeCode
+		public DG.XrmContext.Lead_Address2_AddressTypeCode? Address2_AddressTypeCode
 		{
 			get
 			{
@@ -737,7 +737,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select the preferred shipping method for deliveries sent to this address.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("address2_shippingmethodcode"), System.ComponentModel.DisplayName("Address 2: Shipping Method")]
-		public DRASALOR.Plugins.Entities.Lead_Address2_ShippingMethodCode? Address2_ShippingMethodCode
+		public DG.XrmContext.Lead_Address2_ShippingMethodCode? Address2_ShippingMethodCode
 		{
 			get
 			{
@@ -891,7 +891,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Shows the budget status of the lead.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("budgetstatus"), System.ComponentModel.DisplayName("Budget")]
-		public DRASALOR.Plugins.Entities.budgetstatus? BudgetStatus
+		public DG.XrmContext.budgetstatus? BudgetStatus
 		{
 			get
 			{
@@ -1455,7 +1455,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select the category that best describes the lead's primary industry for segmentation and reporting purposes.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("industrycode"), System.ComponentModel.DisplayName("Industry")]
-		public DRASALOR.Plugins.Entities.Lead_IndustryCode? IndustryCode
+		public DG.XrmContext.Lead_IndustryCode? IndustryCode
 		{
 			get
 			{
@@ -1472,7 +1472,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select whether the lead initiated communication.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("initialcommunication"), System.ComponentModel.DisplayName("Initial Communication")]
-		public DRASALOR.Plugins.Entities.initialcommunication? InitialCommunication
+		public DG.XrmContext.initialcommunication? InitialCommunication
 		{
 			get
 			{
@@ -1557,7 +1557,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select a rating to indicate the potential value of the lead.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("leadqualitycode"), System.ComponentModel.DisplayName("Rating")]
-		public DRASALOR.Plugins.Entities.Lead_LeadQualityCode? LeadQualityCode
+		public DG.XrmContext.Lead_LeadQualityCode? LeadQualityCode
 		{
 			get
 			{
@@ -1574,7 +1574,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select the primary sales lead source for classification and reporting purposes.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("leadsourcecode"), System.ComponentModel.DisplayName("Lead Source")]
-		public DRASALOR.Plugins.Entities.Lead_LeadSourceCode? LeadSourceCode
+		public DG.XrmContext.Lead_LeadSourceCode? LeadSourceCode
 		{
 			get
 			{
@@ -1694,7 +1694,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select whether the lead needs more sales help.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("need"), System.ComponentModel.DisplayName("Need")]
-		public DRASALOR.Plugins.Entities.need? Need
+		public DG.Some.Namespace.need? Need
 		{
 			get
 			{
@@ -1908,7 +1908,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select the preferred contact method.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("preferredcontactmethodcode"), System.ComponentModel.DisplayName("Preferred Method of Contact")]
-		public DRASALOR.Plugins.Entities.Lead_PreferredContactMethodCode? PreferredContactMethodCode
+		public DG.XrmContext.Lead_PreferredContactMethodCode? PreferredContactMethodCode
 		{
 			get
 			{
@@ -1925,7 +1925,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select a priority level to indicate the importance or urgency of the lead.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("prioritycode"), System.ComponentModel.DisplayName("Priority")]
-		public DRASALOR.Plugins.Entities.Lead_PriorityCode? PriorityCode
+		public DG.XrmContext.Lead_PriorityCode? PriorityCode
 		{
 			get
 			{
@@ -1959,7 +1959,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select whether the lead makes purchases as an individual, committee, or group.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("purchaseprocess"), System.ComponentModel.DisplayName("Purchase Process")]
-		public DRASALOR.Plugins.Entities.purchaseprocess? PurchaseProcess
+		public DRASALOR.Plugins.purchaseprocess? PurchaseProcess
 		{
 			get
 			{
@@ -1976,7 +1976,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select the expected purchase timeframe for the lead.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("purchasetimeframe"), System.ComponentModel.DisplayName("Purchase Timeframe")]
-		public DRASALOR.Plugins.Entities.purchasetimeframe? PurchaseTimeFrame
+		public DRASALOR.Plugins.purchasetimeframe? PurchaseTimeFrame
 		{
 			get
 			{
@@ -2123,7 +2123,7 @@ namespace DRASALOR.Plugins.Entities
 		/// For internal use only.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("salesstage"), System.ComponentModel.DisplayName("Sales Stage")]
-		public DRASALOR.Plugins.Entities.lead_salesstage? SalesStage
+		public DG.XrmContext.lead_salesstage? SalesStage
 		{
 			get
 			{
@@ -2140,7 +2140,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select the stage of the sales process for the lead, such as Qualify, Develop, or Propose.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("salesstagecode"), System.ComponentModel.DisplayName("Sales Stage Code")]
-		public DRASALOR.Plugins.Entities.Lead_SalesStageCode? SalesStageCode
+		public DG.XrmContext.Lead_SalesStageCode? SalesStageCode
 		{
 			get
 			{
@@ -2227,7 +2227,7 @@ namespace DRASALOR.Plugins.Entities
 		/// For internal use only.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("statecode"), System.ComponentModel.DisplayName("Status")]
-		public DRASALOR.Plugins.Entities.LeadState? StateCode
+		public DG.XrmContext.LeadState? StateCode
 		{
 			get
 			{
@@ -2247,7 +2247,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Select the lead's status.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("statuscode"), System.ComponentModel.DisplayName("Status Reason")]
-		public DRASALOR.Plugins.Entities.Lead_StatusCode? StatusCode
+		public DG.XrmContext.Lead_StatusCode? StatusCode
 		{
 			get
 			{
@@ -2556,7 +2556,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Shows the grade of the lead record as either High, Medium, or Low. The grade indicates the sales prospect's likely conversion to a sale and complements the Lead Score by providing more information.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_leadgrade"), System.ComponentModel.DisplayName("(Deprecated) Lead Grade")]
-		public DRASALOR.Plugins.Entities.msdyn_leadgradeoptset? msdyn_LeadGrade
+		public DG.XrmContext.msdyn_leadgradeoptset? msdyn_LeadGrade
 		{
 			get
 			{
@@ -2592,7 +2592,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Shows the direction of the current Lead Score. Higher points suggests higher potential sales, which indicates an upward trend. Whereas if the points decrease, it suggests lower potential sales, which would be a downward trend.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_leadscoretrend"), System.ComponentModel.DisplayName("(Deprecated) Lead Score Trend")]
-		public DRASALOR.Plugins.Entities.msdyn_leadscoretrendoptset? msdyn_LeadScoreTrend
+		public DG.XrmContext.msdyn_leadscoretrendoptset? msdyn_LeadScoreTrend
 		{
 			get
 			{
@@ -2695,7 +2695,7 @@ namespace DRASALOR.Plugins.Entities
 		/// The type (one-time or subscription) of order that leads to the case creation.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_ordertype"), System.ComponentModel.DisplayName("Type")]
-		public DRASALOR.Plugins.Entities.Lead_msdyn_ordertype? msdyn_ordertype
+		public DG.XrmContext.Lead_msdyn_ordertype? msdyn_ordertype
 		{
 			get
 			{
@@ -2712,7 +2712,7 @@ namespace DRASALOR.Plugins.Entities
 		/// Shows the result of the assignment rule as success or failure.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_salesassignmentresult"), System.ComponentModel.DisplayName("Assignment Rule Result")]
-		public DRASALOR.Plugins.Entities.Lead_msdyn_salesassignmentresult? msdyn_salesassignmentresult
+		public DG.XrmContext.Lead_msdyn_salesassignmentresult? msdyn_salesassignmentresult
 		{
 			get
 			{
@@ -2745,7 +2745,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 'msft_DataState'.<br />
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("msft_datastate"), System.ComponentModel.DisplayName("msft_DataState")]
-		public DRASALOR.Plugins.Entities.msft_datastate? msft_DataState
+		public DG.Some.Namespace.msft_datastate? msft_DataState
 		{
 			get
 			{
@@ -2762,7 +2762,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:N, 'CampaignActivity_Leads'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("CampaignActivity_Leads")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.CampaignActivity> CampaignActivity_Leads
+		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.CampaignActivity> CampaignActivity_Leads
 		{
 			get
 			{
@@ -2780,7 +2780,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'CampaignResponse_Lead'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("CampaignResponse_Lead"), Microsoft.Xrm.Sdk.AttributeLogicalName("relatedobjectid")]
-		public DRASALOR.Plugins.Entities.CampaignResponse CampaignResponse_Lead
+		public DG.XrmContext.CampaignResponse CampaignResponse_Lead
 		{
 			get
 			{
@@ -2798,7 +2798,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'CreatedLead_BulkOperationLogs'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("CreatedLead_BulkOperationLogs")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.BulkOperationLog> CreatedLead_BulkOperationLogs
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BulkOperationLog> CreatedLead_BulkOperationLogs
 		{
 			get
 			{
@@ -2814,7 +2814,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'Lead_ActivityPointers'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Lead_ActivityPointers")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ActivityPointer> Lead_ActivityPointers
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> Lead_ActivityPointers
 		{
 			get
 			{
@@ -2846,7 +2846,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'Lead_Appointments'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Lead_Appointments")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Appointment> Lead_Appointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> Lead_Appointments
 		{
 			get
 			{
@@ -2862,7 +2862,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'Lead_Email_EmailSender'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Lead_Email_EmailSender")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Email> Lead_Email_EmailSender
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> Lead_Email_EmailSender
 		{
 			get
 			{
@@ -2878,7 +2878,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'Lead_Emails'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Lead_Emails")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Email> Lead_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> Lead_Emails
 		{
 			get
 			{
@@ -2894,7 +2894,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'Lead_Phonecalls'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Lead_Phonecalls")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.PhoneCall> Lead_Phonecalls
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> Lead_Phonecalls
 		{
 			get
 			{
@@ -2910,7 +2910,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'Lead_RecurringAppointmentMasters'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Lead_RecurringAppointmentMasters")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.RecurringAppointmentMaster> Lead_RecurringAppointmentMasters
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> Lead_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -2926,7 +2926,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'Lead_ServiceAppointments'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Lead_ServiceAppointments")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ServiceAppointment> Lead_ServiceAppointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> Lead_ServiceAppointments
 		{
 			get
 			{
@@ -2942,7 +2942,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'Lead_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Lead_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.SyncError> Lead_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> Lead_SyncErrors
 		{
 			get
 			{
@@ -2958,7 +2958,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'Lead_Tasks'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Lead_Tasks")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Task> Lead_Tasks
+		public System.Collections.Generic.IEnumerable<global::Plugins.Generated.Task> Lead_Tasks
 		{
 			get
 			{
@@ -2974,7 +2974,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'OriginatingCase_Lead'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("OriginatingCase_Lead"), Microsoft.Xrm.Sdk.AttributeLogicalName("originatingcaseid")]
-		public DRASALOR.Plugins.Entities.Incident OriginatingCase_Lead
+		public DG.XrmContext.Incident OriginatingCase_Lead
 		{
 			get
 			{
@@ -3030,7 +3030,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'SourceLead_BulkOperationLogs'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("SourceLead_BulkOperationLogs")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.BulkOperationLog> SourceLead_BulkOperationLogs
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BulkOperationLog> SourceLead_BulkOperationLogs
 		{
 			get
 			{
@@ -3046,7 +3046,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'account_originating_lead'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_originating_lead")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Account> account_originating_lead
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Account> account_originating_lead
 		{
 			get
 			{
@@ -3062,7 +3062,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:N, 'accountleads_association'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("accountleads_association")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Account> accountleads_association
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Account> accountleads_association
 		{
 			get
 			{
@@ -3078,7 +3078,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'business_unit_leads'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("business_unit_leads"), Microsoft.Xrm.Sdk.AttributeLogicalName("owningbusinessunit")]
-		public DRASALOR.Plugins.Entities.BusinessUnit business_unit_leads
+		public DG.XrmContext.BusinessUnit business_unit_leads
 		{
 			get
 			{
@@ -3094,7 +3094,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'campaign_leads'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("campaign_leads"), Microsoft.Xrm.Sdk.AttributeLogicalName("campaignid")]
-		public DRASALOR.Plugins.Entities.Campaign campaign_leads
+		public DG.Campaign campaign_leads
 		{
 			get
 			{
@@ -3110,7 +3110,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'contact_originating_lead'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("contact_originating_lead")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Contact> contact_originating_lead
+		public System.Collections.Generic.IEnumerable<global::Generated.Contact> contact_originating_lead
 		{
 			get
 			{
@@ -3126,7 +3126,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:N, 'contactleads_association'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("contactleads_association")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Contact> contactleads_association
+		public System.Collections.Generic.IEnumerable<global::Generated.Contact> contactleads_association
 		{
 			get
 			{
@@ -3142,7 +3142,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'lead_CampaignResponses'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_CampaignResponses")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.CampaignResponse> lead_CampaignResponses
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignResponse> lead_CampaignResponses
 		{
 			get
 			{
@@ -3174,7 +3174,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:N, 'lead_activity_parties'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_activity_parties")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ActivityParty> lead_activity_parties
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> lead_activity_parties
 		{
 			get
 			{
@@ -3190,7 +3190,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'lead_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_connections1")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Connection> lead_connections1
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> lead_connections1
 		{
 			get
 			{
@@ -3206,7 +3206,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'lead_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_connections2")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Connection> lead_connections2
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> lead_connections2
 		{
 			get
 			{
@@ -3222,7 +3222,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lead_customer_accounts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_customer_accounts"), Microsoft.Xrm.Sdk.AttributeLogicalName("customerid")]
-		public DRASALOR.Plugins.Entities.Account lead_customer_accounts
+		public DRASALOR.Plugins.Account lead_customer_accounts
 		{
 			// Both lead_customer_accounts and lead_customer_contacts map to customerid. Only the
 			// one whose entity type matches the stored reference describes real data.
@@ -3240,7 +3240,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lead_customer_contacts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_customer_contacts"), Microsoft.Xrm.Sdk.AttributeLogicalName("customerid")]
-		public DRASALOR.Plugins.Entities.Contact lead_customer_contacts
+		public global::Generated.Contact lead_customer_contacts
 		{
 			// This shares customerid with lead_customer_accounts. A lead's customer is either an
 			// account or a contact, so setting one of the two replaces the other.
@@ -3258,7 +3258,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'lead_msdyn_bookingalerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_bookingalert> lead_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> lead_msdyn_bookingalerts
 		{
 			get
 			{
@@ -3274,7 +3274,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'lead_msfp_alerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_msfp_alerts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msfp_alert> lead_msfp_alerts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> lead_msfp_alerts
 		{
 			get
 			{
@@ -3290,7 +3290,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lead_owning_team'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_owning_team"), Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
-		public DRASALOR.Plugins.Entities.Team lead_owning_team
+		public DG.Tsis.XrmContext.Team lead_owning_team
 		{
 			get
 			{
@@ -3322,7 +3322,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lead_parent_account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_parent_account"), Microsoft.Xrm.Sdk.AttributeLogicalName("parentaccountid")]
-		public DRASALOR.Plugins.Entities.Account lead_parent_account
+		public DRASALOR.Plugins.Account lead_parent_account
 		{
 			get
 			{
@@ -3338,7 +3338,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lead_parent_contact'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_parent_contact"), Microsoft.Xrm.Sdk.AttributeLogicalName("parentcontactid")]
-		public DRASALOR.Plugins.Entities.Contact lead_parent_contact
+		public global::Generated.Contact lead_parent_contact
 		{
 			get
 			{
@@ -3354,7 +3354,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lead_qualifying_opportunity'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_qualifying_opportunity"), Microsoft.Xrm.Sdk.AttributeLogicalName("qualifyingopportunityid")]
-		public DRASALOR.Plugins.Entities.Opportunity lead_qualifying_opportunity
+		public DG.XrmContext.Services_XrmContext.Opportunity lead_qualifying_opportunity
 		{
 			get
 			{
@@ -3370,7 +3370,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'lead_ts_enforcementactions'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_ts_enforcementactions")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_enforcementaction> lead_ts_enforcementactions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> lead_ts_enforcementactions
 		{
 			get
 			{
@@ -3386,7 +3386,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'lead_ts_incidentnotifications'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_incidentnotification> lead_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> lead_ts_incidentnotifications
 		{
 			get
 			{
@@ -3402,7 +3402,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'lead_ts_incidentupdates'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_ts_incidentupdates")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_incidentupdate> lead_ts_incidentupdates
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> lead_ts_incidentupdates
 		{
 			get
 			{
@@ -3418,7 +3418,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'lead_ts_interviews'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_interview> lead_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> lead_ts_interviews
 		{
 			get
 			{
@@ -3434,7 +3434,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:N, 'leadproduct_association'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("leadproduct_association")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Product> leadproduct_association
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Product> leadproduct_association
 		{
 			get
 			{
@@ -3514,7 +3514,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'opportunity_originating_lead'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("opportunity_originating_lead")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Opportunity> opportunity_originating_lead
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Services_XrmContext.Opportunity> opportunity_originating_lead
 		{
 			get
 			{
@@ -3530,7 +3530,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'transactioncurrency_lead'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("transactioncurrency_lead"), Microsoft.Xrm.Sdk.AttributeLogicalName("transactioncurrencyid")]
-		public DRASALOR.Plugins.Entities.TransactionCurrency transactioncurrency_lead
+		public DRASALOR.Context.TransactionCurrency transactioncurrency_lead
 		{
 			get
 			{

@@ -7,7 +7,7 @@ namespace DRASALOR.Plugins.Entities
 	[System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_functionallocation")]
 	[System.Runtime.Serialization.DataContractAttribute()]
-	public class msdyn_FunctionalLocation : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocationState, DRASALOR.Plugins.Entities.msdyn_FunctionalLocation_statuscode>
+	public class msdyn_FunctionalLocation : DG.XrmContext.ExtendedEntity<DG.XrmContext.msdyn_FunctionalLocationState, DG.XrmContext.msdyn_FunctionalLocation_statuscode>
 	{
 		public const string EntityLogicalName = "msdyn_functionallocation";
 
@@ -553,7 +553,7 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[System.ComponentModel.DisplayName(@"Status")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("statecode")]
-		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocationState? statecode
+		public DG.XrmContext.msdyn_FunctionalLocationState? statecode
 		{
 			get
 			{
@@ -567,7 +567,7 @@ namespace DRASALOR.Plugins.Entities
 		
 		[System.ComponentModel.DisplayName(@"Status Reason")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("statuscode")]
-		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation_statuscode? statuscode
+		public DG.XrmContext.msdyn_FunctionalLocation_statuscode? statuscode
 		{
 			get
 			{
@@ -671,7 +671,7 @@ namespace DRASALOR.Plugins.Entities
 		
 		[System.ComponentModel.DisplayName(@"Class")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("ts_class")]
-		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation_ts_Class? ts_Class
+		public DG.XrmContext.msdyn_FunctionalLocation_ts_Class? ts_Class
 		{
 			get
 			{
@@ -981,7 +981,7 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("business_unit_msdyn_functionallocation")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owningbusinessunit")]
-		public DRASALOR.Plugins.Entities.BusinessUnit business_unit_msdyn_functionallocation
+		public DG.XrmContext.BusinessUnit business_unit_msdyn_functionallocation
 		{
 			get
 			{
@@ -1065,7 +1065,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_customerasset_FunctionalLocation_ms'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_FunctionalLocation_ms")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_customerasset> msdyn_customerasset_FunctionalLocation_ms
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Workspace.msdyn_customerasset> msdyn_customerasset_FunctionalLocation_ms
 		{
 			get
 			{
@@ -1081,7 +1081,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_ActivityPointers'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_ActivityPointers")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ActivityPointer> msdyn_functionallocation_ActivityPointers
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> msdyn_functionallocation_ActivityPointers
 		{
 			get
 			{
@@ -1113,7 +1113,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_Appointments'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_Appointments")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Appointment> msdyn_functionallocation_Appointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> msdyn_functionallocation_Appointments
 		{
 			get
 			{
@@ -1129,7 +1129,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_Emails'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_Emails")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Email> msdyn_functionallocation_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> msdyn_functionallocation_Emails
 		{
 			get
 			{
@@ -1145,7 +1145,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_PhoneCalls'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_PhoneCalls")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.PhoneCall> msdyn_functionallocation_PhoneCalls
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> msdyn_functionallocation_PhoneCalls
 		{
 			get
 			{
@@ -1161,7 +1161,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_RecurringAppointmentMasters'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_RecurringAppointmentMasters")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.RecurringAppointmentMaster> msdyn_functionallocation_RecurringAppointmentMasters
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> msdyn_functionallocation_RecurringAppointmentMasters
 		{
 			get
 			{
@@ -1177,7 +1177,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_ServiceAppointments'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_ServiceAppointments")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ServiceAppointment> msdyn_functionallocation_ServiceAppointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> msdyn_functionallocation_ServiceAppointments
 		{
 			get
 			{
@@ -1193,7 +1193,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.SyncError> msdyn_functionallocation_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_functionallocation_SyncErrors
 		{
 			get
 			{
@@ -1209,7 +1209,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_Tasks'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_Tasks")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Task> msdyn_functionallocation_Tasks
+		public System.Collections.Generic.IEnumerable<global::Plugins.Generated.Task> msdyn_functionallocation_Tasks
 		{
 			get
 			{
@@ -1225,7 +1225,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_connections1")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Connection> msdyn_functionallocation_connections1
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_functionallocation_connections1
 		{
 			get
 			{
@@ -1241,7 +1241,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_connections2")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Connection> msdyn_functionallocation_connections2
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_functionallocation_connections2
 		{
 			get
 			{
@@ -1257,7 +1257,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_msdyn_bookingalerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_bookingalert> msdyn_functionallocation_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_functionallocation_msdyn_bookingalerts
 		{
 			get
 			{
@@ -1273,7 +1273,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_msfp_alerts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_msfp_alerts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msfp_alert> msdyn_functionallocation_msfp_alerts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> msdyn_functionallocation_msfp_alerts
 		{
 			get
 			{
@@ -1289,7 +1289,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_ts_enforcementactions'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_ts_enforcementactions")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_enforcementaction> msdyn_functionallocation_ts_enforcementactions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> msdyn_functionallocation_ts_enforcementactions
 		{
 			get
 			{
@@ -1305,7 +1305,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_ts_incidentnotifications'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_incidentnotification> msdyn_functionallocation_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_functionallocation_ts_incidentnotifications
 		{
 			get
 			{
@@ -1321,7 +1321,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_ts_incidentupdates'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_ts_incidentupdates")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_incidentupdate> msdyn_functionallocation_ts_incidentupdates
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> msdyn_functionallocation_ts_incidentupdates
 		{
 			get
 			{
@@ -1337,7 +1337,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_ts_interviews'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_interview> msdyn_functionallocation_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_functionallocation_ts_interviews
 		{
 			get
 			{
@@ -1353,7 +1353,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_msdyn_functionallocation_account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_functionallocation_account")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Account> msdyn_msdyn_functionallocation_account
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Account> msdyn_msdyn_functionallocation_account
 		{
 			get
 			{
@@ -1369,7 +1369,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_msdyn_functionallocation_incident_FunctionalLocation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_functionallocation_incident_FunctionalLocation")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Incident> msdyn_msdyn_functionallocation_incident_FunctionalLocation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> msdyn_msdyn_functionallocation_incident_FunctionalLocation
 		{
 			get
 			{
@@ -1385,7 +1385,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_propertylog> msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation
+		public System.Collections.Generic.IEnumerable<Service.DLaB.CrmSchema.msdyn_propertylog> msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation
 		{
 			get
 			{
@@ -1401,7 +1401,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_msdyn_functionallocation_msdyn_workorder_FunctionalLocation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_functionallocation_msdyn_workorder_FunctionalLocation")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_workorder> msdyn_msdyn_functionallocation_msdyn_workorder_FunctionalLocation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_msdyn_functionallocation_msdyn_workorder_FunctionalLocation
 		{
 			get
 			{
@@ -1417,7 +1417,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_workorderincident> msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderincident> msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation
 		{
 			get
 			{
@@ -1433,7 +1433,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ovs_Finding_functionallocation_msdyn_Func'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ovs_Finding_functionallocation_msdyn_Func")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ovs_Finding> ovs_Finding_functionallocation_msdyn_Func
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ovs_Finding_functionallocation_msdyn_Func
 		{
 			get
 			{
@@ -1450,7 +1450,7 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("team_msdyn_functionallocation")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
-		public DRASALOR.Plugins.Entities.Team team_msdyn_functionallocation
+		public DG.Tsis.XrmContext.Team team_msdyn_functionallocation
 		{
 			get
 			{
@@ -1466,7 +1466,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_File_Site_msdyn_FunctionalLocation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_File_Site_msdyn_FunctionalLocation")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_File> ts_File_Site_msdyn_FunctionalLocation
+		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.ts_File> ts_File_Site_msdyn_FunctionalLocation
 		{
 			get
 			{
@@ -1482,7 +1482,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_Files_msdyn_FunctionalLocations'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_Files_msdyn_FunctionalLocations")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_File> ts_Files_msdyn_FunctionalLocations
+		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.ts_File> ts_Files_msdyn_FunctionalLocations
 		{
 			get
 			{
@@ -1498,7 +1498,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_exemption_msdyn_FunctionalLocation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_exemption_msdyn_FunctionalLocation")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_exemption> ts_exemption_msdyn_FunctionalLocation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_exemption> ts_exemption_msdyn_FunctionalLocation
 		{
 			get
 			{
@@ -1515,7 +1515,7 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_FunctionalLocation_Country_tc_Count")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("ts_country")]
-		public DRASALOR.Plugins.Entities.tc_Country ts_msdyn_FunctionalLocation_Country_tc_Count
+		public DRASALOR.Plugins.tc_Country ts_msdyn_FunctionalLocation_Country_tc_Count
 		{
 			get
 			{
@@ -1532,7 +1532,7 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_FunctionalLocation_Region_Territory")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("ts_region")]
-		public DRASALOR.Plugins.Entities.Territory ts_msdyn_FunctionalLocation_Region_Territory
+		public DG.Xrm.Territory ts_msdyn_FunctionalLocation_Region_Territory
 		{
 			get
 			{
@@ -1549,7 +1549,7 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_FunctionalLocation_SiteType_ovs_Sit")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("ts_sitetype")]
-		public DRASALOR.Plugins.Entities.ovs_SiteType ts_msdyn_FunctionalLocation_SiteType_ovs_Sit
+		public global::ovs_SiteType ts_msdyn_FunctionalLocation_SiteType_ovs_Sit
 		{
 			get
 			{
@@ -1565,7 +1565,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_msdyn_pl'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_msdyn_pl")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_propertylog> ts_msdyn_functionallocation_msdyn_pl
+		public System.Collections.Generic.IEnumerable<Service.DLaB.CrmSchema.msdyn_propertylog> ts_msdyn_functionallocation_msdyn_pl
 		{
 			get
 			{
@@ -1581,7 +1581,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_msdyn_ppa'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_msdyn_ppa")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_propertyassetassociation> ts_msdyn_functionallocation_msdyn_ppa
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_propertyassetassociation> ts_msdyn_functionallocation_msdyn_ppa
 		{
 			get
 			{
@@ -1597,7 +1597,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_msdyn_workorderservicetask_AOCSite'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_msdyn_workorderservicetask_AOCSite")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_workorderservicetask> ts_msdyn_functionallocation_msdyn_workorderservicetask_AOCSite
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_msdyn_functionallocation_msdyn_workorderservicetask_AOCSite
 		{
 			get
 			{
@@ -1613,7 +1613,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_msdyn_workorderservicetask_BoardingLounge'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_msdyn_workorderservicetask_BoardingLounge")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_workorderservicetask> ts_msdyn_functionallocation_msdyn_workorderservicetask_BoardingLounge
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_msdyn_functionallocation_msdyn_workorderservicetask_BoardingLounge
 		{
 			get
 			{
@@ -1629,7 +1629,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_msdyn_workorderservicetask_Destination'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_msdyn_workorderservicetask_Destination")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_workorderservicetask> ts_msdyn_functionallocation_msdyn_workorderservicetask_Destination
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_msdyn_functionallocation_msdyn_workorderservicetask_Destination
 		{
 			get
 			{
@@ -1645,7 +1645,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_msdyn_workorderservicetask_Gate'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_msdyn_workorderservicetask_Gate")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_workorderservicetask> ts_msdyn_functionallocation_msdyn_workorderservicetask_Gate
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_msdyn_functionallocation_msdyn_workorderservicetask_Gate
 		{
 			get
 			{
@@ -1661,7 +1661,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_msdyn_workorderservicetask_Origin'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_msdyn_workorderservicetask_Origin")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_workorderservicetask> ts_msdyn_functionallocation_msdyn_workorderservicetask_Origin
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_msdyn_functionallocation_msdyn_workorderservicetask_Origin
 		{
 			get
 			{
@@ -1677,7 +1677,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_ovs_operation_Subsubsite'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_ovs_operation_Subsubsite")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ovs_operation> ts_msdyn_functionallocation_ovs_operation_Subsubsite
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_msdyn_functionallocation_ovs_operation_Subsubsite
 		{
 			get
 			{
@@ -1693,7 +1693,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_ts_securityincident_Destination'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_ts_securityincident_Destination")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_securityincident> ts_msdyn_functionallocation_ts_securityincident_Destination
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_securityincident> ts_msdyn_functionallocation_ts_securityincident_Destination
 		{
 			get
 			{
@@ -1709,7 +1709,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_ts_securityincident_Origin'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_ts_securityincident_Origin")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_securityincident> ts_msdyn_functionallocation_ts_securityincident_Origin
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_securityincident> ts_msdyn_functionallocation_ts_securityincident_Origin
 		{
 			get
 			{
@@ -1725,7 +1725,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_ts_securityincident_Site'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_ts_securityincident_Site")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_securityincident> ts_msdyn_functionallocation_ts_securityincident_Site
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_securityincident> ts_msdyn_functionallocation_ts_securityincident_Site
 		{
 			get
 			{
@@ -1741,7 +1741,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_ts_securityincident_Subsite'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_ts_securityincident_Subsite")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_securityincident> ts_msdyn_functionallocation_ts_securityincident_Subsite
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_securityincident> ts_msdyn_functionallocation_ts_securityincident_Subsite
 		{
 			get
 			{
@@ -1757,7 +1757,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_ts_sitevisit_functionallocation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_ts_sitevisit_functionallocation")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_sitevisit> ts_msdyn_functionallocation_ts_sitevisit_functionallocation
+		public System.Collections.Generic.IEnumerable<DG.CrmSchema.ts_sitevisit> ts_msdyn_functionallocation_ts_sitevisit_functionallocation
 		{
 			get
 			{
@@ -1773,7 +1773,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_ts_workordercrea'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_ts_workordercrea")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_workordercreationwizard> ts_msdyn_functionallocation_ts_workordercrea
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_workordercreationwizard> ts_msdyn_functionallocation_ts_workordercrea
 		{
 			get
 			{
@@ -1789,7 +1789,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_functionallocation_ts_workordercw'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_functionallocation_ts_workordercw")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_workordercreationwizard> ts_msdyn_functionallocation_ts_workordercw
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_workordercreationwizard> ts_msdyn_functionallocation_ts_workordercw
 		{
 			get
 			{
@@ -1805,7 +1805,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_msdyn_workorder_Site_msdyn_FunctionalLoca'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_workorder_Site_msdyn_FunctionalLoca")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_workorder> ts_msdyn_workorder_Site_msdyn_FunctionalLoca
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_msdyn_workorder_Site_msdyn_FunctionalLoca
 		{
 			get
 			{
@@ -1821,7 +1821,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_ovs_operation_site_msdyn_functionallocati'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ovs_operation_site_msdyn_functionallocati")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ovs_operation> ts_ovs_operation_site_msdyn_functionallocati
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_ovs_operation_site_msdyn_functionallocati
 		{
 			get
 			{
@@ -1837,7 +1837,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_ovs_operation_subsite_msdyn_functionalloc'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ovs_operation_subsite_msdyn_functionalloc")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ovs_operation> ts_ovs_operation_subsite_msdyn_functionalloc
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_ovs_operation_subsite_msdyn_functionalloc
 		{
 			get
 			{
@@ -1854,7 +1854,7 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ovs_sitetype_msdyn_functionallocation_SiteType2")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("ts_sitetype2")]
-		public DRASALOR.Plugins.Entities.ovs_SiteType ts_ovs_sitetype_msdyn_functionallocation_SiteType2
+		public global::ovs_SiteType ts_ovs_sitetype_msdyn_functionallocation_SiteType2
 		{
 			get
 			{
@@ -1871,7 +1871,7 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ovs_sitetype_msdyn_functionallocation_SiteType3")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("ts_sitetype3")]
-		public DRASALOR.Plugins.Entities.ovs_SiteType ts_ovs_sitetype_msdyn_functionallocation_SiteType3
+		public global::ovs_SiteType ts_ovs_sitetype_msdyn_functionallocation_SiteType3
 		{
 			get
 			{
@@ -1887,7 +1887,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_suggestedinspection_site'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_suggestedinspection_site")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_SuggestedInspection> ts_suggestedinspection_site
+		public System.Collections.Generic.IEnumerable<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection> ts_suggestedinspection_site
 		{
 			get
 			{
@@ -1903,7 +1903,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_ts_operationactivity_Site_msdyn_functiona'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ts_operationactivity_Site_msdyn_functiona")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_OperationActivity> ts_ts_operationactivity_Site_msdyn_functiona
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_OperationActivity> ts_ts_operationactivity_Site_msdyn_functiona
 		{
 			get
 			{
@@ -1919,7 +1919,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_ts_planningdata_Site_msdyn_functionalloca'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ts_planningdata_Site_msdyn_functionalloca")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_PlanningData> ts_ts_planningdata_Site_msdyn_functionalloca
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_PlanningData> ts_ts_planningdata_Site_msdyn_functionalloca
 		{
 			get
 			{
@@ -1935,7 +1935,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_ts_securityincident_DiversionAerodrome_ms'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ts_securityincident_DiversionAerodrome_ms")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_securityincident> ts_ts_securityincident_DiversionAerodrome_ms
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_securityincident> ts_ts_securityincident_DiversionAerodrome_ms
 		{
 			get
 			{

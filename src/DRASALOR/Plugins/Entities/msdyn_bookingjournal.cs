@@ -11,6 +11,8 @@ using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using System.ServiceModel;
 using DG.XrmContext;
+using DG.Tsis.XrmContext;
+using DRASALOR.Context;
 
 namespace DRASALOR.Plugins.Entities
 {

@@ -568,7 +568,7 @@ namespace DRASALOR.Plugins.Entities
 		/// follows, here "owningbusinessunit". Both strings must match the platform metadata.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_baselinehours"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DRASALOR.Plugins.Entities.BusinessUnit business_unit_ts_baselinehours
+		public DG.XrmContext.BusinessUnit business_unit_ts_baselinehours
 		{
 			get
 			{
@@ -634,7 +634,7 @@ namespace DRASALOR.Plugins.Entities
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_baselinehours"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DRASALOR.Plugins.Entities.Team team_ts_baselinehours
+		public DG.Tsis.XrmContext.Team team_ts_baselinehours
 		{
 			get
 			{
@@ -651,7 +651,7 @@ namespace DRASALOR.Plugins.Entities
 		/// the lookup column is on the related record, not on this one.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_baselinehours_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.SyncError> ts_baselinehours_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_baselinehours_SyncErrors
 		{
 			get
 			{
@@ -668,7 +668,7 @@ namespace DRASALOR.Plugins.Entities
 		/// separate relationships. Keep each property paired with its own schema name when editing.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_baselinehours_OwnerTeam_team"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_ownerteam")]
-		public DRASALOR.Plugins.Entities.Team ts_ts_baselinehours_OwnerTeam_team
+		public DG.Tsis.XrmContext.Team ts_ts_baselinehours_OwnerTeam_team
 		{
 			get
 			{
@@ -681,7 +681,7 @@ namespace DRASALOR.Plugins.Entities
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_baselinehours_Region_territory"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_region")]
-		public DRASALOR.Plugins.Entities.Territory ts_ts_baselinehours_Region_territory
+		public DG.Xrm.Territory ts_ts_baselinehours_Region_territory
 		{
 			get
 			{
@@ -694,7 +694,7 @@ namespace DRASALOR.Plugins.Entities
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_baselinehours_RegionalTeam_team"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_regionalteam")]
-		public DRASALOR.Plugins.Entities.Team ts_ts_baselinehours_RegionalTeam_team
+		public DG.Tsis.XrmContext.Team ts_ts_baselinehours_RegionalTeam_team
 		{
 			get
 			{
@@ -707,7 +707,7 @@ namespace DRASALOR.Plugins.Entities
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_baselinehours_Team_team"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_team")]
-		public DRASALOR.Plugins.Entities.Team ts_ts_baselinehours_Team_team
+		public DG.Tsis.XrmContext.Team ts_ts_baselinehours_Team_team
 		{
 			get
 			{
@@ -724,7 +724,7 @@ namespace DRASALOR.Plugins.Entities
 		/// truncated as it stands and must be used exactly as written.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_inspectionhours_BaselineHours_ts_basel")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_InspectionHours> ts_ts_inspectionhours_BaselineHours_ts_basel
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_InspectionHours> ts_ts_inspectionhours_BaselineHours_ts_basel
 		{
 			get
 			{

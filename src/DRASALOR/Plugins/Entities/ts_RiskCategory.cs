@@ -527,7 +527,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'business_unit_ts_riskcategory'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_riskcategory"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DRASALOR.Plugins.Entities.BusinessUnit business_unit_ts_riskcategory
+		public DG.XrmContext.BusinessUnit business_unit_ts_riskcategory
 		{
 			get
 			{
@@ -612,7 +612,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'team_ts_riskcategory'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_riskcategory"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DRASALOR.Plugins.Entities.Team team_ts_riskcategory
+		public DG.Tsis.XrmContext.Team team_ts_riskcategory
 		{
 			get
 			{
@@ -628,7 +628,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_riskcategory_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_riskcategory_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.SyncError> ts_riskcategory_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_riskcategory_SyncErrors
 		{
 			get
 			{
@@ -646,7 +646,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_riskcategory_msdyn_workorder_riskthreshold'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_riskcategory_msdyn_workorder_riskthreshold")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_workorder> ts_riskcategory_msdyn_workorder_riskthreshold
+		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_riskcategory_msdyn_workorder_riskthreshold
 		{
 			get
 			{
@@ -662,7 +662,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_riskcategory_ovs_operation_risk'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_riskcategory_ovs_operation_risk")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ovs_operation> ts_riskcategory_ovs_operation_risk
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_riskcategory_ovs_operation_risk
 		{
 			get
 			{
@@ -678,7 +678,7 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'ts_suggestedinspection_riskthreshold'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_suggestedinspection_riskthreshold")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_SuggestedInspection> ts_suggestedinspection_riskthreshold
+		public System.Collections.Generic.IEnumerable<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection> ts_suggestedinspection_riskthreshold
 		{
 			get
 			{
@@ -694,7 +694,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'ts_ts_riskcategory_OperationFrequency_ts_ope'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_riskcategory_OperationFrequency_ts_ope"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_operationfrequency")]
-		public DRASALOR.Plugins.Entities.ts_OperationFrequency ts_ts_riskcategory_OperationFrequency_ts_ope
+		public DRASALOR.Plugins.ts_OperationFrequency ts_ts_riskcategory_OperationFrequency_ts_ope
 		{
 			get
 			{
@@ -712,7 +712,7 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'ts_ts_riskcategory_OperationType_ovs_operati'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_riskcategory_OperationType_ovs_operati"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_operationtype")]
-		public DRASALOR.Plugins.Entities.ovs_operationtype ts_ts_riskcategory_OperationType_ovs_operati
+		public DG.XrmContext.ovs_operationtype ts_ts_riskcategory_OperationType_ovs_operati
 		{
 			get
 			{

@@ -474,7 +474,7 @@ namespace DRASALOR.Plugins.Generated
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_riskcriteriaresponse")]
-		public DRASALOR.Plugins.Generated.BusinessUnit business_unit_ts_riskcriteriaresponse
+		public DG.XrmContext.BusinessUnit business_unit_ts_riskcriteriaresponse
 		{
 			get
 			{
@@ -565,7 +565,7 @@ namespace DRASALOR.Plugins.Generated
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_riskcriteriaresponse")]
-		public DRASALOR.Plugins.Generated.Team team_ts_riskcriteriaresponse
+		public DG.Tsis.XrmContext.Team team_ts_riskcriteriaresponse
 		{
 			get
 			{
@@ -581,7 +581,7 @@ namespace DRASALOR.Plugins.Generated
 		/// 1:N, ts_riskcriteriaresponse_SyncErrors
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_riskcriteriaresponse_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Generated.SyncError> ts_riskcriteriaresponse_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_riskcriteriaresponse_SyncErrors
 		{
 			get
 			{
@@ -600,7 +600,7 @@ namespace DRASALOR.Plugins.Generated
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_operationriskassessment")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_riskcriteriaresponse_operationriskassessm")]
-		public DRASALOR.Plugins.Generated.ts_operationriskassessment ts_riskcriteriaresponse_operationriskassessm
+		public DG.Xrm.ts_operationriskassessment ts_riskcriteriaresponse_operationriskassessm
 		{
 			get
 			{
@@ -617,7 +617,7 @@ namespace DRASALOR.Plugins.Generated
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_riskcriteria")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_riskcriteriaresponse_riskcriteria")]
-		public DRASALOR.Plugins.Generated.ts_riskcriteria ts_riskcriteriaresponse_riskcriteria
+		public DG.XrmContext.ts_riskcriteria ts_riskcriteriaresponse_riskcriteria
 		{
 			get
 			{

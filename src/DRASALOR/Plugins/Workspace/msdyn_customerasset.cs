@@ -11,7 +11,7 @@ namespace DRASALOR.Plugins.Workspace
 	[global::System.Runtime.Serialization.DataContractAttribute()]
 	[global::System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[global::Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_customerasset")]
-	public partial class msdyn_customerasset : DG.XrmContext.ExtendedEntity<global::DRASALOR.Plugins.Workspace.msdyn_customerassetState, global::DRASALOR.Plugins.Workspace.msdyn_customerasset_statuscode>
+	public partial class msdyn_customerasset : DG.XrmContext.ExtendedEntity<global::DG.XrmContext.msdyn_customerassetState, global::DG.XrmContext.msdyn_customerasset_statuscode>
 	{
 
     	/// <summary>
@@ -417,7 +417,7 @@ namespace DRASALOR.Plugins.Workspace
         /// type: Picklist, required: False
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_registrationstatus"), global::System.ComponentModel.DisplayName("Registration Status")]
-		public global::DRASALOR.Plugins.Workspace.msdyn_customerasset_msdyn_RegistrationStatus? msdyn_RegistrationStatus
+		public global::DG.XrmContext.msdyn_customerasset_msdyn_RegistrationStatus? msdyn_RegistrationStatus
 		{
 			// Returns null when the option set is absent. A number outside the enum still converts
 			// to the enum type without error.
@@ -489,7 +489,7 @@ namespace DRASALOR.Plugins.Workspace
         /// type: State, required: False
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("statecode"), global::System.ComponentModel.DisplayName("Status")]
-		public global::DRASALOR.Plugins.Workspace.msdyn_customerassetState? statecode
+		public global::DG.XrmContext.msdyn_customerassetState? statecode
 		{
 			// The state value pairs with statuscode. The class generic arguments tie these two
 			// enums to the base type.
@@ -503,7 +503,7 @@ namespace DRASALOR.Plugins.Workspace
         /// type: Status, required: False
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("statuscode"), global::System.ComponentModel.DisplayName("Status Reason")]
-		public global::DRASALOR.Plugins.Workspace.msdyn_customerasset_statuscode? statuscode
+		public global::DG.XrmContext.msdyn_customerasset_statuscode? statuscode
 		{
 			// Status reason is held separately from statecode. Both are nullable when not
 			// retrieved.
@@ -604,7 +604,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// N:1,  Associated Business Unit 'owningbusinessunit'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("business_unit_msdyn_customerasset"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("owningbusinessunit")]
-		public global::DRASALOR.Plugins.Workspace.BusinessUnit business_unit_msdyn_customerasset
+		public global::DG.XrmContext.BusinessUnit business_unit_msdyn_customerasset
 		{
 			// Non-self relationships pass a null role because each end is a different entity, so
 			// the schema name alone picks the direction.
@@ -663,7 +663,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// N:1, 'msdyn_account_msdyn_customerasset_Account' lookup.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_account"), global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_msdyn_customerasset_Account")]
-		public global::DRASALOR.Plugins.Workspace.Account msdyn_account_msdyn_customerasset_Account
+		public global::DRASALOR.Plugins.Account msdyn_account_msdyn_customerasset_Account
 		{
 			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.Account>("msdyn_account_msdyn_customerasset_Account", null);
 			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.Account>("msdyn_account_msdyn_customerasset_Account", null, value);
@@ -674,7 +674,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_ActivityPointers' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_ActivityPointers")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.ActivityPointer> msdyn_customerasset_ActivityPointers
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.ActivityPointer> msdyn_customerasset_ActivityPointers
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ActivityPointer>("msdyn_customerasset_ActivityPointers", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ActivityPointer>("msdyn_customerasset_ActivityPointers", null, value);
@@ -696,7 +696,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_Appointments' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_Appointments")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.Appointment> msdyn_customerasset_Appointments
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.Appointment> msdyn_customerasset_Appointments
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.Appointment>("msdyn_customerasset_Appointments", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.Appointment>("msdyn_customerasset_Appointments", null, value);
@@ -707,7 +707,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_Emails' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_Emails")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.Email> msdyn_customerasset_Emails
+		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Email> msdyn_customerasset_Emails
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.Email>("msdyn_customerasset_Emails", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.Email>("msdyn_customerasset_Emails", null, value);
@@ -719,7 +719,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_functionallocation")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_FunctionalLocation_ms")]
-		public global::DRASALOR.Plugins.Workspace.msdyn_FunctionalLocation msdyn_customerasset_FunctionalLocation_ms
+		public global::DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_customerasset_FunctionalLocation_ms
 		{
 			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_FunctionalLocation>("msdyn_customerasset_FunctionalLocation_ms", null);
 			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_FunctionalLocation>("msdyn_customerasset_FunctionalLocation_ms", null, value);
@@ -730,7 +730,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_PhoneCalls' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_PhoneCalls")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.PhoneCall> msdyn_customerasset_PhoneCalls
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.PhoneCall> msdyn_customerasset_PhoneCalls
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.PhoneCall>("msdyn_customerasset_PhoneCalls", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.PhoneCall>("msdyn_customerasset_PhoneCalls", null, value);
@@ -741,7 +741,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_RecurringAppointmentMasters' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_RecurringAppointmentMasters")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.RecurringAppointmentMaster> msdyn_customerasset_RecurringAppointmentMasters
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.RecurringAppointmentMaster> msdyn_customerasset_RecurringAppointmentMasters
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.RecurringAppointmentMaster>("msdyn_customerasset_RecurringAppointmentMasters", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.RecurringAppointmentMaster>("msdyn_customerasset_RecurringAppointmentMasters", null, value);
@@ -752,7 +752,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_ServiceAppointments' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_ServiceAppointments")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.ServiceAppointment> msdyn_customerasset_ServiceAppointments
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.ServiceAppointment> msdyn_customerasset_ServiceAppointments
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ServiceAppointment>("msdyn_customerasset_ServiceAppointments", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ServiceAppointment>("msdyn_customerasset_ServiceAppointments", null, value);
@@ -763,7 +763,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_SyncErrors' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_SyncErrors")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.SyncError> msdyn_customerasset_SyncErrors
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.SyncError> msdyn_customerasset_SyncErrors
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.SyncError>("msdyn_customerasset_SyncErrors", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.SyncError>("msdyn_customerasset_SyncErrors", null, value);
@@ -774,7 +774,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_Tasks' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_Tasks")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.Task> msdyn_customerasset_Tasks
+		public global::System.Collections.Generic.IEnumerable<global::Plugins.Generated.Task> msdyn_customerasset_Tasks
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.Task>("msdyn_customerasset_Tasks", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.Task>("msdyn_customerasset_Tasks", null, value);
@@ -785,7 +785,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_connections1' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_connections1")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.Connection> msdyn_customerasset_connections1
+		public global::System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_customerasset_connections1
 		{
 			// Connections point at the asset from two roles, so connections1 and connections2 hold
 			// different sets.
@@ -798,7 +798,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_connections2' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_connections2")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.Connection> msdyn_customerasset_connections2
+		public global::System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_customerasset_connections2
 		{
 			// This is the second connection role. It is read independently of connections1.
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.Connection>("msdyn_customerasset_connections2", null);
@@ -810,7 +810,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_msdyn_bookingalerts' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_msdyn_bookingalerts")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_bookingalert> msdyn_customerasset_msdyn_bookingalerts
+		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.msdyn_bookingalert> msdyn_customerasset_msdyn_bookingalerts
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_bookingalert>("msdyn_customerasset_msdyn_bookingalerts", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_bookingalert>("msdyn_customerasset_msdyn_bookingalerts", null, value);
@@ -821,7 +821,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_msfp_alerts' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_msfp_alerts")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msfp_alert> msdyn_customerasset_msfp_alerts
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msfp_alert> msdyn_customerasset_msfp_alerts
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msfp_alert>("msdyn_customerasset_msfp_alerts", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msfp_alert>("msdyn_customerasset_msfp_alerts", null, value);
@@ -832,7 +832,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_ts_enforcementactions' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_ts_enforcementactions")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.ts_enforcementaction> msdyn_customerasset_ts_enforcementactions
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.ts_enforcementaction> msdyn_customerasset_ts_enforcementactions
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_enforcementaction>("msdyn_customerasset_ts_enforcementactions", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_enforcementaction>("msdyn_customerasset_ts_enforcementactions", null, value);
@@ -843,7 +843,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_ts_incidentnotifications' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_ts_incidentnotifications")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.ts_incidentnotification> msdyn_customerasset_ts_incidentnotifications
+		public global::System.Collections.Generic.IEnumerable<global::CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_customerasset_ts_incidentnotifications
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_incidentnotification>("msdyn_customerasset_ts_incidentnotifications", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_incidentnotification>("msdyn_customerasset_ts_incidentnotifications", null, value);
@@ -854,7 +854,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_ts_incidentupdates' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_ts_incidentupdates")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.ts_incidentupdate> msdyn_customerasset_ts_incidentupdates
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.ts_incidentupdate> msdyn_customerasset_ts_incidentupdates
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_incidentupdate>("msdyn_customerasset_ts_incidentupdates", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_incidentupdate>("msdyn_customerasset_ts_incidentupdates", null, value);
@@ -865,7 +865,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_ts_interviews' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_ts_interviews")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.ts_interview> msdyn_customerasset_ts_interviews
+		public global::System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_customerasset_ts_interviews
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_interview>("msdyn_customerasset_ts_interviews", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_interview>("msdyn_customerasset_ts_interviews", null, value);
@@ -876,7 +876,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_incident_msdyn_customerasset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_incident_msdyn_customerasset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.Incident> msdyn_incident_msdyn_customerasset
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.Incident> msdyn_incident_msdyn_customerasset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.Incident>("msdyn_incident_msdyn_customerasset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.Incident>("msdyn_incident_msdyn_customerasset", null, value);
@@ -887,7 +887,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_knowledgearticle' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_knowledgearticle")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.KnowledgeArticle> msdyn_msdyn_customerasset_knowledgearticle
+		public global::System.Collections.Generic.IEnumerable<global::Xrm.KnowledgeArticle> msdyn_msdyn_customerasset_knowledgearticle
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.KnowledgeArticle>("msdyn_msdyn_customerasset_knowledgearticle", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.KnowledgeArticle>("msdyn_msdyn_customerasset_knowledgearticle", null, value);
@@ -898,7 +898,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_agreementbookingproduct> msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_agreementbookingproduct> msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_agreementbookingproduct>("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_agreementbookingproduct>("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset", null, value);
@@ -909,7 +909,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_agreementbookingservice> msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_agreementbookingservice> msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_agreementbookingservice>("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_agreementbookingservice>("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset", null, value);
@@ -920,7 +920,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_assettemplateassociation> msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_assettemplateassociation> msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_assettemplateassociation>("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_assettemplateassociation>("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset", null, value);
@@ -931,7 +931,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_iotalert> msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset
+		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.msdyn_iotalert> msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_iotalert>("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_iotalert>("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset", null, value);
@@ -942,7 +942,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_iotdevicecommand> msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset
+		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.msdyn_iotdevicecommand> msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_iotdevicecommand>("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_iotdevicecommand>("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset", null, value);
@@ -953,7 +953,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_propertyassetassociation> msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_propertyassetassociation> msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_propertyassetassociation>("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_propertyassetassociation>("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset", null, value);
@@ -964,7 +964,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_propertylog_customerasset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_propertylog> msdyn_msdyn_customerasset_msdyn_propertylog_customerasset
+		public global::System.Collections.Generic.IEnumerable<global::Service.DLaB.CrmSchema.msdyn_propertylog> msdyn_msdyn_customerasset_msdyn_propertylog_customerasset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_propertylog>("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_propertylog>("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset", null, value);
@@ -975,7 +975,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_workorder_CustomerAsset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorder_CustomerAsset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_workorder> msdyn_msdyn_customerasset_msdyn_workorder_CustomerAsset
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_msdyn_customerasset_msdyn_workorder_CustomerAsset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorder>("msdyn_msdyn_customerasset_msdyn_workorder_CustomerAsset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorder>("msdyn_msdyn_customerasset_msdyn_workorder_CustomerAsset", null, value);
@@ -986,7 +986,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_workorderincident> msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_workorderincident> msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderincident>("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderincident>("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset", null, value);
@@ -997,7 +997,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_workorderproduct> msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_workorderproduct> msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderproduct>("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderproduct>("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset", null, value);
@@ -1008,7 +1008,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_workorderresolution_CustomerAsset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorderresolution_CustomerAsset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_workorderresolution> msdyn_msdyn_customerasset_msdyn_workorderresolution_CustomerAsset
+		public global::System.Collections.Generic.IEnumerable<global::msdyn_workorderresolution> msdyn_msdyn_customerasset_msdyn_workorderresolution_CustomerAsset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderresolution>("msdyn_msdyn_customerasset_msdyn_workorderresolution_CustomerAsset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderresolution>("msdyn_msdyn_customerasset_msdyn_workorderresolution_CustomerAsset", null, value);
@@ -1019,7 +1019,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_workorderservice> msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_workorderservice> msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderservice>("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderservice>("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset", null, value);
@@ -1030,7 +1030,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_msdyn_customerasset_msdyn_workorderservicetask_CustomerAsset' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorderservicetask_CustomerAsset")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_workorderservicetask> msdyn_msdyn_customerasset_msdyn_workorderservicetask_CustomerAsset
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> msdyn_msdyn_customerasset_msdyn_workorderservicetask_CustomerAsset
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderservicetask>("msdyn_msdyn_customerasset_msdyn_workorderservicetask_CustomerAsset", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderservicetask>("msdyn_msdyn_customerasset_msdyn_workorderservicetask_CustomerAsset", null, value);
@@ -1042,7 +1042,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_customerassetcategory")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory")]
-		public global::DRASALOR.Plugins.Workspace.msdyn_customerassetcategory msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory
+		public global::DG.XrmContext.msdyn_customerassetcategory msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory
 		{
 			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_customerassetcategory>("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory", null);
 			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_customerassetcategory>("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory", null, value);
@@ -1053,7 +1053,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// N:1, 'msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent' lookup.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_lastcommandsent")]
-		public global::DRASALOR.Plugins.Workspace.msdyn_iotdevicecommand msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent
+		public global::DRASALOR.Plugins.msdyn_iotdevicecommand msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent
 		{
 			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent", null);
 			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent", null, value);
@@ -1065,7 +1065,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_workorderproduct")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct")]
-		public global::DRASALOR.Plugins.Workspace.msdyn_workorderproduct msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct
+		public global::DG.XrmContext.msdyn_workorderproduct msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct
 		{
 			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_workorderproduct>("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct", null);
 			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_workorderproduct>("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct", null, value);
@@ -1076,7 +1076,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// N:1, 'msdyn_product_msdyn_customerasset_Product' lookup.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_product"), global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_product_msdyn_customerasset_Product")]
-		public global::DRASALOR.Plugins.Workspace.Product msdyn_product_msdyn_customerasset_Product
+		public global::DG.XrmContext.Product msdyn_product_msdyn_customerasset_Product
 		{
 			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.Product>("msdyn_product_msdyn_customerasset_Product", null);
 			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.Product>("msdyn_product_msdyn_customerasset_Product", null, value);
@@ -1087,7 +1087,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_workorder_ovs_asset_msdyn_customera' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_workorder_ovs_asset_msdyn_customera")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_workorder> msdyn_workorder_ovs_asset_msdyn_customera
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_workorder_ovs_asset_msdyn_customera
 		{
 			// This is a second work order collection tied to this asset through a different
 			// relationship than msdyn_workorder_CustomerAsset. Pick it by schema name, not by
@@ -1101,7 +1101,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// N:1,  Associated Team 'owningteam'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("team_msdyn_customerasset"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
-		public global::DRASALOR.Plugins.Workspace.Team team_msdyn_customerasset
+		public global::DG.Tsis.XrmContext.Team team_msdyn_customerasset
 		{
 			// The owning team comes from the owningteam column, which has no setter here. Set
 			// OwnerId to change ownership instead.
@@ -1127,7 +1127,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'ts_msdyn_customerasset_msdyn_workorder_msdyn' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_customerasset_msdyn_workorder_msdyn")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.msdyn_workorder> ts_msdyn_customerasset_msdyn_workorder_msdyn
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext_QY_DEV.msdyn_workorder> ts_msdyn_customerasset_msdyn_workorder_msdyn
 		{
 			// This is a third work order relationship. The element type alone does not tell these
 			// collections apart.
@@ -1140,7 +1140,7 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'ts_msdyn_customerasset_ts_workordercreationw' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_customerasset_ts_workordercreationw")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.ts_workordercreationwizard> ts_msdyn_customerasset_ts_workordercreationw
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.ts_workordercreationwizard> ts_msdyn_customerasset_ts_workordercreationw
 		{
 			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_workordercreationwizard>("ts_msdyn_customerasset_ts_workordercreationw", null);
 			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_workordercreationwizard>("ts_msdyn_customerasset_ts_workordercreationw", null, value);

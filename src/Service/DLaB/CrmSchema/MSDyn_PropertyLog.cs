@@ -9,7 +9,7 @@ namespace Service.DLaB.CrmSchema
 	[System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
 	[System.Runtime.Serialization.DataContractAttribute(), 
 	Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("msdyn_propertylog")]
-	public partial class msdyn_propertylog : DG.XrmContext.ExtendedEntity<Service.DLaB.CrmSchema.msdyn_propertylogState, Service.DLaB.CrmSchema.msdyn_propertylog_statuscode>
+	public partial class msdyn_propertylog : DG.XrmContext.ExtendedEntity<DG.XrmContext.msdyn_propertylogState, DG.XrmContext.msdyn_propertylog_statuscode>
 	{
 		
 		public const string EntityLogicalName = "msdyn_propertylog";
@@ -582,7 +582,7 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode"), 
 		System.ComponentModel.DisplayName("Status")]
-		public Service.DLaB.CrmSchema.msdyn_propertylogState? statecode
+		public DG.XrmContext.msdyn_propertylogState? statecode
 		{
 			get
 			{
@@ -604,7 +604,7 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode"), 
 		System.ComponentModel.DisplayName("Status Reason")]
-		public Service.DLaB.CrmSchema.msdyn_propertylog_statuscode? statuscode
+		public DG.XrmContext.msdyn_propertylog_statuscode? statuscode
 		{
 			get
 			{
@@ -646,7 +646,7 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_msdyn_propertylog")]
-		public Service.DLaB.CrmSchema.BusinessUnit business_unit_msdyn_propertylog
+		public DG.XrmContext.BusinessUnit business_unit_msdyn_propertylog
 		{
 			get
 			{
@@ -736,7 +736,7 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_customerasset"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset")]
-		public Service.DLaB.CrmSchema.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_propertylog_customerasset
+		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_msdyn_customerasset_msdyn_propertylog_customerasset
 		{
 			get
 			{
@@ -755,7 +755,7 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_functionallocation"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation")]
-		public Service.DLaB.CrmSchema.msdyn_FunctionalLocation msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation
 		{
 			get
 			{
@@ -791,7 +791,7 @@ namespace Service.DLaB.CrmSchema
 		/// 1:N, 'msdyn_propertylog_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_propertylog_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<Service.DLaB.CrmSchema.SyncError> msdyn_propertylog_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_propertylog_SyncErrors
 		{
 			get
 			{
@@ -812,7 +812,7 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_msdyn_propertylog")]
-		public Service.DLaB.CrmSchema.Team team_msdyn_propertylog
+		public DG.Tsis.XrmContext.Team team_msdyn_propertylog
 		{
 			get
 			{
@@ -831,7 +831,7 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_msdyn_functionallocation"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_msdyn_functionallocation_msdyn_pl")]
-		public Service.DLaB.CrmSchema.msdyn_FunctionalLocation ts_msdyn_functionallocation_msdyn_pl
+		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_msdyn_functionallocation_msdyn_pl
 		{
 			get
 			{

@@ -1,3 +1,4 @@
+using DRASALOR.Plugins;
 namespace DG.Normetia.Class.Plugins
 {
 	#region Entities
@@ -935,7 +936,7 @@ namespace DG.Normetia.Class.Plugins
 		/// 1:N, 'ovs_msdyn_servicetasktype_qm_rclegislation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_msdyn_servicetasktype_qm_rclegislation")]
-		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.msdyn_servicetasktype> ovs_msdyn_servicetasktype_qm_rclegislation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_servicetasktype> ovs_msdyn_servicetasktype_qm_rclegislation
 		{
 			get
 			{
@@ -954,7 +955,7 @@ namespace DG.Normetia.Class.Plugins
 		/// 1:N, 'ovs_qm_rclegislation_ovs_workorderservicetask'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_qm_rclegislation_ovs_workorderservicetask")]
-		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.ovs_workorderservicetaskprovision> ovs_qm_rclegislation_ovs_workorderservicetask
+		public System.Collections.Generic.IEnumerable<DG.TaltaVel.Model.ovs_workorderservicetaskprovision> ovs_qm_rclegislation_ovs_workorderservicetask
 		{
 			get
 			{
@@ -970,7 +971,7 @@ namespace DG.Normetia.Class.Plugins
 		/// 1:N, 'qm_rclegislation_SyncErrors'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("qm_rclegislation_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.SyncError> qm_rclegislation_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> qm_rclegislation_SyncErrors
 		{
 			get
 			{
@@ -986,7 +987,7 @@ namespace DG.Normetia.Class.Plugins
 		/// 1:N, 'qm_rclegislation_connections1'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("qm_rclegislation_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.Connection> qm_rclegislation_connections1
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> qm_rclegislation_connections1
 		{
 			get
 			{
@@ -1002,7 +1003,7 @@ namespace DG.Normetia.Class.Plugins
 		/// 1:N, 'qm_rclegislation_connections2'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("qm_rclegislation_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.Connection> qm_rclegislation_connections2
+		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> qm_rclegislation_connections2
 		{
 			get
 			{
@@ -1018,7 +1019,7 @@ namespace DG.Normetia.Class.Plugins
 		/// 1:N, 'qm_rclegislation_tylegislationcharacteristic'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("qm_rclegislation_tylegislationcharacteristic")]
-		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.qm_tylegislationcharacteristic> qm_rclegislation_tylegislationcharacteristic
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.qm_tylegislationcharacteristic> qm_rclegislation_tylegislationcharacteristic
 		{
 			get
 			{
@@ -1035,7 +1036,7 @@ namespace DG.Normetia.Class.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("qm_tylegislationsource_rclegislation"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("qm_tylegislationsourceid")]
-		public DG.Normetia.Class.Plugins.qm_tylegislationsource qm_tylegislationsource_rclegislation
+		public DG.XrmContext.qm_tylegislationsource qm_tylegislationsource_rclegislation
 		{
 			get
 			{
@@ -1052,7 +1053,7 @@ namespace DG.Normetia.Class.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("qm_tylegislationtype_rclegislation"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("qm_tylegislationtypeid")]
-		public DG.Normetia.Class.Plugins.qm_tylegislationtype qm_tylegislationtype_rclegislation
+		public global::XrmContext.qm_tylegislationtype qm_tylegislationtype_rclegislation
 		{
 			get
 			{
@@ -1069,7 +1070,7 @@ namespace DG.Normetia.Class.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ProvisionCategory_ts_ProvisionCategory"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_provisioncategory")]
-		public DG.Normetia.Class.Plugins.ts_ProvisionCategory ts_ProvisionCategory_ts_ProvisionCategory
+		public DRASALOR.Plugins.ts_ProvisionCategory ts_ProvisionCategory_ts_ProvisionCategory
 		{
 			get
 			{
@@ -1085,7 +1086,7 @@ namespace DG.Normetia.Class.Plugins
 		/// 1:N, 'ts_exemption_qm_rclegislation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_exemption_qm_rclegislation")]
-		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.ts_exemption> ts_exemption_qm_rclegislation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_exemption> ts_exemption_qm_rclegislation
 		{
 			get
 			{
@@ -1101,7 +1102,7 @@ namespace DG.Normetia.Class.Plugins
 		/// 1:N, 'ts_ovs_operation_qm_rclegislation_qm_rclegis'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operation_qm_rclegislation_qm_rclegis")]
-		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.ovs_operation> ts_ovs_operation_qm_rclegislation_qm_rclegis
+		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_ovs_operation_qm_rclegislation_qm_rclegis
 		{
 			get
 			{
@@ -1117,7 +1118,7 @@ namespace DG.Normetia.Class.Plugins
 		/// 1:N, 'ts_ovs_operationtype_qm_rclegislation_qm_rcl'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operationtype_qm_rclegislation_qm_rcl")]
-		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.ovs_operationtype> ts_ovs_operationtype_qm_rclegislation_qm_rcl
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ovs_operationtype> ts_ovs_operationtype_qm_rclegislation_qm_rcl
 		{
 			get
 			{
@@ -1133,7 +1134,7 @@ namespace DG.Normetia.Class.Plugins
 		/// 1:N, 'ts_qm_rclegislation_qm_rclegislation_ovs_Fin'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_qm_rclegislation_qm_rclegislation_ovs_Fin")]
-		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.ovs_Finding> ts_qm_rclegislation_qm_rclegislation_ovs_Fin
+		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_qm_rclegislation_qm_rclegislation_ovs_Fin
 		{
 			get
 			{
@@ -1149,7 +1150,7 @@ namespace DG.Normetia.Class.Plugins
 		/// 1:N, 'ts_qm_rclegislation_ts_exemptionfilter_Provision'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_qm_rclegislation_ts_exemptionfilter_Provision")]
-		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.ts_exemptionfilter> ts_qm_rclegislation_ts_exemptionfilter_Provision
+		public System.Collections.Generic.IEnumerable<DRASALOR.ts_exemptionfilter> ts_qm_rclegislation_ts_exemptionfilter_Provision
 		{
 			get
 			{
@@ -1202,7 +1203,7 @@ namespace DG.Normetia.Class.Plugins
 		/// 1:N, 'ts_workorderservicetask_qm_rclegislation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_workorderservicetask_qm_rclegislation")]
-		public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.msdyn_workorderservicetask> ts_workorderservicetask_qm_rclegislation
+		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_workorderservicetask_qm_rclegislation
 		{
 			get
 			{

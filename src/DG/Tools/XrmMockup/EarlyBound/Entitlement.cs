@@ -9,6 +9,7 @@ using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
 using DG.XrmContext;
+using DG.Xrm;
 
 namespace DG.Tools.XrmMockup.EarlyBound {
 	#region Entities
@@ -500,7 +501,7 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		/// apart.
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Entitlement_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.SyncError> Entitlement_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> Entitlement_SyncErrors
 		{
 			// Reads only what is already attached to this instance under this relationship name;
 			// it does not query the service.
@@ -514,7 +515,7 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		/// N:1, 'TransactionCurrency_Entitlement'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("TransactionCurrency_Entitlement"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("transactioncurrencyid")]
-		public DG.Tools.XrmMockup.EarlyBound.TransactionCurrency TransactionCurrency_Entitlement
+		public DRASALOR.Context.TransactionCurrency TransactionCurrency_Entitlement
 		{
 			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.TransactionCurrency>("TransactionCurrency_Entitlement", null);
 			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.TransactionCurrency>("TransactionCurrency_Entitlement", null, value);
@@ -524,7 +525,7 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		/// N:1, 'account_entitlement_Account'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("account_entitlement_Account"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("accountid")]
-		public DG.Tools.XrmMockup.EarlyBound.Account account_entitlement_Account
+		public DRASALOR.Plugins.Account account_entitlement_Account
 		{
 			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Account>("account_entitlement_Account", null);
 			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Account>("account_entitlement_Account", null, value);
@@ -534,7 +535,7 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		/// N:1, 'account_entitlement_Customer'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("account_entitlement_Customer"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("customerid")]
-		public DG.Tools.XrmMockup.EarlyBound.Account account_entitlement_Customer
+		public DRASALOR.Plugins.Account account_entitlement_Customer
 		{
 			// Returns an account only when the customer is an account; a contact customer is
 			// reached through contact_entitlement_Customer.
@@ -546,7 +547,7 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		/// N:1, 'business_unit_entitlement'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_entitlement"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DG.Tools.XrmMockup.EarlyBound.BusinessUnit business_unit_entitlement
+		public DG.XrmContext.BusinessUnit business_unit_entitlement
 		{
 			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.BusinessUnit>("business_unit_entitlement", null);
 			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.BusinessUnit>("business_unit_entitlement", null, value);
@@ -556,7 +557,7 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		/// N:1, 'contact_entitlement_ContactId'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_entitlement_ContactId"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("contactid")]
-		public DG.Tools.XrmMockup.EarlyBound.Contact contact_entitlement_ContactId
+		public Generated.Contact contact_entitlement_ContactId
 		{
 			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Contact>("contact_entitlement_ContactId", null);
 			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Contact>("contact_entitlement_ContactId", null, value);
@@ -566,7 +567,7 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		/// N:1, 'contact_entitlement_Customer'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_entitlement_Customer"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("customerid")]
-		public DG.Tools.XrmMockup.EarlyBound.Contact contact_entitlement_Customer
+		public Generated.Contact contact_entitlement_Customer
 		{
 			// Counterpart of account_entitlement_Customer over the same "customerid" attribute.
 			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Contact>("contact_entitlement_Customer", null);
@@ -574,14 +575,14 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ActivityParties")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.ActivityParty> entitlement_ActivityParties
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> entitlement_ActivityParties
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ActivityParty>("entitlement_ActivityParties", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ActivityParty>("entitlement_ActivityParties", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ActivityPointers")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.ActivityPointer> entitlement_ActivityPointers
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> entitlement_ActivityPointers
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ActivityPointer>("entitlement_ActivityPointers", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ActivityPointer>("entitlement_ActivityPointers", null, value);
@@ -595,14 +596,14 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_Appointments")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Appointment> entitlement_Appointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> entitlement_Appointments
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Appointment>("entitlement_Appointments", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Appointment>("entitlement_Appointments", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_Emails")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Email> entitlement_Emails
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> entitlement_Emails
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Email>("entitlement_Emails", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Email>("entitlement_Emails", null, value);
@@ -616,42 +617,42 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_PhoneCalls")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.PhoneCall> entitlement_PhoneCalls
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> entitlement_PhoneCalls
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.PhoneCall>("entitlement_PhoneCalls", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.PhoneCall>("entitlement_PhoneCalls", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_RecurringAppointmentMasters")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.RecurringAppointmentMaster> entitlement_RecurringAppointmentMasters
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> entitlement_RecurringAppointmentMasters
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.RecurringAppointmentMaster>("entitlement_RecurringAppointmentMasters", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.RecurringAppointmentMaster>("entitlement_RecurringAppointmentMasters", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ServiceAppointments")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.ServiceAppointment> entitlement_ServiceAppointments
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> entitlement_ServiceAppointments
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ServiceAppointment>("entitlement_ServiceAppointments", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ServiceAppointment>("entitlement_ServiceAppointments", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_Tasks")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Task> entitlement_Tasks
+		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> entitlement_Tasks
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Task>("entitlement_Tasks", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Task>("entitlement_Tasks", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_cases")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Incident> entitlement_cases
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> entitlement_cases
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Incident>("entitlement_cases", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Incident>("entitlement_cases", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_connections1")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Connection> entitlement_connections1
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> entitlement_connections1
 		{
 			// entitlement_connections1 and entitlement_connections2 are two separate relationships
 			// to Connection, told apart only by schema name; keep them distinct when changing
@@ -661,56 +662,56 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_connections2")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Connection> entitlement_connections2
+		public System.Collections.Generic.IEnumerable<Plugins.Connection> entitlement_connections2
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Connection>("entitlement_connections2", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Connection>("entitlement_connections2", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_msdyn_bookingalerts")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.msdyn_bookingalert> entitlement_msdyn_bookingalerts
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> entitlement_msdyn_bookingalerts
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msdyn_bookingalert>("entitlement_msdyn_bookingalerts", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msdyn_bookingalert>("entitlement_msdyn_bookingalerts", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_msfp_alerts")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.msfp_alert> entitlement_msfp_alerts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> entitlement_msfp_alerts
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msfp_alert>("entitlement_msfp_alerts", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msfp_alert>("entitlement_msfp_alerts", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ts_enforcementactions")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.ts_enforcementaction> entitlement_ts_enforcementactions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> entitlement_ts_enforcementactions
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_enforcementaction>("entitlement_ts_enforcementactions", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_enforcementaction>("entitlement_ts_enforcementactions", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ts_incidentnotifications")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.ts_incidentnotification> entitlement_ts_incidentnotifications
+		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> entitlement_ts_incidentnotifications
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_incidentnotification>("entitlement_ts_incidentnotifications", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_incidentnotification>("entitlement_ts_incidentnotifications", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ts_incidentupdates")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.ts_incidentupdate> entitlement_ts_incidentupdates
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> entitlement_ts_incidentupdates
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_incidentupdate>("entitlement_ts_incidentupdates", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_incidentupdate>("entitlement_ts_incidentupdates", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ts_interviews")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.ts_interview> entitlement_ts_interviews
+		public System.Collections.Generic.IEnumerable<global::ts_interview> entitlement_ts_interviews
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_interview>("entitlement_ts_interviews", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_interview>("entitlement_ts_interviews", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlementcontacts_association")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Contact> entitlementcontacts_association
+		public System.Collections.Generic.IEnumerable<Generated.Contact> entitlementcontacts_association
 		{
 			// Many-to-many association with contacts, separate from the single ContactId lookup
 			// and from the contact customer.
@@ -769,14 +770,14 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_entitlement_msdyn_workorderproduct_Entitlement")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.msdyn_workorderproduct> msdyn_entitlement_msdyn_workorderproduct_Entitlement
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderproduct> msdyn_entitlement_msdyn_workorderproduct_Entitlement
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msdyn_workorderproduct>("msdyn_entitlement_msdyn_workorderproduct_Entitlement", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msdyn_workorderproduct>("msdyn_entitlement_msdyn_workorderproduct_Entitlement", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_entitlement_msdyn_workorderservice_entitlement")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.msdyn_workorderservice> msdyn_entitlement_msdyn_workorderservice_entitlement
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderservice> msdyn_entitlement_msdyn_workorderservice_entitlement
 		{
 			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msdyn_workorderservice>("msdyn_entitlement_msdyn_workorderservice_entitlement", null);
 			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msdyn_workorderservice>("msdyn_entitlement_msdyn_workorderservice_entitlement", null, value);
@@ -786,14 +787,14 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		/// N:1, 'msdyn_pricelevel_entitlement_PriceListToApply'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_pricelevel_entitlement_PriceListToApply"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_pricelisttoapply")]
-		public DG.Tools.XrmMockup.EarlyBound.PriceLevel msdyn_pricelevel_entitlement_PriceListToApply
+		public DG.XrmContext.PriceLevel msdyn_pricelevel_entitlement_PriceListToApply
 		{
 			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.PriceLevel>("msdyn_pricelevel_entitlement_PriceListToApply", null);
 			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.PriceLevel>("msdyn_pricelevel_entitlement_PriceListToApply", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("product_entitlement_association")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Product> product_entitlement_association
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Product> product_entitlement_association
 		{
 			// Many-to-many association with products; records assigned here are linked, not copied
 			// into this entity.
@@ -805,7 +806,7 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		/// N:1, 'team_entitlement'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_entitlement"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.Tools.XrmMockup.EarlyBound.Team team_entitlement
+		public DG.Tsis.XrmContext.Team team_entitlement
 		{
 			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Team>("team_entitlement", null);
 			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Team>("team_entitlement", null, value);

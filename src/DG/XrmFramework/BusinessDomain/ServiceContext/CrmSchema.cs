@@ -485,7 +485,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'business_unit_ts_nonoversightactivity'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_nonoversightactivity"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("owningbusinessunit")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.BusinessUnit business_unit_ts_nonoversightactivity
+		public DG.XrmContext.BusinessUnit business_unit_ts_nonoversightactivity
 		{
 			// Navigation property for owningbusinessunit. It returns the related entity only when
 			// it was loaded with this object, otherwise null; reading it performs no lookup.
@@ -567,7 +567,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'team_ts_nonoversightactivity'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_nonoversightactivity"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("owningteam")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.Team team_ts_nonoversightactivity
+		public DG.Tsis.XrmContext.Team team_ts_nonoversightactivity
 		{
 			get
 			{
@@ -583,7 +583,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'ts_businessunit_ts_nonoversightactivity_Program'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_businessunit_ts_nonoversightactivity_Program"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("ts_program")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.BusinessUnit ts_businessunit_ts_nonoversightactivity_Program
+		public DG.XrmContext.BusinessUnit ts_businessunit_ts_nonoversightactivity_Program
 		{
 			// Navigation for the ts_program lookup, not for ownership; the owning business unit is
 			// exposed through business_unit_ts_nonoversightactivity instead.
@@ -601,7 +601,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// 1:N, 'ts_nonoversightactivity_SyncErrors'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_nonoversightactivity_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.SyncError> ts_nonoversightactivity_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_nonoversightactivity_SyncErrors
 		{
 			// One-to-many navigation; it only returns sync errors already loaded or attached to
 			// this object and does not query the server.
@@ -619,7 +619,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// 1:N, 'ts_nonoversightactivity_ts_timetracking_nonoversightactivity'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_nonoversightactivity_ts_timetracking_nonoversightactivity")]
-		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.ts_timetracking> ts_nonoversightactivity_ts_timetracking_nonoversightactivity
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_timetracking> ts_nonoversightactivity_ts_timetracking_nonoversightactivity
 		{
 			// Time tracking records that reference this activity; they must be loaded explicitly
 			// before enumeration shows them.
@@ -637,7 +637,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'ts_tc_tcfiscalyear_ts_nonoversightactivity_FiscalYear'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_tc_tcfiscalyear_ts_nonoversightactivity_FiscalYear"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("ts_fiscalyear")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.tc_TCFiscalYear ts_tc_tcfiscalyear_ts_nonoversightactivity_FiscalYear
+		public DRASALOR.Plugins.tc_TCFiscalYear ts_tc_tcfiscalyear_ts_nonoversightactivity_FiscalYear
 		{
 			get
 			{
@@ -653,7 +653,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'ts_ts_timetrackingcategory_ts_nonoversightactivity_Category'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_timetrackingcategory_ts_nonoversightactivity_Category"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("ts_category")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.ts_timetrackingcategory ts_ts_timetrackingcategory_ts_nonoversightactivity_Category
+		public DG.Tools.XrmObjectModel.ts_timetrackingcategory ts_ts_timetrackingcategory_ts_nonoversightactivity_Category
 		{
 			get
 			{

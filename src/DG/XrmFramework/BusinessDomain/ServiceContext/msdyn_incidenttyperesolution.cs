@@ -13,6 +13,7 @@ using DG.XrmContext;
 using System.Linq.Expressions;
 using System.ServiceModel;
 using System.Collections;
+using DG.Tsis.XrmContext;
 using DataAnnotations = System.ComponentModel.DataAnnotations;
 
 

@@ -11,6 +11,21 @@ using Microsoft.Xrm.Sdk.Query;
 using System.ComponentModel.DataAnnotations;
 using System.Linq.Expressions;
 using DG.XrmContext;
+using CYDETEC.DRASALOR.Plugins;
+using DG.Normetia.Class.Plugins;
+using DG.Some.Namespace;
+using DG.TaltaVel.Model;
+using DG.Tools.XrmContext;
+using DG.Tsis.XrmContext;
+using DG.XrmContext_QY_DEV;
+using DRASALOR.Plugins;
+using DRASALOR.Plugins.Entities;
+using DRASALOR.Plugins.Workspace;
+using Ovs;
+using Plugins;
+using Plugins.Generated;
+using XrmContext;
+using XrmContext.XrmEntities;
 
 namespace DG.XrmFramework.BusinessDomain.ServiceContext
 {

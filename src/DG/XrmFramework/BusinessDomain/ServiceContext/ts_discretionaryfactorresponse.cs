@@ -427,7 +427,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'business_unit_ts_discretionaryfactorresponse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_discretionaryfactorresponse"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.BusinessUnit business_unit_ts_discretionaryfactorresponse
+		public DG.XrmContext.BusinessUnit business_unit_ts_discretionaryfactorresponse
 		{
 			get
 			{
@@ -532,7 +532,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'team_ts_discretionaryfactorresponse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_discretionaryfactorresponse"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.Team team_ts_discretionaryfactorresponse
+		public DG.Tsis.XrmContext.Team team_ts_discretionaryfactorresponse
 		{
 			get
 			{
@@ -549,7 +549,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		#region ts_discretionaryfactorresponse_SyncErrors (1:N, regardingobjectid)
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_discretionaryfactorresponse_SyncErrors")]
-		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.SyncError> ts_discretionaryfactorresponse_SyncErrors
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_discretionaryfactorresponse_SyncErrors
 		{
 			// The collection is filled only when the sync errors were loaded with this record; an
 			// unloaded relationship yields nothing rather than a query.
@@ -565,7 +565,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'ts_discretionaryresponse_discretionaryfactor'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_discretionaryresponse_discretionaryfactor"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_discretionaryfactor")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactor ts_discretionaryresponse_discretionaryfactor
+		public DG.XrmContext.ts_discretionaryfactor ts_discretionaryresponse_discretionaryfactor
 		{
 			get
 			{
@@ -607,7 +607,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'ts_discretionaryresponse_discretionaryoption'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_discretionaryresponse_discretionaryoption"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_discretionaryfactoroption")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactoroption ts_discretionaryresponse_discretionaryoption
+		public DRASALOR.Plugins.ts_discretionaryfactoroption ts_discretionaryresponse_discretionaryoption
 		{
 			get
 			{
@@ -627,7 +627,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'ts_discretionaryresponse_riskassessment'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_discretionaryresponse_riskassessment"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_operationriskassessment")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.ts_operationriskassessment ts_discretionaryresponse_riskassessment
+		public DG.Xrm.ts_operationriskassessment ts_discretionaryresponse_riskassessment
 		{
 			get
 			{

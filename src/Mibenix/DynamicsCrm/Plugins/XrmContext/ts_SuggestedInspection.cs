@@ -1,3 +1,11 @@
+using DG.Tools.XrmContext;
+using DG.Tsis.XrmContext;
+using DG.Xrm;
+using DG.XrmContext;
+using DG.XrmContext_QY_DEV;
+using DRASALOR.Context;
+using DRASALOR.Plugins;
+using DRASALOR.Plugins.Entities;
 #pragma warning disable CS1591
 
 namespace Mibenix.DynamicsCrm.Plugins.XrmContext

@@ -9,6 +9,11 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
+using CYDETEC.DRASALOR.Plugins;
+using DG.Tsis.XrmContext;
+using DRASALOR.Plugins;
+using Plugins;
+using Plugins.Generated;
 namespace Microsoft.Xrm.Sdk.Client
 {
 	#region Entities
