@@ -1,6 +1,8 @@
 using System;
 using Microsoft.Xrm.Sdk;
 using System.Linq;
+using DG.XrmContext;
+using Plugins;
 
 namespace DRASALOR.Plugins
 {
@@ -40,7 +42,7 @@ namespace DRASALOR.Plugins
                 if (entity.LogicalName.Equals("ts_securityincident"))
                 {
                     var incidentEntity = entity.ToEntity<ts_securityincident>();
-                    using (var xrm = new Xrm(localContext.OrganizationService))
+                    using (var xrm = new DataverseClient.Xrm.Xrm(localContext.OrganizationService))
                     {
                         // In pre-operation the record is not yet saved, so this query returns the
                         // values from before this update.

@@ -1,0 +1,10 @@
+namespace DRASALOR.Plugins
+{
+	/// <summary>
+	/// Messages a plug-in step is registered for, by their message names.
+	/// </summary>
+	public enum MessageNameEnum
+	{
+		Update,
+	}
+}
