@@ -466,12 +466,12 @@ public class msdyn_iotdeviceproperty : DG.XrmContext.ExtendedEntity<msdyn_iotdev
     {
         get
         {
-            return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_iotdeviceproperty_SyncErrors", null);
+            return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_iotdeviceproperty_SyncErrors", null);
         }
         // Assigning this replaces the related collection held on this object.
         set
         {
-            this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_iotdeviceproperty_SyncErrors", null, value);
+            this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_iotdeviceproperty_SyncErrors", null, value);
         }
     }
     
@@ -485,11 +485,11 @@ public class msdyn_iotdeviceproperty : DG.XrmContext.ExtendedEntity<msdyn_iotdev
         // related record object, while that one returns only the reference.
         get
         {
-            return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_iotdevicecategory>("msdyn_msdyn_iotdevicecategory_msdyn_iotdeviceproperty_DeviceCategory", null);
+            return this.GetRelatedEntity<DG.XrmContext.msdyn_iotdevicecategory>("msdyn_msdyn_iotdevicecategory_msdyn_iotdeviceproperty_DeviceCategory", null);
         }
         set
         {
-            this.SetRelatedEntity<DRASALOR.Plugins.msdyn_iotdevicecategory>("msdyn_msdyn_iotdevicecategory_msdyn_iotdeviceproperty_DeviceCategory", null, value);
+            this.SetRelatedEntity<DG.XrmContext.msdyn_iotdevicecategory>("msdyn_msdyn_iotdevicecategory_msdyn_iotdeviceproperty_DeviceCategory", null, value);
         }
     }
     

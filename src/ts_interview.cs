@@ -1099,7 +1099,7 @@ public class ts_interview : DG.XrmContext.ExtendedEntity<ts_interviewState, ts_i
 	{
 		get
 		{
-			return this.GetOptionSetValue<msft_datastate>("msft_datastate");
+			return this.GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
 		}
 	}
 	#endregion

@@ -1,3 +1,4 @@
+using DG.XrmContext;
 using DG.XrmPluginCore.References.Campaign;
 namespace DG
 {
@@ -557,7 +558,7 @@ namespace DG
 			{
 				// Option sets are mapped to the enum types, and a missing value comes back as null
 				// rather than a default enum member.
-				return this.GetOptionSetValue<DG.CampaignState>("statecode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.Campaign.CampaignState>("statecode");
 			}
 			set
 			{
@@ -575,7 +576,7 @@ namespace DG
 		{
 			get
 			{
-				return this.GetOptionSetValue<DG.Campaign_StatusCode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.Campaign.Campaign_StatusCode>("statuscode");
 			}
 			set
 			{
@@ -695,7 +696,7 @@ namespace DG
 		{
 			get
 			{
-				return this.GetOptionSetValue<DG.Campaign_TypeCode>("typecode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.Campaign.Campaign_TypeCode>("typecode");
 			}
 			set
 			{
@@ -758,11 +759,11 @@ namespace DG
 			{
 				// Null is passed as the entity role for every relationship in this class,
 				// including the self-referencing one further down.
-				return this.GetRelatedEntity<DG.BusinessUnit>("BusinessUnit_Campaigns", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("BusinessUnit_Campaigns", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.BusinessUnit>("BusinessUnit_Campaigns", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("BusinessUnit_Campaigns", null, value);
 			}
 		}
 		
@@ -776,11 +777,11 @@ namespace DG
 			{
 				// The 1:N and N:N properties return the related records loaded on this instance;
 				// they do not query the service.
-				return this.GetRelatedEntities<DG.ActivityPointer>("Campaign_ActivityPointers", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityPointer>("Campaign_ActivityPointers", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.ActivityPointer>("Campaign_ActivityPointers", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityPointer>("Campaign_ActivityPointers", null, value);
 			}
 		}
 
@@ -788,15 +789,15 @@ namespace DG
 		/// 1:N, <c>Campaign_Annotation</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Campaign_Annotation")]
-		public System.Collections.Generic.IEnumerable<DG.Annotation> Campaign_Annotation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> Campaign_Annotation
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Annotation>("Campaign_Annotation", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("Campaign_Annotation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Annotation>("Campaign_Annotation", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("Campaign_Annotation", null, value);
 			}
 		}
 		
@@ -808,11 +809,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Appointment>("Campaign_Appointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.Appointment>("Campaign_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Appointment>("Campaign_Appointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Appointment>("Campaign_Appointments", null, value);
 			}
 		}
 		
@@ -824,11 +825,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.CampaignActivity>("Campaign_CampaignActivities", null);
+				return this.GetRelatedEntities<XrmGeneratedModel.CampaignActivity>("Campaign_CampaignActivities", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.CampaignActivity>("Campaign_CampaignActivities", null, value);
+				this.SetRelatedEntities<XrmGeneratedModel.CampaignActivity>("Campaign_CampaignActivities", null, value);
 			}
 		}
 		
@@ -840,11 +841,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.CampaignResponse>("Campaign_CampaignResponses", null);
+				return this.GetRelatedEntities<DG.XrmContext.CampaignResponse>("Campaign_CampaignResponses", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.CampaignResponse>("Campaign_CampaignResponses", null, value);
+				this.SetRelatedEntities<DG.XrmContext.CampaignResponse>("Campaign_CampaignResponses", null, value);
 			}
 		}
 		
@@ -856,11 +857,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Email>("Campaign_Emails", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Email>("Campaign_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Email>("Campaign_Emails", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Email>("Campaign_Emails", null, value);
 			}
 		}
 		
@@ -872,11 +873,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.PhoneCall>("Campaign_Phonecalls", null);
+				return this.GetRelatedEntities<DG.XrmContext.PhoneCall>("Campaign_Phonecalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.PhoneCall>("Campaign_Phonecalls", null, value);
+				this.SetRelatedEntities<DG.XrmContext.PhoneCall>("Campaign_Phonecalls", null, value);
 			}
 		}
 		
@@ -888,11 +889,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.RecurringAppointmentMaster>("Campaign_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("Campaign_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.RecurringAppointmentMaster>("Campaign_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("Campaign_RecurringAppointmentMasters", null, value);
 			}
 		}
 		
@@ -904,11 +905,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.ServiceAppointment>("Campaign_ServiceAppointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.ServiceAppointment>("Campaign_ServiceAppointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.ServiceAppointment>("Campaign_ServiceAppointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ServiceAppointment>("Campaign_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -920,11 +921,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.SyncError>("Campaign_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("Campaign_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.SyncError>("Campaign_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("Campaign_SyncErrors", null, value);
 			}
 		}
 		
@@ -936,11 +937,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Task>("Campaign_Tasks", null);
+				return this.GetRelatedEntities<Plugins.Generated.Task>("Campaign_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Task>("Campaign_Tasks", null, value);
+				this.SetRelatedEntities<Plugins.Generated.Task>("Campaign_Tasks", null, value);
 			}
 		}
 		
@@ -952,11 +953,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.PriceLevel>("PriceList_Campaigns", null);
+				return this.GetRelatedEntity<DG.XrmContext.PriceLevel>("PriceList_Campaigns", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.PriceLevel>("PriceList_Campaigns", null, value);
+				this.SetRelatedEntity<DG.XrmContext.PriceLevel>("PriceList_Campaigns", null, value);
 			}
 		}
 		
@@ -964,15 +965,15 @@ namespace DG
 		/// N:1, <c>SystemUser_Campaigns</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("SystemUser_Campaigns"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DG.SystemUser SystemUser_Campaigns
+		public DG.XrmContext.SystemUser SystemUser_Campaigns
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.SystemUser>("SystemUser_Campaigns", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("SystemUser_Campaigns", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.SystemUser>("SystemUser_Campaigns", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("SystemUser_Campaigns", null, value);
 			}
 		}
 		
@@ -980,15 +981,15 @@ namespace DG
 		/// 1:N, <c>campaign_IncidentResolutions</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaign_IncidentResolutions")]
-		public System.Collections.Generic.IEnumerable<DG.IncidentResolution> campaign_IncidentResolutions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.IncidentResolution> campaign_IncidentResolutions
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.IncidentResolution>("campaign_IncidentResolutions", null);
+				return this.GetRelatedEntities<DG.XrmContext.IncidentResolution>("campaign_IncidentResolutions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.IncidentResolution>("campaign_IncidentResolutions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.IncidentResolution>("campaign_IncidentResolutions", null, value);
 			}
 		}
 		
@@ -1000,11 +1001,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.ActivityParty>("campaign_activity_parties", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityParty>("campaign_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.ActivityParty>("campaign_activity_parties", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityParty>("campaign_activity_parties", null, value);
 			}
 		}
 		
@@ -1016,11 +1017,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Connection>("campaign_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("campaign_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Connection>("campaign_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("campaign_connections1", null, value);
 			}
 		}
 		
@@ -1032,11 +1033,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Connection>("campaign_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("campaign_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Connection>("campaign_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("campaign_connections2", null, value);
 			}
 		}
 		
@@ -1048,11 +1049,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Lead>("campaign_leads", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("campaign_leads", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Lead>("campaign_leads", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("campaign_leads", null, value);
 			}
 		}
 		
@@ -1064,11 +1065,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.msdyn_bookingalert>("campaign_msdyn_bookingalerts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("campaign_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.msdyn_bookingalert>("campaign_msdyn_bookingalerts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("campaign_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -1080,11 +1081,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.msfp_alert>("campaign_msfp_alerts", null);
+				return this.GetRelatedEntities<DG.XrmContext.msfp_alert>("campaign_msfp_alerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.msfp_alert>("campaign_msfp_alerts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msfp_alert>("campaign_msfp_alerts", null, value);
 			}
 		}
 		
@@ -1096,11 +1097,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Opportunity>("campaign_opportunities", null);
+				return this.GetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("campaign_opportunities", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Opportunity>("campaign_opportunities", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("campaign_opportunities", null, value);
 			}
 		}
 		
@@ -1112,11 +1113,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.SalesOrder>("campaign_orders", null);
+				return this.GetRelatedEntities<DG.Some.Namespace.SalesOrder>("campaign_orders", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.SalesOrder>("campaign_orders", null, value);
+				this.SetRelatedEntities<DG.Some.Namespace.SalesOrder>("campaign_orders", null, value);
 			}
 		}
 		
@@ -1128,11 +1129,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Quote>("campaign_quotes", null);
+				return this.GetRelatedEntities<DG.XrmContext.Quote>("campaign_quotes", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Quote>("campaign_quotes", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Quote>("campaign_quotes", null, value);
 			}
 		}
 		
@@ -1144,11 +1145,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.ts_enforcementaction>("campaign_ts_enforcementactions", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("campaign_ts_enforcementactions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.ts_enforcementaction>("campaign_ts_enforcementactions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("campaign_ts_enforcementactions", null, value);
 			}
 		}
 		
@@ -1160,11 +1161,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.ts_incidentnotification>("campaign_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("campaign_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.ts_incidentnotification>("campaign_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("campaign_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -1176,11 +1177,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.ts_incidentupdate>("campaign_ts_incidentupdates", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("campaign_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.ts_incidentupdate>("campaign_ts_incidentupdates", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("campaign_ts_incidentupdates", null, value);
 			}
 		}
 		
@@ -1192,11 +1193,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.ts_interview>("campaign_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("campaign_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.ts_interview>("campaign_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("campaign_ts_interviews", null, value);
 			}
 		}
 		
@@ -1224,11 +1225,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Product>("campaignproduct_association", null);
+				return this.GetRelatedEntities<DG.XrmContext.Product>("campaignproduct_association", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Product>("campaignproduct_association", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Product>("campaignproduct_association", null, value);
 			}
 		}
 		
@@ -1236,15 +1237,15 @@ namespace DG
 		/// N:N, <c>campaignsalesliterature_association</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignsalesliterature_association")]
-		public System.Collections.Generic.IEnumerable<DG.SalesLiterature> campaignsalesliterature_association
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SalesLiterature> campaignsalesliterature_association
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.SalesLiterature>("campaignsalesliterature_association", null);
+				return this.GetRelatedEntities<DG.XrmContext.SalesLiterature>("campaignsalesliterature_association", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.SalesLiterature>("campaignsalesliterature_association", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SalesLiterature>("campaignsalesliterature_association", null, value);
 			}
 		}
 		
@@ -1252,16 +1253,16 @@ namespace DG
 		/// N:1, <c>lk_campaign_createdby</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_campaign_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DG.SystemUser lk_campaign_createdby
+		public DG.XrmContext.SystemUser lk_campaign_createdby
 		{
 			// Follows the createdby lookup, which has no setter on the attribute side above.
 			get
 			{
-				return this.GetRelatedEntity<DG.SystemUser>("lk_campaign_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaign_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.SystemUser>("lk_campaign_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaign_createdby", null, value);
 			}
 		}
 		
@@ -1269,15 +1270,15 @@ namespace DG
 		/// N:1, <c>lk_campaign_createdonbehalfby</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_campaign_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DG.SystemUser lk_campaign_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_campaign_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.SystemUser>("lk_campaign_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaign_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.SystemUser>("lk_campaign_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaign_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -1285,15 +1286,15 @@ namespace DG
 		/// N:1, <c>lk_campaign_modifiedby</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_campaign_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DG.SystemUser lk_campaign_modifiedby
+		public DG.XrmContext.SystemUser lk_campaign_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.SystemUser>("lk_campaign_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaign_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.SystemUser>("lk_campaign_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaign_modifiedby", null, value);
 			}
 		}
 		
@@ -1301,15 +1302,15 @@ namespace DG
 		/// N:1, <c>lk_campaign_modifiedonbehalfby</c>
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_campaign_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DG.SystemUser lk_campaign_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_campaign_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.SystemUser>("lk_campaign_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaign_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.SystemUser>("lk_campaign_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaign_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -1321,11 +1322,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Team>("team_Campaigns", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_Campaigns", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Team>("team_Campaigns", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_Campaigns", null, value);
 			}
 		}
 		
@@ -1337,11 +1338,11 @@ namespace DG
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.TransactionCurrency>("transactioncurrency_campaign", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_campaign", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.TransactionCurrency>("transactioncurrency_campaign", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_campaign", null, value);
 			}
 		}
 		#endregion

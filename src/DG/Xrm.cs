@@ -531,11 +531,11 @@ namespace DG
 			{
 				get
 				{
-					return this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_planningsettings", null);
+					return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_planningsettings", null);
 				}
 				set
 				{
-					this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_planningsettings", null, value);
+					this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_planningsettings", null, value);
 				}
 			}
 			
@@ -547,11 +547,11 @@ namespace DG
 			{
 				get
 				{
-					return this.GetRelatedEntity<DG.XrmContext.Account>("ts_account_ts_planningsettings_stakeholder", null);
+					return this.GetRelatedEntity<DRASALOR.Plugins.Account>("ts_account_ts_planningsettings_stakeholder", null);
 				}
 				set
 				{
-					this.SetRelatedEntity<DG.XrmContext.Account>("ts_account_ts_planningsettings_stakeholder", null, value);
+					this.SetRelatedEntity<DRASALOR.Plugins.Account>("ts_account_ts_planningsettings_stakeholder", null, value);
 				}
 			}
 			
@@ -629,11 +629,11 @@ namespace DG
 			{
 				get
 				{
-					return this.GetRelatedEntity<DG.XrmContext.Territory>("ts_territory_ts_planningsettings_region", null);
+					return this.GetRelatedEntity<DG.Xrm.Territory>("ts_territory_ts_planningsettings_region", null);
 				}
 				set
 				{
-					this.SetRelatedEntity<DG.XrmContext.Territory>("ts_territory_ts_planningsettings_region", null, value);
+					this.SetRelatedEntity<DG.Xrm.Territory>("ts_territory_ts_planningsettings_region", null, value);
 				}
 			}
 			

@@ -371,67 +371,67 @@ namespace DRASALOR
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.BusinessUnit>("business_unit_ts_exemptionfilter", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_exemptionfilter", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.BusinessUnit>("business_unit_ts_exemptionfilter", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_exemptionfilter", null, value);
 			}
 		}
 		
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_exemptionfilter_createdby")]
-		public DRASALOR.SystemUser lk_ts_exemptionfilter_createdby
+		public DG.XrmContext.SystemUser lk_ts_exemptionfilter_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.SystemUser>("lk_ts_exemptionfilter_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_exemptionfilter_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.SystemUser>("lk_ts_exemptionfilter_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_exemptionfilter_createdby", null, value);
 			}
 		}
 		
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_exemptionfilter_createdonbehalfby")]
-		public DRASALOR.SystemUser lk_ts_exemptionfilter_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_exemptionfilter_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.SystemUser>("lk_ts_exemptionfilter_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_exemptionfilter_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.SystemUser>("lk_ts_exemptionfilter_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_exemptionfilter_createdonbehalfby", null, value);
 			}
 		}
 		
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_exemptionfilter_modifiedby")]
-		public DRASALOR.SystemUser lk_ts_exemptionfilter_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_exemptionfilter_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.SystemUser>("lk_ts_exemptionfilter_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_exemptionfilter_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.SystemUser>("lk_ts_exemptionfilter_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_exemptionfilter_modifiedby", null, value);
 			}
 		}
 		
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_exemptionfilter_modifiedonbehalfby")]
-		public DRASALOR.SystemUser lk_ts_exemptionfilter_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_exemptionfilter_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.SystemUser>("lk_ts_exemptionfilter_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_exemptionfilter_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.SystemUser>("lk_ts_exemptionfilter_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_exemptionfilter_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -441,11 +441,11 @@ namespace DRASALOR
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Team>("team_ts_exemptionfilter", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_exemptionfilter", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Team>("team_ts_exemptionfilter", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_exemptionfilter", null, value);
 			}
 		}
 		
@@ -458,11 +458,11 @@ namespace DRASALOR
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.SyncError>("ts_exemptionfilter_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_exemptionfilter_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.SyncError>("ts_exemptionfilter_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_exemptionfilter_SyncErrors", null, value);
 			}
 		}
 		
@@ -476,11 +476,11 @@ namespace DRASALOR
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.qm_rclegislation>("ts_qm_rclegislation_ts_exemptionfilter_Provision", null);
+				return this.GetRelatedEntity<DG.Normetia.Class.Plugins.qm_rclegislation>("ts_qm_rclegislation_ts_exemptionfilter_Provision", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.qm_rclegislation>("ts_qm_rclegislation_ts_exemptionfilter_Provision", null, value);
+				this.SetRelatedEntity<DG.Normetia.Class.Plugins.qm_rclegislation>("ts_qm_rclegislation_ts_exemptionfilter_Provision", null, value);
 			}
 		}
 		
@@ -494,25 +494,25 @@ namespace DRASALOR
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.ts_exemption>("ts_ts_exemption_ts_exemptionfilter_Exemption", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_exemption>("ts_ts_exemption_ts_exemptionfilter_Exemption", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.ts_exemption>("ts_ts_exemption_ts_exemptionfilter_Exemption", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_exemption>("ts_ts_exemption_ts_exemptionfilter_Exemption", null, value);
 			}
 		}
 		
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_exemptionfilter")]
-		public DRASALOR.SystemUser user_ts_exemptionfilter
+		public DG.XrmContext.SystemUser user_ts_exemptionfilter
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.SystemUser>("user_ts_exemptionfilter", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_exemptionfilter", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.SystemUser>("user_ts_exemptionfilter", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_exemptionfilter", null, value);
 			}
 		}
 

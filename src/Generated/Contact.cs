@@ -3922,11 +3922,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.CampaignActivity>("CampaignActivity_Contacts", null);
+			return this.GetRelatedEntities<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.CampaignActivity>("CampaignActivity_Contacts", null, value);
+			this.SetRelatedEntities<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Contacts", null, value);
 		}
 	}
 	
@@ -3935,24 +3935,24 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ActivityPointer>("Contact_ActivityPointers", null);
+			return this.GetRelatedEntities<DG.XrmContext.ActivityPointer>("Contact_ActivityPointers", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ActivityPointer>("Contact_ActivityPointers", null, value);
+			this.SetRelatedEntities<DG.XrmContext.ActivityPointer>("Contact_ActivityPointers", null, value);
 		}
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("Contact_Annotation")]
-	public System.Collections.Generic.IEnumerable<Generated.Annotation> Contact_Annotation
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> Contact_Annotation
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Annotation>("Contact_Annotation", null);
+			return this.GetRelatedEntities<DG.XrmContext.Annotation>("Contact_Annotation", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Annotation>("Contact_Annotation", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Annotation>("Contact_Annotation", null, value);
 		}
 	}
 	
@@ -3961,11 +3961,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Appointment>("Contact_Appointments", null);
+			return this.GetRelatedEntities<DG.XrmContext.Appointment>("Contact_Appointments", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Appointment>("Contact_Appointments", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Appointment>("Contact_Appointments", null, value);
 		}
 	}
 	
@@ -3974,11 +3974,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Email>("Contact_Email_EmailSender", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.Email>("Contact_Email_EmailSender", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Email>("Contact_Email_EmailSender", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.Email>("Contact_Email_EmailSender", null, value);
 		}
 	}
 	
@@ -3987,11 +3987,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Email>("Contact_Emails", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.Email>("Contact_Emails", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Email>("Contact_Emails", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.Email>("Contact_Emails", null, value);
 		}
 	}
 	
@@ -4000,11 +4000,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.PhoneCall>("Contact_Phonecalls", null);
+			return this.GetRelatedEntities<DG.XrmContext.PhoneCall>("Contact_Phonecalls", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.PhoneCall>("Contact_Phonecalls", null, value);
+			this.SetRelatedEntities<DG.XrmContext.PhoneCall>("Contact_Phonecalls", null, value);
 		}
 	}
 	
@@ -4013,11 +4013,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.RecurringAppointmentMaster>("Contact_RecurringAppointmentMasters", null);
+			return this.GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("Contact_RecurringAppointmentMasters", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.RecurringAppointmentMaster>("Contact_RecurringAppointmentMasters", null, value);
+			this.SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("Contact_RecurringAppointmentMasters", null, value);
 		}
 	}
 	
@@ -4026,11 +4026,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ServiceAppointment>("Contact_ServiceAppointments", null);
+			return this.GetRelatedEntities<DG.XrmContext.ServiceAppointment>("Contact_ServiceAppointments", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ServiceAppointment>("Contact_ServiceAppointments", null, value);
+			this.SetRelatedEntities<DG.XrmContext.ServiceAppointment>("Contact_ServiceAppointments", null, value);
 		}
 	}
 	
@@ -4039,11 +4039,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.SyncError>("Contact_SyncErrors", null);
+			return this.GetRelatedEntities<DG.XrmContext.SyncError>("Contact_SyncErrors", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.SyncError>("Contact_SyncErrors", null, value);
+			this.SetRelatedEntities<DG.XrmContext.SyncError>("Contact_SyncErrors", null, value);
 		}
 	}
 	
@@ -4052,11 +4052,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Task>("Contact_Tasks", null);
+			return this.GetRelatedEntities<Plugins.Generated.Task>("Contact_Tasks", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Task>("Contact_Tasks", null, value);
+			this.SetRelatedEntities<Plugins.Generated.Task>("Contact_Tasks", null, value);
 		}
 	}
 	
@@ -4065,11 +4065,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.BulkOperationLog>("CreatedContact_BulkOperationLogs", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("CreatedContact_BulkOperationLogs", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.BulkOperationLog>("CreatedContact_BulkOperationLogs", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("CreatedContact_BulkOperationLogs", null, value);
 		}
 	}
 	
@@ -4175,11 +4175,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.BulkOperationLog>("SourceContact_BulkOperationLogs", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("SourceContact_BulkOperationLogs", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.BulkOperationLog>("SourceContact_BulkOperationLogs", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("SourceContact_BulkOperationLogs", null, value);
 		}
 	}
 	
@@ -4188,11 +4188,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Account>("account_primary_contact", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.Account>("account_primary_contact", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Account>("account_primary_contact", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.Account>("account_primary_contact", null, value);
 		}
 	}
 	
@@ -4202,11 +4202,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.BusinessUnit>("business_unit_contacts", null);
+			return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.BusinessUnit>("business_unit_contacts", null, value);
+			this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_contacts", null, value);
 		}
 	}
 	
@@ -4215,11 +4215,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.CampaignResponse>("contact_CampaignResponses", null);
+			return this.GetRelatedEntities<DG.XrmContext.CampaignResponse>("contact_CampaignResponses", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.CampaignResponse>("contact_CampaignResponses", null, value);
+			this.SetRelatedEntities<DG.XrmContext.CampaignResponse>("contact_CampaignResponses", null, value);
 		}
 	}
 	
@@ -4228,11 +4228,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ActivityParty>("contact_activity_parties", null);
+			return this.GetRelatedEntities<DG.XrmContext.ActivityParty>("contact_activity_parties", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ActivityParty>("contact_activity_parties", null, value);
+			this.SetRelatedEntities<DG.XrmContext.ActivityParty>("contact_activity_parties", null, value);
 		}
 	}
 	
@@ -4241,11 +4241,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Incident>("contact_as_primary_contact", null);
+			return this.GetRelatedEntities<DG.XrmContext.Incident>("contact_as_primary_contact", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Incident>("contact_as_primary_contact", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Incident>("contact_as_primary_contact", null, value);
 		}
 	}
 	
@@ -4254,11 +4254,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Incident>("contact_as_responsible_contact", null);
+			return this.GetRelatedEntities<DG.XrmContext.Incident>("contact_as_responsible_contact", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Incident>("contact_as_responsible_contact", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Incident>("contact_as_responsible_contact", null, value);
 		}
 	}
 	
@@ -4267,11 +4267,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.BookableResource>("contact_bookableresource_ContactId", null);
+			return this.GetRelatedEntities<XrmContext.XrmEntities.BookableResource>("contact_bookableresource_ContactId", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.BookableResource>("contact_bookableresource_ContactId", null, value);
+			this.SetRelatedEntities<XrmContext.XrmEntities.BookableResource>("contact_bookableresource_ContactId", null, value);
 		}
 	}
 	
@@ -4280,11 +4280,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Connection>("contact_connections1", null);
+			return this.GetRelatedEntities<Plugins.Connection>("contact_connections1", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Connection>("contact_connections1", null, value);
+			this.SetRelatedEntities<Plugins.Connection>("contact_connections1", null, value);
 		}
 	}
 	
@@ -4293,11 +4293,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Connection>("contact_connections2", null);
+			return this.GetRelatedEntities<Plugins.Connection>("contact_connections2", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Connection>("contact_connections2", null, value);
+			this.SetRelatedEntities<Plugins.Connection>("contact_connections2", null, value);
 		}
 	}
 	
@@ -4311,11 +4311,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.Account>("contact_customer_accounts", null);
+			return this.GetRelatedEntity<DRASALOR.Plugins.Account>("contact_customer_accounts", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.Account>("contact_customer_accounts", null, value);
+			this.SetRelatedEntity<DRASALOR.Plugins.Account>("contact_customer_accounts", null, value);
 		}
 	}
 	
@@ -4324,11 +4324,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Entitlement>("contact_entitlement_ContactId", null);
+			return this.GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("contact_entitlement_ContactId", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Entitlement>("contact_entitlement_ContactId", null, value);
+			this.SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("contact_entitlement_ContactId", null, value);
 		}
 	}
 	
@@ -4337,11 +4337,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Entitlement>("contact_entitlement_Customer", null);
+			return this.GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("contact_entitlement_Customer", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Entitlement>("contact_entitlement_Customer", null, value);
+			this.SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("contact_entitlement_Customer", null, value);
 		}
 	}
 	
@@ -4350,11 +4350,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.msdyn_bookingalert>("contact_msdyn_bookingalerts", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("contact_msdyn_bookingalerts", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.msdyn_bookingalert>("contact_msdyn_bookingalerts", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("contact_msdyn_bookingalerts", null, value);
 		}
 	}
 	
@@ -4363,11 +4363,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.msfp_alert>("contact_msfp_alerts", null);
+			return this.GetRelatedEntities<DG.XrmContext.msfp_alert>("contact_msfp_alerts", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.msfp_alert>("contact_msfp_alerts", null, value);
+			this.SetRelatedEntities<DG.XrmContext.msfp_alert>("contact_msfp_alerts", null, value);
 		}
 	}
 	
@@ -4377,25 +4377,25 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.Lead>("contact_originating_lead", null);
+			return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("contact_originating_lead", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.Lead>("contact_originating_lead", null, value);
+			this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("contact_originating_lead", null, value);
 		}
 	}
 	
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_owning_user")]
-	public Generated.SystemUser contact_owning_user
+	public DG.XrmContext.SystemUser contact_owning_user
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.SystemUser>("contact_owning_user", null);
+			return this.GetRelatedEntity<DG.XrmContext.SystemUser>("contact_owning_user", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.SystemUser>("contact_owning_user", null, value);
+			this.SetRelatedEntity<DG.XrmContext.SystemUser>("contact_owning_user", null, value);
 		}
 	}
 	
@@ -4404,11 +4404,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ts_enforcementaction>("contact_ts_enforcementactions", null);
+			return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("contact_ts_enforcementactions", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ts_enforcementaction>("contact_ts_enforcementactions", null, value);
+			this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("contact_ts_enforcementactions", null, value);
 		}
 	}
 	
@@ -4417,11 +4417,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ts_incidentnotification>("contact_ts_incidentnotifications", null);
+			return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("contact_ts_incidentnotifications", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ts_incidentnotification>("contact_ts_incidentnotifications", null, value);
+			this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("contact_ts_incidentnotifications", null, value);
 		}
 	}
 	
@@ -4430,11 +4430,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ts_incidentupdate>("contact_ts_incidentupdates", null);
+			return this.GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("contact_ts_incidentupdates", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ts_incidentupdate>("contact_ts_incidentupdates", null, value);
+			this.SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("contact_ts_incidentupdates", null, value);
 		}
 	}
 	
@@ -4443,11 +4443,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ts_interview>("contact_ts_interviews", null);
+			return this.GetRelatedEntities<global::ts_interview>("contact_ts_interviews", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ts_interview>("contact_ts_interviews", null, value);
+			this.SetRelatedEntities<global::ts_interview>("contact_ts_interviews", null, value);
 		}
 	}
 	
@@ -4456,11 +4456,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Invoice>("contactinvoices_association", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.Invoice>("contactinvoices_association", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Invoice>("contactinvoices_association", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.Invoice>("contactinvoices_association", null, value);
 		}
 	}
 	
@@ -4469,11 +4469,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Lead>("contactleads_association", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("contactleads_association", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Lead>("contactleads_association", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("contactleads_association", null, value);
 		}
 	}
 	
@@ -4482,11 +4482,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.SalesOrder>("contactorders_association", null);
+			return this.GetRelatedEntities<DG.Some.Namespace.SalesOrder>("contactorders_association", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.SalesOrder>("contactorders_association", null, value);
+			this.SetRelatedEntities<DG.Some.Namespace.SalesOrder>("contactorders_association", null, value);
 		}
 	}
 	
@@ -4495,50 +4495,50 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Quote>("contactquotes_association", null);
+			return this.GetRelatedEntities<DG.XrmContext.Quote>("contactquotes_association", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Quote>("contactquotes_association", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Quote>("contactquotes_association", null, value);
 		}
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contract_billingcustomer_contacts")]
-	public System.Collections.Generic.IEnumerable<Generated.Contract> contract_billingcustomer_contacts
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Contract> contract_billingcustomer_contacts
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Contract>("contract_billingcustomer_contacts", null);
+			return this.GetRelatedEntities<DG.XrmContext.Contract>("contract_billingcustomer_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Contract>("contract_billingcustomer_contacts", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Contract>("contract_billingcustomer_contacts", null, value);
 		}
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contract_customer_contacts")]
-	public System.Collections.Generic.IEnumerable<Generated.Contract> contract_customer_contacts
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Contract> contract_customer_contacts
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Contract>("contract_customer_contacts", null);
+			return this.GetRelatedEntities<DG.XrmContext.Contract>("contract_customer_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Contract>("contract_customer_contacts", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Contract>("contract_customer_contacts", null, value);
 		}
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contractlineitem_customer_contacts")]
-	public System.Collections.Generic.IEnumerable<Generated.ContractDetail> contractlineitem_customer_contacts
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ContractDetail> contractlineitem_customer_contacts
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ContractDetail>("contractlineitem_customer_contacts", null);
+			return this.GetRelatedEntities<DG.XrmContext.ContractDetail>("contractlineitem_customer_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ContractDetail>("contractlineitem_customer_contacts", null, value);
+			this.SetRelatedEntities<DG.XrmContext.ContractDetail>("contractlineitem_customer_contacts", null, value);
 		}
 	}
 	
@@ -4547,11 +4547,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Entitlement>("entitlementcontacts_association", null);
+			return this.GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlementcontacts_association", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Entitlement>("entitlementcontacts_association", null, value);
+			this.SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlementcontacts_association", null, value);
 		}
 	}
 	
@@ -4560,11 +4560,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Incident>("incident_customer_contacts", null);
+			return this.GetRelatedEntities<DG.XrmContext.Incident>("incident_customer_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Incident>("incident_customer_contacts", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Incident>("incident_customer_contacts", null, value);
 		}
 	}
 	
@@ -4573,11 +4573,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Invoice>("invoice_customer_contacts", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.Invoice>("invoice_customer_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Invoice>("invoice_customer_contacts", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.Invoice>("invoice_customer_contacts", null, value);
 		}
 	}
 	
@@ -4586,11 +4586,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Lead>("lead_customer_contacts", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("lead_customer_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Lead>("lead_customer_contacts", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("lead_customer_contacts", null, value);
 		}
 	}
 	
@@ -4599,67 +4599,67 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Lead>("lead_parent_contact", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("lead_parent_contact", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Lead>("lead_parent_contact", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("lead_parent_contact", null, value);
 		}
 	}
 	
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_contact_createdonbehalfby")]
-	public Generated.SystemUser lk_contact_createdonbehalfby
+	public DG.XrmContext.SystemUser lk_contact_createdonbehalfby
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.SystemUser>("lk_contact_createdonbehalfby", null);
+			return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_contact_createdonbehalfby", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.SystemUser>("lk_contact_createdonbehalfby", null, value);
+			this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_contact_createdonbehalfby", null, value);
 		}
 	}
 	
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_contact_modifiedonbehalfby")]
-	public Generated.SystemUser lk_contact_modifiedonbehalfby
+	public DG.XrmContext.SystemUser lk_contact_modifiedonbehalfby
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.SystemUser>("lk_contact_modifiedonbehalfby", null);
+			return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_contact_modifiedonbehalfby", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.SystemUser>("lk_contact_modifiedonbehalfby", null, value);
+			this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_contact_modifiedonbehalfby", null, value);
 		}
 	}
 	
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_contactbase_createdby")]
-	public Generated.SystemUser lk_contactbase_createdby
+	public DG.XrmContext.SystemUser lk_contactbase_createdby
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.SystemUser>("lk_contactbase_createdby", null);
+			return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_contactbase_createdby", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.SystemUser>("lk_contactbase_createdby", null, value);
+			this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_contactbase_createdby", null, value);
 		}
 	}
 	
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_contactbase_modifiedby")]
-	public Generated.SystemUser lk_contactbase_modifiedby
+	public DG.XrmContext.SystemUser lk_contactbase_modifiedby
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.SystemUser>("lk_contactbase_modifiedby", null);
+			return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_contactbase_modifiedby", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.SystemUser>("lk_contactbase_modifiedby", null, value);
+			this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_contactbase_modifiedby", null, value);
 		}
 	}
 	
@@ -4669,11 +4669,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.Account>("msa_contact_managingpartner", null);
+			return this.GetRelatedEntity<DRASALOR.Plugins.Account>("msa_contact_managingpartner", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.Account>("msa_contact_managingpartner", null, value);
+			this.SetRelatedEntity<DRASALOR.Plugins.Account>("msa_contact_managingpartner", null, value);
 		}
 	}
 	
@@ -4682,11 +4682,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.msdyn_rma>("msdyn_contact_msdyn_rma_RequestedByContact", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_rma>("msdyn_contact_msdyn_rma_RequestedByContact", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.msdyn_rma>("msdyn_contact_msdyn_rma_RequestedByContact", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.msdyn_rma>("msdyn_contact_msdyn_rma_RequestedByContact", null, value);
 		}
 	}
 	
@@ -4695,11 +4695,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.msdyn_workorder>("msdyn_contact_msdyn_workorder_ReportedByContact", null);
+			return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_contact_msdyn_workorder_ReportedByContact", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.msdyn_workorder>("msdyn_contact_msdyn_workorder_ReportedByContact", null, value);
+			this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_contact_msdyn_workorder_ReportedByContact", null, value);
 		}
 	}
 	
@@ -4708,11 +4708,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Opportunity>("opportunity_customer_contacts", null);
+			return this.GetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_customer_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Opportunity>("opportunity_customer_contacts", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_customer_contacts", null, value);
 		}
 	}
 	
@@ -4721,11 +4721,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Opportunity>("opportunity_parent_contact", null);
+			return this.GetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_parent_contact", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Opportunity>("opportunity_parent_contact", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_parent_contact", null, value);
 		}
 	}
 	
@@ -4734,11 +4734,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.SalesOrder>("order_customer_contacts", null);
+			return this.GetRelatedEntities<DG.Some.Namespace.SalesOrder>("order_customer_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.SalesOrder>("order_customer_contacts", null, value);
+			this.SetRelatedEntities<DG.Some.Namespace.SalesOrder>("order_customer_contacts", null, value);
 		}
 	}
 	
@@ -4747,11 +4747,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ovs_Finding>("ovs_Finding_VerbalWarningGivenTo_Contact", null);
+			return this.GetRelatedEntities<Ovs.ovs_Finding>("ovs_Finding_VerbalWarningGivenTo_Contact", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ovs_Finding>("ovs_Finding_VerbalWarningGivenTo_Contact", null, value);
+			this.SetRelatedEntities<Ovs.ovs_Finding>("ovs_Finding_VerbalWarningGivenTo_Contact", null, value);
 		}
 	}
 	
@@ -4761,11 +4761,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.PriceLevel>("price_level_contacts", null);
+			return this.GetRelatedEntity<DG.XrmContext.PriceLevel>("price_level_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.PriceLevel>("price_level_contacts", null, value);
+			this.SetRelatedEntity<DG.XrmContext.PriceLevel>("price_level_contacts", null, value);
 		}
 	}
 	
@@ -4774,11 +4774,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.msdyn_workorder>("qm_contact_workorder", null);
+			return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("qm_contact_workorder", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.msdyn_workorder>("qm_contact_workorder", null, value);
+			this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("qm_contact_workorder", null, value);
 		}
 	}
 	
@@ -4787,38 +4787,38 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Quote>("quote_customer_contacts", null);
+			return this.GetRelatedEntities<DG.XrmContext.Quote>("quote_customer_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Quote>("quote_customer_contacts", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Quote>("quote_customer_contacts", null, value);
 		}
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("servicecontractcontacts_association")]
-	public System.Collections.Generic.IEnumerable<Generated.Contract> servicecontractcontacts_association
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Contract> servicecontractcontacts_association
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Contract>("servicecontractcontacts_association", null);
+			return this.GetRelatedEntities<DG.XrmContext.Contract>("servicecontractcontacts_association", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Contract>("servicecontractcontacts_association", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Contract>("servicecontractcontacts_association", null, value);
 		}
 	}
 	
 	[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("preferredsystemuserid")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("system_user_contacts")]
-	public Generated.SystemUser system_user_contacts
+	public DG.XrmContext.SystemUser system_user_contacts
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.SystemUser>("system_user_contacts", null);
+			return this.GetRelatedEntity<DG.XrmContext.SystemUser>("system_user_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.SystemUser>("system_user_contacts", null, value);
+			this.SetRelatedEntity<DG.XrmContext.SystemUser>("system_user_contacts", null, value);
 		}
 	}
 	
@@ -4828,11 +4828,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.Team>("team_contacts", null);
+			return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_contacts", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.Team>("team_contacts", null, value);
+			this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_contacts", null, value);
 		}
 	}
 	
@@ -4842,11 +4842,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntity<Generated.TransactionCurrency>("transactioncurrency_contact", null);
+			return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_contact", null);
 		}
 		set
 		{
-			this.SetRelatedEntity<Generated.TransactionCurrency>("transactioncurrency_contact", null, value);
+			this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_contact", null, value);
 		}
 	}
 	
@@ -4855,11 +4855,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.Incident>("ts_Contact_Incident_Incident", null);
+			return this.GetRelatedEntities<DG.XrmContext.Incident>("ts_Contact_Incident_Incident", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.Incident>("ts_Contact_Incident_Incident", null, value);
+			this.SetRelatedEntities<DG.XrmContext.Incident>("ts_Contact_Incident_Incident", null, value);
 		}
 	}
 	
@@ -4868,11 +4868,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.msdyn_workorder>("ts_Contact_msdyn_workorder_msdyn_workorder", null);
+			return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_Contact_msdyn_workorder_msdyn_workorder", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.msdyn_workorder>("ts_Contact_msdyn_workorder_msdyn_workorder", null, value);
+			this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_Contact_msdyn_workorder_msdyn_workorder", null, value);
 		}
 	}
 	
@@ -4881,11 +4881,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ts_securityincident>("ts_Contact_ts_securityincident_ts_securityin", null);
+			return this.GetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_Contact_ts_securityincident_ts_securityin", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ts_securityincident>("ts_Contact_ts_securityincident_ts_securityin", null, value);
+			this.SetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_Contact_ts_securityincident_ts_securityin", null, value);
 		}
 	}
 	
@@ -4894,11 +4894,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.msdyn_workorder>("ts_contact_msdyn_workorder_Contact", null);
+			return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_contact_msdyn_workorder_Contact", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.msdyn_workorder>("ts_contact_msdyn_workorder_Contact", null, value);
+			this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_contact_msdyn_workorder_Contact", null, value);
 		}
 	}
 	
@@ -4907,24 +4907,24 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ovs_Finding>("ts_contact_ovs_finding_Contact", null);
+			return this.GetRelatedEntities<Ovs.ovs_Finding>("ts_contact_ovs_finding_Contact", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ovs_Finding>("ts_contact_ovs_finding_Contact", null, value);
+			this.SetRelatedEntities<Ovs.ovs_Finding>("ts_contact_ovs_finding_Contact", null, value);
 		}
 	}
 	
 	[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_contact_ts_action_contact")]
-	public System.Collections.Generic.IEnumerable<Generated.ts_action> ts_contact_ts_action_contact
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_action> ts_contact_ts_action_contact
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ts_action>("ts_contact_ts_action_contact", null);
+			return this.GetRelatedEntities<DG.XrmContext.ts_action>("ts_contact_ts_action_contact", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ts_action>("ts_contact_ts_action_contact", null, value);
+			this.SetRelatedEntities<DG.XrmContext.ts_action>("ts_contact_ts_action_contact", null, value);
 		}
 	}
 	
@@ -4933,11 +4933,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ts_operationcontact>("ts_contact_ts_operationcontact_contact", null);
+			return this.GetRelatedEntities<DG.XrmContext.ts_operationcontact>("ts_contact_ts_operationcontact_contact", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ts_operationcontact>("ts_contact_ts_operationcontact_contact", null, value);
+			this.SetRelatedEntities<DG.XrmContext.ts_operationcontact>("ts_contact_ts_operationcontact_contact", null, value);
 		}
 	}
 	
@@ -4946,11 +4946,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ts_enforcementaction>("ts_ts_enforcementaction_Verbalwarninggivento", null);
+			return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("ts_ts_enforcementaction_Verbalwarninggivento", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ts_enforcementaction>("ts_ts_enforcementaction_Verbalwarninggivento", null, value);
+			this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("ts_ts_enforcementaction_Verbalwarninggivento", null, value);
 		}
 	}
 	
@@ -4959,11 +4959,11 @@ public class Contact : DG.XrmContext.ExtendedEntity<ContactState, Contact_Status
 	{
 		get
 		{
-			return this.GetRelatedEntities<Generated.ts_enforcementaction>("ts_ts_enforcementaction_Writtenwarningsentto", null);
+			return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("ts_ts_enforcementaction_Writtenwarningsentto", null);
 		}
 		set
 		{
-			this.SetRelatedEntities<Generated.ts_enforcementaction>("ts_ts_enforcementaction_Writtenwarningsentto", null, value);
+			this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("ts_ts_enforcementaction_Writtenwarningsentto", null, value);
 		}
 	}
 	#endregion

@@ -598,7 +598,7 @@ namespace Plugins
 			// Read-only. Nothing in this class ever writes it.
 			get
 			{
-				return (msft_datastate?)GetOptionSetValue<msft_datastate>("msft_datastate");
+				return (DG.Some.Namespace.msft_datastate?)GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
 			}
 		}
 		#endregion

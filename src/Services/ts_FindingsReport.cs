@@ -452,11 +452,11 @@ namespace Services
 				// Filled only when the related entity was loaded with the record, for example
 				// through a query join. Otherwise this returns null even when OwningBusinessUnit
 				// holds a reference.
-				return this.GetRelatedEntity<Services.BusinessUnit>("business_unit_ts_findingsreport", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_findingsreport", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Services.BusinessUnit>("business_unit_ts_findingsreport", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_findingsreport", null, value);
 			}
 		}
 		
@@ -464,15 +464,15 @@ namespace Services
 		/// N:1, lk_ts_findingsreport_createdby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby"), Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_findingsreport_createdby")]
-		public Services.SystemUser lk_ts_findingsreport_createdby
+		public DG.XrmContext.SystemUser lk_ts_findingsreport_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Services.SystemUser>("lk_ts_findingsreport_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_findingsreport_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Services.SystemUser>("lk_ts_findingsreport_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_findingsreport_createdby", null, value);
 			}
 		}
 		
@@ -480,15 +480,15 @@ namespace Services
 		/// N:1, lk_ts_findingsreport_createdonbehalfby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_findingsreport_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public Services.SystemUser lk_ts_findingsreport_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_findingsreport_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Services.SystemUser>("lk_ts_findingsreport_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_findingsreport_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Services.SystemUser>("lk_ts_findingsreport_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_findingsreport_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -496,15 +496,15 @@ namespace Services
 		/// N:1, lk_ts_findingsreport_modifiedby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_findingsreport_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public Services.SystemUser lk_ts_findingsreport_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_findingsreport_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Services.SystemUser>("lk_ts_findingsreport_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_findingsreport_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Services.SystemUser>("lk_ts_findingsreport_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_findingsreport_modifiedby", null, value);
 			}
 		}
 		
@@ -512,15 +512,15 @@ namespace Services
 		/// N:1, lk_ts_findingsreport_modifiedonbehalfby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby"), Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_findingsreport_modifiedonbehalfby")]
-		public Services.SystemUser lk_ts_findingsreport_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_findingsreport_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Services.SystemUser>("lk_ts_findingsreport_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_findingsreport_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Services.SystemUser>("lk_ts_findingsreport_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_findingsreport_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -532,11 +532,11 @@ namespace Services
 		{
 			get
 			{
-				return this.GetRelatedEntity<Services.Team>("team_ts_findingsreport", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_findingsreport", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Services.Team>("team_ts_findingsreport", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_findingsreport", null, value);
 			}
 		}
 		
@@ -548,11 +548,11 @@ namespace Services
 		{
 			get
 			{
-				return this.GetRelatedEntity<Services.Incident>("ts_FindingsReport_Case_Incident", null);
+				return this.GetRelatedEntity<DG.XrmContext.Incident>("ts_FindingsReport_Case_Incident", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Services.Incident>("ts_FindingsReport_Case_Incident", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Incident>("ts_FindingsReport_Case_Incident", null, value);
 			}
 		}
 		
@@ -564,11 +564,11 @@ namespace Services
 		{
 			get
 			{
-				return this.GetRelatedEntities<Services.ovs_Finding>("ts_FindingsReport_ovs_Finding_ovs_Finding", null);
+				return this.GetRelatedEntities<Ovs.ovs_Finding>("ts_FindingsReport_ovs_Finding_ovs_Finding", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Services.ovs_Finding>("ts_FindingsReport_ovs_Finding_ovs_Finding", null, value);
+				this.SetRelatedEntities<Ovs.ovs_Finding>("ts_FindingsReport_ovs_Finding_ovs_Finding", null, value);
 			}
 		}
 		
@@ -580,11 +580,11 @@ namespace Services
 		{
 			get
 			{
-				return this.GetRelatedEntities<Services.ts_File>("ts_FindingsReport_ts_File_ts_File", null);
+				return this.GetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_FindingsReport_ts_File_ts_File", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Services.ts_File>("ts_FindingsReport_ts_File_ts_File", null, value);
+				this.SetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_FindingsReport_ts_File_ts_File", null, value);
 			}
 		}
 		
@@ -596,11 +596,11 @@ namespace Services
 		{
 			get
 			{
-				return this.GetRelatedEntities<Services.SyncError>("ts_findingsreport_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_findingsreport_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Services.SyncError>("ts_findingsreport_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_findingsreport_SyncErrors", null, value);
 			}
 		}
 		
@@ -608,15 +608,15 @@ namespace Services
 		/// N:1, user_ts_findingsreport
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_findingsreport"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public Services.SystemUser user_ts_findingsreport
+		public DG.XrmContext.SystemUser user_ts_findingsreport
 		{
 			get
 			{
-				return this.GetRelatedEntity<Services.SystemUser>("user_ts_findingsreport", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_findingsreport", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Services.SystemUser>("user_ts_findingsreport", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_findingsreport", null, value);
 			}
 		}
 		

@@ -490,13 +490,13 @@ namespace TSIS_2_Plugins
 			{
 				// This returns null when statecode was not retrieved. A null here does not mean
 				// the record has no state.
-				return this.GetOptionSetValue<TSIS_2_Plugins.msdyn_incidenttypeproductState>("statecode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_incidenttypeproductState>("statecode");
 			}
 			set
 			{
 				// A state value and its matching status reason belong together. Setting statecode
 				// without a compatible statuscode can be turned down by the server.
-				this.SetOptionSetValue<TSIS_2_Plugins.msdyn_incidenttypeproductState?>("statecode", value);
+				this.SetOptionSetValue<DG.XrmContext.msdyn_incidenttypeproductState?>("statecode", value);
 			}
 		}
 		
@@ -511,11 +511,11 @@ namespace TSIS_2_Plugins
 			{
 				// This is read as the status reason enum. A null here means the attribute was not
 				// loaded.
-				return this.GetOptionSetValue<TSIS_2_Plugins.msdyn_incidenttypeproduct_statuscode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_incidenttypeproduct_statuscode>("statuscode");
 			}
 			set
 			{
-				this.SetOptionSetValue<TSIS_2_Plugins.msdyn_incidenttypeproduct_statuscode?>("statuscode", value);
+				this.SetOptionSetValue<DG.XrmContext.msdyn_incidenttypeproduct_statuscode?>("statuscode", value);
 			}
 		}
 
@@ -531,11 +531,11 @@ namespace TSIS_2_Plugins
 				// This reads the related business unit only when a query or context has attached
 				// it. Otherwise it returns null, even when the OwningBusinessUnit lookup holds a
 				// value.
-				return this.GetRelatedEntity<TSIS_2_Plugins.BusinessUnit>("business_unit_msdyn_incidenttypeproduct", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_incidenttypeproduct", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<TSIS_2_Plugins.BusinessUnit>("business_unit_msdyn_incidenttypeproduct", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_incidenttypeproduct", null, value);
 			}
 		}
 		
@@ -544,15 +544,15 @@ namespace TSIS_2_Plugins
 		/// N:1 Association for msdyn_incidenttypeproduct and SystemUser
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_incidenttypeproduct_createdby"), global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public TSIS_2_Plugins.SystemUser lk_msdyn_incidenttypeproduct_createdby
+		public DG.XrmContext.SystemUser lk_msdyn_incidenttypeproduct_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<TSIS_2_Plugins.SystemUser>("lk_msdyn_incidenttypeproduct_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeproduct_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<TSIS_2_Plugins.SystemUser>("lk_msdyn_incidenttypeproduct_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeproduct_createdby", null, value);
 			}
 		}
 
@@ -561,15 +561,15 @@ namespace TSIS_2_Plugins
 		/// N:1 Association for msdyn_incidenttypeproduct and SystemUser
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_incidenttypeproduct_createdonbehalfby"), global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public TSIS_2_Plugins.SystemUser lk_msdyn_incidenttypeproduct_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_incidenttypeproduct_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<TSIS_2_Plugins.SystemUser>("lk_msdyn_incidenttypeproduct_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeproduct_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<TSIS_2_Plugins.SystemUser>("lk_msdyn_incidenttypeproduct_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeproduct_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -578,15 +578,15 @@ namespace TSIS_2_Plugins
 		/// N:1 Association for msdyn_incidenttypeproduct and SystemUser
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_incidenttypeproduct_modifiedby"), global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public TSIS_2_Plugins.SystemUser lk_msdyn_incidenttypeproduct_modifiedby
+		public DG.XrmContext.SystemUser lk_msdyn_incidenttypeproduct_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<TSIS_2_Plugins.SystemUser>("lk_msdyn_incidenttypeproduct_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeproduct_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<TSIS_2_Plugins.SystemUser>("lk_msdyn_incidenttypeproduct_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeproduct_modifiedby", null, value);
 			}
 		}
 		
@@ -595,15 +595,15 @@ namespace TSIS_2_Plugins
 		/// N:1 Association for msdyn_incidenttypeproduct and SystemUser
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_incidenttypeproduct_modifiedonbehalfby"), global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public TSIS_2_Plugins.SystemUser lk_msdyn_incidenttypeproduct_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_incidenttypeproduct_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<TSIS_2_Plugins.SystemUser>("lk_msdyn_incidenttypeproduct_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeproduct_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<TSIS_2_Plugins.SystemUser>("lk_msdyn_incidenttypeproduct_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeproduct_modifiedonbehalfby", null, value);
 			}
 		}
 
@@ -618,13 +618,13 @@ namespace TSIS_2_Plugins
 				// This collection is filled only when related records were loaded with the entity.
 				// It is empty or null otherwise, so it does not show how many activities are
 				// really linked.
-				return this.GetRelatedEntities<TSIS_2_Plugins.ActivityPointer>("msdyn_incidenttypeproduct_ActivityPointers", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityPointer>("msdyn_incidenttypeproduct_ActivityPointers", null);
 			}
 			set
 			{
 				// Setting a related collection here attaches the given records to this instance.
 				// They are linked only when a save carries the related entities with it.
-				this.SetRelatedEntities<TSIS_2_Plugins.ActivityPointer>("msdyn_incidenttypeproduct_ActivityPointers", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityPointer>("msdyn_incidenttypeproduct_ActivityPointers", null, value);
 			}
 		}
 		
@@ -632,15 +632,15 @@ namespace TSIS_2_Plugins
 		/// 'N:N, msdyn_incidenttypeproduct_Annotations'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_Annotations")]
-		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.Annotation> msdyn_incidenttypeproduct_Annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> msdyn_incidenttypeproduct_Annotations
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.Annotation>("msdyn_incidenttypeproduct_Annotations", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("msdyn_incidenttypeproduct_Annotations", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.Annotation>("msdyn_incidenttypeproduct_Annotations", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("msdyn_incidenttypeproduct_Annotations", null, value);
 			}
 		}
 		
@@ -652,11 +652,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.Appointment>("msdyn_incidenttypeproduct_Appointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.Appointment>("msdyn_incidenttypeproduct_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.Appointment>("msdyn_incidenttypeproduct_Appointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Appointment>("msdyn_incidenttypeproduct_Appointments", null, value);
 			}
 		}
 		
@@ -668,11 +668,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.Email>("msdyn_incidenttypeproduct_Emails", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_incidenttypeproduct_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.Email>("msdyn_incidenttypeproduct_Emails", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_incidenttypeproduct_Emails", null, value);
 			}
 		}
 		
@@ -684,11 +684,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.PhoneCall>("msdyn_incidenttypeproduct_PhoneCalls", null);
+				return this.GetRelatedEntities<DG.XrmContext.PhoneCall>("msdyn_incidenttypeproduct_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.PhoneCall>("msdyn_incidenttypeproduct_PhoneCalls", null, value);
+				this.SetRelatedEntities<DG.XrmContext.PhoneCall>("msdyn_incidenttypeproduct_PhoneCalls", null, value);
 			}
 		}
 		
@@ -700,11 +700,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.RecurringAppointmentMaster>("msdyn_incidenttypeproduct_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("msdyn_incidenttypeproduct_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.RecurringAppointmentMaster>("msdyn_incidenttypeproduct_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("msdyn_incidenttypeproduct_RecurringAppointmentMasters", null, value);
 			}
 		}
 		
@@ -716,11 +716,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.ServiceAppointment>("msdyn_incidenttypeproduct_ServiceAppointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.ServiceAppointment>("msdyn_incidenttypeproduct_ServiceAppointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.ServiceAppointment>("msdyn_incidenttypeproduct_ServiceAppointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ServiceAppointment>("msdyn_incidenttypeproduct_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -732,11 +732,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.SyncError>("msdyn_incidenttypeproduct_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_incidenttypeproduct_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.SyncError>("msdyn_incidenttypeproduct_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_incidenttypeproduct_SyncErrors", null, value);
 			}
 		}
 		
@@ -748,11 +748,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.Task>("msdyn_incidenttypeproduct_Tasks", null);
+				return this.GetRelatedEntities<Plugins.Generated.Task>("msdyn_incidenttypeproduct_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.Task>("msdyn_incidenttypeproduct_Tasks", null, value);
+				this.SetRelatedEntities<Plugins.Generated.Task>("msdyn_incidenttypeproduct_Tasks", null, value);
 			}
 		}
 		
@@ -767,11 +767,11 @@ namespace TSIS_2_Plugins
 				// There are two connection relationships, connections1 and connections2. Each is a
 				// separate schema relationship, so records linked through one do not show up in
 				// the other.
-				return this.GetRelatedEntities<TSIS_2_Plugins.Connection>("msdyn_incidenttypeproduct_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_incidenttypeproduct_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.Connection>("msdyn_incidenttypeproduct_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_incidenttypeproduct_connections1", null, value);
 			}
 		}
 		
@@ -783,11 +783,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.Connection>("msdyn_incidenttypeproduct_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_incidenttypeproduct_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.Connection>("msdyn_incidenttypeproduct_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_incidenttypeproduct_connections2", null, value);
 			}
 		}
 		
@@ -799,11 +799,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.msdyn_bookingalert>("msdyn_incidenttypeproduct_msdyn_bookingalerts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_incidenttypeproduct_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.msdyn_bookingalert>("msdyn_incidenttypeproduct_msdyn_bookingalerts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_incidenttypeproduct_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -815,11 +815,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.msfp_alert>("msdyn_incidenttypeproduct_msfp_alerts", null);
+				return this.GetRelatedEntities<DG.XrmContext.msfp_alert>("msdyn_incidenttypeproduct_msfp_alerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.msfp_alert>("msdyn_incidenttypeproduct_msfp_alerts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msfp_alert>("msdyn_incidenttypeproduct_msfp_alerts", null, value);
 			}
 		}
 		
@@ -831,11 +831,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.ts_enforcementaction>("msdyn_incidenttypeproduct_ts_enforcementactions", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("msdyn_incidenttypeproduct_ts_enforcementactions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.ts_enforcementaction>("msdyn_incidenttypeproduct_ts_enforcementactions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("msdyn_incidenttypeproduct_ts_enforcementactions", null, value);
 			}
 		}
 		
@@ -847,11 +847,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.ts_incidentnotification>("msdyn_incidenttypeproduct_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_incidenttypeproduct_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.ts_incidentnotification>("msdyn_incidenttypeproduct_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_incidenttypeproduct_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -863,11 +863,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.ts_incidentupdate>("msdyn_incidenttypeproduct_ts_incidentupdates", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("msdyn_incidenttypeproduct_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.ts_incidentupdate>("msdyn_incidenttypeproduct_ts_incidentupdates", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("msdyn_incidenttypeproduct_ts_incidentupdates", null, value);
 			}
 		}
 		
@@ -879,11 +879,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<TSIS_2_Plugins.ts_interview>("msdyn_incidenttypeproduct_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("msdyn_incidenttypeproduct_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<TSIS_2_Plugins.ts_interview>("msdyn_incidenttypeproduct_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("msdyn_incidenttypeproduct_ts_interviews", null, value);
 			}
 		}
 
@@ -899,11 +899,11 @@ namespace TSIS_2_Plugins
 				// This navigation maps to the same msdyn_incidenttype attribute as the
 				// msdyn_IncidentType lookup. The lookup holds only the reference, while this
 				// property carries a related entity that has been loaded.
-				return this.GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_incidenttypeproduct_IncidentType", null);
+				return this.GetRelatedEntity<global::msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_incidenttypeproduct_IncidentType", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_incidenttypeproduct_IncidentType", null, value);
+				this.SetRelatedEntity<global::msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_incidenttypeproduct_IncidentType", null, value);
 			}
 		}
 		
@@ -918,11 +918,11 @@ namespace TSIS_2_Plugins
 			{
 				// This navigation maps to the same msdyn_product attribute as the msdyn_Product
 				// lookup.
-				return this.GetRelatedEntity<TSIS_2_Plugins.Product>("msdyn_product_msdyn_incidenttypeproduct_Product", null);
+				return this.GetRelatedEntity<DG.XrmContext.Product>("msdyn_product_msdyn_incidenttypeproduct_Product", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<TSIS_2_Plugins.Product>("msdyn_product_msdyn_incidenttypeproduct_Product", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Product>("msdyn_product_msdyn_incidenttypeproduct_Product", null, value);
 			}
 		}
 		
@@ -935,11 +935,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<TSIS_2_Plugins.UoM>("msdyn_uom_msdyn_incidenttypeproduct_Unit", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_incidenttypeproduct_Unit", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<TSIS_2_Plugins.UoM>("msdyn_uom_msdyn_incidenttypeproduct_Unit", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_incidenttypeproduct_Unit", null, value);
 			}
 		}
 
@@ -952,11 +952,11 @@ namespace TSIS_2_Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<TSIS_2_Plugins.Team>("team_msdyn_incidenttypeproduct", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_incidenttypeproduct", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<TSIS_2_Plugins.Team>("team_msdyn_incidenttypeproduct", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_incidenttypeproduct", null, value);
 			}
 		}
 		
@@ -965,15 +965,15 @@ namespace TSIS_2_Plugins
 		/// N:1 Association for msdyn_incidenttypeproduct and SystemUser
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_msdyn_incidenttypeproduct"), global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public TSIS_2_Plugins.SystemUser user_msdyn_incidenttypeproduct
+		public DG.XrmContext.SystemUser user_msdyn_incidenttypeproduct
 		{
 			get
 			{
-				return this.GetRelatedEntity<TSIS_2_Plugins.SystemUser>("user_msdyn_incidenttypeproduct", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_incidenttypeproduct", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<TSIS_2_Plugins.SystemUser>("user_msdyn_incidenttypeproduct", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_incidenttypeproduct", null, value);
 			}
 		}
 		

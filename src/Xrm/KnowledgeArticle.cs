@@ -1378,11 +1378,11 @@ namespace Xrm
 				// This is bound to the "transactioncurrencyid" attribute, as is
 				// TransactionCurrencyId. The relationship is not self-referential, so no role is
 				// given.
-				return this.GetRelatedEntity<Xrm.TransactionCurrency>("TransactionCurrency_knowledgearticle", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Xrm.TransactionCurrency>("TransactionCurrency_knowledgearticle", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_knowledgearticle", null, value);
 			}
 		}
 		/// <summary>
@@ -1397,28 +1397,28 @@ namespace Xrm
 				// This is bound to the "owningbusinessunit" attribute. The scalar
 				// OwningBusinessUnit has no setter, but this related-entity setter is still
 				// exposed.
-				return this.GetRelatedEntity<Xrm.BusinessUnit>("business_unit_knowledgearticle", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Xrm.BusinessUnit>("business_unit_knowledgearticle", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_knowledgearticle", null, value);
 			}
 		}
 		/// <summary>
 		/// 1:N, 'knowledgearticle_Annotations'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_Annotations")]
-		public System.Collections.Generic.IEnumerable<Xrm.Annotation> knowledgearticle_Annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> knowledgearticle_Annotations
 		{
 			get
 			{
 				// One-to-many sets hold only child records loaded onto this instance. An empty or
 				// null result does not prove that the article has no notes.
-				return this.GetRelatedEntities<Xrm.Annotation>("knowledgearticle_Annotations", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("knowledgearticle_Annotations", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.Annotation>("knowledgearticle_Annotations", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("knowledgearticle_Annotations", null, value);
 			}
 		}
 		/// <summary>
@@ -1429,26 +1429,26 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.CampaignResponse>("knowledgearticle_CampaignResponses", null);
+				return this.GetRelatedEntities<DG.XrmContext.CampaignResponse>("knowledgearticle_CampaignResponses", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.CampaignResponse>("knowledgearticle_CampaignResponses", null, value);
+				this.SetRelatedEntities<DG.XrmContext.CampaignResponse>("knowledgearticle_CampaignResponses", null, value);
 			}
 		}
 		/// <summary>
 		/// 1:N, 'knowledgearticle_IncidentResolutions'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_IncidentResolutions")]
-		public System.Collections.Generic.IEnumerable<Xrm.IncidentResolution> knowledgearticle_IncidentResolutions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.IncidentResolution> knowledgearticle_IncidentResolutions
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.IncidentResolution>("knowledgearticle_IncidentResolutions", null);
+				return this.GetRelatedEntities<DG.XrmContext.IncidentResolution>("knowledgearticle_IncidentResolutions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.IncidentResolution>("knowledgearticle_IncidentResolutions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.IncidentResolution>("knowledgearticle_IncidentResolutions", null, value);
 			}
 		}
 		/// <summary>
@@ -1459,11 +1459,11 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.Team>("knowledgearticle_Teams", null);
+				return this.GetRelatedEntities<DG.Tsis.XrmContext.Team>("knowledgearticle_Teams", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.Team>("knowledgearticle_Teams", null, value);
+				this.SetRelatedEntities<DG.Tsis.XrmContext.Team>("knowledgearticle_Teams", null, value);
 			}
 		}
 		/// <summary>
@@ -1474,11 +1474,11 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.ActivityParty>("knowledgearticle_activity_parties", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityParty>("knowledgearticle_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.ActivityParty>("knowledgearticle_activity_parties", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityParty>("knowledgearticle_activity_parties", null, value);
 			}
 		}
 		/// <summary>
@@ -1491,11 +1491,11 @@ namespace Xrm
 			{
 				// The two connection relationships point at the same entity type through different
 				// roles in the connection, so the two sets are kept apart by name.
-				return this.GetRelatedEntities<Xrm.Connection>("knowledgearticle_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("knowledgearticle_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.Connection>("knowledgearticle_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("knowledgearticle_connections1", null, value);
 			}
 		}
 		/// <summary>
@@ -1508,11 +1508,11 @@ namespace Xrm
 			{
 				// This is the second connection relationship. Its records are distinct from
 				// knowledgearticle_connections1 even though both hold Connection entities.
-				return this.GetRelatedEntities<Xrm.Connection>("knowledgearticle_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("knowledgearticle_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.Connection>("knowledgearticle_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("knowledgearticle_connections2", null, value);
 			}
 		}
 		/// <summary>
@@ -1523,11 +1523,11 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.msdyn_bookingalert>("knowledgearticle_msdyn_bookingalerts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("knowledgearticle_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.msdyn_bookingalert>("knowledgearticle_msdyn_bookingalerts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("knowledgearticle_msdyn_bookingalerts", null, value);
 			}
 		}
 		/// <summary>
@@ -1538,11 +1538,11 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.msfp_alert>("knowledgearticle_msfp_alerts", null);
+				return this.GetRelatedEntities<DG.XrmContext.msfp_alert>("knowledgearticle_msfp_alerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.msfp_alert>("knowledgearticle_msfp_alerts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msfp_alert>("knowledgearticle_msfp_alerts", null, value);
 			}
 		}
 		/// <summary>
@@ -1550,17 +1550,17 @@ namespace Xrm
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_primaryauthorid")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("primaryauthorid")]
-		public Xrm.SystemUser knowledgearticle_primaryauthorid
+		public DG.XrmContext.SystemUser knowledgearticle_primaryauthorid
 		{
 			get
 			{
 				// This is bound to the "primaryauthorid" attribute, which the primaryauthorid
 				// lookup property also reads and writes.
-				return this.GetRelatedEntity<Xrm.SystemUser>("knowledgearticle_primaryauthorid", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("knowledgearticle_primaryauthorid", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Xrm.SystemUser>("knowledgearticle_primaryauthorid", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("knowledgearticle_primaryauthorid", null, value);
 			}
 		}
 		/// <summary>
@@ -1571,11 +1571,11 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.ts_enforcementaction>("knowledgearticle_ts_enforcementactions", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("knowledgearticle_ts_enforcementactions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.ts_enforcementaction>("knowledgearticle_ts_enforcementactions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("knowledgearticle_ts_enforcementactions", null, value);
 			}
 		}
 		/// <summary>
@@ -1586,11 +1586,11 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.ts_incidentnotification>("knowledgearticle_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("knowledgearticle_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.ts_incidentnotification>("knowledgearticle_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("knowledgearticle_ts_incidentnotifications", null, value);
 			}
 		}
 		/// <summary>
@@ -1601,11 +1601,11 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.ts_incidentupdate>("knowledgearticle_ts_incidentupdates", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("knowledgearticle_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.ts_incidentupdate>("knowledgearticle_ts_incidentupdates", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("knowledgearticle_ts_incidentupdates", null, value);
 			}
 		}
 		/// <summary>
@@ -1616,26 +1616,26 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.ts_interview>("knowledgearticle_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("knowledgearticle_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.ts_interview>("knowledgearticle_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("knowledgearticle_ts_interviews", null, value);
 			}
 		}
 		/// <summary>
 		/// 1:N, 'knowledgearticle_views'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("knowledgearticle_views")]
-		public System.Collections.Generic.IEnumerable<Xrm.KnowledgeArticleViews> knowledgearticle_views
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.KnowledgeArticleViews> knowledgearticle_views
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.KnowledgeArticleViews>("knowledgearticle_views", null);
+				return this.GetRelatedEntities<DG.XrmContext.KnowledgeArticleViews>("knowledgearticle_views", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.KnowledgeArticleViews>("knowledgearticle_views", null, value);
+				this.SetRelatedEntities<DG.XrmContext.KnowledgeArticleViews>("knowledgearticle_views", null, value);
 			}
 		}
 		/// <summary>
@@ -1643,17 +1643,17 @@ namespace Xrm
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_knowledgearticle_createdby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("createdby")]
-		public Xrm.SystemUser lk_knowledgearticle_createdby
+		public DG.XrmContext.SystemUser lk_knowledgearticle_createdby
 		{
 			get
 			{
 				// This is bound to the "createdby" attribute. The CreatedBy lookup has no setter,
 				// so this property is the only writable route shown for that link.
-				return this.GetRelatedEntity<Xrm.SystemUser>("lk_knowledgearticle_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_knowledgearticle_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Xrm.SystemUser>("lk_knowledgearticle_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_knowledgearticle_createdby", null, value);
 			}
 		}
 		/// <summary>
@@ -1661,15 +1661,15 @@ namespace Xrm
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_knowledgearticle_createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby")]
-		public Xrm.SystemUser lk_knowledgearticle_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_knowledgearticle_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Xrm.SystemUser>("lk_knowledgearticle_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_knowledgearticle_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Xrm.SystemUser>("lk_knowledgearticle_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_knowledgearticle_createdonbehalfby", null, value);
 			}
 		}
 		/// <summary>
@@ -1677,15 +1677,15 @@ namespace Xrm
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_knowledgearticle_modifiedby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby")]
-		public Xrm.SystemUser lk_knowledgearticle_modifiedby
+		public DG.XrmContext.SystemUser lk_knowledgearticle_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Xrm.SystemUser>("lk_knowledgearticle_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_knowledgearticle_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Xrm.SystemUser>("lk_knowledgearticle_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_knowledgearticle_modifiedby", null, value);
 			}
 		}
 		/// <summary>
@@ -1693,15 +1693,15 @@ namespace Xrm
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_knowledgearticle_modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby")]
-		public Xrm.SystemUser lk_knowledgearticle_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_knowledgearticle_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Xrm.SystemUser>("lk_knowledgearticle_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_knowledgearticle_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Xrm.SystemUser>("lk_knowledgearticle_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_knowledgearticle_modifiedonbehalfby", null, value);
 			}
 		}
 		/// <summary>
@@ -1712,11 +1712,11 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.msdyn_customerasset>("msdyn_msdyn_customerasset_knowledgearticle", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.msdyn_customerasset>("msdyn_msdyn_customerasset_knowledgearticle", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_knowledgearticle", null, value);
 			}
 		}
 		/// <summary>
@@ -1727,11 +1727,11 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.msdyn_incidenttype>("msdyn_msdyn_incidenttype_knowledgearticle", null);
+				return this.GetRelatedEntities<global::msdyn_incidenttype>("msdyn_msdyn_incidenttype_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.msdyn_incidenttype>("msdyn_msdyn_incidenttype_knowledgearticle", null, value);
+				this.SetRelatedEntities<global::msdyn_incidenttype>("msdyn_msdyn_incidenttype_knowledgearticle", null, value);
 			}
 		}
 		/// <summary>
@@ -1742,11 +1742,11 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.msdyn_workorder>("msdyn_msdyn_workorder_knowledgearticle", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.msdyn_workorder>("msdyn_msdyn_workorder_knowledgearticle", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_knowledgearticle", null, value);
 			}
 		}
 		/// <summary>
@@ -1757,11 +1757,11 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.ovs_Finding>("msdyn_ovs_finding_knowledgearticle", null);
+				return this.GetRelatedEntities<Ovs.ovs_Finding>("msdyn_ovs_finding_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.ovs_Finding>("msdyn_ovs_finding_knowledgearticle", null, value);
+				this.SetRelatedEntities<Ovs.ovs_Finding>("msdyn_ovs_finding_knowledgearticle", null, value);
 			}
 		}
 		/// <summary>
@@ -1772,11 +1772,11 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.ovs_operation>("msdyn_ovs_operation_knowledgearticle", null);
+				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("msdyn_ovs_operation_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.ovs_operation>("msdyn_ovs_operation_knowledgearticle", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("msdyn_ovs_operation_knowledgearticle", null, value);
 			}
 		}
 		/// <summary>
@@ -1787,26 +1787,26 @@ namespace Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.Product>("msdyn_product_knowledgearticle", null);
+				return this.GetRelatedEntities<DG.XrmContext.Product>("msdyn_product_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.Product>("msdyn_product_knowledgearticle", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Product>("msdyn_product_knowledgearticle", null, value);
 			}
 		}
 		/// <summary>
 		/// N:N, 'msdyn_ts_action_knowledgearticle'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_ts_action_knowledgearticle")]
-		public System.Collections.Generic.IEnumerable<Xrm.ts_action> msdyn_ts_action_knowledgearticle
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_action> msdyn_ts_action_knowledgearticle
 		{
 			get
 			{
-				return this.GetRelatedEntities<Xrm.ts_action>("msdyn_ts_action_knowledgearticle", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_action>("msdyn_ts_action_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Xrm.ts_action>("msdyn_ts_action_knowledgearticle", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_action>("msdyn_ts_action_knowledgearticle", null, value);
 			}
 		}
 		/// <summary>
@@ -1820,11 +1820,11 @@ namespace Xrm
 			{
 				// This is bound to the "owningteam" attribute, whose scalar OwningTeam property is
 				// read-only here.
-				return this.GetRelatedEntity<Xrm.Team>("team_knowledgearticle", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Xrm.Team>("team_knowledgearticle", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_knowledgearticle", null, value);
 			}
 		}
 		/// <summary>
@@ -1832,17 +1832,17 @@ namespace Xrm
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("user_knowledgearticle")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser")]
-		public Xrm.SystemUser user_knowledgearticle
+		public DG.XrmContext.SystemUser user_knowledgearticle
 		{
 			get
 			{
 				// This is bound to the "owninguser" attribute, whose scalar OwningUser property is
 				// read-only here.
-				return this.GetRelatedEntity<Xrm.SystemUser>("user_knowledgearticle", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Xrm.SystemUser>("user_knowledgearticle", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_knowledgearticle", null, value);
 			}
 		}
 		#endregion

@@ -1,3 +1,4 @@
+using Ovs;
 namespace XrmContext
 {
 	/// <summary>
@@ -374,17 +375,17 @@ namespace XrmContext
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("createdby")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_qm_tylegislationtype_createdby")]
-		public global::XrmContext.SystemUser lk_qm_tylegislationtype_createdby
+		public global::DG.XrmContext.SystemUser lk_qm_tylegislationtype_createdby
 		{
 			get
 			{
 				// Returns data only when the related user was loaded together with this record.
 				// Otherwise the property is null, even when CreatedBy holds a reference.
-				return GetRelatedEntity<global::XrmContext.SystemUser>("lk_qm_tylegislationtype_createdby", null);
+				return GetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_qm_tylegislationtype_createdby", null);
 			}
 			set
 			{
-				SetRelatedEntity<global::XrmContext.SystemUser>("lk_qm_tylegislationtype_createdby", null, value);
+				SetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_qm_tylegislationtype_createdby", null, value);
 			}
 		}
 		
@@ -393,15 +394,15 @@ namespace XrmContext
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_qm_tylegislationtype_createdonbehalfby")]
-		public global::XrmContext.SystemUser lk_qm_tylegislationtype_createdonbehalfby
+		public global::DG.XrmContext.SystemUser lk_qm_tylegislationtype_createdonbehalfby
 		{
 			get
 			{
-				return GetRelatedEntity<global::XrmContext.SystemUser>("lk_qm_tylegislationtype_createdonbehalfby", null);
+				return GetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_qm_tylegislationtype_createdonbehalfby", null);
 			}
 			set
 			{
-				SetRelatedEntity<global::XrmContext.SystemUser>("lk_qm_tylegislationtype_createdonbehalfby", null, value);
+				SetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_qm_tylegislationtype_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -410,15 +411,15 @@ namespace XrmContext
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_qm_tylegislationtype_modifiedby")]
-		public global::XrmContext.SystemUser lk_qm_tylegislationtype_modifiedby
+		public global::DG.XrmContext.SystemUser lk_qm_tylegislationtype_modifiedby
 		{
 			get
 			{
-				return GetRelatedEntity<global::XrmContext.SystemUser>("lk_qm_tylegislationtype_modifiedby", null);
+				return GetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_qm_tylegislationtype_modifiedby", null);
 			}
 			set
 			{
-				SetRelatedEntity<global::XrmContext.SystemUser>("lk_qm_tylegislationtype_modifiedby", null, value);
+				SetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_qm_tylegislationtype_modifiedby", null, value);
 			}
 		}
 		
@@ -427,15 +428,15 @@ namespace XrmContext
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_qm_tylegislationtype_modifiedonbehalfby")]
-		public global::XrmContext.SystemUser lk_qm_tylegislationtype_modifiedonbehalfby
+		public global::DG.XrmContext.SystemUser lk_qm_tylegislationtype_modifiedonbehalfby
 		{
 			get
 			{
-				return GetRelatedEntity<global::XrmContext.SystemUser>("lk_qm_tylegislationtype_modifiedonbehalfby", null);
+				return GetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_qm_tylegislationtype_modifiedonbehalfby", null);
 			}
 			set
 			{
-				SetRelatedEntity<global::XrmContext.SystemUser>("lk_qm_tylegislationtype_modifiedonbehalfby", null, value);
+				SetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_qm_tylegislationtype_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -449,11 +450,11 @@ namespace XrmContext
 			{
 				// Holds only the related rows that were loaded into this instance. It is not a
 				// live query of the server.
-				return GetRelatedEntities<global::XrmContext.SyncError>("qm_tylegislationtype_SyncErrors", null);
+				return GetRelatedEntities<global::DG.XrmContext.SyncError>("qm_tylegislationtype_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntities<global::XrmContext.SyncError>("qm_tylegislationtype_SyncErrors", null, value);
+				SetRelatedEntities<global::DG.XrmContext.SyncError>("qm_tylegislationtype_SyncErrors", null, value);
 			}
 		}
 		
@@ -465,11 +466,11 @@ namespace XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<global::XrmContext.qm_rclegislation>("qm_tylegislationtype_rclegislation", null);
+				return GetRelatedEntities<global::DG.Normetia.Class.Plugins.qm_rclegislation>("qm_tylegislationtype_rclegislation", null);
 			}
 			set
 			{
-				SetRelatedEntities<global::XrmContext.qm_rclegislation>("qm_tylegislationtype_rclegislation", null, value);
+				SetRelatedEntities<global::DG.Normetia.Class.Plugins.qm_rclegislation>("qm_tylegislationtype_rclegislation", null, value);
 			}
 		}
 		
@@ -481,11 +482,11 @@ namespace XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<global::XrmContext.msdyn_workorderservicetask>("ts_msdyn_workorderservicetask_legislationtyp", null);
+				return GetRelatedEntities<global::DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_workorderservicetask_legislationtyp", null);
 			}
 			set
 			{
-				SetRelatedEntities<global::XrmContext.msdyn_workorderservicetask>("ts_msdyn_workorderservicetask_legislationtyp", null, value);
+				SetRelatedEntities<global::DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_workorderservicetask_legislationtyp", null, value);
 			}
 		}
 		

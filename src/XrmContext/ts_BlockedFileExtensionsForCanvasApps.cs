@@ -408,11 +408,11 @@ namespace XrmContext
 			{
 				// Passing null as the role means the relationship is not self-referencing, so no
 				// entity role is needed.
-				return GetRelatedEntity<XrmContext.BusinessUnit>("business_unit_ts_blockedfileextensionsforcanvasapps", null);
+				return GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_blockedfileextensionsforcanvasapps", null);
 			}
 			set
 			{
-				SetRelatedEntity<XrmContext.BusinessUnit>("business_unit_ts_blockedfileextensionsforcanvasapps", null, value);
+				SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_blockedfileextensionsforcanvasapps", null, value);
 			}
 		}
 		
@@ -421,15 +421,15 @@ namespace XrmContext
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_blockedfileextensionsforcanvasapps_createdby")]
-		public XrmContext.SystemUser lk_ts_blockedfileextensionsforcanvasapps_createdby
+		public DG.XrmContext.SystemUser lk_ts_blockedfileextensionsforcanvasapps_createdby
 		{
 			get
 			{
-				return GetRelatedEntity<XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_createdby", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_createdby", null);
 			}
 			set
 			{
-				SetRelatedEntity<XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_createdby", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_createdby", null, value);
 			}
 		}
 		
@@ -438,15 +438,15 @@ namespace XrmContext
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_blockedfileextensionsforcanvasapps_createdonbehalfby")]
-		public XrmContext.SystemUser lk_ts_blockedfileextensionsforcanvasapps_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_blockedfileextensionsforcanvasapps_createdonbehalfby
 		{
 			get
 			{
-				return GetRelatedEntity<XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_createdonbehalfby", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_createdonbehalfby", null);
 			}
 			set
 			{
-				SetRelatedEntity<XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_createdonbehalfby", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -455,15 +455,15 @@ namespace XrmContext
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_blockedfileextensionsforcanvasapps_modifiedby")]
-		public XrmContext.SystemUser lk_ts_blockedfileextensionsforcanvasapps_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_blockedfileextensionsforcanvasapps_modifiedby
 		{
 			get
 			{
-				return GetRelatedEntity<XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_modifiedby", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_modifiedby", null);
 			}
 			set
 			{
-				SetRelatedEntity<XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_modifiedby", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_modifiedby", null, value);
 			}
 		}
 		
@@ -472,15 +472,15 @@ namespace XrmContext
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_blockedfileextensionsforcanvasapps_modifiedonbehalfby")]
-		public XrmContext.SystemUser lk_ts_blockedfileextensionsforcanvasapps_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_blockedfileextensionsforcanvasapps_modifiedonbehalfby
 		{
 			get
 			{
-				return GetRelatedEntity<XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_modifiedonbehalfby", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_modifiedonbehalfby", null);
 			}
 			set
 			{
-				SetRelatedEntity<XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_modifiedonbehalfby", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_blockedfileextensionsforcanvasapps_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -493,11 +493,11 @@ namespace XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<XrmContext.Team>("team_ts_blockedfileextensionsforcanvasapps", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_blockedfileextensionsforcanvasapps", null);
 			}
 			set
 			{
-				SetRelatedEntity<XrmContext.Team>("team_ts_blockedfileextensionsforcanvasapps", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_blockedfileextensionsforcanvasapps", null, value);
 			}
 		}
 		
@@ -511,11 +511,11 @@ namespace XrmContext
 			// instance, not a fresh query.
 			get
 			{
-				return GetRelatedEntities<XrmContext.SyncError>("ts_blockedfileextensionsforcanvasapps_SyncErrors", null);
+				return GetRelatedEntities<DG.XrmContext.SyncError>("ts_blockedfileextensionsforcanvasapps_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntities<XrmContext.SyncError>("ts_blockedfileextensionsforcanvasapps_SyncErrors", null, value);
+				SetRelatedEntities<DG.XrmContext.SyncError>("ts_blockedfileextensionsforcanvasapps_SyncErrors", null, value);
 			}
 		}
 		
@@ -524,17 +524,17 @@ namespace XrmContext
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_blockedfileextensionsforcanvasapps")]
-		public XrmContext.SystemUser user_ts_blockedfileextensionsforcanvasapps
+		public DG.XrmContext.SystemUser user_ts_blockedfileextensionsforcanvasapps
 		{
 			// Filled only when a user owns the record; for a team-owned record the team
 			// relationship carries the owner instead.
 			get
 			{
-				return GetRelatedEntity<XrmContext.SystemUser>("user_ts_blockedfileextensionsforcanvasapps", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_blockedfileextensionsforcanvasapps", null);
 			}
 			set
 			{
-				SetRelatedEntity<XrmContext.SystemUser>("user_ts_blockedfileextensionsforcanvasapps", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_blockedfileextensionsforcanvasapps", null, value);
 			}
 		}
 		#endregion

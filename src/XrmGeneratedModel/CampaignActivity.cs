@@ -207,7 +207,7 @@ namespace XrmGeneratedModel
 				// Party lists are read as ActivityParty records through GetEntityCollection.
 				// Assigning a new sequence replaces the whole list for this attribute rather than
 				// adding to it.
-				return this.GetEntityCollection<XrmGeneratedModel.ActivityParty>("bcc");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("bcc");
 			}
 			set
 			{
@@ -269,7 +269,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetEntityCollection<XrmGeneratedModel.ActivityParty>("cc");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("cc");
 			}
 			set
 			{
@@ -287,7 +287,7 @@ namespace XrmGeneratedModel
 			{
 				// Option sets map to the generated enum. A null value clears the choice, and
 				// numbers the enum does not define still pass through as enum values.
-				return this.GetOptionSetValue<XrmGeneratedModel.CampaignActivity_ChannelTypeCode>("channeltypecode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.CampaignActivity.CampaignActivity_ChannelTypeCode>("channeltypecode");
 			}
 			set
 			{
@@ -303,7 +303,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetOptionSetValue<XrmGeneratedModel.socialprofile_community>("community");
+				return this.GetOptionSetValue<DRASALOR.Plugins.socialprofile_community>("community");
 			}
 			set
 			{
@@ -357,7 +357,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetEntityCollection<XrmGeneratedModel.ActivityParty>("customers");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("customers");
 			}
 			set
 			{
@@ -385,7 +385,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetOptionSetValue<XrmGeneratedModel.activitypointer_deliveryprioritycode>("deliveryprioritycode");
+				return this.GetOptionSetValue<DG.XrmContext.activitypointer_deliveryprioritycode>("deliveryprioritycode");
 			}
 			set
 			{
@@ -497,7 +497,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetEntityCollection<XrmGeneratedModel.ActivityParty>("from");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("from");
 			}
 			set
 			{
@@ -548,7 +548,7 @@ namespace XrmGeneratedModel
 			{
 				// Getter only, so the series role of the activity cannot be changed through this
 				// class.
-				return this.GetOptionSetValue<XrmGeneratedModel.CampaignActivity_InstanceTypeCode>("instancetypecode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.CampaignActivity.CampaignActivity_InstanceTypeCode>("instancetypecode");
 			}
 		}
 		
@@ -700,7 +700,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetEntityCollection<XrmGeneratedModel.ActivityParty>("optionalattendees");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("optionalattendees");
 			}
 			set
 			{
@@ -716,7 +716,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetEntityCollection<XrmGeneratedModel.ActivityParty>("organizer");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("organizer");
 			}
 			set
 			{
@@ -802,7 +802,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetEntityCollection<XrmGeneratedModel.ActivityParty>("partners");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("partners");
 			}
 			set
 			{
@@ -830,7 +830,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetOptionSetValue<XrmGeneratedModel.CampaignActivity_PriorityCode>("prioritycode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.CampaignActivity.CampaignActivity_PriorityCode>("prioritycode");
 			}
 			set
 			{
@@ -881,7 +881,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetEntityCollection<XrmGeneratedModel.ActivityParty>("requiredattendees");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("requiredattendees");
 			}
 			set
 			{
@@ -897,7 +897,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetEntityCollection<XrmGeneratedModel.ActivityParty>("resources");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("resources");
 			}
 			set
 			{
@@ -1072,7 +1072,7 @@ namespace XrmGeneratedModel
 				// StateCode and StatusCode are set separately here, so callers must keep the pair
 				// consistent themselves. They are also the type arguments of the ExtendedEntity
 				// base class.
-				return this.GetOptionSetValue<XrmGeneratedModel.CampaignActivityState>("statecode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.CampaignActivity.CampaignActivityState>("statecode");
 			}
 			set
 			{
@@ -1090,7 +1090,7 @@ namespace XrmGeneratedModel
 			{
 				// The enum type here is the same status type the class declaration passes to
 				// ExtendedEntity.
-				return this.GetOptionSetValue<XrmGeneratedModel.CampaignActivity_StatusCode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.CampaignActivity.CampaignActivity_StatusCode>("statuscode");
 			}
 			set
 			{
@@ -1157,7 +1157,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetEntityCollection<XrmGeneratedModel.ActivityParty>("to");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("to");
 			}
 			set
 			{
@@ -1201,7 +1201,7 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetOptionSetValue<XrmGeneratedModel.CampaignActivity_TypeCode>("typecode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.CampaignActivity.CampaignActivity_TypeCode>("typecode");
 			}
 			set
 			{
@@ -1249,11 +1249,11 @@ namespace XrmGeneratedModel
 			{
 				// Related-entity properties pass a null entity role. The setter replaces the
 				// related set for this relationship on this instance.
-				return this.GetRelatedEntities<XrmGeneratedModel.Account>("CampaignActivity_Accounts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Account>("CampaignActivity_Accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.Account>("CampaignActivity_Accounts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Account>("CampaignActivity_Accounts", null, value);
 			}
 		}
 		
@@ -1265,11 +1265,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.ActivityPointer>("CampaignActivity_ActivityPointers", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityPointer>("CampaignActivity_ActivityPointers", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.ActivityPointer>("CampaignActivity_ActivityPointers", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityPointer>("CampaignActivity_ActivityPointers", null, value);
 			}
 		}
 		
@@ -1277,15 +1277,15 @@ namespace XrmGeneratedModel
 		/// 1:N, CampaignActivity_Annotation
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("CampaignActivity_Annotation")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.Annotation> CampaignActivity_Annotation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> CampaignActivity_Annotation
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.Annotation>("CampaignActivity_Annotation", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("CampaignActivity_Annotation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.Annotation>("CampaignActivity_Annotation", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("CampaignActivity_Annotation", null, value);
 			}
 		}
 		
@@ -1297,11 +1297,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.Appointment>("CampaignActivity_Appointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.Appointment>("CampaignActivity_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.Appointment>("CampaignActivity_Appointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Appointment>("CampaignActivity_Appointments", null, value);
 			}
 		}
 		
@@ -1313,11 +1313,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.Contact>("CampaignActivity_Contacts", null);
+				return this.GetRelatedEntities<Generated.Contact>("CampaignActivity_Contacts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.Contact>("CampaignActivity_Contacts", null, value);
+				this.SetRelatedEntities<Generated.Contact>("CampaignActivity_Contacts", null, value);
 			}
 		}
 		
@@ -1329,11 +1329,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.Email>("CampaignActivity_Emails", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Email>("CampaignActivity_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.Email>("CampaignActivity_Emails", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Email>("CampaignActivity_Emails", null, value);
 			}
 		}
 		
@@ -1345,11 +1345,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.Lead>("CampaignActivity_Leads", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("CampaignActivity_Leads", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.Lead>("CampaignActivity_Leads", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("CampaignActivity_Leads", null, value);
 			}
 		}
 		
@@ -1361,11 +1361,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.PhoneCall>("CampaignActivity_Phonecalls", null);
+				return this.GetRelatedEntities<DG.XrmContext.PhoneCall>("CampaignActivity_Phonecalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.PhoneCall>("CampaignActivity_Phonecalls", null, value);
+				this.SetRelatedEntities<DG.XrmContext.PhoneCall>("CampaignActivity_Phonecalls", null, value);
 			}
 		}
 		
@@ -1377,11 +1377,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.RecurringAppointmentMaster>("CampaignActivity_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("CampaignActivity_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.RecurringAppointmentMaster>("CampaignActivity_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("CampaignActivity_RecurringAppointmentMasters", null, value);
 			}
 		}
 		
@@ -1393,11 +1393,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.SyncError>("CampaignActivity_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("CampaignActivity_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.SyncError>("CampaignActivity_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("CampaignActivity_SyncErrors", null, value);
 			}
 		}
 		
@@ -1409,11 +1409,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.Task>("CampaignActivity_Tasks", null);
+				return this.GetRelatedEntities<Plugins.Generated.Task>("CampaignActivity_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.Task>("CampaignActivity_Tasks", null, value);
+				this.SetRelatedEntities<Plugins.Generated.Task>("CampaignActivity_Tasks", null, value);
 			}
 		}
 		
@@ -1425,11 +1425,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.BulkOperationLog>("CampaignActivity_logs", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("CampaignActivity_logs", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.BulkOperationLog>("CampaignActivity_logs", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("CampaignActivity_logs", null, value);
 			}
 		}
 		
@@ -1443,11 +1443,11 @@ namespace XrmGeneratedModel
 			{
 				// Campaign_CampaignActivities maps onto "regardingobjectid". Setting it and
 				// RegardingObjectId on the same instance can leave the two disagreeing.
-				return this.GetRelatedEntity<XrmGeneratedModel.Campaign>("Campaign_CampaignActivities", null);
+				return this.GetRelatedEntity<DG.Campaign>("Campaign_CampaignActivities", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmGeneratedModel.Campaign>("Campaign_CampaignActivities", null, value);
+				this.SetRelatedEntity<DG.Campaign>("Campaign_CampaignActivities", null, value);
 			}
 		}
 		
@@ -1461,11 +1461,11 @@ namespace XrmGeneratedModel
 			{
 				// This relationship is keyed on "activityid", the same attribute as Id and
 				// ActivityId.
-				return this.GetRelatedEntity<XrmGeneratedModel.ActivityPointer>("activity_pointer_campaignactivity", null);
+				return this.GetRelatedEntity<DG.XrmContext.ActivityPointer>("activity_pointer_campaignactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmGeneratedModel.ActivityPointer>("activity_pointer_campaignactivity", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ActivityPointer>("activity_pointer_campaignactivity", null, value);
 			}
 		}
 		
@@ -1479,11 +1479,11 @@ namespace XrmGeneratedModel
 			{
 				// This shares "regardingobjectid" with Campaign_CampaignActivities, so at most one
 				// of the two can match the stored lookup.
-				return this.GetRelatedEntity<XrmGeneratedModel.BookableResourceBooking>("bookableresourcebooking_CampaignActivities", null);
+				return this.GetRelatedEntity<DG.XrmContext.BookableResourceBooking>("bookableresourcebooking_CampaignActivities", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmGeneratedModel.BookableResourceBooking>("bookableresourcebooking_CampaignActivities", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BookableResourceBooking>("bookableresourcebooking_CampaignActivities", null, value);
 			}
 		}
 		
@@ -1495,11 +1495,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmGeneratedModel.BusinessUnit>("business_unit_campaignactivity_activities", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_campaignactivity_activities", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmGeneratedModel.BusinessUnit>("business_unit_campaignactivity_activities", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_campaignactivity_activities", null, value);
 			}
 		}
 		
@@ -1511,11 +1511,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.CampaignResponse>("campaignactivity_CampaignResponses", null);
+				return this.GetRelatedEntities<DG.XrmContext.CampaignResponse>("campaignactivity_CampaignResponses", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.CampaignResponse>("campaignactivity_CampaignResponses", null, value);
+				this.SetRelatedEntities<DG.XrmContext.CampaignResponse>("campaignactivity_CampaignResponses", null, value);
 			}
 		}
 		
@@ -1523,15 +1523,15 @@ namespace XrmGeneratedModel
 		/// 1:N, campaignactivity_IncidentResolutions
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivity_IncidentResolutions")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.IncidentResolution> campaignactivity_IncidentResolutions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.IncidentResolution> campaignactivity_IncidentResolutions
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.IncidentResolution>("campaignactivity_IncidentResolutions", null);
+				return this.GetRelatedEntities<DG.XrmContext.IncidentResolution>("campaignactivity_IncidentResolutions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.IncidentResolution>("campaignactivity_IncidentResolutions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.IncidentResolution>("campaignactivity_IncidentResolutions", null, value);
 			}
 		}
 		
@@ -1543,11 +1543,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.ServiceAppointment>("campaignactivity_ServiceAppointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.ServiceAppointment>("campaignactivity_ServiceAppointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.ServiceAppointment>("campaignactivity_ServiceAppointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ServiceAppointment>("campaignactivity_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1561,11 +1561,11 @@ namespace XrmGeneratedModel
 			{
 				// Two relationships with nearly identical names both yield ActivityParty records.
 				// They are distinct schema names and are not interchangeable.
-				return this.GetRelatedEntities<XrmGeneratedModel.ActivityParty>("campaignactivity_activity_parties", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityParty>("campaignactivity_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.ActivityParty>("campaignactivity_activity_parties", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityParty>("campaignactivity_activity_parties", null, value);
 			}
 		}
 		
@@ -1577,11 +1577,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.ActivityParty>("campaignactivity_activityparties", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityParty>("campaignactivity_activityparties", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.ActivityParty>("campaignactivity_activityparties", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityParty>("campaignactivity_activityparties", null, value);
 			}
 		}
 		
@@ -1595,11 +1595,11 @@ namespace XrmGeneratedModel
 			{
 				// connections1 and connections2 are separate relationships to Connection, each
 				// with its own schema name.
-				return this.GetRelatedEntities<XrmGeneratedModel.Connection>("campaignactivity_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("campaignactivity_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.Connection>("campaignactivity_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("campaignactivity_connections1", null, value);
 			}
 		}
 		
@@ -1611,11 +1611,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.Connection>("campaignactivity_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("campaignactivity_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.Connection>("campaignactivity_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("campaignactivity_connections2", null, value);
 			}
 		}
 		
@@ -1627,11 +1627,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.msdyn_bookingalert>("campaignactivity_msdyn_bookingalerts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("campaignactivity_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.msdyn_bookingalert>("campaignactivity_msdyn_bookingalerts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("campaignactivity_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -1643,11 +1643,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.msfp_alert>("campaignactivity_msfp_alerts", null);
+				return this.GetRelatedEntities<DG.XrmContext.msfp_alert>("campaignactivity_msfp_alerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.msfp_alert>("campaignactivity_msfp_alerts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msfp_alert>("campaignactivity_msfp_alerts", null, value);
 			}
 		}
 		
@@ -1659,11 +1659,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.ts_enforcementaction>("campaignactivity_ts_enforcementactions", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("campaignactivity_ts_enforcementactions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.ts_enforcementaction>("campaignactivity_ts_enforcementactions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("campaignactivity_ts_enforcementactions", null, value);
 			}
 		}
 		
@@ -1675,11 +1675,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.ts_incidentnotification>("campaignactivity_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("campaignactivity_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.ts_incidentnotification>("campaignactivity_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("campaignactivity_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -1691,11 +1691,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.ts_incidentupdate>("campaignactivity_ts_incidentupdates", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("campaignactivity_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.ts_incidentupdate>("campaignactivity_ts_incidentupdates", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("campaignactivity_ts_incidentupdates", null, value);
 			}
 		}
 		
@@ -1707,11 +1707,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.ts_interview>("campaignactivity_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("campaignactivity_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.ts_interview>("campaignactivity_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("campaignactivity_ts_interviews", null, value);
 			}
 		}
 		
@@ -1719,15 +1719,15 @@ namespace XrmGeneratedModel
 		/// N:N, campaignactivitysalesliterature_association
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("campaignactivitysalesliterature_association")]
-		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.SalesLiterature> campaignactivitysalesliterature_association
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SalesLiterature> campaignactivitysalesliterature_association
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmGeneratedModel.SalesLiterature>("campaignactivitysalesliterature_association", null);
+				return this.GetRelatedEntities<DG.XrmContext.SalesLiterature>("campaignactivitysalesliterature_association", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmGeneratedModel.SalesLiterature>("campaignactivitysalesliterature_association", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SalesLiterature>("campaignactivitysalesliterature_association", null, value);
 			}
 		}
 		
@@ -1735,15 +1735,15 @@ namespace XrmGeneratedModel
 		/// N:1, lk_campaignactivity_createdby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_campaignactivity_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public XrmGeneratedModel.SystemUser lk_campaignactivity_createdby
+		public DG.XrmContext.SystemUser lk_campaignactivity_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmGeneratedModel.SystemUser>("lk_campaignactivity_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaignactivity_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmGeneratedModel.SystemUser>("lk_campaignactivity_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaignactivity_createdby", null, value);
 			}
 		}
 		
@@ -1751,15 +1751,15 @@ namespace XrmGeneratedModel
 		/// N:1, lk_campaignactivity_createdonbehalfby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_campaignactivity_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public XrmGeneratedModel.SystemUser lk_campaignactivity_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_campaignactivity_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmGeneratedModel.SystemUser>("lk_campaignactivity_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaignactivity_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmGeneratedModel.SystemUser>("lk_campaignactivity_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaignactivity_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -1767,15 +1767,15 @@ namespace XrmGeneratedModel
 		/// N:1, lk_campaignactivity_modifiedby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_campaignactivity_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public XrmGeneratedModel.SystemUser lk_campaignactivity_modifiedby
+		public DG.XrmContext.SystemUser lk_campaignactivity_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmGeneratedModel.SystemUser>("lk_campaignactivity_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaignactivity_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmGeneratedModel.SystemUser>("lk_campaignactivity_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaignactivity_modifiedby", null, value);
 			}
 		}
 		
@@ -1783,15 +1783,15 @@ namespace XrmGeneratedModel
 		/// N:1, lk_campaignactivity_modifiedonbehalfby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_campaignactivity_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public XrmGeneratedModel.SystemUser lk_campaignactivity_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_campaignactivity_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmGeneratedModel.SystemUser>("lk_campaignactivity_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaignactivity_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmGeneratedModel.SystemUser>("lk_campaignactivity_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_campaignactivity_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -1803,11 +1803,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmGeneratedModel.Team>("team_campaignactivity", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_campaignactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmGeneratedModel.Team>("team_campaignactivity", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_campaignactivity", null, value);
 			}
 		}
 		
@@ -1819,11 +1819,11 @@ namespace XrmGeneratedModel
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmGeneratedModel.TransactionCurrency>("transactioncurrency_campaignactivity", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_campaignactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmGeneratedModel.TransactionCurrency>("transactioncurrency_campaignactivity", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_campaignactivity", null, value);
 			}
 		}
 		
@@ -1831,15 +1831,15 @@ namespace XrmGeneratedModel
 		/// N:1, user_campaignactivity
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_campaignactivity"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public XrmGeneratedModel.SystemUser user_campaignactivity
+		public DG.XrmContext.SystemUser user_campaignactivity
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmGeneratedModel.SystemUser>("user_campaignactivity", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_campaignactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmGeneratedModel.SystemUser>("user_campaignactivity", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_campaignactivity", null, value);
 			}
 		}
 		

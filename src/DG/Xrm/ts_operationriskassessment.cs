@@ -418,11 +418,11 @@ namespace DG.Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Xrm.BusinessUnit>("business_unit_ts_operationriskassessment", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_operationriskassessment", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Xrm.BusinessUnit>("business_unit_ts_operationriskassessment", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_operationriskassessment", null, value);
 			}
 		}
 		
@@ -430,15 +430,15 @@ namespace DG.Xrm
         /// N:1, 'lk_ts_operationriskassessment_createdby'
         /// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_operationriskassessment_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DG.Xrm.SystemUser lk_ts_operationriskassessment_createdby
+		public DG.XrmContext.SystemUser lk_ts_operationriskassessment_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Xrm.SystemUser>("lk_ts_operationriskassessment_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationriskassessment_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Xrm.SystemUser>("lk_ts_operationriskassessment_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationriskassessment_createdby", null, value);
 			}
 		}
 		
@@ -446,15 +446,15 @@ namespace DG.Xrm
         /// N:1, 'lk_ts_operationriskassessment_createdonbehalfby'
         /// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_operationriskassessment_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DG.Xrm.SystemUser lk_ts_operationriskassessment_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_operationriskassessment_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Xrm.SystemUser>("lk_ts_operationriskassessment_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationriskassessment_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Xrm.SystemUser>("lk_ts_operationriskassessment_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationriskassessment_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -462,15 +462,15 @@ namespace DG.Xrm
         /// N:1, 'lk_ts_operationriskassessment_modifiedby'
         /// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_operationriskassessment_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DG.Xrm.SystemUser lk_ts_operationriskassessment_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_operationriskassessment_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Xrm.SystemUser>("lk_ts_operationriskassessment_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationriskassessment_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Xrm.SystemUser>("lk_ts_operationriskassessment_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationriskassessment_modifiedby", null, value);
 			}
 		}
 		
@@ -478,15 +478,15 @@ namespace DG.Xrm
         /// N:1, 'lk_ts_operationriskassessment_modifiedonbehalfby'
         /// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_operationriskassessment_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DG.Xrm.SystemUser lk_ts_operationriskassessment_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_operationriskassessment_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Xrm.SystemUser>("lk_ts_operationriskassessment_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationriskassessment_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Xrm.SystemUser>("lk_ts_operationriskassessment_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationriskassessment_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -498,11 +498,11 @@ namespace DG.Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Xrm.Team>("team_ts_operationriskassessment", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_operationriskassessment", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Xrm.Team>("team_ts_operationriskassessment", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_operationriskassessment", null, value);
 			}
 		}
 		
@@ -514,11 +514,11 @@ namespace DG.Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Xrm.ts_discretionaryfactorresponse>("ts_discretionaryresponse_riskassessment", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse>("ts_discretionaryresponse_riskassessment", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Xrm.ts_discretionaryfactorresponse>("ts_discretionaryresponse_riskassessment", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse>("ts_discretionaryresponse_riskassessment", null, value);
 			}
 		}
 		
@@ -530,11 +530,11 @@ namespace DG.Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Xrm.SyncError>("ts_operationriskassessment_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_operationriskassessment_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Xrm.SyncError>("ts_operationriskassessment_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_operationriskassessment_SyncErrors", null, value);
 			}
 		}
 		
@@ -546,11 +546,11 @@ namespace DG.Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Xrm.ovs_operation>("ts_operationriskassessment_operation", null);
+				return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ts_operationriskassessment_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Xrm.ovs_operation>("ts_operationriskassessment_operation", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ts_operationriskassessment_operation", null, value);
 			}
 		}
 		
@@ -562,11 +562,11 @@ namespace DG.Xrm
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Xrm.ts_riskcriteriaresponse>("ts_riskcriteriaresponse_operationriskassessm", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse>("ts_riskcriteriaresponse_operationriskassessm", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Xrm.ts_riskcriteriaresponse>("ts_riskcriteriaresponse_operationriskassessm", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse>("ts_riskcriteriaresponse_operationriskassessm", null, value);
 			}
 		}
 		
@@ -574,15 +574,15 @@ namespace DG.Xrm
         /// N:1, 'user_ts_operationriskassessment'
         /// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_operationriskassessment"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DG.Xrm.SystemUser user_ts_operationriskassessment
+		public DG.XrmContext.SystemUser user_ts_operationriskassessment
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Xrm.SystemUser>("user_ts_operationriskassessment", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_operationriskassessment", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Xrm.SystemUser>("user_ts_operationriskassessment", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_operationriskassessment", null, value);
 			}
 		}
         

@@ -389,11 +389,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Account>("account_activity_parties", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("account_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Account>("account_activity_parties", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("account_activity_parties", null, value);
 			}
 		}
 		
@@ -440,11 +440,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Campaign>("campaign_activity_parties", null);
+				return this.GetRelatedEntity<DG.Campaign>("campaign_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Campaign>("campaign_activity_parties", null, value);
+				this.SetRelatedEntity<DG.Campaign>("campaign_activity_parties", null, value);
 			}
 		}
 		
@@ -457,11 +457,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_activity_parties", null);
+				return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_activity_parties", null, value);
+				this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_activity_parties", null, value);
 			}
 		}
 		
@@ -474,11 +474,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_activityparties", null);
+				return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_activityparties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_activityparties", null, value);
+				this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_activityparties", null, value);
 			}
 		}
 		
@@ -508,11 +508,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Contact>("contact_activity_parties", null);
+				return this.GetRelatedEntity<Generated.Contact>("contact_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Contact>("contact_activity_parties", null, value);
+				this.SetRelatedEntity<Generated.Contact>("contact_activity_parties", null, value);
 			}
 		}
 		
@@ -542,11 +542,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Email>("email_activity_parties", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Email>("email_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Email>("email_activity_parties", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Email>("email_activity_parties", null, value);
 			}
 		}
 		
@@ -559,11 +559,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ActivityParties", null);
+				return this.GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_ActivityParties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ActivityParties", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_ActivityParties", null, value);
 			}
 		}
 		
@@ -610,11 +610,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Invoice>("invoice_activity_parties", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Invoice>("invoice_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Invoice>("invoice_activity_parties", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Invoice>("invoice_activity_parties", null, value);
 			}
 		}
 		
@@ -627,11 +627,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.KnowledgeArticle>("knowledgearticle_activity_parties", null);
+				return this.GetRelatedEntity<global::Xrm.KnowledgeArticle>("knowledgearticle_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.KnowledgeArticle>("knowledgearticle_activity_parties", null, value);
+				this.SetRelatedEntity<global::Xrm.KnowledgeArticle>("knowledgearticle_activity_parties", null, value);
 			}
 		}
 		
@@ -644,11 +644,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Lead>("lead_activity_parties", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("lead_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Lead>("lead_activity_parties", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("lead_activity_parties", null, value);
 			}
 		}
 		
@@ -661,11 +661,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_bookingalert>("msdyn_bookingalert_activity_parties", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_bookingalert_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_bookingalert>("msdyn_bookingalert_activity_parties", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_bookingalert_activity_parties", null, value);
 			}
 		}
 		
@@ -695,11 +695,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_activity_parties", null);
+				return this.GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_activity_parties", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_activity_parties", null, value);
 			}
 		}
 		
@@ -780,11 +780,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.SalesOrder>("salesorder_activity_parties", null);
+				return this.GetRelatedEntity<DG.Some.Namespace.SalesOrder>("salesorder_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.SalesOrder>("salesorder_activity_parties", null, value);
+				this.SetRelatedEntity<DG.Some.Namespace.SalesOrder>("salesorder_activity_parties", null, value);
 			}
 		}
 		
@@ -831,11 +831,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Task>("task_activity_parties", null);
+				return this.GetRelatedEntity<Plugins.Generated.Task>("task_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Task>("task_activity_parties", null, value);
+				this.SetRelatedEntity<Plugins.Generated.Task>("task_activity_parties", null, value);
 			}
 		}
 		
@@ -865,11 +865,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ts_incidentnotification>("ts_incidentnotification_activity_parties", null);
+				return this.GetRelatedEntity<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ts_incidentnotification_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ts_incidentnotification>("ts_incidentnotification_activity_parties", null, value);
+				this.SetRelatedEntity<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ts_incidentnotification_activity_parties", null, value);
 			}
 		}
 		
@@ -899,11 +899,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ts_interview>("ts_interview_activity_parties", null);
+				return this.GetRelatedEntity<global::ts_interview>("ts_interview_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ts_interview>("ts_interview_activity_parties", null, value);
+				this.SetRelatedEntity<global::ts_interview>("ts_interview_activity_parties", null, value);
 			}
 		}
 		#endregion

@@ -123,7 +123,7 @@ namespace DG.XrmContext
 		    get
 		    {
 				// Returns null when "community" is not present in the attribute bag.
-				return this.GetOptionSetValue<DG.XrmContext.socialprofile_community>("community");
+				return this.GetOptionSetValue<DRASALOR.Plugins.socialprofile_community>("community");
 		    }
 		    set
 		    {
@@ -522,7 +522,7 @@ namespace DG.XrmContext
 		    get
 		    {
 				// Read-only option set, with no setter.
-				return this.GetOptionSetValue<DG.XrmContext.msft_datastate>("msft_datastate");
+				return this.GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
 		    }
 		}
 		#endregion
@@ -539,8 +539,8 @@ namespace DG.XrmContext
 			// Setting one of them points the activity at that record type and replaces any
 			// regarding link set through another of these properties. At most one of them can hold
 			// a value at a time.
-			get { return this.GetRelatedEntity<DG.XrmContext.Account>("Account_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Account>("Account_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DRASALOR.Plugins.Account>("Account_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DRASALOR.Plugins.Account>("Account_ActivityPointers", null, value); }
 		}
 
 		/// <summary>'ActivityPointer_CampaignActivityItems'</summary>
@@ -559,8 +559,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("CampaignActivity_ActivityPointers")]
 		public XrmGeneratedModel.CampaignActivity CampaignActivity_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("CampaignActivity_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.CampaignActivity>("CampaignActivity_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_ActivityPointers", null); }
+			set { this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -569,8 +569,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Campaign_ActivityPointers")]
 		public DG.Campaign Campaign_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.Campaign>("Campaign_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Campaign>("Campaign_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DG.Campaign>("Campaign_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DG.Campaign>("Campaign_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -579,8 +579,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Contact_ActivityPointers")]
 		public Generated.Contact Contact_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.Contact>("Contact_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Contact>("Contact_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<Generated.Contact>("Contact_ActivityPointers", null); }
+			set { this.SetRelatedEntity<Generated.Contact>("Contact_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -597,8 +597,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("CreatedActivity_BulkOperationLogs")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BulkOperationLog> CreatedActivity_BulkOperationLogs
 		{
-			get { return this.GetRelatedEntities<DG.XrmContext.BulkOperationLog>("CreatedActivity_BulkOperationLogs", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.BulkOperationLog>("CreatedActivity_BulkOperationLogs", null, value); }
+			get { return this.GetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("CreatedActivity_BulkOperationLogs", null); }
+			set { this.SetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("CreatedActivity_BulkOperationLogs", null, value); }
 		}
 
 		/// <summary>
@@ -617,8 +617,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Invoice_ActivityPointers")]
 		public DRASALOR.Plugins.Invoice Invoice_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.Invoice>("Invoice_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Invoice>("Invoice_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -627,8 +627,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("KnowledgeArticle_ActivityPointers")]
 		public global::Xrm.KnowledgeArticle KnowledgeArticle_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<global::Xrm.KnowledgeArticle>("KnowledgeArticle_ActivityPointers", null); }
+			set { this.SetRelatedEntity<global::Xrm.KnowledgeArticle>("KnowledgeArticle_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -637,8 +637,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Lead_ActivityPointers")]
 		public DRASALOR.Plugins.Entities.Lead Lead_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.Lead>("Lead_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Lead>("Lead_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -647,8 +647,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("Opportunity_ActivityPointers")]
 		public DG.XrmContext.Services_XrmContext.Opportunity Opportunity_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -667,8 +667,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("SalesOrder_ActivityPointers")]
 		public DG.Some.Namespace.SalesOrder SalesOrder_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -679,8 +679,8 @@ namespace DG.XrmContext
 		{
 			// Same column as TransactionCurrencyId, so setting either one affects the currency
 			// link.
-			get { return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_ActivityPointer", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_ActivityPointer", null, value); }
+			get { return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_ActivityPointer", null); }
+			set { this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_ActivityPointer", null, value); }
 		}
 
 		/// <summary>'activity_campaignresponse'</summary>
@@ -695,8 +695,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("activity_pointer_BulkOperation_logs")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.BulkOperationLog> activity_pointer_BulkOperation_logs
 		{
-			get { return this.GetRelatedEntities<DG.XrmContext.BulkOperationLog>("activity_pointer_BulkOperation_logs", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.BulkOperationLog>("activity_pointer_BulkOperation_logs", null, value); }
+			get { return this.GetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("activity_pointer_BulkOperation_logs", null); }
+			set { this.SetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("activity_pointer_BulkOperation_logs", null, value); }
 		}
 
 		/// <summary>'activity_pointer_appointment'</summary>
@@ -711,8 +711,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("activity_pointer_campaignactivity")]
 		public System.Collections.Generic.IEnumerable<XrmGeneratedModel.CampaignActivity> activity_pointer_campaignactivity
 		{
-			get { return this.GetRelatedEntities<DG.XrmContext.CampaignActivity>("activity_pointer_campaignactivity", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.CampaignActivity>("activity_pointer_campaignactivity", null, value); }
+			get { return this.GetRelatedEntities<XrmGeneratedModel.CampaignActivity>("activity_pointer_campaignactivity", null); }
+			set { this.SetRelatedEntities<XrmGeneratedModel.CampaignActivity>("activity_pointer_campaignactivity", null, value); }
 		}
 
 		/// <summary>'activity_pointer_campaignresponse'</summary>
@@ -727,8 +727,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("activity_pointer_email")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> activity_pointer_email
 		{
-			get { return this.GetRelatedEntities<DG.XrmContext.Email>("activity_pointer_email", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.Email>("activity_pointer_email", null, value); }
+			get { return this.GetRelatedEntities<DRASALOR.Plugins.Email>("activity_pointer_email", null); }
+			set { this.SetRelatedEntities<DRASALOR.Plugins.Email>("activity_pointer_email", null, value); }
 		}
 
 		/// <summary>'activity_pointer_incident_resolution'</summary>
@@ -743,8 +743,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("activity_pointer_msdyn_bookingalert")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> activity_pointer_msdyn_bookingalert
 		{
-			get { return this.GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("activity_pointer_msdyn_bookingalert", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("activity_pointer_msdyn_bookingalert", null, value); }
+			get { return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("activity_pointer_msdyn_bookingalert", null); }
+			set { this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("activity_pointer_msdyn_bookingalert", null, value); }
 		}
 
 		/// <summary>'activity_pointer_msfp_alert'</summary>
@@ -783,8 +783,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("activity_pointer_task")]
 		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> activity_pointer_task
 		{
-			get { return this.GetRelatedEntities<DG.XrmContext.Task>("activity_pointer_task", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.Task>("activity_pointer_task", null, value); }
+			get { return this.GetRelatedEntities<Plugins.Generated.Task>("activity_pointer_task", null); }
+			set { this.SetRelatedEntities<Plugins.Generated.Task>("activity_pointer_task", null, value); }
 		}
 
 		/// <summary>'activity_pointer_ts_enforcementaction'</summary>
@@ -799,8 +799,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("activity_pointer_ts_incidentnotification")]
 		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> activity_pointer_ts_incidentnotification
 		{
-			get { return this.GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("activity_pointer_ts_incidentnotification", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("activity_pointer_ts_incidentnotification", null, value); }
+			get { return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("activity_pointer_ts_incidentnotification", null); }
+			set { this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("activity_pointer_ts_incidentnotification", null, value); }
 		}
 
 		/// <summary>'activity_pointer_ts_incidentupdate'</summary>
@@ -815,8 +815,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("activity_pointer_ts_interview")]
 		public System.Collections.Generic.IEnumerable<global::ts_interview> activity_pointer_ts_interview
 		{
-			get { return this.GetRelatedEntities<DG.XrmContext.ts_interview>("activity_pointer_ts_interview", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.ts_interview>("activity_pointer_ts_interview", null, value); }
+			get { return this.GetRelatedEntities<global::ts_interview>("activity_pointer_ts_interview", null); }
+			set { this.SetRelatedEntities<global::ts_interview>("activity_pointer_ts_interview", null, value); }
 		}
 
 		/// <summary>'activitypointer_activity_parties'</summary>
@@ -834,16 +834,16 @@ namespace DG.XrmContext
 			// connections1 and connections2 both lead to Connection records but are separate
 			// relationships. Each one is selected by its own schema name, so a link set through
 			// one does not show up in the other.
-			get { return this.GetRelatedEntities<DG.XrmContext.Connection>("activitypointer_connections1", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.Connection>("activitypointer_connections1", null, value); }
+			get { return this.GetRelatedEntities<Plugins.Connection>("activitypointer_connections1", null); }
+			set { this.SetRelatedEntities<Plugins.Connection>("activitypointer_connections1", null, value); }
 		}
 
 		/// <summary>'activitypointer_connections2'</summary>
 		[RelationshipSchemaName("activitypointer_connections2")]
 		public System.Collections.Generic.IEnumerable<Plugins.Connection> activitypointer_connections2
 		{
-			get { return this.GetRelatedEntities<DG.XrmContext.Connection>("activitypointer_connections2", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.Connection>("activitypointer_connections2", null, value); }
+			get { return this.GetRelatedEntities<Plugins.Connection>("activitypointer_connections2", null); }
+			set { this.SetRelatedEntities<Plugins.Connection>("activitypointer_connections2", null, value); }
 		}
 
 		/// <summary>
@@ -874,8 +874,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("entitlement_ActivityPointers")]
 		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -985,8 +985,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_customerasset_ActivityPointers")]
 		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -995,8 +995,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_fieldservicesetting_ActivityPointers")]
 		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ActivityPointers", null); }
+			set { this.SetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -1005,8 +1005,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_functionallocation_ActivityPointers")]
 		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -1015,8 +1015,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeproduct_ActivityPointers")]
 		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ActivityPointers", null); }
+			set { this.SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -1025,8 +1025,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeservice_ActivityPointers")]
 		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ActivityPointers", null); }
+			set { this.SetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -1065,8 +1065,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_rma_ActivityPointers")]
 		public DRASALOR.Plugins.msdyn_rma msdyn_rma_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -1075,8 +1075,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_timeoffrequest_ActivityPointers")]
 		public global::msdyn_timeoffrequest msdyn_timeoffrequest_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_ActivityPointers", null); }
+			set { this.SetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -1085,8 +1085,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_warehouse_ActivityPointers")]
 		public DRASALOR.Plugins.msdyn_warehouse msdyn_warehouse_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -1095,8 +1095,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorder_ActivityPointers")]
 		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -1135,8 +1135,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorderservicetask_ActivityPointers")]
 		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -1145,8 +1145,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ovs_operation_ActivityPointers")]
 		public DG.Tools.XrmContext.ovs_operation ovs_operation_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -1155,8 +1155,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ppp_traveller_ActivityPointers")]
 		public DRASALOR.Plugins.ppp_Traveller ppp_traveller_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_ActivityPointers", null, value); }
 		}
 
 		/// <summary>
@@ -1176,8 +1176,8 @@ namespace DG.XrmContext
 		public DG.Tsis.XrmContext.Team team_activity
 		{
 			// Tied to "owningteam", which is read-only here. Ownership is changed through OwnerId.
-			get { return this.GetRelatedEntity<DG.XrmContext.Team>("team_activity", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Team>("team_activity", null, value); }
+			get { return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_activity", null); }
+			set { this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_activity", null, value); }
 		}
 
 		/// <summary>
@@ -1196,8 +1196,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ts_securityincident_ActivityPointers")]
 		public DRASALOR.Plugins.ts_securityincident ts_securityincident_ActivityPointers
 		{
-			get { return this.GetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_ActivityPointers", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_ActivityPointers", null, value); }
+			get { return this.GetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_ActivityPointers", null); }
+			set { this.SetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_ActivityPointers", null, value); }
 		}
 
 		/// <summary>

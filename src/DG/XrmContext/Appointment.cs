@@ -1053,11 +1053,11 @@ namespace DG.XrmContext
 			get
 			{
 				// The null second argument means no entity role is specified for the relationship.
-				return this.GetRelatedEntity<DG.XrmContext.Account>("Account_Appointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("Account_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Account>("Account_Appointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("Account_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1098,11 +1098,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("CampaignActivity_Appointments", null);
+				return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.CampaignActivity>("CampaignActivity_Appointments", null, value);
+				this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1113,11 +1113,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Campaign>("Campaign_Appointments", null);
+				return this.GetRelatedEntity<DG.Campaign>("Campaign_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Campaign>("Campaign_Appointments", null, value);
+				this.SetRelatedEntity<DG.Campaign>("Campaign_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1128,11 +1128,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Contact>("Contact_Appointments", null);
+				return this.GetRelatedEntity<Generated.Contact>("Contact_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Contact>("Contact_Appointments", null, value);
+				this.SetRelatedEntity<Generated.Contact>("Contact_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1173,11 +1173,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Invoice>("Invoice_Appointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Invoice>("Invoice_Appointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1188,11 +1188,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_Appointments", null);
+				return this.GetRelatedEntity<global::Xrm.KnowledgeArticle>("KnowledgeArticle_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_Appointments", null, value);
+				this.SetRelatedEntity<global::Xrm.KnowledgeArticle>("KnowledgeArticle_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1203,11 +1203,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Lead>("Lead_Appointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Lead>("Lead_Appointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1218,11 +1218,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_Appointments", null);
+				return this.GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_Appointments", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1248,11 +1248,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_Appointments", null);
+				return this.GetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_Appointments", null, value);
+				this.SetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1263,11 +1263,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_Appointment", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_Appointment", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_Appointment", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_Appointment", null, value);
 			}
 		}
 		/// <summary>
@@ -1323,11 +1323,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("appointment_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("appointment_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("appointment_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("appointment_connections1", null, value);
 			}
 		}
 		/// <summary>
@@ -1338,11 +1338,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("appointment_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("appointment_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("appointment_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("appointment_connections2", null, value);
 			}
 		}
 		/// <summary>
@@ -1383,11 +1383,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_Appointments", null);
+				return this.GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_Appointments", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1563,11 +1563,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_Appointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_Appointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1578,11 +1578,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_Appointments", null);
+				return this.GetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_Appointments", null, value);
+				this.SetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1593,11 +1593,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_Appointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_Appointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1608,11 +1608,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_Appointments", null);
+				return this.GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_Appointments", null, value);
+				this.SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1623,11 +1623,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_Appointments", null);
+				return this.GetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_Appointments", null, value);
+				this.SetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1683,11 +1683,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_Appointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_Appointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1698,11 +1698,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_Appointments", null);
+				return this.GetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_Appointments", null, value);
+				this.SetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1713,11 +1713,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_Appointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_Appointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1728,11 +1728,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_Appointments", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_Appointments", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1788,11 +1788,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_Appointments", null);
+				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_Appointments", null, value);
+				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1803,11 +1803,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_Appointments", null);
+				return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_Appointments", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1818,11 +1818,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_Appointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_Appointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_Appointments", null, value);
 			}
 		}
 		/// <summary>
@@ -1863,11 +1863,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_appointment", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_appointment", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_appointment", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_appointment", null, value);
 			}
 		}
 		/// <summary>
@@ -1893,11 +1893,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_Appointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_Appointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_Appointments", null, value);
 			}
 		}
 		/// <summary>

@@ -1125,13 +1125,13 @@ namespace DG.XrmContext
 			// parent-unit relationship needs an explicit role.
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Campaign>("BusinessUnit_Campaigns", null);
+				return this.GetRelatedEntities<DG.Campaign>("BusinessUnit_Campaigns", null);
 			}
 			set
 			{
 				// Replaces the related collection held on this object. Nothing is sent to the
 				// platform until the owning context saves.
-				this.SetRelatedEntities<DG.XrmContext.Campaign>("BusinessUnit_Campaigns", null, value);
+				this.SetRelatedEntities<DG.Campaign>("BusinessUnit_Campaigns", null, value);
 			}
 		}
 		#endregion
@@ -1227,11 +1227,11 @@ namespace DG.XrmContext
 			// "transactioncurrencyid" attribute used by TransactionCurrencyId.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_BusinessUnit", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_BusinessUnit", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_BusinessUnit", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_BusinessUnit", null, value);
 			}
 		}
 		#endregion
@@ -1246,11 +1246,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Account>("business_unit_accounts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Account>("business_unit_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Account>("business_unit_accounts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Account>("business_unit_accounts", null, value);
 			}
 		}
 		#endregion
@@ -1322,11 +1322,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.BookableResource>("business_unit_bookableresource", null);
+				return this.GetRelatedEntities<global::XrmContext.XrmEntities.BookableResource>("business_unit_bookableresource", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.BookableResource>("business_unit_bookableresource", null, value);
+				this.SetRelatedEntities<global::XrmContext.XrmEntities.BookableResource>("business_unit_bookableresource", null, value);
 			}
 		}
 		#endregion
@@ -1360,11 +1360,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.BookingStatus>("business_unit_bookingstatus", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.BookingStatus>("business_unit_bookingstatus", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.BookingStatus>("business_unit_bookingstatus", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.BookingStatus>("business_unit_bookingstatus", null, value);
 			}
 		}
 		#endregion
@@ -1379,11 +1379,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.CampaignActivity>("business_unit_campaignactivity_activities", null);
+				return this.GetRelatedEntities<XrmGeneratedModel.CampaignActivity>("business_unit_campaignactivity_activities", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.CampaignActivity>("business_unit_campaignactivity_activities", null, value);
+				this.SetRelatedEntities<XrmGeneratedModel.CampaignActivity>("business_unit_campaignactivity_activities", null, value);
 			}
 		}
 		#endregion
@@ -1417,11 +1417,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("business_unit_connections", null);
+				return this.GetRelatedEntities<Plugins.Connection>("business_unit_connections", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("business_unit_connections", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("business_unit_connections", null, value);
 			}
 		}
 		#endregion
@@ -1436,11 +1436,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Contact>("business_unit_contacts", null);
+				return this.GetRelatedEntities<Generated.Contact>("business_unit_contacts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Contact>("business_unit_contacts", null, value);
+				this.SetRelatedEntities<Generated.Contact>("business_unit_contacts", null, value);
 			}
 		}
 		#endregion
@@ -1455,11 +1455,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Email>("business_unit_email_activities", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Email>("business_unit_email_activities", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Email>("business_unit_email_activities", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Email>("business_unit_email_activities", null, value);
 			}
 		}
 		#endregion
@@ -1474,11 +1474,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Entitlement>("business_unit_entitlement", null);
+				return this.GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("business_unit_entitlement", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Entitlement>("business_unit_entitlement", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("business_unit_entitlement", null, value);
 			}
 		}
 		#endregion
@@ -1531,11 +1531,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Invoice>("business_unit_invoices", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Invoice>("business_unit_invoices", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Invoice>("business_unit_invoices", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Invoice>("business_unit_invoices", null, value);
 			}
 		}
 		#endregion
@@ -1550,11 +1550,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.KnowledgeArticle>("business_unit_knowledgearticle", null);
+				return this.GetRelatedEntities<global::Xrm.KnowledgeArticle>("business_unit_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.KnowledgeArticle>("business_unit_knowledgearticle", null, value);
+				this.SetRelatedEntities<global::Xrm.KnowledgeArticle>("business_unit_knowledgearticle", null, value);
 			}
 		}
 		#endregion
@@ -1569,11 +1569,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Lead>("business_unit_leads", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("business_unit_leads", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Lead>("business_unit_leads", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("business_unit_leads", null, value);
 			}
 		}
 		#endregion
@@ -1664,11 +1664,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_assetcategorytemplateassociation>("business_unit_msdyn_assetcategorytemplateassociation", null);
+				return this.GetRelatedEntities<Org.Xrmfme.msdyn_assetcategorytemplateassociation>("business_unit_msdyn_assetcategorytemplateassociation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_assetcategorytemplateassociation>("business_unit_msdyn_assetcategorytemplateassociation", null, value);
+				this.SetRelatedEntities<Org.Xrmfme.msdyn_assetcategorytemplateassociation>("business_unit_msdyn_assetcategorytemplateassociation", null, value);
 			}
 		}
 		#endregion
@@ -1702,11 +1702,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_bookableresourcebookingquicknote>("business_unit_msdyn_bookableresourcebookingquicknote", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookableresourcebookingquicknote>("business_unit_msdyn_bookableresourcebookingquicknote", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_bookableresourcebookingquicknote>("business_unit_msdyn_bookableresourcebookingquicknote", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookableresourcebookingquicknote>("business_unit_msdyn_bookableresourcebookingquicknote", null, value);
 			}
 		}
 		#endregion
@@ -1721,11 +1721,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_bookingjournal>("business_unit_msdyn_bookingjournal", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_bookingjournal>("business_unit_msdyn_bookingjournal", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_bookingjournal>("business_unit_msdyn_bookingjournal", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_bookingjournal>("business_unit_msdyn_bookingjournal", null, value);
 			}
 		}
 		#endregion
@@ -1759,11 +1759,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_customerasset>("business_unit_msdyn_customerasset", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("business_unit_msdyn_customerasset", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_customerasset>("business_unit_msdyn_customerasset", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("business_unit_msdyn_customerasset", null, value);
 			}
 		}
 		#endregion
@@ -1797,11 +1797,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_fieldservicesetting>("business_unit_msdyn_fieldservicesetting", null);
+				return this.GetRelatedEntities<global::msdyn_fieldservicesetting>("business_unit_msdyn_fieldservicesetting", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_fieldservicesetting>("business_unit_msdyn_fieldservicesetting", null, value);
+				this.SetRelatedEntities<global::msdyn_fieldservicesetting>("business_unit_msdyn_fieldservicesetting", null, value);
 			}
 		}
 		#endregion
@@ -1816,11 +1816,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_FunctionalLocation>("business_unit_msdyn_functionallocation", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("business_unit_msdyn_functionallocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_FunctionalLocation>("business_unit_msdyn_functionallocation", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("business_unit_msdyn_functionallocation", null, value);
 			}
 		}
 		#endregion
@@ -1835,11 +1835,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_incidenttype>("business_unit_msdyn_incidenttype", null);
+				return this.GetRelatedEntities<global::msdyn_incidenttype>("business_unit_msdyn_incidenttype", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_incidenttype>("business_unit_msdyn_incidenttype", null, value);
+				this.SetRelatedEntities<global::msdyn_incidenttype>("business_unit_msdyn_incidenttype", null, value);
 			}
 		}
 		#endregion
@@ -1854,11 +1854,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_incidenttypeproduct>("business_unit_msdyn_incidenttypeproduct", null);
+				return this.GetRelatedEntities<TSIS_2_Plugins.msdyn_incidenttypeproduct>("business_unit_msdyn_incidenttypeproduct", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_incidenttypeproduct>("business_unit_msdyn_incidenttypeproduct", null, value);
+				this.SetRelatedEntities<TSIS_2_Plugins.msdyn_incidenttypeproduct>("business_unit_msdyn_incidenttypeproduct", null, value);
 			}
 		}
 		#endregion
@@ -1873,11 +1873,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_incidenttyperesolution>("business_unit_msdyn_incidenttyperesolution", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_incidenttyperesolution>("business_unit_msdyn_incidenttyperesolution", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_incidenttyperesolution>("business_unit_msdyn_incidenttyperesolution", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_incidenttyperesolution>("business_unit_msdyn_incidenttyperesolution", null, value);
 			}
 		}
 		#endregion
@@ -1892,11 +1892,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_incidenttypeservice>("business_unit_msdyn_incidenttypeservice", null);
+				return this.GetRelatedEntities<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("business_unit_msdyn_incidenttypeservice", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_incidenttypeservice>("business_unit_msdyn_incidenttypeservice", null, value);
+				this.SetRelatedEntities<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("business_unit_msdyn_incidenttypeservice", null, value);
 			}
 		}
 		#endregion
@@ -1911,11 +1911,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_incidenttypeservicetask>("business_unit_msdyn_incidenttypeservicetask", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeservicetask>("business_unit_msdyn_incidenttypeservicetask", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_incidenttypeservicetask>("business_unit_msdyn_incidenttypeservicetask", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeservicetask>("business_unit_msdyn_incidenttypeservicetask", null, value);
 			}
 		}
 		#endregion
@@ -1930,11 +1930,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_iotalert>("business_unit_msdyn_iotalert", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_iotalert>("business_unit_msdyn_iotalert", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_iotalert>("business_unit_msdyn_iotalert", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_iotalert>("business_unit_msdyn_iotalert", null, value);
 			}
 		}
 		#endregion
@@ -1987,11 +1987,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_iotdevicecommand>("business_unit_msdyn_iotdevicecommand", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_iotdevicecommand>("business_unit_msdyn_iotdevicecommand", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_iotdevicecommand>("business_unit_msdyn_iotdevicecommand", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_iotdevicecommand>("business_unit_msdyn_iotdevicecommand", null, value);
 			}
 		}
 		#endregion
@@ -2006,11 +2006,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_iotdevicecommanddefinition>("business_unit_msdyn_iotdevicecommanddefinition", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_iotdevicecommanddefinition>("business_unit_msdyn_iotdevicecommanddefinition", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_iotdevicecommanddefinition>("business_unit_msdyn_iotdevicecommanddefinition", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_iotdevicecommanddefinition>("business_unit_msdyn_iotdevicecommanddefinition", null, value);
 			}
 		}
 		#endregion
@@ -2044,11 +2044,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_iotdeviceproperty>("business_unit_msdyn_iotdeviceproperty", null);
+				return this.GetRelatedEntities<global::msdyn_iotdeviceproperty>("business_unit_msdyn_iotdeviceproperty", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_iotdeviceproperty>("business_unit_msdyn_iotdeviceproperty", null, value);
+				this.SetRelatedEntities<global::msdyn_iotdeviceproperty>("business_unit_msdyn_iotdeviceproperty", null, value);
 			}
 		}
 		#endregion
@@ -2082,11 +2082,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_iotpropertydefinition>("business_unit_msdyn_iotpropertydefinition", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_iotpropertydefinition>("business_unit_msdyn_iotpropertydefinition", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_iotpropertydefinition>("business_unit_msdyn_iotpropertydefinition", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_iotpropertydefinition>("business_unit_msdyn_iotpropertydefinition", null, value);
 			}
 		}
 		#endregion
@@ -2253,11 +2253,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_propertylog>("business_unit_msdyn_propertylog", null);
+				return this.GetRelatedEntities<Service.DLaB.CrmSchema.msdyn_propertylog>("business_unit_msdyn_propertylog", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_propertylog>("business_unit_msdyn_propertylog", null, value);
+				this.SetRelatedEntities<Service.DLaB.CrmSchema.msdyn_propertylog>("business_unit_msdyn_propertylog", null, value);
 			}
 		}
 		#endregion
@@ -2367,11 +2367,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_rma>("business_unit_msdyn_rma", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_rma>("business_unit_msdyn_rma", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_rma>("business_unit_msdyn_rma", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_rma>("business_unit_msdyn_rma", null, value);
 			}
 		}
 		#endregion
@@ -2443,11 +2443,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_timeentry>("business_unit_msdyn_timeentry", null);
+				return this.GetRelatedEntities<global::msdyn_timeentry>("business_unit_msdyn_timeentry", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_timeentry>("business_unit_msdyn_timeentry", null, value);
+				this.SetRelatedEntities<global::msdyn_timeentry>("business_unit_msdyn_timeentry", null, value);
 			}
 		}
 		#endregion
@@ -2481,11 +2481,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_timeoffrequest>("business_unit_msdyn_timeoffrequest", null);
+				return this.GetRelatedEntities<global::msdyn_timeoffrequest>("business_unit_msdyn_timeoffrequest", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_timeoffrequest>("business_unit_msdyn_timeoffrequest", null, value);
+				this.SetRelatedEntities<global::msdyn_timeoffrequest>("business_unit_msdyn_timeoffrequest", null, value);
 			}
 		}
 		#endregion
@@ -2500,11 +2500,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_warehouse>("business_unit_msdyn_warehouse", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_warehouse>("business_unit_msdyn_warehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_warehouse>("business_unit_msdyn_warehouse", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_warehouse>("business_unit_msdyn_warehouse", null, value);
 			}
 		}
 		#endregion
@@ -2519,11 +2519,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorder>("business_unit_msdyn_workorder", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("business_unit_msdyn_workorder", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorder>("business_unit_msdyn_workorder", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("business_unit_msdyn_workorder", null, value);
 			}
 		}
 		#endregion
@@ -2576,11 +2576,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorderresolution>("business_unit_msdyn_workorderresolution", null);
+				return this.GetRelatedEntities<global::msdyn_workorderresolution>("business_unit_msdyn_workorderresolution", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorderresolution>("business_unit_msdyn_workorderresolution", null, value);
+				this.SetRelatedEntities<global::msdyn_workorderresolution>("business_unit_msdyn_workorderresolution", null, value);
 			}
 		}
 		#endregion
@@ -2614,11 +2614,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("business_unit_msdyn_workorderservicetask", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("business_unit_msdyn_workorderservicetask", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("business_unit_msdyn_workorderservicetask", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("business_unit_msdyn_workorderservicetask", null, value);
 			}
 		}
 		#endregion
@@ -2671,11 +2671,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Opportunity>("business_unit_opportunities", null);
+				return this.GetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("business_unit_opportunities", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Opportunity>("business_unit_opportunities", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("business_unit_opportunities", null, value);
 			}
 		}
 		#endregion
@@ -2690,11 +2690,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.SalesOrder>("business_unit_orders", null);
+				return this.GetRelatedEntities<DG.Some.Namespace.SalesOrder>("business_unit_orders", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.SalesOrder>("business_unit_orders", null, value);
+				this.SetRelatedEntities<DG.Some.Namespace.SalesOrder>("business_unit_orders", null, value);
 			}
 		}
 		#endregion
@@ -2709,11 +2709,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ovs_AirCarrier>("business_unit_ovs_aircarrier", null);
+				return this.GetRelatedEntities<global::ovs_AirCarrier>("business_unit_ovs_aircarrier", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ovs_AirCarrier>("business_unit_ovs_aircarrier", null, value);
+				this.SetRelatedEntities<global::ovs_AirCarrier>("business_unit_ovs_aircarrier", null, value);
 			}
 		}
 		#endregion
@@ -2747,11 +2747,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ovs_Finding>("business_unit_ovs_finding", null);
+				return this.GetRelatedEntities<Ovs.ovs_Finding>("business_unit_ovs_finding", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ovs_Finding>("business_unit_ovs_finding", null, value);
+				this.SetRelatedEntities<Ovs.ovs_Finding>("business_unit_ovs_finding", null, value);
 			}
 		}
 		#endregion
@@ -2785,11 +2785,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ovs_operation>("business_unit_ovs_operation", null);
+				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("business_unit_ovs_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ovs_operation>("business_unit_ovs_operation", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("business_unit_ovs_operation", null, value);
 			}
 		}
 		#endregion
@@ -2842,11 +2842,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ovs_SiteType>("business_unit_ovs_sitetype", null);
+				return this.GetRelatedEntities<global::ovs_SiteType>("business_unit_ovs_sitetype", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ovs_SiteType>("business_unit_ovs_sitetype", null, value);
+				this.SetRelatedEntities<global::ovs_SiteType>("business_unit_ovs_sitetype", null, value);
 			}
 		}
 		#endregion
@@ -2861,11 +2861,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ovs_TYRational>("business_unit_ovs_tyrational", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ovs_TYRational>("business_unit_ovs_tyrational", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ovs_TYRational>("business_unit_ovs_tyrational", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ovs_TYRational>("business_unit_ovs_tyrational", null, value);
 			}
 		}
 		#endregion
@@ -2880,11 +2880,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ovs_workorderservicetaskprovision>("business_unit_ovs_workorderservicetaskprovision", null);
+				return this.GetRelatedEntities<DG.TaltaVel.Model.ovs_workorderservicetaskprovision>("business_unit_ovs_workorderservicetaskprovision", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ovs_workorderservicetaskprovision>("business_unit_ovs_workorderservicetaskprovision", null, value);
+				this.SetRelatedEntities<DG.TaltaVel.Model.ovs_workorderservicetaskprovision>("business_unit_ovs_workorderservicetaskprovision", null, value);
 			}
 		}
 		#endregion
@@ -2918,11 +2918,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ppp_Traveller>("business_unit_ppp_traveller", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("business_unit_ppp_traveller", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ppp_Traveller>("business_unit_ppp_traveller", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("business_unit_ppp_traveller", null, value);
 			}
 		}
 		#endregion
@@ -3091,11 +3091,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Task>("business_unit_task_activities", null);
+				return this.GetRelatedEntities<Plugins.Generated.Task>("business_unit_task_activities", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Task>("business_unit_task_activities", null, value);
+				this.SetRelatedEntities<Plugins.Generated.Task>("business_unit_task_activities", null, value);
 			}
 		}
 		#endregion
@@ -3110,11 +3110,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.tc_Country>("business_unit_tc_country", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.tc_Country>("business_unit_tc_country", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.tc_Country>("business_unit_tc_country", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.tc_Country>("business_unit_tc_country", null, value);
 			}
 		}
 		#endregion
@@ -3148,11 +3148,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.tc_TCFiscalPeriod>("business_unit_tc_tcfiscalperiod", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.tc_TCFiscalPeriod>("business_unit_tc_tcfiscalperiod", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.tc_TCFiscalPeriod>("business_unit_tc_tcfiscalperiod", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.tc_TCFiscalPeriod>("business_unit_tc_tcfiscalperiod", null, value);
 			}
 		}
 		#endregion
@@ -3186,11 +3186,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.tc_TCFiscalYear>("business_unit_tc_tcfiscalyear", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.tc_TCFiscalYear>("business_unit_tc_tcfiscalyear", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.tc_TCFiscalYear>("business_unit_tc_tcfiscalyear", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.tc_TCFiscalYear>("business_unit_tc_tcfiscalyear", null, value);
 			}
 		}
 		#endregion
@@ -3224,11 +3224,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Team>("business_unit_teams", null);
+				return this.GetRelatedEntities<DG.Tsis.XrmContext.Team>("business_unit_teams", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Team>("business_unit_teams", null, value);
+				this.SetRelatedEntities<DG.Tsis.XrmContext.Team>("business_unit_teams", null, value);
 			}
 		}
 		#endregion
@@ -3262,11 +3262,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_ActionFinding>("business_unit_ts_actionfinding", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_ActionFinding>("business_unit_ts_actionfinding", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_ActionFinding>("business_unit_ts_actionfinding", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_ActionFinding>("business_unit_ts_actionfinding", null, value);
 			}
 		}
 		#endregion
@@ -3277,15 +3277,15 @@ namespace DG.XrmContext
 		/// 1:N, 'business_unit_ts_assessmentrating'
 		/// </summary>
 		[RelationshipSchemaName("business_unit_ts_assessmentrating")]
-		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_AssessmentRating> business_unit_ts_assessmentrating
+		public System.Collections.Generic.IEnumerable<Ovs.ts_AssessmentRating> business_unit_ts_assessmentrating
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_AssessmentRating>("business_unit_ts_assessmentrating", null);
+				return this.GetRelatedEntities<Ovs.ts_AssessmentRating>("business_unit_ts_assessmentrating", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_AssessmentRating>("business_unit_ts_assessmentrating", null, value);
+				this.SetRelatedEntities<Ovs.ts_AssessmentRating>("business_unit_ts_assessmentrating", null, value);
 			}
 		}
 		#endregion
@@ -3319,11 +3319,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_BaselineHours>("business_unit_ts_baselinehours", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_BaselineHours>("business_unit_ts_baselinehours", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_BaselineHours>("business_unit_ts_baselinehours", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_BaselineHours>("business_unit_ts_baselinehours", null, value);
 			}
 		}
 		#endregion
@@ -3338,11 +3338,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_BlockedFileExtensionsForCanvasApps>("business_unit_ts_blockedfileextensionsforcanvasapps", null);
+				return this.GetRelatedEntities<global::XrmContext.ts_BlockedFileExtensionsForCanvasApps>("business_unit_ts_blockedfileextensionsforcanvasapps", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_BlockedFileExtensionsForCanvasApps>("business_unit_ts_blockedfileextensionsforcanvasapps", null, value);
+				this.SetRelatedEntities<global::XrmContext.ts_BlockedFileExtensionsForCanvasApps>("business_unit_ts_blockedfileextensionsforcanvasapps", null, value);
 			}
 		}
 		#endregion
@@ -3357,11 +3357,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_canceledinspectionjustification>("business_unit_ts_canceledinspectionjustification", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_canceledinspectionjustification>("business_unit_ts_canceledinspectionjustification", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_canceledinspectionjustification>("business_unit_ts_canceledinspectionjustification", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_canceledinspectionjustification>("business_unit_ts_canceledinspectionjustification", null, value);
 			}
 		}
 		#endregion
@@ -3452,11 +3452,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_discretionaryfactoroption>("business_unit_ts_discretionaryfactoroption", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_discretionaryfactoroption>("business_unit_ts_discretionaryfactoroption", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_discretionaryfactoroption>("business_unit_ts_discretionaryfactoroption", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_discretionaryfactoroption>("business_unit_ts_discretionaryfactoroption", null, value);
 			}
 		}
 		#endregion
@@ -3471,11 +3471,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_discretionaryfactorresponse>("business_unit_ts_discretionaryfactorresponse", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse>("business_unit_ts_discretionaryfactorresponse", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_discretionaryfactorresponse>("business_unit_ts_discretionaryfactorresponse", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse>("business_unit_ts_discretionaryfactorresponse", null, value);
 			}
 		}
 		#endregion
@@ -3528,11 +3528,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_exemptionfilter>("business_unit_ts_exemptionfilter", null);
+				return this.GetRelatedEntities<DRASALOR.ts_exemptionfilter>("business_unit_ts_exemptionfilter", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_exemptionfilter>("business_unit_ts_exemptionfilter", null, value);
+				this.SetRelatedEntities<DRASALOR.ts_exemptionfilter>("business_unit_ts_exemptionfilter", null, value);
 			}
 		}
 		#endregion
@@ -3547,11 +3547,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_File>("business_unit_ts_file", null);
+				return this.GetRelatedEntities<global::XrmContext.XrmEntities.ts_File>("business_unit_ts_file", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_File>("business_unit_ts_file", null, value);
+				this.SetRelatedEntities<global::XrmContext.XrmEntities.ts_File>("business_unit_ts_file", null, value);
 			}
 		}
 		#endregion
@@ -3566,11 +3566,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_filecategory>("business_unit_ts_filecategory", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_filecategory>("business_unit_ts_filecategory", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_filecategory>("business_unit_ts_filecategory", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_filecategory>("business_unit_ts_filecategory", null, value);
 			}
 		}
 		#endregion
@@ -3585,11 +3585,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_filesubcategory>("business_unit_ts_filesubcategory", null);
+				return this.GetRelatedEntities<global::ts_filesubcategory>("business_unit_ts_filesubcategory", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_filesubcategory>("business_unit_ts_filesubcategory", null, value);
+				this.SetRelatedEntities<global::ts_filesubcategory>("business_unit_ts_filesubcategory", null, value);
 			}
 		}
 		#endregion
@@ -3604,11 +3604,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_FindingsReport>("business_unit_ts_findingsreport", null);
+				return this.GetRelatedEntities<Services.ts_FindingsReport>("business_unit_ts_findingsreport", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_FindingsReport>("business_unit_ts_findingsreport", null, value);
+				this.SetRelatedEntities<Services.ts_FindingsReport>("business_unit_ts_findingsreport", null, value);
 			}
 		}
 		#endregion
@@ -3623,11 +3623,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_IncompleteWorkOrderReason>("business_unit_ts_incompleteworkorderreason", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_IncompleteWorkOrderReason>("business_unit_ts_incompleteworkorderreason", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_IncompleteWorkOrderReason>("business_unit_ts_incompleteworkorderreason", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_IncompleteWorkOrderReason>("business_unit_ts_incompleteworkorderreason", null, value);
 			}
 		}
 		#endregion
@@ -3642,11 +3642,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_InspectionHours>("business_unit_ts_inspectionhours", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_InspectionHours>("business_unit_ts_inspectionhours", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_InspectionHours>("business_unit_ts_inspectionhours", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_InspectionHours>("business_unit_ts_inspectionhours", null, value);
 			}
 		}
 		#endregion
@@ -3661,11 +3661,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_Justification>("business_unit_ts_justification", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_Justification>("business_unit_ts_justification", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_Justification>("business_unit_ts_justification", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_Justification>("business_unit_ts_justification", null, value);
 			}
 		}
 		#endregion
@@ -3680,11 +3680,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_nonoversightactivity>("business_unit_ts_nonoversightactivity", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity>("business_unit_ts_nonoversightactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_nonoversightactivity>("business_unit_ts_nonoversightactivity", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity>("business_unit_ts_nonoversightactivity", null, value);
 			}
 		}
 		#endregion
@@ -3699,11 +3699,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_OperationActivity>("business_unit_ts_operationactivity", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("business_unit_ts_operationactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_OperationActivity>("business_unit_ts_operationactivity", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("business_unit_ts_operationactivity", null, value);
 			}
 		}
 		#endregion
@@ -3737,11 +3737,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_OperationFrequency>("business_unit_ts_operationfrequency", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_OperationFrequency>("business_unit_ts_operationfrequency", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_OperationFrequency>("business_unit_ts_operationfrequency", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_OperationFrequency>("business_unit_ts_operationfrequency", null, value);
 			}
 		}
 		#endregion
@@ -3756,11 +3756,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_operationriskassessment>("business_unit_ts_operationriskassessment", null);
+				return this.GetRelatedEntities<DG.Xrm.ts_operationriskassessment>("business_unit_ts_operationriskassessment", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_operationriskassessment>("business_unit_ts_operationriskassessment", null, value);
+				this.SetRelatedEntities<DG.Xrm.ts_operationriskassessment>("business_unit_ts_operationriskassessment", null, value);
 			}
 		}
 		#endregion
@@ -3813,11 +3813,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_planinspectorhours>("business_unit_ts_planinspectorhours", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_planinspectorhours>("business_unit_ts_planinspectorhours", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_planinspectorhours>("business_unit_ts_planinspectorhours", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_planinspectorhours>("business_unit_ts_planinspectorhours", null, value);
 			}
 		}
 		#endregion
@@ -3832,11 +3832,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_PlanningData>("business_unit_ts_planningdata", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_PlanningData>("business_unit_ts_planningdata", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_PlanningData>("business_unit_ts_planningdata", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_PlanningData>("business_unit_ts_planningdata", null, value);
 			}
 		}
 		#endregion
@@ -3908,11 +3908,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_ProvisionCategory>("business_unit_ts_provisioncategory", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_ProvisionCategory>("business_unit_ts_provisioncategory", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_ProvisionCategory>("business_unit_ts_provisioncategory", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_ProvisionCategory>("business_unit_ts_provisioncategory", null, value);
 			}
 		}
 		#endregion
@@ -4003,11 +4003,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_RiskCategory>("business_unit_ts_riskcategory", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_RiskCategory>("business_unit_ts_riskcategory", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_RiskCategory>("business_unit_ts_riskcategory", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_RiskCategory>("business_unit_ts_riskcategory", null, value);
 			}
 		}
 		#endregion
@@ -4060,11 +4060,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_riskcriteriaresponse>("business_unit_ts_riskcriteriaresponse", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse>("business_unit_ts_riskcriteriaresponse", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_riskcriteriaresponse>("business_unit_ts_riskcriteriaresponse", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse>("business_unit_ts_riskcriteriaresponse", null, value);
 			}
 		}
 		#endregion
@@ -4098,11 +4098,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_securityincident>("business_unit_ts_securityincident", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("business_unit_ts_securityincident", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_securityincident>("business_unit_ts_securityincident", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("business_unit_ts_securityincident", null, value);
 			}
 		}
 		#endregion
@@ -4117,11 +4117,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_securityincidenttype>("business_unit_ts_securityincidenttype", null);
+				return this.GetRelatedEntities<global::ts_securityincidenttype>("business_unit_ts_securityincidenttype", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_securityincidenttype>("business_unit_ts_securityincidenttype", null, value);
+				this.SetRelatedEntities<global::ts_securityincidenttype>("business_unit_ts_securityincidenttype", null, value);
 			}
 		}
 		#endregion
@@ -4155,11 +4155,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_SharePointEmailFileUpload>("business_unit_ts_sharepointemailfileupload", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_SharePointEmailFileUpload>("business_unit_ts_sharepointemailfileupload", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_SharePointEmailFileUpload>("business_unit_ts_sharepointemailfileupload", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_SharePointEmailFileUpload>("business_unit_ts_sharepointemailfileupload", null, value);
 			}
 		}
 		#endregion
@@ -4174,11 +4174,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_SharePointFile>("business_unit_ts_sharepointfile", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_SharePointFile>("business_unit_ts_sharepointfile", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_SharePointFile>("business_unit_ts_sharepointfile", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_SharePointFile>("business_unit_ts_sharepointfile", null, value);
 			}
 		}
 		#endregion
@@ -4193,11 +4193,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_sharepointfilegroup>("business_unit_ts_sharepointfilegroup", null);
+				return this.GetRelatedEntities<global::ts_sharepointfilegroup>("business_unit_ts_sharepointfilegroup", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_sharepointfilegroup>("business_unit_ts_sharepointfilegroup", null, value);
+				this.SetRelatedEntities<global::ts_sharepointfilegroup>("business_unit_ts_sharepointfilegroup", null, value);
 			}
 		}
 		#endregion
@@ -4231,11 +4231,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_sitevisit>("business_unit_ts_sitevisit", null);
+				return this.GetRelatedEntities<DG.CrmSchema.ts_sitevisit>("business_unit_ts_sitevisit", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_sitevisit>("business_unit_ts_sitevisit", null, value);
+				this.SetRelatedEntities<DG.CrmSchema.ts_sitevisit>("business_unit_ts_sitevisit", null, value);
 			}
 		}
 		#endregion
@@ -4250,11 +4250,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_SuggestedInspection>("business_unit_ts_suggestedinspection", null);
+				return this.GetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("business_unit_ts_suggestedinspection", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_SuggestedInspection>("business_unit_ts_suggestedinspection", null, value);
+				this.SetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("business_unit_ts_suggestedinspection", null, value);
 			}
 		}
 		#endregion
@@ -4345,11 +4345,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_TeamPlanningInspectorHours>("business_unit_ts_teamplanninginspectorhours", null);
+				return this.GetRelatedEntities<DataverseEntities.GeneratedTypes.ts_TeamPlanningInspectorHours>("business_unit_ts_teamplanninginspectorhours", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_TeamPlanningInspectorHours>("business_unit_ts_teamplanninginspectorhours", null, value);
+				this.SetRelatedEntities<DataverseEntities.GeneratedTypes.ts_TeamPlanningInspectorHours>("business_unit_ts_teamplanninginspectorhours", null, value);
 			}
 		}
 		#endregion
@@ -4383,11 +4383,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_timetrackingcategory>("business_unit_ts_timetrackingcategory", null);
+				return this.GetRelatedEntities<DG.Tools.XrmObjectModel.ts_timetrackingcategory>("business_unit_ts_timetrackingcategory", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_timetrackingcategory>("business_unit_ts_timetrackingcategory", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmObjectModel.ts_timetrackingcategory>("business_unit_ts_timetrackingcategory", null, value);
 			}
 		}
 		#endregion
@@ -4421,11 +4421,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_trip>("business_unit_ts_trip", null);
+				return this.GetRelatedEntities<global::ts_trip>("business_unit_ts_trip", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_trip>("business_unit_ts_trip", null, value);
+				this.SetRelatedEntities<global::ts_trip>("business_unit_ts_trip", null, value);
 			}
 		}
 		#endregion
@@ -4440,11 +4440,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_tripinspection>("business_unit_ts_tripinspection", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_tripinspection>("business_unit_ts_tripinspection", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_tripinspection>("business_unit_ts_tripinspection", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_tripinspection>("business_unit_ts_tripinspection", null, value);
 			}
 		}
 		#endregion
@@ -4478,11 +4478,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_tripinspector>("business_unit_ts_tripinspector", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_tripinspector>("business_unit_ts_tripinspector", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_tripinspector>("business_unit_ts_tripinspector", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_tripinspector>("business_unit_ts_tripinspector", null, value);
 			}
 		}
 		#endregion
@@ -4518,11 +4518,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_workorderactivitytype>("business_unit_ts_workorderactivitytype", null);
+				return this.GetRelatedEntities<global::ts_workorderactivitytype>("business_unit_ts_workorderactivitytype", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_workorderactivitytype>("business_unit_ts_workorderactivitytype", null, value);
+				this.SetRelatedEntities<global::ts_workorderactivitytype>("business_unit_ts_workorderactivitytype", null, value);
 			}
 		}
 		#endregion
@@ -4674,11 +4674,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_bookingalert_businessunit_owningbusinessunit", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_bookingalert_businessunit_owningbusinessunit", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_bookingalert_businessunit_owningbusinessunit", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_bookingalert_businessunit_owningbusinessunit", null, value);
 			}
 		}
 		#endregion
@@ -4695,11 +4695,11 @@ namespace DG.XrmContext
 			// property.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_msdyn_warehouse_businessunit_Warehouse", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_msdyn_warehouse_businessunit_Warehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_msdyn_warehouse_businessunit_Warehouse", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_msdyn_warehouse_businessunit_Warehouse", null, value);
 			}
 		}
 		#endregion
@@ -4754,11 +4754,11 @@ namespace DG.XrmContext
 			// business_unit_ts_nonoversightactivity, with its own schema name.
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_nonoversightactivity>("ts_businessunit_ts_nonoversightactivity_Program", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity>("ts_businessunit_ts_nonoversightactivity_Program", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_nonoversightactivity>("ts_businessunit_ts_nonoversightactivity_Program", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity>("ts_businessunit_ts_nonoversightactivity_Program", null, value);
 			}
 		}
 		#endregion
@@ -4794,11 +4794,11 @@ namespace DG.XrmContext
 			// business_unit_ts_filesubcategory.
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_filesubcategory>("ts_filesubcategory_ownerprogram_BusinessU", null);
+				return this.GetRelatedEntities<global::ts_filesubcategory>("ts_filesubcategory_ownerprogram_BusinessU", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_filesubcategory>("ts_filesubcategory_ownerprogram_BusinessU", null, value);
+				this.SetRelatedEntities<global::ts_filesubcategory>("ts_filesubcategory_ownerprogram_BusinessU", null, value);
 			}
 		}
 		#endregion
@@ -4813,11 +4813,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("ts_incidentnotification_businessunit_owningbusinessunit", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ts_incidentnotification_businessunit_owningbusinessunit", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("ts_incidentnotification_businessunit_owningbusinessunit", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ts_incidentnotification_businessunit_owningbusinessunit", null, value);
 			}
 		}
 		#endregion
@@ -4851,11 +4851,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_interview>("ts_interview_businessunit_owningbusinessunit", null);
+				return this.GetRelatedEntities<global::ts_interview>("ts_interview_businessunit_owningbusinessunit", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_interview>("ts_interview_businessunit_owningbusinessunit", null, value);
+				this.SetRelatedEntities<global::ts_interview>("ts_interview_businessunit_owningbusinessunit", null, value);
 			}
 		}
 		#endregion

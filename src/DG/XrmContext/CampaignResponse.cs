@@ -204,7 +204,7 @@ namespace DG.XrmContext
                 // Stored as an OptionSetValue. It returns null when the column is absent, and
                 // otherwise the numeric option value cast to the enum, which may not be a defined
                 // member.
-                return this.GetOptionSetValue<DG.XrmContext.CampaignResponse_ChannelTypeCode>("channeltypecode");
+                return this.GetOptionSetValue<DG.XrmPluginCore.References.CampaignResponse.CampaignResponse_ChannelTypeCode>("channeltypecode");
             }
             set
             {
@@ -224,7 +224,7 @@ namespace DG.XrmContext
             {
                 // This uses the shared socialprofile_community enum, so its values must match that
                 // option set rather than one that belongs only to this table.
-                return this.GetOptionSetValue<DG.XrmContext.socialprofile_community>("community");
+                return this.GetOptionSetValue<DRASALOR.Plugins.socialprofile_community>("community");
             }
             set
             {
@@ -519,7 +519,7 @@ namespace DG.XrmContext
             get
             {
                 // Read-only. The type of recurring instance can be read here but not set.
-                return this.GetOptionSetValue<DG.XrmContext.CampaignResponse_InstanceTypeCode>("instancetypecode");
+                return this.GetOptionSetValue<DG.XrmPluginCore.References.CampaignResponse.CampaignResponse_InstanceTypeCode>("instancetypecode");
             }
         }
         
@@ -882,7 +882,7 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetOptionSetValue<DG.XrmContext.CampaignResponse_PriorityCode>("prioritycode");
+                return this.GetOptionSetValue<DG.XrmPluginCore.References.CampaignResponse.CampaignResponse_PriorityCode>("prioritycode");
             }
             set
             {
@@ -1005,7 +1005,7 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetOptionSetValue<DG.XrmContext.CampaignResponse_ResponseCode>("responsecode");
+                return this.GetOptionSetValue<DG.XrmPluginCore.References.CampaignResponse.CampaignResponse_ResponseCode>("responsecode");
             }
             set
             {
@@ -1192,7 +1192,7 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetOptionSetValue<DG.XrmContext.CampaignResponseState>("statecode");
+                return this.GetOptionSetValue<DG.XrmPluginCore.References.CampaignResponse.CampaignResponseState>("statecode");
             }
             set
             {
@@ -1211,7 +1211,7 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetOptionSetValue<DG.XrmContext.CampaignResponse_StatusCode>("statuscode");
+                return this.GetOptionSetValue<DG.XrmPluginCore.References.CampaignResponse.CampaignResponse_StatusCode>("statuscode");
             }
             set
             {
@@ -1437,7 +1437,7 @@ namespace DG.XrmContext
             get
             {
                 // Read-only. There is no setter for msft_DataState.
-                return this.GetOptionSetValue<DG.XrmContext.msft_datastate>("msft_datastate");
+                return this.GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
             }
         }
         #endregion
@@ -1492,12 +1492,12 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntities<DG.XrmContext.Lead>("CampaignResponse_Lead", null);
+                return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("CampaignResponse_Lead", null);
             }
             set
             {
                 // Replaces the set of related leads held on this instance.
-                this.SetRelatedEntities<DG.XrmContext.Lead>("CampaignResponse_Lead", null, value);
+                this.SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("CampaignResponse_Lead", null, value);
             }
         }
         
@@ -1543,11 +1543,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.msdyn_bookingalert>("CampaignResponse_msdyn_bookingalerts", null);
+                return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_bookingalert>("CampaignResponse_msdyn_bookingalerts", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.msdyn_bookingalert>("CampaignResponse_msdyn_bookingalerts", null, value);
+                this.SetRelatedEntity<DRASALOR.Plugins.msdyn_bookingalert>("CampaignResponse_msdyn_bookingalerts", null, value);
             }
         }
         
@@ -1594,11 +1594,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.ts_incidentnotification>("CampaignResponse_ts_incidentnotifications", null);
+                return this.GetRelatedEntity<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("CampaignResponse_ts_incidentnotifications", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.ts_incidentnotification>("CampaignResponse_ts_incidentnotifications", null, value);
+                this.SetRelatedEntity<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("CampaignResponse_ts_incidentnotifications", null, value);
             }
         }
         
@@ -1628,11 +1628,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.ts_interview>("CampaignResponse_ts_interviews", null);
+                return this.GetRelatedEntity<global::ts_interview>("CampaignResponse_ts_interviews", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.ts_interview>("CampaignResponse_ts_interviews", null, value);
+                this.SetRelatedEntity<global::ts_interview>("CampaignResponse_ts_interviews", null, value);
             }
         }
         
@@ -1645,11 +1645,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.Campaign>("Campaign_CampaignResponses", null);
+                return this.GetRelatedEntity<DG.Campaign>("Campaign_CampaignResponses", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.Campaign>("Campaign_CampaignResponses", null, value);
+                this.SetRelatedEntity<DG.Campaign>("Campaign_CampaignResponses", null, value);
             }
         }
         
@@ -1662,11 +1662,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_CampaignResponse", null);
+                return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_CampaignResponse", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_CampaignResponse", null, value);
+                this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_CampaignResponse", null, value);
             }
         }
         
@@ -1679,11 +1679,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.Account>("account_CampaignResponses", null);
+                return this.GetRelatedEntity<DRASALOR.Plugins.Account>("account_CampaignResponses", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.Account>("account_CampaignResponses", null, value);
+                this.SetRelatedEntity<DRASALOR.Plugins.Account>("account_CampaignResponses", null, value);
             }
         }
         
@@ -1785,11 +1785,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_CampaignResponses", null);
+                return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_CampaignResponses", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_CampaignResponses", null, value);
+                this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_CampaignResponses", null, value);
             }
         }
         
@@ -1820,11 +1820,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.Contact>("contact_CampaignResponses", null);
+                return this.GetRelatedEntity<Generated.Contact>("contact_CampaignResponses", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.Contact>("contact_CampaignResponses", null, value);
+                this.SetRelatedEntity<Generated.Contact>("contact_CampaignResponses", null, value);
             }
         }
         
@@ -1837,11 +1837,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.Email>("email_campaignresponse", null);
+                return this.GetRelatedEntity<DRASALOR.Plugins.Email>("email_campaignresponse", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.Email>("email_campaignresponse", null, value);
+                this.SetRelatedEntity<DRASALOR.Plugins.Email>("email_campaignresponse", null, value);
             }
         }
         
@@ -1854,11 +1854,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.KnowledgeArticle>("knowledgearticle_CampaignResponses", null);
+                return this.GetRelatedEntity<global::Xrm.KnowledgeArticle>("knowledgearticle_CampaignResponses", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.KnowledgeArticle>("knowledgearticle_CampaignResponses", null, value);
+                this.SetRelatedEntity<global::Xrm.KnowledgeArticle>("knowledgearticle_CampaignResponses", null, value);
             }
         }
         
@@ -1871,11 +1871,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.Lead>("lead_CampaignResponses", null);
+                return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("lead_CampaignResponses", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.Lead>("lead_CampaignResponses", null, value);
+                this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("lead_CampaignResponses", null, value);
             }
         }
         
@@ -1990,11 +1990,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.Team>("team_campaignresponse", null);
+                return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_campaignresponse", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.Team>("team_campaignresponse", null, value);
+                this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_campaignresponse", null, value);
             }
         }
         

@@ -444,11 +444,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_ts_riskcriteria", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_riskcriteria", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_ts_riskcriteria", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_riskcriteria", null, value);
 			}
 		}
 
@@ -527,11 +527,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_riskcriteriaresponse>("ts_riskcriteriaresponse_riskcriteria", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse>("ts_riskcriteriaresponse_riskcriteria", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_riskcriteriaresponse>("ts_riskcriteriaresponse_riskcriteria", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse>("ts_riskcriteriaresponse_riskcriteria", null, value);
 			}
 		}
 

@@ -461,11 +461,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_assetcategorytemplateassociation>("msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty", null);
+				return GetRelatedEntities<Org.Xrmfme.msdyn_assetcategorytemplateassociation>("msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_assetcategorytemplateassociation>("msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty", null, value);
+				SetRelatedEntities<Org.Xrmfme.msdyn_assetcategorytemplateassociation>("msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty", null, value);
 			}
 		}
 		
@@ -474,11 +474,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory", null, value);
 			}
 		}
 		
@@ -490,11 +490,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_workorder>("ovs_msdyn_workorder_AssetCategory_msdyn_custo", null);
+				return GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_AssetCategory_msdyn_custo", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_workorder>("ovs_msdyn_workorder_AssetCategory_msdyn_custo", null, value);
+				SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_AssetCategory_msdyn_custo", null, value);
 			}
 		}
 		
@@ -507,11 +507,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_customerassetcategory", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_customerassetcategory", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_customerassetcategory", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_customerassetcategory", null, value);
 			}
 		}
 		

@@ -667,8 +667,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_ts_exemption")]
 		public DG.Tsis.XrmContext.Team team_ts_exemption
 		{
-			get { return GetRelatedEntity<DG.XrmContext.Team>("team_ts_exemption", null); }
-			set { SetRelatedEntity<DG.XrmContext.Team>("team_ts_exemption", null, value); }
+			get { return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_exemption", null); }
+			set { SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_exemption", null, value); }
 		}
 
 		#endregion
@@ -682,8 +682,8 @@ namespace DG.XrmContext
 			// N:N link to accounts through the ts_exemption_account intersect table. Links are
 			// made and removed with the platform's associate and disassociate operations, not by
 			// editing intersect rows.
-			get { return GetRelatedEntities<DG.XrmContext.Account>("ts_exemption_Account", null); }
-			set { SetRelatedEntities<DG.XrmContext.Account>("ts_exemption_Account", null, value); }
+			get { return GetRelatedEntities<DRASALOR.Plugins.Account>("ts_exemption_Account", null); }
+			set { SetRelatedEntities<DRASALOR.Plugins.Account>("ts_exemption_Account", null, value); }
 		}
 
 		#endregion
@@ -706,8 +706,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ts_exemption_Territory")]
 		public IEnumerable<DG.Xrm.Territory> ts_exemption_Territory
 		{
-			get { return GetRelatedEntities<DG.XrmContext.Territory>("ts_exemption_Territory", null); }
-			set { SetRelatedEntities<DG.XrmContext.Territory>("ts_exemption_Territory", null, value); }
+			get { return GetRelatedEntities<DG.Xrm.Territory>("ts_exemption_Territory", null); }
+			set { SetRelatedEntities<DG.Xrm.Territory>("ts_exemption_Territory", null, value); }
 		}
 
 		#endregion
@@ -721,8 +721,8 @@ namespace DG.XrmContext
 			// connections1 and connections2 are the two sides of a connection. A connection can
 			// reference this exemption on either side, so both lists are needed to see all of
 			// them.
-			get { return GetRelatedEntities<DG.XrmContext.Connection>("ts_exemption_connections1", null); }
-			set { SetRelatedEntities<DG.XrmContext.Connection>("ts_exemption_connections1", null, value); }
+			get { return GetRelatedEntities<Plugins.Connection>("ts_exemption_connections1", null); }
+			set { SetRelatedEntities<Plugins.Connection>("ts_exemption_connections1", null, value); }
 		}
 
 		#endregion
@@ -733,8 +733,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ts_exemption_connections2")]
 		public IEnumerable<Plugins.Connection> ts_exemption_connections2
 		{
-			get { return GetRelatedEntities<DG.XrmContext.Connection>("ts_exemption_connections2", null); }
-			set { SetRelatedEntities<DG.XrmContext.Connection>("ts_exemption_connections2", null, value); }
+			get { return GetRelatedEntities<Plugins.Connection>("ts_exemption_connections2", null); }
+			set { SetRelatedEntities<Plugins.Connection>("ts_exemption_connections2", null, value); }
 		}
 
 		#endregion
@@ -745,8 +745,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ts_exemption_msdyn_FunctionalLocation")]
 		public IEnumerable<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation> ts_exemption_msdyn_FunctionalLocation
 		{
-			get { return GetRelatedEntities<DG.XrmContext.msdyn_FunctionalLocation>("ts_exemption_msdyn_FunctionalLocation", null); }
-			set { SetRelatedEntities<DG.XrmContext.msdyn_FunctionalLocation>("ts_exemption_msdyn_FunctionalLocation", null, value); }
+			get { return GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_exemption_msdyn_FunctionalLocation", null); }
+			set { SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_exemption_msdyn_FunctionalLocation", null, value); }
 		}
 
 		#endregion
@@ -757,8 +757,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ts_exemption_ovs_operation")]
 		public IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_exemption_ovs_operation
 		{
-			get { return GetRelatedEntities<DG.XrmContext.ovs_operation>("ts_exemption_ovs_operation", null); }
-			set { SetRelatedEntities<DG.XrmContext.ovs_operation>("ts_exemption_ovs_operation", null, value); }
+			get { return GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_exemption_ovs_operation", null); }
+			set { SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_exemption_ovs_operation", null, value); }
 		}
 
 		#endregion
@@ -781,8 +781,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ts_exemption_qm_rclegislation")]
 		public IEnumerable<DG.Normetia.Class.Plugins.qm_rclegislation> ts_exemption_qm_rclegislation
 		{
-			get { return GetRelatedEntities<DG.XrmContext.qm_rclegislation>("ts_exemption_qm_rclegislation", null); }
-			set { SetRelatedEntities<DG.XrmContext.qm_rclegislation>("ts_exemption_qm_rclegislation", null, value); }
+			get { return GetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("ts_exemption_qm_rclegislation", null); }
+			set { SetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("ts_exemption_qm_rclegislation", null, value); }
 		}
 
 		#endregion
@@ -809,8 +809,8 @@ namespace DG.XrmContext
 		{
 			// Navigation over the ts_region lookup. It refers to the same record as the ts_Region
 			// reference.
-			get { return GetRelatedEntity<DG.XrmContext.Territory>("ts_ts_exemption_Region_territory", null); }
-			set { SetRelatedEntity<DG.XrmContext.Territory>("ts_ts_exemption_Region_territory", null, value); }
+			get { return GetRelatedEntity<DG.Xrm.Territory>("ts_ts_exemption_Region_territory", null); }
+			set { SetRelatedEntity<DG.Xrm.Territory>("ts_ts_exemption_Region_territory", null, value); }
 		}
 
 		#endregion
@@ -821,8 +821,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ts_ts_exemption_ts_exemptionfilter_Exemption")]
 		public IEnumerable<DRASALOR.ts_exemptionfilter> ts_ts_exemption_ts_exemptionfilter_Exemption
 		{
-			get { return GetRelatedEntities<DG.XrmContext.ts_exemptionfilter>("ts_ts_exemption_ts_exemptionfilter_Exemption", null); }
-			set { SetRelatedEntities<DG.XrmContext.ts_exemptionfilter>("ts_ts_exemption_ts_exemptionfilter_Exemption", null, value); }
+			get { return GetRelatedEntities<DRASALOR.ts_exemptionfilter>("ts_ts_exemption_ts_exemptionfilter_Exemption", null); }
+			set { SetRelatedEntities<DRASALOR.ts_exemptionfilter>("ts_ts_exemption_ts_exemptionfilter_Exemption", null, value); }
 		}
 
 		#endregion
@@ -833,8 +833,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ts_ts_file_Exemption_ts_exemption")]
 		public IEnumerable<global::XrmContext.XrmEntities.ts_File> ts_ts_file_Exemption_ts_exemption
 		{
-			get { return GetRelatedEntities<DG.XrmContext.ts_File>("ts_ts_file_Exemption_ts_exemption", null); }
-			set { SetRelatedEntities<DG.XrmContext.ts_File>("ts_ts_file_Exemption_ts_exemption", null, value); }
+			get { return GetRelatedEntities<global::XrmContext.XrmEntities.ts_File>("ts_ts_file_Exemption_ts_exemption", null); }
+			set { SetRelatedEntities<global::XrmContext.XrmEntities.ts_File>("ts_ts_file_Exemption_ts_exemption", null, value); }
 		}
 
 		#endregion

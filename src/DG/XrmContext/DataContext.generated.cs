@@ -1172,7 +1172,7 @@ namespace DG.XrmContext
 			// Nothing here keeps the pair consistent.
 			get
 			{
-				return this.GetOptionSetValue<DG.XrmContext.msdyn_workorderproductState>("statecode");
+				return this.GetOptionSetValue<global::msdyn_workorderproductState>("statecode");
 			}
 			set
 			{
@@ -1189,7 +1189,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetOptionSetValue<DG.XrmContext.msdyn_workorderproduct_statuscode>("statuscode");
+				return this.GetOptionSetValue<global::msdyn_workorderproduct_statuscode>("statuscode");
 			}
 			set
 			{
@@ -1207,11 +1207,11 @@ namespace DG.XrmContext
 			{
 				// Each N:1 navigation passes a null role and shares its lookup column with the
 				// matching EntityReference property. Both views describe the same link.
-				return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_workorderproduct", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_workorderproduct", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_workorderproduct", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_workorderproduct", null, value);
 			}
 		}
 		
@@ -1319,11 +1319,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Entitlement>("msdyn_entitlement_msdyn_workorderproduct_Entitlement", null);
+				return this.GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("msdyn_entitlement_msdyn_workorderproduct_Entitlement", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Entitlement>("msdyn_entitlement_msdyn_workorderproduct_Entitlement", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("msdyn_entitlement_msdyn_workorderproduct_Entitlement", null, value);
 			}
 		}
 		
@@ -1351,11 +1351,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset", null, value);
 			}
 		}
 		
@@ -1367,11 +1367,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse", null, value);
 			}
 		}
 		
@@ -1383,11 +1383,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_workorderproduct_WorkOrder", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_workorderproduct_WorkOrder", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_workorderproduct_WorkOrder", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_workorderproduct_WorkOrder", null, value);
 			}
 		}
 		
@@ -1417,11 +1417,11 @@ namespace DG.XrmContext
 			{
 				// The 1:N collections also pass a null role. Setting one replaces the related set
 				// held on this entity object.
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct", null, value);
 			}
 		}
 		
@@ -1465,11 +1465,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_workorderproduct_Unit", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_workorderproduct_Unit", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_workorderproduct_Unit", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_workorderproduct_Unit", null, value);
 			}
 		}
 		
@@ -1529,11 +1529,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Email>("msdyn_workorderproduct_Emails", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_workorderproduct_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Email>("msdyn_workorderproduct_Emails", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_workorderproduct_Emails", null, value);
 			}
 		}
 		
@@ -1609,11 +1609,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Task>("msdyn_workorderproduct_Tasks", null);
+				return this.GetRelatedEntities<Plugins.Generated.Task>("msdyn_workorderproduct_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Task>("msdyn_workorderproduct_Tasks", null, value);
+				this.SetRelatedEntities<Plugins.Generated.Task>("msdyn_workorderproduct_Tasks", null, value);
 			}
 		}
 		
@@ -1627,11 +1627,11 @@ namespace DG.XrmContext
 			{
 				// connections1 and connections2 are two separate relationships to Connection; one
 				// does not mirror the other.
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_workorderproduct_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_workorderproduct_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_workorderproduct_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_workorderproduct_connections1", null, value);
 			}
 		}
 		
@@ -1643,11 +1643,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_workorderproduct_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_workorderproduct_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_workorderproduct_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_workorderproduct_connections2", null, value);
 			}
 		}
 		
@@ -1659,11 +1659,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_workorderproduct_msdyn_bookingalerts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_workorderproduct_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_workorderproduct_msdyn_bookingalerts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_workorderproduct_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -1707,11 +1707,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_workorderproduct_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_workorderproduct_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_workorderproduct_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_workorderproduct_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -1739,11 +1739,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_workorderproduct_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("msdyn_workorderproduct_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_workorderproduct_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("msdyn_workorderproduct_ts_interviews", null, value);
 			}
 		}
 		
@@ -1757,11 +1757,11 @@ namespace DG.XrmContext
 			// OwningUser lookups are read-only.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_workorderproduct", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_workorderproduct", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_workorderproduct", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_workorderproduct", null, value);
 			}
 		}
 		

@@ -61,6 +61,11 @@ namespace DG.XrmContext
 			SetAttributeValue(attributeName, value == null ? null : new OptionSetValue(Convert.ToInt32(value)));
 		}
 
+		protected void SetOptionSetValue<T>(string attributeName, T? value) where T : struct
+		{
+			SetAttributeValue(attributeName, value.HasValue ? new OptionSetValue(Convert.ToInt32(value.Value)) : null);
+		}
+
 		protected IEnumerable<T> GetOptionSetCollectionValue<T>(string attributeName) where T : struct
 		{
 			var collection = GetAttributeValue<OptionSetValueCollection>(attributeName);
@@ -95,10 +100,19 @@ namespace DG.XrmContext
 			SetAttributeValue(attributeName, entities == null ? null : new EntityCollection(entities.Cast<Entity>().ToList()));
 		}
 
-		protected string GetDebuggerDisplay(string primaryNameAttribute = null)
+		protected string GetDebuggerDisplay(string attributeLogicalName = null)
 		{
-			var name = primaryNameAttribute == null ? null : GetAttributeValue<object>(primaryNameAttribute);
-			return name == null ? $"{LogicalName} {Id}" : $"{LogicalName} {Id} '{name}'";
+			return GetDebuggerDisplay(attributeLogicalName == null ? new string[0] : new[] { attributeLogicalName });
+		}
+
+		/// <summary>
+		/// The record shown by the values of one attribute or of several (a string or a string array).
+		/// </summary>
+		protected string GetDebuggerDisplay(object attributeName)
+		{
+			var names = attributeName as string[] ?? new[] { (string)attributeName };
+			var values = names.Select(n => GetAttributeValue<object>(n)).Where(v => v != null);
+			return $"{LogicalName} {Id} '{string.Join(" ", values)}'";
 		}
 
 		/// <summary>

@@ -1,6 +1,7 @@
 using DG.Some.Namespace;
 using DG.XrmFramework.BusinessDomain.ServiceContext;
 using DRASALOR.Plugins;
+using Ovs;
 #pragma warning disable CS1591
 
 namespace DG.XrmContext
@@ -1473,11 +1474,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Email>("Incident_Emails", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Email>("Incident_Emails", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Email>("Incident_Emails", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Email>("Incident_Emails", null, value);
 			}
 		}
 		
@@ -1551,11 +1552,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Task>("Incident_Tasks", null);
+				return GetRelatedEntities<Plugins.Generated.Task>("Incident_Tasks", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Task>("Incident_Tasks", null, value);
+				SetRelatedEntities<Plugins.Generated.Task>("Incident_Tasks", null, value);
 			}
 		}
 		
@@ -1564,11 +1565,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Lead>("OriginatingCase_Lead", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("OriginatingCase_Lead", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Lead>("OriginatingCase_Lead", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("OriginatingCase_Lead", null, value);
 			}
 		}
 		
@@ -1688,11 +1689,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_Incident", null);
+				return GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_Incident", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_Incident", null, value);
+				SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_Incident", null, value);
 			}
 		}
 		
@@ -1716,11 +1717,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Contact>("contact_as_primary_contact", null);
+				return GetRelatedEntity<Generated.Contact>("contact_as_primary_contact", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Contact>("contact_as_primary_contact", null, value);
+				SetRelatedEntity<Generated.Contact>("contact_as_primary_contact", null, value);
 			}
 		}
 		
@@ -1730,11 +1731,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Contact>("contact_as_responsible_contact", null);
+				return GetRelatedEntity<Generated.Contact>("contact_as_responsible_contact", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Contact>("contact_as_responsible_contact", null, value);
+				SetRelatedEntity<Generated.Contact>("contact_as_responsible_contact", null, value);
 			}
 		}
 		
@@ -1772,11 +1773,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_cases", null);
+				return GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_cases", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_cases", null, value);
+				SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_cases", null, value);
 			}
 		}
 		
@@ -1798,11 +1799,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Connection>("incident_connections1", null);
+				return GetRelatedEntities<Plugins.Connection>("incident_connections1", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Connection>("incident_connections1", null, value);
+				SetRelatedEntities<Plugins.Connection>("incident_connections1", null, value);
 			}
 		}
 		
@@ -1811,11 +1812,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Connection>("incident_connections2", null);
+				return GetRelatedEntities<Plugins.Connection>("incident_connections2", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Connection>("incident_connections2", null, value);
+				SetRelatedEntities<Plugins.Connection>("incident_connections2", null, value);
 			}
 		}
 		
@@ -1829,11 +1830,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Account>("incident_customer_accounts", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Account>("incident_customer_accounts", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Account>("incident_customer_accounts", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Account>("incident_customer_accounts", null, value);
 			}
 		}
 		
@@ -1847,11 +1848,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Contact>("incident_customer_contacts", null);
+				return GetRelatedEntity<Generated.Contact>("incident_customer_contacts", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Contact>("incident_customer_contacts", null, value);
+				SetRelatedEntity<Generated.Contact>("incident_customer_contacts", null, value);
 			}
 		}
 		
@@ -1860,11 +1861,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("incident_msdyn_bookingalerts", null);
+				return GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("incident_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("incident_msdyn_bookingalerts", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("incident_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -1899,11 +1900,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("incident_ts_incidentnotifications", null);
+				return GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("incident_ts_incidentnotifications", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("incident_ts_incidentnotifications", null, value);
+				SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("incident_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -1925,11 +1926,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_interview>("incident_ts_interviews", null);
+				return GetRelatedEntities<global::ts_interview>("incident_ts_interviews", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_interview>("incident_ts_interviews", null, value);
+				SetRelatedEntities<global::ts_interview>("incident_ts_interviews", null, value);
 			}
 		}
 		
@@ -2008,11 +2009,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_customerasset>("msdyn_incident_msdyn_customerasset", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_incident_msdyn_customerasset", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_customerasset>("msdyn_incident_msdyn_customerasset", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_incident_msdyn_customerasset", null, value);
 			}
 		}
 		
@@ -2021,11 +2022,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_iotalert>("msdyn_incident_msdyn_iotalert_Case", null);
+				return GetRelatedEntities<DRASALOR.Plugins.msdyn_iotalert>("msdyn_incident_msdyn_iotalert_Case", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_iotalert>("msdyn_incident_msdyn_iotalert_Case", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.msdyn_iotalert>("msdyn_incident_msdyn_iotalert_Case", null, value);
 			}
 		}
 		
@@ -2034,11 +2035,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_workorder>("msdyn_incident_msdyn_workorder_ServiceRequest", null);
+				return GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_incident_msdyn_workorder_ServiceRequest", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_workorder>("msdyn_incident_msdyn_workorder_ServiceRequest", null, value);
+				SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_incident_msdyn_workorder_ServiceRequest", null, value);
 			}
 		}
 		
@@ -2048,11 +2049,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_incident_FunctionalLocation", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_incident_FunctionalLocation", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_incident_FunctionalLocation", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_incident_FunctionalLocation", null, value);
 			}
 		}
 		
@@ -2062,11 +2063,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_incidenttype>("msdyn_msdyn_incidenttype_incident_IncidentType", null);
+				return GetRelatedEntity<global::msdyn_incidenttype>("msdyn_msdyn_incidenttype_incident_IncidentType", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_incidenttype>("msdyn_msdyn_incidenttype_incident_IncidentType", null, value);
+				SetRelatedEntity<global::msdyn_incidenttype>("msdyn_msdyn_incidenttype_incident_IncidentType", null, value);
 			}
 		}
 		
@@ -2076,11 +2077,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_iotalert>("msdyn_msdyn_iotalert_incident_IoTAlert", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_iotalert>("msdyn_msdyn_iotalert_incident_IoTAlert", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_iotalert>("msdyn_msdyn_iotalert_incident_IoTAlert", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_iotalert>("msdyn_msdyn_iotalert_incident_IoTAlert", null, value);
 			}
 		}
 		
@@ -2090,11 +2091,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Territory>("ovs_Incident_Region_Territory", null);
+				return GetRelatedEntity<DG.Xrm.Territory>("ovs_Incident_Region_Territory", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Territory>("ovs_Incident_Region_Territory", null, value);
+				SetRelatedEntity<DG.Xrm.Territory>("ovs_Incident_Region_Territory", null, value);
 			}
 		}
 		
@@ -2103,11 +2104,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("ovs_incident_msdyn_workorderservicetask", null);
+				return GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ovs_incident_msdyn_workorderservicetask", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("ovs_incident_msdyn_workorderservicetask", null, value);
+				SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ovs_incident_msdyn_workorderservicetask", null, value);
 			}
 		}
 		
@@ -2116,11 +2117,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ovs_Finding>("ovs_incident_ovs_finding", null);
+				return GetRelatedEntities<Ovs.ovs_Finding>("ovs_incident_ovs_finding", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ovs_Finding>("ovs_incident_ovs_finding", null, value);
+				SetRelatedEntities<Ovs.ovs_Finding>("ovs_incident_ovs_finding", null, value);
 			}
 		}
 		
@@ -2166,11 +2167,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_incidents", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_incidents", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_incidents", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_incidents", null, value);
 			}
 		}
 		
@@ -2183,11 +2184,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Contact>("ts_Contact_Incident_Incident", null);
+				return GetRelatedEntities<Generated.Contact>("ts_Contact_Incident_Incident", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Contact>("ts_Contact_Incident_Incident", null, value);
+				SetRelatedEntities<Generated.Contact>("ts_Contact_Incident_Incident", null, value);
 			}
 		}
 		
@@ -2200,11 +2201,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_File>("ts_File_Incident_Incident", null);
+				return GetRelatedEntities<global::XrmContext.XrmEntities.ts_File>("ts_File_Incident_Incident", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_File>("ts_File_Incident_Incident", null, value);
+				SetRelatedEntities<global::XrmContext.XrmEntities.ts_File>("ts_File_Incident_Incident", null, value);
 			}
 		}
 		
@@ -2217,11 +2218,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_File>("ts_Files_Incidents", null);
+				return GetRelatedEntities<global::XrmContext.XrmEntities.ts_File>("ts_Files_Incidents", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_File>("ts_Files_Incidents", null, value);
+				SetRelatedEntities<global::XrmContext.XrmEntities.ts_File>("ts_Files_Incidents", null, value);
 			}
 		}
 		
@@ -2230,11 +2231,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_FindingsReport>("ts_FindingsReport_Case_Incident", null);
+				return GetRelatedEntities<Services.ts_FindingsReport>("ts_FindingsReport_Case_Incident", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_FindingsReport>("ts_FindingsReport_Case_Incident", null, value);
+				SetRelatedEntities<Services.ts_FindingsReport>("ts_FindingsReport_Case_Incident", null, value);
 			}
 		}
 		
@@ -2244,11 +2245,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.tc_Country>("ts_Incident_Country_tc_Country", null);
+				return GetRelatedEntity<DRASALOR.Plugins.tc_Country>("ts_Incident_Country_tc_Country", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.tc_Country>("ts_Incident_Country_tc_Country", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.tc_Country>("ts_Incident_Country_tc_Country", null, value);
 			}
 		}
 		
@@ -2333,11 +2334,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_incidenttype>("ts_incident_InspectionType1_msdyn_incidentty", null);
+				return GetRelatedEntity<global::msdyn_incidenttype>("ts_incident_InspectionType1_msdyn_incidentty", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_incidenttype>("ts_incident_InspectionType1_msdyn_incidentty", null, value);
+				SetRelatedEntity<global::msdyn_incidenttype>("ts_incident_InspectionType1_msdyn_incidentty", null, value);
 			}
 		}
 		
@@ -2347,11 +2348,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_incidenttype>("ts_incident_InspectionType2_msdyn_incidentty", null);
+				return GetRelatedEntity<global::msdyn_incidenttype>("ts_incident_InspectionType2_msdyn_incidentty", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_incidenttype>("ts_incident_InspectionType2_msdyn_incidentty", null, value);
+				SetRelatedEntity<global::msdyn_incidenttype>("ts_incident_InspectionType2_msdyn_incidentty", null, value);
 			}
 		}
 		
@@ -2361,11 +2362,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_workorder>("ts_incident_WorkOrder1_msdyn_workorder", null);
+				return GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_incident_WorkOrder1_msdyn_workorder", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_workorder>("ts_incident_WorkOrder1_msdyn_workorder", null, value);
+				SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_incident_WorkOrder1_msdyn_workorder", null, value);
 			}
 		}
 		
@@ -2375,11 +2376,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_workorder>("ts_incident_WorkOrder2_msdyn_workorder", null);
+				return GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_incident_WorkOrder2_msdyn_workorder", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_workorder>("ts_incident_WorkOrder2_msdyn_workorder", null, value);
+				SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_incident_WorkOrder2_msdyn_workorder", null, value);
 			}
 		}
 		
@@ -2389,11 +2390,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("ts_incident_WorkOrderServiceTask1_msdyn_work", null);
+				return GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_incident_WorkOrderServiceTask1_msdyn_work", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("ts_incident_WorkOrderServiceTask1_msdyn_work", null, value);
+				SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_incident_WorkOrderServiceTask1_msdyn_work", null, value);
 			}
 		}
 		
@@ -2403,11 +2404,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("ts_incident_WorkOrderServiceTask2_msdyn_work", null);
+				return GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_incident_WorkOrderServiceTask2_msdyn_work", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("ts_incident_WorkOrderServiceTask2_msdyn_work", null, value);
+				SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_incident_WorkOrderServiceTask2_msdyn_work", null, value);
 			}
 		}
 		
@@ -2459,11 +2460,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_workorder>("ts_msdyn_workorder_CaseTimeTracking_incident", null);
+				return GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_CaseTimeTracking_incident", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_workorder>("ts_msdyn_workorder_CaseTimeTracking_incident", null, value);
+				SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_CaseTimeTracking_incident", null, value);
 			}
 		}
 		

@@ -464,11 +464,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_iotproviderinstance", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotproviderinstance", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_iotproviderinstance", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotproviderinstance", null, value);
 			}
 		}
 		

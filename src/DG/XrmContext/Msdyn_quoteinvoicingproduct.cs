@@ -484,11 +484,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmContext.msdyn_quoteinvoicingproductState?)(GetOptionSetValue<DG.XrmContext.msdyn_quoteinvoicingproductState>("statecode")));
+				return ((global::msdyn_quoteinvoicingproductState?)(GetOptionSetValue<global::msdyn_quoteinvoicingproductState>("statecode")));
 			}
 			set
 			{
-				this.SetOptionSetValue<DG.XrmContext.msdyn_quoteinvoicingproductState?>("statecode", value);
+				this.SetOptionSetValue<global::msdyn_quoteinvoicingproductState?>("statecode", value);
 			}
 		}
 		
@@ -498,11 +498,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmContext.msdyn_quoteinvoicingproduct_statuscode?)(GetOptionSetValue<DG.XrmContext.msdyn_quoteinvoicingproduct_statuscode>("statuscode")));
+				return ((global::msdyn_quoteinvoicingproduct_statuscode?)(GetOptionSetValue<global::msdyn_quoteinvoicingproduct_statuscode>("statuscode")));
 			}
 			set
 			{
-				this.SetOptionSetValue<DG.XrmContext.msdyn_quoteinvoicingproduct_statuscode?>("statuscode", value);
+				this.SetOptionSetValue<global::msdyn_quoteinvoicingproduct_statuscode?>("statuscode", value);
 			}
 		}
 		
@@ -515,11 +515,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_quoteinvoicingproduct", null);
+				return GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_quoteinvoicingproduct", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_quoteinvoicingproduct", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_quoteinvoicingproduct", null, value);
 			}
 		}
 		
@@ -643,11 +643,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_quoteinvoicingproduct_Unit", null);
+				return GetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_quoteinvoicingproduct_Unit", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_quoteinvoicingproduct_Unit", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_quoteinvoicingproduct_Unit", null, value);
 			}
 		}
 
@@ -659,11 +659,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_quoteinvoicingproduct", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_quoteinvoicingproduct", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_quoteinvoicingproduct", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_quoteinvoicingproduct", null, value);
 			}
 		}
 

@@ -452,7 +452,7 @@ namespace DG.XrmContext
             [AttributeLogicalName("need"), DisplayName("Need")]
             public DG.Some.Namespace.need? Need
             {
-                get { return this.GetOptionSetValue<DG.XrmContext.need>("need"); }
+                get { return this.GetOptionSetValue<DG.Some.Namespace.need>("need"); }
                 set { this.SetOptionSetValue("need", value); }
             }
 
@@ -578,7 +578,7 @@ namespace DG.XrmContext
             [AttributeLogicalName("pricingerrorcode"), DisplayName("Pricing Error ")]
             public DRASALOR.Plugins.qooi_pricingerrorcode? PricingErrorCode
             {
-                get { return this.GetOptionSetValue<DG.XrmContext.qooi_pricingerrorcode>("pricingerrorcode"); }
+                get { return this.GetOptionSetValue<DRASALOR.Plugins.qooi_pricingerrorcode>("pricingerrorcode"); }
                 set { this.SetOptionSetValue("pricingerrorcode", value); }
             }
 
@@ -609,14 +609,14 @@ namespace DG.XrmContext
             [AttributeLogicalName("purchaseprocess"), DisplayName("Purchase Process")]
             public DRASALOR.Plugins.purchaseprocess? PurchaseProcess
             {
-                get { return this.GetOptionSetValue<DG.XrmContext.purchaseprocess>("purchaseprocess"); }
+                get { return this.GetOptionSetValue<DRASALOR.Plugins.purchaseprocess>("purchaseprocess"); }
                 set { this.SetOptionSetValue("purchaseprocess", value); }
             }
 
             [AttributeLogicalName("purchasetimeframe"), DisplayName("Purchase Timeframe")]
             public DRASALOR.Plugins.purchasetimeframe? PurchaseTimeframe
             {
-                get { return this.GetOptionSetValue<DG.XrmContext.purchasetimeframe>("purchasetimeframe"); }
+                get { return this.GetOptionSetValue<DRASALOR.Plugins.purchasetimeframe>("purchasetimeframe"); }
                 set { this.SetOptionSetValue("purchasetimeframe", value); }
             }
 
@@ -664,7 +664,7 @@ namespace DG.XrmContext
             [AttributeLogicalName("salesstage"), DisplayName("Sales Stage")]
             public DG.Some.Namespace.opportunity_salesstage? SalesStage
             {
-                get { return this.GetOptionSetValue<DG.XrmContext.opportunity_salesstage>("salesstage"); }
+                get { return this.GetOptionSetValue<DG.Some.Namespace.opportunity_salesstage>("salesstage"); }
                 set { this.SetOptionSetValue("salesstage", value); }
             }
 
@@ -709,7 +709,7 @@ namespace DG.XrmContext
             [AttributeLogicalName("skippricecalculation"), DisplayName("Skip Price Calculation")]
             public DRASALOR.Plugins.qooi_skippricecalculation? SkipPriceCalculation
             {
-                get { return this.GetOptionSetValue<DG.XrmContext.qooi_skippricecalculation>("skippricecalculation"); }
+                get { return this.GetOptionSetValue<DRASALOR.Plugins.qooi_skippricecalculation>("skippricecalculation"); }
                 set { this.SetOptionSetValue("skippricecalculation", value); }
             }
 
@@ -1031,7 +1031,7 @@ namespace DG.XrmContext
             [AttributeLogicalName("msft_datastate"), DisplayName("msft_DataState")]
             public DG.Some.Namespace.msft_datastate? msft_DataState
             {
-                get { return this.GetOptionSetValue<DG.XrmContext.msft_datastate>("msft_datastate"); }
+                get { return this.GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate"); }
             }
 
             #endregion
@@ -1050,73 +1050,73 @@ namespace DG.XrmContext
             {
                 // A getter on a 1:N relationship returns the entities attached in memory, or null
                 // when none were attached. It never fetches from the server.
-                get { return this.GetRelatedEntities<Services_XrmContext.BulkOperationLog>("CreatedOpportunity_BulkOperationLogs", null); }
+                get { return this.GetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("CreatedOpportunity_BulkOperationLogs", null); }
                 // Assigning a collection replaces the in-memory related set for this relationship.
                 // It does not delete anything on the server by itself.
-                set { this.SetRelatedEntities<Services_XrmContext.BulkOperationLog>("CreatedOpportunity_BulkOperationLogs", null, value); }
+                set { this.SetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("CreatedOpportunity_BulkOperationLogs", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_ActivityPointers")]
             public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> Opportunity_ActivityPointers
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.ActivityPointer>("Opportunity_ActivityPointers", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.ActivityPointer>("Opportunity_ActivityPointers", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext.ActivityPointer>("Opportunity_ActivityPointers", null); }
+                set { this.SetRelatedEntities<DG.XrmContext.ActivityPointer>("Opportunity_ActivityPointers", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_Annotation")]
-            public System.Collections.Generic.IEnumerable<Services_XrmContext.Annotation> Opportunity_Annotation
+            public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> Opportunity_Annotation
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.Annotation>("Opportunity_Annotation", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.Annotation>("Opportunity_Annotation", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext.Annotation>("Opportunity_Annotation", null); }
+                set { this.SetRelatedEntities<DG.XrmContext.Annotation>("Opportunity_Annotation", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_Appointments")]
             public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> Opportunity_Appointments
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.Appointment>("Opportunity_Appointments", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.Appointment>("Opportunity_Appointments", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext.Appointment>("Opportunity_Appointments", null); }
+                set { this.SetRelatedEntities<DG.XrmContext.Appointment>("Opportunity_Appointments", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_Emails")]
             public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> Opportunity_Emails
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.Email>("Opportunity_Emails", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.Email>("Opportunity_Emails", null, value); }
+                get { return this.GetRelatedEntities<DRASALOR.Plugins.Email>("Opportunity_Emails", null); }
+                set { this.SetRelatedEntities<DRASALOR.Plugins.Email>("Opportunity_Emails", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_Phonecalls")]
             public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> Opportunity_Phonecalls
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.PhoneCall>("Opportunity_Phonecalls", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.PhoneCall>("Opportunity_Phonecalls", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext.PhoneCall>("Opportunity_Phonecalls", null); }
+                set { this.SetRelatedEntities<DG.XrmContext.PhoneCall>("Opportunity_Phonecalls", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_RecurringAppointmentMasters")]
             public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> Opportunity_RecurringAppointmentMasters
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.RecurringAppointmentMaster>("Opportunity_RecurringAppointmentMasters", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.RecurringAppointmentMaster>("Opportunity_RecurringAppointmentMasters", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("Opportunity_RecurringAppointmentMasters", null); }
+                set { this.SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("Opportunity_RecurringAppointmentMasters", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_ServiceAppointments")]
             public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> Opportunity_ServiceAppointments
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.ServiceAppointment>("Opportunity_ServiceAppointments", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.ServiceAppointment>("Opportunity_ServiceAppointments", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext.ServiceAppointment>("Opportunity_ServiceAppointments", null); }
+                set { this.SetRelatedEntities<DG.XrmContext.ServiceAppointment>("Opportunity_ServiceAppointments", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_SyncErrors")]
             public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> Opportunity_SyncErrors
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.SyncError>("Opportunity_SyncErrors", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.SyncError>("Opportunity_SyncErrors", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext.SyncError>("Opportunity_SyncErrors", null); }
+                set { this.SetRelatedEntities<DG.XrmContext.SyncError>("Opportunity_SyncErrors", null, value); }
             }
             
             [RelationshipSchemaName("Opportunity_Tasks")]
             public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> Opportunity_Tasks
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.Task>("Opportunity_Tasks", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.Task>("Opportunity_Tasks", null, value); }
+                get { return this.GetRelatedEntities<Plugins.Generated.Task>("Opportunity_Tasks", null); }
+                set { this.SetRelatedEntities<Plugins.Generated.Task>("Opportunity_Tasks", null, value); }
             }
             
             /// <summary>
@@ -1126,8 +1126,8 @@ namespace DG.XrmContext
             [AttributeLogicalName("owningbusinessunit"), RelationshipSchemaName("business_unit_opportunities")]
             public DG.XrmContext.BusinessUnit business_unit_opportunities
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.BusinessUnit>("business_unit_opportunities", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.BusinessUnit>("business_unit_opportunities", null, value); }
+                get { return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_opportunities", null); }
+                set { this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_opportunities", null, value); }
             }
             
             /// <summary>
@@ -1137,8 +1137,8 @@ namespace DG.XrmContext
             [AttributeLogicalName("campaignid"), RelationshipSchemaName("campaign_opportunities")]
             public DG.Campaign campaign_opportunities
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.Campaign>("campaign_opportunities", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.Campaign>("campaign_opportunities", null, value); }
+                get { return this.GetRelatedEntity<DG.Campaign>("campaign_opportunities", null); }
+                set { this.SetRelatedEntity<DG.Campaign>("campaign_opportunities", null, value); }
             }
             
             /// <summary>
@@ -1148,8 +1148,8 @@ namespace DG.XrmContext
             [RelationshipSchemaName("lead_qualifying_opportunity")]
             public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Lead> lead_qualifying_opportunity
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.Lead>("lead_qualifying_opportunity", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.Lead>("lead_qualifying_opportunity", null, value); }
+                get { return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("lead_qualifying_opportunity", null); }
+                set { this.SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("lead_qualifying_opportunity", null, value); }
             }
             
             /// <summary>
@@ -1158,31 +1158,31 @@ namespace DG.XrmContext
             /// meaningful here.
             /// </summary>
             [AttributeLogicalName("createdonbehalfby"), RelationshipSchemaName("lk_opportunity_createdonbehalfby")]
-            public Services_XrmContext.SystemUser lk_opportunity_createdonbehalfby
+            public DG.XrmContext.SystemUser lk_opportunity_createdonbehalfby
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.SystemUser>("lk_opportunity_createdonbehalfby", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.SystemUser>("lk_opportunity_createdonbehalfby", null, value); }
+                get { return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_opportunity_createdonbehalfby", null); }
+                set { this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_opportunity_createdonbehalfby", null, value); }
             }
             
             [AttributeLogicalName("modifiedonbehalfby"), RelationshipSchemaName("lk_opportunity_modifiedonbehalfby")]
-            public Services_XrmContext.SystemUser lk_opportunity_modifiedonbehalfby
+            public DG.XrmContext.SystemUser lk_opportunity_modifiedonbehalfby
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.SystemUser>("lk_opportunity_modifiedonbehalfby", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.SystemUser>("lk_opportunity_modifiedonbehalfby", null, value); }
+                get { return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_opportunity_modifiedonbehalfby", null); }
+                set { this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_opportunity_modifiedonbehalfby", null, value); }
             }
             
             [AttributeLogicalName("createdby"), RelationshipSchemaName("lk_opportunitybase_createdby")]
-            public Services_XrmContext.SystemUser lk_opportunitybase_createdby
+            public DG.XrmContext.SystemUser lk_opportunitybase_createdby
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.SystemUser>("lk_opportunitybase_createdby", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.SystemUser>("lk_opportunitybase_createdby", null, value); }
+                get { return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_opportunitybase_createdby", null); }
+                set { this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_opportunitybase_createdby", null, value); }
             }
             
             [AttributeLogicalName("modifiedby"), RelationshipSchemaName("lk_opportunitybase_modifiedby")]
-            public Services_XrmContext.SystemUser lk_opportunitybase_modifiedby
+            public DG.XrmContext.SystemUser lk_opportunitybase_modifiedby
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.SystemUser>("lk_opportunitybase_modifiedby", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.SystemUser>("lk_opportunitybase_modifiedby", null, value); }
+                get { return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_opportunitybase_modifiedby", null); }
+                set { this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_opportunitybase_modifiedby", null, value); }
             }
             
             /// <summary>
@@ -1192,29 +1192,29 @@ namespace DG.XrmContext
             [AttributeLogicalName("msdyn_workordertype"), RelationshipSchemaName("msdyn_msdyn_workordertype_opportunity_WorkOrderType")]
             public DG.XrmContext.msdyn_workordertype msdyn_msdyn_workordertype_opportunity_WorkOrderType
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.msdyn_workordertype>("msdyn_msdyn_workordertype_opportunity_WorkOrderType", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.msdyn_workordertype>("msdyn_msdyn_workordertype_opportunity_WorkOrderType", null, value); }
+                get { return this.GetRelatedEntity<DG.XrmContext.msdyn_workordertype>("msdyn_msdyn_workordertype_opportunity_WorkOrderType", null); }
+                set { this.SetRelatedEntity<DG.XrmContext.msdyn_workordertype>("msdyn_msdyn_workordertype_opportunity_WorkOrderType", null, value); }
             }
             
             [RelationshipSchemaName("msdyn_opportunity_msdyn_workorder")]
             public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_opportunity_msdyn_workorder
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.msdyn_workorder>("msdyn_opportunity_msdyn_workorder", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.msdyn_workorder>("msdyn_opportunity_msdyn_workorder", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_opportunity_msdyn_workorder", null); }
+                set { this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_opportunity_msdyn_workorder", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_Teams")]
             public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Team> opportunity_Teams
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.Team>("opportunity_Teams", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.Team>("opportunity_Teams", null, value); }
+                get { return this.GetRelatedEntities<DG.Tsis.XrmContext.Team>("opportunity_Teams", null); }
+                set { this.SetRelatedEntities<DG.Tsis.XrmContext.Team>("opportunity_Teams", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_activity_parties")]
             public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> opportunity_activity_parties
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.ActivityParty>("opportunity_activity_parties", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.ActivityParty>("opportunity_activity_parties", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext.ActivityParty>("opportunity_activity_parties", null); }
+                set { this.SetRelatedEntities<DG.XrmContext.ActivityParty>("opportunity_activity_parties", null, value); }
             }
             
             /// <summary>
@@ -1226,15 +1226,15 @@ namespace DG.XrmContext
             [RelationshipSchemaName("opportunity_connections1")]
             public System.Collections.Generic.IEnumerable<Plugins.Connection> opportunity_connections1
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.Connection>("opportunity_connections1", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.Connection>("opportunity_connections1", null, value); }
+                get { return this.GetRelatedEntities<Plugins.Connection>("opportunity_connections1", null); }
+                set { this.SetRelatedEntities<Plugins.Connection>("opportunity_connections1", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_connections2")]
             public System.Collections.Generic.IEnumerable<Plugins.Connection> opportunity_connections2
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.Connection>("opportunity_connections2", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.Connection>("opportunity_connections2", null, value); }
+                get { return this.GetRelatedEntities<Plugins.Connection>("opportunity_connections2", null); }
+                set { this.SetRelatedEntities<Plugins.Connection>("opportunity_connections2", null, value); }
             }
             
             /// <summary>
@@ -1246,8 +1246,8 @@ namespace DG.XrmContext
             [AttributeLogicalName("customerid"), RelationshipSchemaName("opportunity_customer_accounts")]
             public DRASALOR.Plugins.Account opportunity_customer_accounts
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.Account>("opportunity_customer_accounts", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.Account>("opportunity_customer_accounts", null, value); }
+                get { return this.GetRelatedEntity<DRASALOR.Plugins.Account>("opportunity_customer_accounts", null); }
+                set { this.SetRelatedEntity<DRASALOR.Plugins.Account>("opportunity_customer_accounts", null, value); }
             }
             
             /// <summary>
@@ -1258,29 +1258,29 @@ namespace DG.XrmContext
             [AttributeLogicalName("customerid"), RelationshipSchemaName("opportunity_customer_contacts")]
             public Generated.Contact opportunity_customer_contacts
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.Contact>("opportunity_customer_contacts", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.Contact>("opportunity_customer_contacts", null, value); }
+                get { return this.GetRelatedEntity<Generated.Contact>("opportunity_customer_contacts", null); }
+                set { this.SetRelatedEntity<Generated.Contact>("opportunity_customer_contacts", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_invoices")]
             public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Invoice> opportunity_invoices
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.Invoice>("opportunity_invoices", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.Invoice>("opportunity_invoices", null, value); }
+                get { return this.GetRelatedEntities<DRASALOR.Plugins.Invoice>("opportunity_invoices", null); }
+                set { this.SetRelatedEntities<DRASALOR.Plugins.Invoice>("opportunity_invoices", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_msdyn_bookingalerts")]
             public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> opportunity_msdyn_bookingalerts
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.msdyn_bookingalert>("opportunity_msdyn_bookingalerts", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.msdyn_bookingalert>("opportunity_msdyn_bookingalerts", null, value); }
+                get { return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("opportunity_msdyn_bookingalerts", null); }
+                set { this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("opportunity_msdyn_bookingalerts", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_msfp_alerts")]
             public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> opportunity_msfp_alerts
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.msfp_alert>("opportunity_msfp_alerts", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.msfp_alert>("opportunity_msfp_alerts", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext.msfp_alert>("opportunity_msfp_alerts", null); }
+                set { this.SetRelatedEntities<DG.XrmContext.msfp_alert>("opportunity_msfp_alerts", null, value); }
             }
             
             /// <summary>
@@ -1289,8 +1289,8 @@ namespace DG.XrmContext
             [AttributeLogicalName("originatingleadid"), RelationshipSchemaName("opportunity_originating_lead")]
             public DRASALOR.Plugins.Entities.Lead opportunity_originating_lead
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.Lead>("opportunity_originating_lead", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.Lead>("opportunity_originating_lead", null, value); }
+                get { return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("opportunity_originating_lead", null); }
+                set { this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("opportunity_originating_lead", null, value); }
             }
             
             /// <summary>
@@ -1298,10 +1298,10 @@ namespace DG.XrmContext
             /// so, the relationship exposes a setter.
             /// </summary>
             [AttributeLogicalName("owninguser"), RelationshipSchemaName("opportunity_owning_user")]
-            public Services_XrmContext.SystemUser opportunity_owning_user
+            public DG.XrmContext.SystemUser opportunity_owning_user
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.SystemUser>("opportunity_owning_user", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.SystemUser>("opportunity_owning_user", null, value); }
+                get { return this.GetRelatedEntity<DG.XrmContext.SystemUser>("opportunity_owning_user", null); }
+                set { this.SetRelatedEntity<DG.XrmContext.SystemUser>("opportunity_owning_user", null, value); }
             }
             
             /// <summary>
@@ -1311,8 +1311,8 @@ namespace DG.XrmContext
             [AttributeLogicalName("parentaccountid"), RelationshipSchemaName("opportunity_parent_account")]
             public DRASALOR.Plugins.Account opportunity_parent_account
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.Account>("opportunity_parent_account", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.Account>("opportunity_parent_account", null, value); }
+                get { return this.GetRelatedEntity<DRASALOR.Plugins.Account>("opportunity_parent_account", null); }
+                set { this.SetRelatedEntity<DRASALOR.Plugins.Account>("opportunity_parent_account", null, value); }
             }
             
             /// <summary>
@@ -1322,50 +1322,50 @@ namespace DG.XrmContext
             [AttributeLogicalName("parentcontactid"), RelationshipSchemaName("opportunity_parent_contact")]
             public Generated.Contact opportunity_parent_contact
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.Contact>("opportunity_parent_contact", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.Contact>("opportunity_parent_contact", null, value); }
+                get { return this.GetRelatedEntity<Generated.Contact>("opportunity_parent_contact", null); }
+                set { this.SetRelatedEntity<Generated.Contact>("opportunity_parent_contact", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_quotes")]
             public System.Collections.Generic.IEnumerable<DG.XrmContext.Quote> opportunity_quotes
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.Quote>("opportunity_quotes", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.Quote>("opportunity_quotes", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext.Quote>("opportunity_quotes", null); }
+                set { this.SetRelatedEntities<DG.XrmContext.Quote>("opportunity_quotes", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_sales_orders")]
             public System.Collections.Generic.IEnumerable<DG.Some.Namespace.SalesOrder> opportunity_sales_orders
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.SalesOrder>("opportunity_sales_orders", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.SalesOrder>("opportunity_sales_orders", null, value); }
+                get { return this.GetRelatedEntities<DG.Some.Namespace.SalesOrder>("opportunity_sales_orders", null); }
+                set { this.SetRelatedEntities<DG.Some.Namespace.SalesOrder>("opportunity_sales_orders", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_ts_enforcementactions")]
             public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> opportunity_ts_enforcementactions
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.ts_enforcementaction>("opportunity_ts_enforcementactions", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.ts_enforcementaction>("opportunity_ts_enforcementactions", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("opportunity_ts_enforcementactions", null); }
+                set { this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("opportunity_ts_enforcementactions", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_ts_incidentnotifications")]
             public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> opportunity_ts_incidentnotifications
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.ts_incidentnotification>("opportunity_ts_incidentnotifications", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.ts_incidentnotification>("opportunity_ts_incidentnotifications", null, value); }
+                get { return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("opportunity_ts_incidentnotifications", null); }
+                set { this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("opportunity_ts_incidentnotifications", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_ts_incidentupdates")]
             public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> opportunity_ts_incidentupdates
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.ts_incidentupdate>("opportunity_ts_incidentupdates", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.ts_incidentupdate>("opportunity_ts_incidentupdates", null, value); }
+                get { return this.GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("opportunity_ts_incidentupdates", null); }
+                set { this.SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("opportunity_ts_incidentupdates", null, value); }
             }
             
             [RelationshipSchemaName("opportunity_ts_interviews")]
             public System.Collections.Generic.IEnumerable<global::ts_interview> opportunity_ts_interviews
             {
-                get { return this.GetRelatedEntities<Services_XrmContext.ts_interview>("opportunity_ts_interviews", null); }
-                set { this.SetRelatedEntities<Services_XrmContext.ts_interview>("opportunity_ts_interviews", null, value); }
+                get { return this.GetRelatedEntities<global::ts_interview>("opportunity_ts_interviews", null); }
+                set { this.SetRelatedEntities<global::ts_interview>("opportunity_ts_interviews", null, value); }
             }
             
             /// <summary>
@@ -1375,8 +1375,8 @@ namespace DG.XrmContext
             [AttributeLogicalName("pricelevelid"), RelationshipSchemaName("price_level_opportunties")]
             public DG.XrmContext.PriceLevel price_level_opportunties
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.PriceLevel>("price_level_opportunties", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.PriceLevel>("price_level_opportunties", null, value); }
+                get { return this.GetRelatedEntity<DG.XrmContext.PriceLevel>("price_level_opportunties", null); }
+                set { this.SetRelatedEntity<DG.XrmContext.PriceLevel>("price_level_opportunties", null, value); }
             }
             
             /// <summary>
@@ -1385,8 +1385,8 @@ namespace DG.XrmContext
             [AttributeLogicalName("owningteam"), RelationshipSchemaName("team_opportunities")]
             public DG.Tsis.XrmContext.Team team_opportunities
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.Team>("team_opportunities", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.Team>("team_opportunities", null, value); }
+                get { return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_opportunities", null); }
+                set { this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_opportunities", null, value); }
             }
             
             /// <summary>
@@ -1396,8 +1396,8 @@ namespace DG.XrmContext
             [AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("transactioncurrency_opportunity")]
             public DRASALOR.Context.TransactionCurrency transactioncurrency_opportunity
             {
-                get { return this.GetRelatedEntity<Services_XrmContext.TransactionCurrency>("transactioncurrency_opportunity", null); }
-                set { this.SetRelatedEntity<Services_XrmContext.TransactionCurrency>("transactioncurrency_opportunity", null, value); }
+                get { return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_opportunity", null); }
+                set { this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_opportunity", null, value); }
             }
             
             #endregion

@@ -758,7 +758,7 @@ namespace DG.XrmContext {
 			get
 			{
 				// Read-only here, so this option value is only ever read from a loaded record.
-				return this.GetOptionSetValue<DG.XrmContext.msft_datastate>("msft_datastate");
+				return this.GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
 			}
 		}
 		/// <summary>
@@ -772,11 +772,11 @@ namespace DG.XrmContext {
 				// Returns the account only when the regarding record was loaded as an account
 				// through this relationship; otherwise the result is empty, even if
 				// RegardingObjectId points to another kind of record.
-				return this.GetRelatedEntity<DG.XrmContext.Account>("Account_Phonecalls", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("Account_Phonecalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Account>("Account_Phonecalls", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("Account_Phonecalls", null, value);
 			}
 		}
 		
@@ -788,11 +788,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("CampaignActivity_Phonecalls", null);
+				return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Phonecalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.CampaignActivity>("CampaignActivity_Phonecalls", null, value);
+				this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Phonecalls", null, value);
 			}
 		}
 
@@ -804,11 +804,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Campaign>("Campaign_Phonecalls", null);
+				return this.GetRelatedEntity<DG.Campaign>("Campaign_Phonecalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Campaign>("Campaign_Phonecalls", null, value);
+				this.SetRelatedEntity<DG.Campaign>("Campaign_Phonecalls", null, value);
 			}
 		}
 		/// <summary>
@@ -819,11 +819,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Contact>("Contact_Phonecalls", null);
+				return this.GetRelatedEntity<Generated.Contact>("Contact_Phonecalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Contact>("Contact_Phonecalls", null, value);
+				this.SetRelatedEntity<Generated.Contact>("Contact_Phonecalls", null, value);
 			}
 		}
 		
@@ -867,11 +867,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Invoice>("Invoice_Phonecalls", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_Phonecalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Invoice>("Invoice_Phonecalls", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_Phonecalls", null, value);
 			}
 		}
 		
@@ -883,11 +883,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_Phonecalls", null);
+				return this.GetRelatedEntity<global::Xrm.KnowledgeArticle>("KnowledgeArticle_Phonecalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_Phonecalls", null, value);
+				this.SetRelatedEntity<global::Xrm.KnowledgeArticle>("KnowledgeArticle_Phonecalls", null, value);
 			}
 		}
 		
@@ -899,11 +899,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Lead>("Lead_Phonecalls", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_Phonecalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Lead>("Lead_Phonecalls", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_Phonecalls", null, value);
 			}
 		}
 		
@@ -915,11 +915,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_Phonecalls", null);
+				return this.GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_Phonecalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_Phonecalls", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_Phonecalls", null, value);
 			}
 		}
 
@@ -979,11 +979,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_Phonecalls", null);
+				return this.GetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_Phonecalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_Phonecalls", null, value);
+				this.SetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_Phonecalls", null, value);
 			}
 		}
 		
@@ -995,11 +995,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_PhoneCall", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_PhoneCall", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_PhoneCall", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_PhoneCall", null, value);
 			}
 		}
 		
@@ -1059,11 +1059,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_PhoneCalls", null);
+				return this.GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_PhoneCalls", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1235,11 +1235,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_PhoneCalls", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_PhoneCalls", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1251,11 +1251,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_PhoneCalls", null);
+				return this.GetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_PhoneCalls", null, value);
+				this.SetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1267,11 +1267,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_PhoneCalls", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_PhoneCalls", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1283,11 +1283,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_PhoneCalls", null);
+				return this.GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_PhoneCalls", null, value);
+				this.SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1299,11 +1299,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_PhoneCalls", null);
+				return this.GetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_PhoneCalls", null, value);
+				this.SetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1363,11 +1363,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_PhoneCalls", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_PhoneCalls", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1379,11 +1379,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_PhoneCalls", null);
+				return this.GetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_PhoneCalls", null, value);
+				this.SetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1395,11 +1395,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_PhoneCalls", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_PhoneCalls", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1411,11 +1411,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_PhoneCalls", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_PhoneCalls", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1475,11 +1475,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_PhoneCalls", null);
+				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_PhoneCalls", null, value);
+				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1491,11 +1491,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_PhoneCalls", null);
+				return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_PhoneCalls", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1539,11 +1539,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("phonecall_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("phonecall_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("phonecall_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("phonecall_connections1", null, value);
 			}
 		}
 		
@@ -1555,11 +1555,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("phonecall_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("phonecall_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("phonecall_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("phonecall_connections2", null, value);
 			}
 		}
 		
@@ -1571,11 +1571,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_PhoneCalls", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_PhoneCalls", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1603,11 +1603,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_phonecall", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_phonecall", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_phonecall", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_phonecall", null, value);
 			}
 		}
 		
@@ -1635,11 +1635,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_PhoneCalls", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_PhoneCalls", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_PhoneCalls", null, value);
 			}
 		}
 		

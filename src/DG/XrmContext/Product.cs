@@ -1148,12 +1148,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Campaign>("campaignproduct_association", null);
+				return this.GetRelatedEntities<DG.Campaign>("campaignproduct_association", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Campaign>("campaignproduct_association", null, value);
+				this.SetRelatedEntities<DG.Campaign>("campaignproduct_association", null, value);
 			}
 		}
 		
@@ -1163,12 +1163,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Lead>("leadproduct_association", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("leadproduct_association", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Lead>("leadproduct_association", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("leadproduct_association", null, value);
 			}
 		}
 		
@@ -1253,12 +1253,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Account>("msdyn_account_product_DefaultVendor", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("msdyn_account_product_DefaultVendor", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Account>("msdyn_account_product_DefaultVendor", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("msdyn_account_product_DefaultVendor", null, value);
 			}
 		}
 		
@@ -1268,12 +1268,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.KnowledgeArticle>("msdyn_product_knowledgearticle", null);
+				return this.GetRelatedEntities<global::Xrm.KnowledgeArticle>("msdyn_product_knowledgearticle", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.KnowledgeArticle>("msdyn_product_knowledgearticle", null, value);
+				this.SetRelatedEntities<global::Xrm.KnowledgeArticle>("msdyn_product_knowledgearticle", null, value);
 			}
 		}
 		
@@ -1328,12 +1328,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_customerasset>("msdyn_product_msdyn_customerasset_Product", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_product_msdyn_customerasset_Product", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_customerasset>("msdyn_product_msdyn_customerasset_Product", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_product_msdyn_customerasset_Product", null, value);
 			}
 		}
 		
@@ -1358,12 +1358,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_product_msdyn_fieldservicesetting", null);
+				return this.GetRelatedEntities<global::msdyn_fieldservicesetting>("msdyn_product_msdyn_fieldservicesetting", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_product_msdyn_fieldservicesetting", null, value);
+				this.SetRelatedEntities<global::msdyn_fieldservicesetting>("msdyn_product_msdyn_fieldservicesetting", null, value);
 			}
 		}
 		
@@ -1373,12 +1373,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_product_msdyn_incidenttypeproduct_Product", null);
+				return this.GetRelatedEntities<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_product_msdyn_incidenttypeproduct_Product", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_product_msdyn_incidenttypeproduct_Product", null, value);
+				this.SetRelatedEntities<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_product_msdyn_incidenttypeproduct_Product", null, value);
 			}
 		}
 		
@@ -1388,12 +1388,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_product_msdyn_incidenttypeservice_Service", null);
+				return this.GetRelatedEntities<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_product_msdyn_incidenttypeservice_Service", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_product_msdyn_incidenttypeservice_Service", null, value);
+				this.SetRelatedEntities<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_product_msdyn_incidenttypeservice_Service", null, value);
 			}
 		}
 		
@@ -1515,12 +1515,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("product_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("product_connections1", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("product_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("product_connections1", null, value);
 			}
 		}
 		
@@ -1530,12 +1530,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("product_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("product_connections2", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("product_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("product_connections2", null, value);
 			}
 		}
 		
@@ -1560,12 +1560,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Entitlement>("product_entitlement_association", null);
+				return this.GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("product_entitlement_association", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Entitlement>("product_entitlement_association", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("product_entitlement_association", null, value);
 			}
 		}
 		
@@ -1638,12 +1638,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("transactioncurrency_product", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_product", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("transactioncurrency_product", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_product", null, value);
 			}
 		}
 		
@@ -1656,12 +1656,12 @@ namespace DG.XrmContext
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.UoM>("unit_of_measurement_products", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.UoM>("unit_of_measurement_products", null);
 			}
 			[System.Diagnostics.DebuggerStepThrough()]
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.UoM>("unit_of_measurement_products", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.UoM>("unit_of_measurement_products", null, value);
 			}
 		}
 		

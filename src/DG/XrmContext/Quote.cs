@@ -1248,8 +1248,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("Quote_Emails")]
 		public IEnumerable<DRASALOR.Plugins.Email> Quote_Emails
 		{
-			get { return GetRelatedEntities<DG.XrmContext.Email>("Quote_Emails", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.Email>("Quote_Emails", null, value); }
+			get { return GetRelatedEntities<DRASALOR.Plugins.Email>("Quote_Emails", null); }
+			set { this.SetRelatedEntities<DRASALOR.Plugins.Email>("Quote_Emails", null, value); }
 		}
         
 		
@@ -1308,8 +1308,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("Quote_Tasks")]
 		public IEnumerable<Plugins.Generated.Task> Quote_Tasks
 		{
-			get { return GetRelatedEntities<DG.XrmContext.Task>("Quote_Tasks", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.Task>("Quote_Tasks", null, value); }
+			get { return GetRelatedEntities<Plugins.Generated.Task>("Quote_Tasks", null); }
+			set { this.SetRelatedEntities<Plugins.Generated.Task>("Quote_Tasks", null, value); }
 		}
         
 		
@@ -1337,8 +1337,8 @@ namespace DG.XrmContext
         [AttributeLogicalName("campaignid")]
 		public DG.Campaign campaign_quotes
 		{
-			get { return GetRelatedEntity<DG.XrmContext.Campaign>("campaign_quotes", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Campaign>("campaign_quotes", null, value); }
+			get { return GetRelatedEntity<DG.Campaign>("campaign_quotes", null); }
+			set { this.SetRelatedEntity<DG.Campaign>("campaign_quotes", null, value); }
 		}
         
 		
@@ -1351,8 +1351,8 @@ namespace DG.XrmContext
 		{
 			// N:N relationship to Contact. It is separate from the ContactId lookup and from
 			// quote_customer_contacts.
-			get { return GetRelatedEntities<DG.XrmContext.Contact>("contactquotes_association", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.Contact>("contactquotes_association", null, value); }
+			get { return GetRelatedEntities<Generated.Contact>("contactquotes_association", null); }
+			set { this.SetRelatedEntities<Generated.Contact>("contactquotes_association", null, value); }
 		}
         
 		
@@ -1416,8 +1416,8 @@ namespace DG.XrmContext
         [AttributeLogicalName("msdyn_account")]
 		public DRASALOR.Plugins.Account msdyn_account_quote_Account
 		{
-			get { return GetRelatedEntity<DG.XrmContext.Account>("msdyn_account_quote_Account", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Account>("msdyn_account_quote_Account", null, value); }
+			get { return GetRelatedEntity<DRASALOR.Plugins.Account>("msdyn_account_quote_Account", null); }
+			set { this.SetRelatedEntity<DRASALOR.Plugins.Account>("msdyn_account_quote_Account", null, value); }
 		}
         
 		
@@ -1429,8 +1429,8 @@ namespace DG.XrmContext
         [AttributeLogicalName("opportunityid")]
 		public DG.XrmContext.Services_XrmContext.Opportunity opportunity_quotes
 		{
-			get { return GetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_quotes", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_quotes", null, value); }
+			get { return GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_quotes", null); }
+			set { this.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_quotes", null, value); }
 		}
         
 		
@@ -1469,8 +1469,8 @@ namespace DG.XrmContext
 			// There are two separate 1:N relationships to Connection, quote_connections1 and
 			// quote_connections2. A caller must pick the one matching the side of the connection
 			// it needs, because they are not merged here.
-			get { return GetRelatedEntities<DG.XrmContext.Connection>("quote_connections1", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.Connection>("quote_connections1", null, value); }
+			get { return GetRelatedEntities<Plugins.Connection>("quote_connections1", null); }
+			set { this.SetRelatedEntities<Plugins.Connection>("quote_connections1", null, value); }
 		}
         
 		
@@ -1481,8 +1481,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("quote_connections2")]
 		public IEnumerable<Plugins.Connection> quote_connections2
 		{
-			get { return GetRelatedEntities<DG.XrmContext.Connection>("quote_connections2", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.Connection>("quote_connections2", null, value); }
+			get { return GetRelatedEntities<Plugins.Connection>("quote_connections2", null); }
+			set { this.SetRelatedEntities<Plugins.Connection>("quote_connections2", null, value); }
 		}
         
 		
@@ -1497,8 +1497,8 @@ namespace DG.XrmContext
 			// This and quote_customer_contacts both map to the single "customerid" lookup. The
 			// lookup holds one reference, so the two properties describe the same column from its
 			// account side and its contact side.
-			get { return GetRelatedEntity<DG.XrmContext.Account>("quote_customer_accounts", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Account>("quote_customer_accounts", null, value); }
+			get { return GetRelatedEntity<DRASALOR.Plugins.Account>("quote_customer_accounts", null); }
+			set { this.SetRelatedEntity<DRASALOR.Plugins.Account>("quote_customer_accounts", null, value); }
 		}
         
 		
@@ -1512,8 +1512,8 @@ namespace DG.XrmContext
 		{
 			// Shares "customerid" with quote_customer_accounts. Writing through either one changes
 			// the same lookup.
-			get { return GetRelatedEntity<DG.XrmContext.Contact>("quote_customer_contacts", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Contact>("quote_customer_contacts", null, value); }
+			get { return GetRelatedEntity<Generated.Contact>("quote_customer_contacts", null); }
+			set { this.SetRelatedEntity<Generated.Contact>("quote_customer_contacts", null, value); }
 		}
         
 		
@@ -1524,8 +1524,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("quote_msdyn_bookingalerts")]
 		public IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> quote_msdyn_bookingalerts
 		{
-			get { return GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("quote_msdyn_bookingalerts", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("quote_msdyn_bookingalerts", null, value); }
+			get { return GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("quote_msdyn_bookingalerts", null); }
+			set { this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("quote_msdyn_bookingalerts", null, value); }
 		}
         
 		
@@ -1549,8 +1549,8 @@ namespace DG.XrmContext
 		public IEnumerable<DG.Some.Namespace.SalesOrder> quote_orders
 		{
 			// 1:N relationship from the quote to sales orders.
-			get { return GetRelatedEntities<DG.XrmContext.SalesOrder>("quote_orders", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.SalesOrder>("quote_orders", null, value); }
+			get { return GetRelatedEntities<DG.Some.Namespace.SalesOrder>("quote_orders", null); }
+			set { this.SetRelatedEntities<DG.Some.Namespace.SalesOrder>("quote_orders", null, value); }
 		}
         
 		
@@ -1573,8 +1573,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("quote_ts_incidentnotifications")]
 		public IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> quote_ts_incidentnotifications
 		{
-			get { return GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("quote_ts_incidentnotifications", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("quote_ts_incidentnotifications", null, value); }
+			get { return GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("quote_ts_incidentnotifications", null); }
+			set { this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("quote_ts_incidentnotifications", null, value); }
 		}
         
 		
@@ -1597,8 +1597,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("quote_ts_interviews")]
 		public IEnumerable<global::ts_interview> quote_ts_interviews
 		{
-			get { return GetRelatedEntities<DG.XrmContext.ts_interview>("quote_ts_interviews", null); }
-			set { this.SetRelatedEntities<DG.XrmContext.ts_interview>("quote_ts_interviews", null, value); }
+			get { return GetRelatedEntities<global::ts_interview>("quote_ts_interviews", null); }
+			set { this.SetRelatedEntities<global::ts_interview>("quote_ts_interviews", null, value); }
 		}
         
 		
@@ -1626,8 +1626,8 @@ namespace DG.XrmContext
 		public DG.Tsis.XrmContext.Team team_quotes
 		{
 			// Navigates via "owningteam", which has a getter only, like OwningUser.
-			get { return GetRelatedEntity<DG.XrmContext.Team>("team_quotes", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.Team>("team_quotes", null, value); }
+			get { return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_quotes", null); }
+			set { this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_quotes", null, value); }
 		}
         
 		
@@ -1639,8 +1639,8 @@ namespace DG.XrmContext
         [AttributeLogicalName("transactioncurrencyid")]
 		public DRASALOR.Context.TransactionCurrency transactioncurrency_quote
 		{
-			get { return GetRelatedEntity<DG.XrmContext.TransactionCurrency>("transactioncurrency_quote", null); }
-			set { this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("transactioncurrency_quote", null, value); }
+			get { return GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_quote", null); }
+			set { this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_quote", null, value); }
 		}
         #endregion
 		

@@ -1330,11 +1330,11 @@ namespace DG.XrmContext
 			{
 				// The null second argument is the entity role. It is left unset because this
 				// relationship does not join the entity to itself.
-				return this.GetRelatedEntity<DG.XrmContext.Account>("Account_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("Account_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Account>("Account_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("Account_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1345,11 +1345,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("CampaignActivity_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.CampaignActivity>("CampaignActivity_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1360,11 +1360,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Campaign>("Campaign_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DG.Campaign>("Campaign_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Campaign>("Campaign_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DG.Campaign>("Campaign_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1375,11 +1375,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Contact>("Contact_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<Generated.Contact>("Contact_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Contact>("Contact_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<Generated.Contact>("Contact_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1420,11 +1420,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Invoice>("Invoice_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Invoice>("Invoice_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1435,11 +1435,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<global::Xrm.KnowledgeArticle>("KnowledgeArticle_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<global::Xrm.KnowledgeArticle>("KnowledgeArticle_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1450,11 +1450,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Lead>("Lead_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Lead>("Lead_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1465,11 +1465,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1528,11 +1528,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1543,11 +1543,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_RecurringAppointmentMaster", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_RecurringAppointmentMaster", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_RecurringAppointmentMaster", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_RecurringAppointmentMaster", null, value);
 			}
 		}
         		/// <summary>
@@ -1608,11 +1608,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1776,11 +1776,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1791,11 +1791,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1806,11 +1806,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1821,11 +1821,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1836,11 +1836,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1896,11 +1896,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1911,11 +1911,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1926,11 +1926,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -1941,11 +1941,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -2001,11 +2001,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -2016,11 +2016,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -2031,11 +2031,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>
@@ -2099,11 +2099,11 @@ namespace DG.XrmContext
 			// rows may come back under either one, so reading only one can miss connections.
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("recurringappointmentmaster_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("recurringappointmentmaster_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("recurringappointmentmaster_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("recurringappointmentmaster_connections1", null, value);
 			}
 		}
         		/// <summary>
@@ -2114,11 +2114,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("recurringappointmentmaster_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("recurringappointmentmaster_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("recurringappointmentmaster_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("recurringappointmentmaster_connections2", null, value);
 			}
 		}
         		/// <summary>
@@ -2146,11 +2146,11 @@ namespace DG.XrmContext
 			// owninguser have only getters on the attribute side.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_recurringappointmentmaster", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_recurringappointmentmaster", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_recurringappointmentmaster", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_recurringappointmentmaster", null, value);
 			}
 		}
         		/// <summary>
@@ -2176,11 +2176,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_RecurringAppointmentMasters", null, value);
 			}
 		}
         		/// <summary>

@@ -214,10 +214,10 @@ namespace DG.XrmContext
 				// Option set getters take the non-nullable enum type, while setters take the
 				// nullable one. This lets assigning null clear the field, and an absent value
 				// reads as null.
-				return this.GetOptionSetValue<DG.XrmContext.socialprofile_community>("community");
+				return this.GetOptionSetValue<DRASALOR.Plugins.socialprofile_community>("community");
 			}
 			set {
-				this.SetOptionSetValue<DG.XrmContext.socialprofile_community?>("community", value);
+				this.SetOptionSetValue<DRASALOR.Plugins.socialprofile_community?>("community", value);
 			}
 		}
 		
@@ -1018,7 +1018,7 @@ namespace DG.XrmContext
 		public DG.Some.Namespace.msft_datastate? msft_DataState {
 			// Read-only option set, whose type is defined in the same XrmContext namespace.
 			get {
-				return this.GetOptionSetValue<DG.XrmContext.msft_datastate>("msft_datastate");
+				return this.GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
 			}
 		}
 		
@@ -1035,10 +1035,10 @@ namespace DG.XrmContext
 			// attribute. The null second argument means no entity role is given for the
 			// relationship.
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Account>("Account_ServiceAppointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("Account_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Account>("Account_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("Account_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1064,10 +1064,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("Campaign_ServiceAppointments")]
 		public DG.Campaign Campaign_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Campaign>("Campaign_ServiceAppointments", null);
+				return this.GetRelatedEntity<DG.Campaign>("Campaign_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Campaign>("Campaign_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DG.Campaign>("Campaign_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1077,10 +1077,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("Contact_ServiceAppointments")]
 		public Generated.Contact Contact_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Contact>("Contact_ServiceAppointments", null);
+				return this.GetRelatedEntity<Generated.Contact>("Contact_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Contact>("Contact_ServiceAppointments", null, value);
+				this.SetRelatedEntity<Generated.Contact>("Contact_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1116,10 +1116,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("Invoice_ServiceAppointments")]
 		public DRASALOR.Plugins.Invoice Invoice_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Invoice>("Invoice_ServiceAppointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Invoice>("Invoice_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1129,10 +1129,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("KnowledgeArticle_ServiceAppointments")]
 		public global::Xrm.KnowledgeArticle KnowledgeArticle_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_ServiceAppointments", null);
+				return this.GetRelatedEntity<global::Xrm.KnowledgeArticle>("KnowledgeArticle_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_ServiceAppointments", null, value);
+				this.SetRelatedEntity<global::Xrm.KnowledgeArticle>("KnowledgeArticle_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1142,10 +1142,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("Lead_ServiceAppointments")]
 		public DRASALOR.Plugins.Entities.Lead Lead_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Lead>("Lead_ServiceAppointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Lead>("Lead_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_ServiceAppointments", null, value);
 			}
 		}
 
@@ -1156,10 +1156,10 @@ namespace DG.XrmContext
 		public DG.XrmContext.Services_XrmContext.Opportunity Opportunity_ServiceAppointments
 		{
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_ServiceAppointments", null);
+				return this.GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1182,10 +1182,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("SalesOrder_ServiceAppointments")]
 		public DG.Some.Namespace.SalesOrder SalesOrder_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_ServiceAppointments", null);
+				return this.GetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_ServiceAppointments", null, value);
 			}
 		}
 
@@ -1223,10 +1223,10 @@ namespace DG.XrmContext
 			// Bound to the same "transactioncurrencyid" attribute as the TransactionCurrencyId
 			// property, so the two must name the same currency.
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_ServiceAppointment", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_ServiceAppointment", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_ServiceAppointment", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_ServiceAppointment", null, value);
 			}
 		}
 		
@@ -1283,10 +1283,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("campaignactivity_ServiceAppointments")]
 		public XrmGeneratedModel.CampaignActivity campaignactivity_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_ServiceAppointments", null);
+				return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_ServiceAppointments", null, value);
+				this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1296,10 +1296,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("entitlement_ServiceAppointments")]
 		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ServiceAppointments", null);
+				return this.GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_ServiceAppointments", null, value);
 			}
 		}
 
@@ -1443,10 +1443,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_customerasset_ServiceAppointments")]
 		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_ServiceAppointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_ServiceAppointments", null, value);
 			}
 		}
 
@@ -1456,10 +1456,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_fieldservicesetting_ServiceAppointments")]
 		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ServiceAppointments", null);
+				return this.GetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ServiceAppointments", null, value);
+				this.SetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1469,10 +1469,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_functionallocation_ServiceAppointments")]
 		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_ServiceAppointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1482,10 +1482,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_incidenttypeproduct_ServiceAppointments")]
 		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ServiceAppointments", null);
+				return this.GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ServiceAppointments", null, value);
+				this.SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1495,10 +1495,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_incidenttypeservice_ServiceAppointments")]
 		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ServiceAppointments", null);
+				return this.GetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ServiceAppointments", null, value);
+				this.SetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ServiceAppointments", null, value);
 			}
 		}
 
@@ -1547,10 +1547,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_rma_ServiceAppointments")]
 		public DRASALOR.Plugins.msdyn_rma msdyn_rma_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ServiceAppointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1576,10 +1576,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_timeoffrequest_ServiceAppointments")]
 		public global::msdyn_timeoffrequest msdyn_timeoffrequest_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ServiceAppointments", null);
+				return this.GetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ServiceAppointments", null, value);
+				this.SetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1589,10 +1589,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_warehouse_ServiceAppointments")]
 		public DRASALOR.Plugins.msdyn_warehouse msdyn_warehouse_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_ServiceAppointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_ServiceAppointments", null, value);
 			}
 		}
 
@@ -1602,10 +1602,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_workorder_ServiceAppointments")]
 		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ServiceAppointments", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1654,10 +1654,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("msdyn_workorderservicetask_ServiceAppointments")]
 		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ServiceAppointments", null);
+				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1667,10 +1667,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("ovs_operation_ServiceAppointments")]
 		public DG.Tools.XrmContext.ovs_operation ovs_operation_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_ServiceAppointments", null);
+				return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_ServiceAppointments", null, value);
 			}
 		}
 
@@ -1680,10 +1680,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("ppp_traveller_ServiceAppointments")]
 		public DRASALOR.Plugins.ppp_Traveller ppp_traveller_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_ServiceAppointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_ServiceAppointments", null, value);
 			}
 		}
 
@@ -1712,10 +1712,10 @@ namespace DG.XrmContext
 			// enumerates a different relationship, so reading only one of them does not return
 			// every connection touching this record.
 			get {
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("serviceappointment_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("serviceappointment_connections1", null);
 			}
 			set {
-				this.SetRelatedEntities<DG.XrmContext.Connection>("serviceappointment_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("serviceappointment_connections1", null, value);
 			}
 		}
 		
@@ -1725,10 +1725,10 @@ namespace DG.XrmContext
 		[RelationshipSchemaNameAttribute("serviceappointment_connections2")]
 		public System.Collections.Generic.IEnumerable<Plugins.Connection> serviceappointment_connections2 {
 			get {
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("serviceappointment_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("serviceappointment_connections2", null);
 			}
 			set {
-				this.SetRelatedEntities<DG.XrmContext.Connection>("serviceappointment_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("serviceappointment_connections2", null, value);
 			}
 		}
 
@@ -1785,10 +1785,10 @@ namespace DG.XrmContext
 		public DG.Tsis.XrmContext.Team team_service_appointments {
 			// Bound to "owningteam", which is exposed above with only a getter.
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_service_appointments", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_service_appointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_service_appointments", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_service_appointments", null, value);
 			}
 		}
 
@@ -1811,10 +1811,10 @@ namespace DG.XrmContext
 		[AttributeLogicalNameAttribute("regardingobjectid"), RelationshipSchemaNameAttribute("ts_securityincident_ServiceAppointments")]
 		public DRASALOR.Plugins.ts_securityincident ts_securityincident_ServiceAppointments {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_ServiceAppointments", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_ServiceAppointments", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_ServiceAppointments", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_ServiceAppointments", null, value);
 			}
 		}
 		

@@ -504,11 +504,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Account>("Account_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Account>("Account_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Account>("Account_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Account>("Account_SyncErrors", null, value);
 			}
 		}
 
@@ -569,11 +569,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.BookableResource>("BookableResource_SyncErrors", null);
+				return GetRelatedEntity<global::XrmContext.XrmEntities.BookableResource>("BookableResource_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.BookableResource>("BookableResource_SyncErrors", null, value);
+				SetRelatedEntity<global::XrmContext.XrmEntities.BookableResource>("BookableResource_SyncErrors", null, value);
 			}
 		}
 
@@ -582,11 +582,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.BookingStatus>("BookingStatus_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.BookingStatus>("BookingStatus_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.BookingStatus>("BookingStatus_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.BookingStatus>("BookingStatus_SyncErrors", null, value);
 			}
 		}
 
@@ -630,11 +630,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.CampaignActivity>("CampaignActivity_SyncErrors", null);
+				return GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.CampaignActivity>("CampaignActivity_SyncErrors", null, value);
+				SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_SyncErrors", null, value);
 			}
 		}
 
@@ -656,24 +656,24 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Campaign>("Campaign_SyncErrors", null);
+				return GetRelatedEntity<DG.Campaign>("Campaign_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Campaign>("Campaign_SyncErrors", null, value);
+				SetRelatedEntity<DG.Campaign>("Campaign_SyncErrors", null, value);
 			}
 		}
 
 		[RelationshipSchemaName("ConnectionRole_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ConnectionRole ConnectionRole_SyncErrors
+		public Plugins.ConnectionRole ConnectionRole_SyncErrors
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ConnectionRole>("ConnectionRole_SyncErrors", null);
+				return GetRelatedEntity<Plugins.ConnectionRole>("ConnectionRole_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ConnectionRole>("ConnectionRole_SyncErrors", null, value);
+				SetRelatedEntity<Plugins.ConnectionRole>("ConnectionRole_SyncErrors", null, value);
 			}
 		}
 
@@ -682,11 +682,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Connection>("Connection_SyncErrors", null);
+				return GetRelatedEntity<Plugins.Connection>("Connection_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Connection>("Connection_SyncErrors", null, value);
+				SetRelatedEntity<Plugins.Connection>("Connection_SyncErrors", null, value);
 			}
 		}
 
@@ -695,11 +695,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Contact>("Contact_SyncErrors", null);
+				return GetRelatedEntity<Generated.Contact>("Contact_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Contact>("Contact_SyncErrors", null, value);
+				SetRelatedEntity<Generated.Contact>("Contact_SyncErrors", null, value);
 			}
 		}
 
@@ -734,11 +734,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Email>("Email_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Email>("Email_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Email>("Email_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Email>("Email_SyncErrors", null, value);
 			}
 		}
 
@@ -760,11 +760,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Entitlement>("Entitlement_SyncErrors", null);
+				return GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("Entitlement_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Entitlement>("Entitlement_SyncErrors", null, value);
+				SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("Entitlement_SyncErrors", null, value);
 			}
 		}
 
@@ -799,11 +799,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Invoice>("Invoice_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Invoice>("Invoice_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_SyncErrors", null, value);
 			}
 		}
 
@@ -838,11 +838,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_SyncErrors", null);
+				return GetRelatedEntity<global::Xrm.KnowledgeArticle>("KnowledgeArticle_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.KnowledgeArticle>("KnowledgeArticle_SyncErrors", null, value);
+				SetRelatedEntity<global::Xrm.KnowledgeArticle>("KnowledgeArticle_SyncErrors", null, value);
 			}
 		}
 
@@ -851,11 +851,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Lead>("Lead_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Lead>("Lead_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_SyncErrors", null, value);
 			}
 		}
 
@@ -864,11 +864,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_SyncErrors", null);
+				return GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Opportunity>("Opportunity_SyncErrors", null, value);
+				SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_SyncErrors", null, value);
 			}
 		}
 
@@ -1031,11 +1031,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_SyncErrors", null);
+				return GetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.SalesOrder>("SalesOrder_SyncErrors", null, value);
+				SetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_SyncErrors", null, value);
 			}
 		}
 
@@ -1104,11 +1104,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Task>("Task_SyncErrors", null);
+				return GetRelatedEntity<Plugins.Generated.Task>("Task_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Task>("Task_SyncErrors", null, value);
+				SetRelatedEntity<Plugins.Generated.Task>("Task_SyncErrors", null, value);
 			}
 		}
 
@@ -1121,11 +1121,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("Team_SyncErrors", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("Team_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("Team_SyncErrors", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("Team_SyncErrors", null, value);
 			}
 		}
 
@@ -1134,11 +1134,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Territory>("Territory_SyncErrors", null);
+				return GetRelatedEntity<DG.Xrm.Territory>("Territory_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Territory>("Territory_SyncErrors", null, value);
+				SetRelatedEntity<DG.Xrm.Territory>("Territory_SyncErrors", null, value);
 			}
 		}
 
@@ -1147,11 +1147,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_SyncErrors", null, value);
 			}
 		}
 
@@ -1173,11 +1173,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.UoM>("UoM_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.UoM>("UoM_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.UoM>("UoM_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.UoM>("UoM_SyncErrors", null, value);
 			}
 		}
 
@@ -1186,11 +1186,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.BulkOperationLog>("bulkoperationlog_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.BulkOperationLog>("bulkoperationlog_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.BulkOperationLog>("bulkoperationlog_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.BulkOperationLog>("bulkoperationlog_SyncErrors", null, value);
 			}
 		}
 
@@ -1307,11 +1307,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_assetcategorytemplateassociation>("msdyn_assetcategorytemplateassociation_SyncErrors", null);
+				return GetRelatedEntity<Org.Xrmfme.msdyn_assetcategorytemplateassociation>("msdyn_assetcategorytemplateassociation_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_assetcategorytemplateassociation>("msdyn_assetcategorytemplateassociation_SyncErrors", null, value);
+				SetRelatedEntity<Org.Xrmfme.msdyn_assetcategorytemplateassociation>("msdyn_assetcategorytemplateassociation_SyncErrors", null, value);
 			}
 		}
 
@@ -1333,11 +1333,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_bookableresourcebookingquicknote>("msdyn_bookableresourcebookingquicknote_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_bookableresourcebookingquicknote>("msdyn_bookableresourcebookingquicknote_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_bookableresourcebookingquicknote>("msdyn_bookableresourcebookingquicknote_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_bookableresourcebookingquicknote>("msdyn_bookableresourcebookingquicknote_SyncErrors", null, value);
 			}
 		}
 
@@ -1346,11 +1346,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_bookingalert>("msdyn_bookingalert_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_bookingalert_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_bookingalert>("msdyn_bookingalert_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_bookingalert_SyncErrors", null, value);
 			}
 		}
 
@@ -1359,11 +1359,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_bookingjournal>("msdyn_bookingjournal_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_bookingjournal>("msdyn_bookingjournal_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_bookingjournal>("msdyn_bookingjournal_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_bookingjournal>("msdyn_bookingjournal_SyncErrors", null, value);
 			}
 		}
 
@@ -1385,11 +1385,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_SyncErrors", null, value);
 			}
 		}
 
@@ -1424,11 +1424,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_SyncErrors", null);
+				return GetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_SyncErrors", null, value);
+				SetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_SyncErrors", null, value);
 			}
 		}
 
@@ -1437,11 +1437,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_SyncErrors", null, value);
 			}
 		}
 
@@ -1450,11 +1450,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_incidenttype>("msdyn_incidenttype_SyncErrors", null);
+				return GetRelatedEntity<global::msdyn_incidenttype>("msdyn_incidenttype_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_incidenttype>("msdyn_incidenttype_SyncErrors", null, value);
+				SetRelatedEntity<global::msdyn_incidenttype>("msdyn_incidenttype_SyncErrors", null, value);
 			}
 		}
 
@@ -1463,11 +1463,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_SyncErrors", null);
+				return GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_SyncErrors", null, value);
+				SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_SyncErrors", null, value);
 			}
 		}
 
@@ -1476,11 +1476,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_incidenttyperesolution>("msdyn_incidenttyperesolution_SyncErrors", null);
+				return GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_incidenttyperesolution>("msdyn_incidenttyperesolution_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_incidenttyperesolution>("msdyn_incidenttyperesolution_SyncErrors", null, value);
+				SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_incidenttyperesolution>("msdyn_incidenttyperesolution_SyncErrors", null, value);
 			}
 		}
 
@@ -1489,11 +1489,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_SyncErrors", null);
+				return GetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_SyncErrors", null, value);
+				SetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_SyncErrors", null, value);
 			}
 		}
 
@@ -1502,11 +1502,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservicetask>("msdyn_incidenttypeservicetask_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttypeservicetask>("msdyn_incidenttypeservicetask_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservicetask>("msdyn_incidenttypeservicetask_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttypeservicetask>("msdyn_incidenttypeservicetask_SyncErrors", null, value);
 			}
 		}
 
@@ -1515,11 +1515,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_iotalert>("msdyn_iotalert_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_iotalert>("msdyn_iotalert_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_iotalert>("msdyn_iotalert_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_iotalert>("msdyn_iotalert_SyncErrors", null, value);
 			}
 		}
 
@@ -1554,11 +1554,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_iotdevicecommand>("msdyn_iotdevicecommand_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_iotdevicecommand>("msdyn_iotdevicecommand_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_iotdevicecommand>("msdyn_iotdevicecommand_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_iotdevicecommand>("msdyn_iotdevicecommand_SyncErrors", null, value);
 			}
 		}
 
@@ -1567,11 +1567,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_iotdevicecommanddefinition>("msdyn_iotdevicecommanddefinition_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_iotdevicecommanddefinition>("msdyn_iotdevicecommanddefinition_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_iotdevicecommanddefinition>("msdyn_iotdevicecommanddefinition_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_iotdevicecommanddefinition>("msdyn_iotdevicecommanddefinition_SyncErrors", null, value);
 			}
 		}
 
@@ -1593,11 +1593,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_iotdeviceproperty>("msdyn_iotdeviceproperty_SyncErrors", null);
+				return GetRelatedEntity<global::msdyn_iotdeviceproperty>("msdyn_iotdeviceproperty_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_iotdeviceproperty>("msdyn_iotdeviceproperty_SyncErrors", null, value);
+				SetRelatedEntity<global::msdyn_iotdeviceproperty>("msdyn_iotdeviceproperty_SyncErrors", null, value);
 			}
 		}
 
@@ -1619,11 +1619,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_iotpropertydefinition>("msdyn_iotpropertydefinition_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_iotpropertydefinition>("msdyn_iotpropertydefinition_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_iotpropertydefinition>("msdyn_iotpropertydefinition_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_iotpropertydefinition>("msdyn_iotpropertydefinition_SyncErrors", null, value);
 			}
 		}
 
@@ -1749,11 +1749,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_propertylog>("msdyn_propertylog_SyncErrors", null);
+				return GetRelatedEntity<Service.DLaB.CrmSchema.msdyn_propertylog>("msdyn_propertylog_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_propertylog>("msdyn_propertylog_SyncErrors", null, value);
+				SetRelatedEntity<Service.DLaB.CrmSchema.msdyn_propertylog>("msdyn_propertylog_SyncErrors", null, value);
 			}
 		}
 
@@ -1827,11 +1827,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_SyncErrors", null, value);
 			}
 		}
 
@@ -1840,11 +1840,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_schedulingparameter>("msdyn_schedulingparameter_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_schedulingparameter>("msdyn_schedulingparameter_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_schedulingparameter>("msdyn_schedulingparameter_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_schedulingparameter>("msdyn_schedulingparameter_SyncErrors", null, value);
 			}
 		}
 
@@ -1892,11 +1892,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_timeentry>("msdyn_timeentry_SyncErrors", null);
+				return GetRelatedEntity<global::msdyn_timeentry>("msdyn_timeentry_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_timeentry>("msdyn_timeentry_SyncErrors", null, value);
+				SetRelatedEntity<global::msdyn_timeentry>("msdyn_timeentry_SyncErrors", null, value);
 			}
 		}
 
@@ -1918,11 +1918,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_SyncErrors", null);
+				return GetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_SyncErrors", null, value);
+				SetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_SyncErrors", null, value);
 			}
 		}
 
@@ -1931,11 +1931,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_SyncErrors", null, value);
 			}
 		}
 
@@ -1944,11 +1944,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_SyncErrors", null);
+				return GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_SyncErrors", null, value);
+				SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_SyncErrors", null, value);
 			}
 		}
 
@@ -1983,11 +1983,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_workorderresolution>("msdyn_workorderresolution_SyncErrors", null);
+				return GetRelatedEntity<global::msdyn_workorderresolution>("msdyn_workorderresolution_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_workorderresolution>("msdyn_workorderresolution_SyncErrors", null, value);
+				SetRelatedEntity<global::msdyn_workorderresolution>("msdyn_workorderresolution_SyncErrors", null, value);
 			}
 		}
 
@@ -2009,11 +2009,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_SyncErrors", null);
+				return GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_SyncErrors", null, value);
+				SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_SyncErrors", null, value);
 			}
 		}
 
@@ -2061,11 +2061,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ovs_AirCarrier>("ovs_aircarrier_SyncErrors", null);
+				return GetRelatedEntity<global::ovs_AirCarrier>("ovs_aircarrier_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ovs_AirCarrier>("ovs_aircarrier_SyncErrors", null, value);
+				SetRelatedEntity<global::ovs_AirCarrier>("ovs_aircarrier_SyncErrors", null, value);
 			}
 		}
 
@@ -2087,11 +2087,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ovs_Finding>("ovs_finding_SyncErrors", null);
+				return GetRelatedEntity<Ovs.ovs_Finding>("ovs_finding_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ovs_Finding>("ovs_finding_SyncErrors", null, value);
+				SetRelatedEntity<Ovs.ovs_Finding>("ovs_finding_SyncErrors", null, value);
 			}
 		}
 
@@ -2113,11 +2113,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_SyncErrors", null);
+				return GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_SyncErrors", null, value);
+				SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_SyncErrors", null, value);
 			}
 		}
 
@@ -2152,11 +2152,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ovs_SiteType>("ovs_sitetype_SyncErrors", null);
+				return GetRelatedEntity<global::ovs_SiteType>("ovs_sitetype_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ovs_SiteType>("ovs_sitetype_SyncErrors", null, value);
+				SetRelatedEntity<global::ovs_SiteType>("ovs_sitetype_SyncErrors", null, value);
 			}
 		}
 
@@ -2165,11 +2165,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ovs_TYRational>("ovs_tyrational_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ovs_TYRational>("ovs_tyrational_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ovs_TYRational>("ovs_tyrational_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ovs_TYRational>("ovs_tyrational_SyncErrors", null, value);
 			}
 		}
 
@@ -2178,11 +2178,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ovs_workorderservicetaskprovision>("ovs_workorderservicetaskprovision_SyncErrors", null);
+				return GetRelatedEntity<DG.TaltaVel.Model.ovs_workorderservicetaskprovision>("ovs_workorderservicetaskprovision_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ovs_workorderservicetaskprovision>("ovs_workorderservicetaskprovision_SyncErrors", null, value);
+				SetRelatedEntity<DG.TaltaVel.Model.ovs_workorderservicetaskprovision>("ovs_workorderservicetaskprovision_SyncErrors", null, value);
 			}
 		}
 
@@ -2191,11 +2191,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_SyncErrors", null, value);
 			}
 		}
 
@@ -2204,11 +2204,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.qm_rclegislation>("qm_rclegislation_SyncErrors", null);
+				return GetRelatedEntity<DG.Normetia.Class.Plugins.qm_rclegislation>("qm_rclegislation_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.qm_rclegislation>("qm_rclegislation_SyncErrors", null, value);
+				SetRelatedEntity<DG.Normetia.Class.Plugins.qm_rclegislation>("qm_rclegislation_SyncErrors", null, value);
 			}
 		}
 
@@ -2243,11 +2243,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.qm_tylegislationtype>("qm_tylegislationtype_SyncErrors", null);
+				return GetRelatedEntity<global::XrmContext.qm_tylegislationtype>("qm_tylegislationtype_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.qm_tylegislationtype>("qm_tylegislationtype_SyncErrors", null, value);
+				SetRelatedEntity<global::XrmContext.qm_tylegislationtype>("qm_tylegislationtype_SyncErrors", null, value);
 			}
 		}
 
@@ -2256,11 +2256,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.tc_Country>("tc_country_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.tc_Country>("tc_country_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.tc_Country>("tc_country_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.tc_Country>("tc_country_SyncErrors", null, value);
 			}
 		}
 
@@ -2282,11 +2282,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.tc_TCFiscalPeriod>("tc_tcfiscalperiod_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalPeriod>("tc_tcfiscalperiod_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.tc_TCFiscalPeriod>("tc_tcfiscalperiod_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalPeriod>("tc_tcfiscalperiod_SyncErrors", null, value);
 			}
 		}
 
@@ -2308,11 +2308,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.tc_TCFiscalYear>("tc_tcfiscalyear_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("tc_tcfiscalyear_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.tc_TCFiscalYear>("tc_tcfiscalyear_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("tc_tcfiscalyear_SyncErrors", null, value);
 			}
 		}
 
@@ -2338,11 +2338,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_SyncError", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_SyncError", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_SyncError", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_SyncError", null, value);
 			}
 		}
 
@@ -2364,24 +2364,24 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_ActionFinding>("ts_actionfinding_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_ActionFinding>("ts_actionfinding_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_ActionFinding>("ts_actionfinding_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_ActionFinding>("ts_actionfinding_SyncErrors", null, value);
 			}
 		}
 
 		[RelationshipSchemaName("ts_assessmentrating_SyncErrors"), AttributeLogicalName("regardingobjectid")]
-		public DG.XrmContext.ts_AssessmentRating ts_assessmentrating_SyncErrors
+		public Ovs.ts_AssessmentRating ts_assessmentrating_SyncErrors
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_AssessmentRating>("ts_assessmentrating_SyncErrors", null);
+				return GetRelatedEntity<Ovs.ts_AssessmentRating>("ts_assessmentrating_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_AssessmentRating>("ts_assessmentrating_SyncErrors", null, value);
+				SetRelatedEntity<Ovs.ts_AssessmentRating>("ts_assessmentrating_SyncErrors", null, value);
 			}
 		}
 
@@ -2403,11 +2403,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_BaselineHours>("ts_baselinehours_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Entities.ts_BaselineHours>("ts_baselinehours_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_BaselineHours>("ts_baselinehours_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Entities.ts_BaselineHours>("ts_baselinehours_SyncErrors", null, value);
 			}
 		}
 
@@ -2416,11 +2416,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_BlockedFileExtensionsForCanvasApps>("ts_blockedfileextensionsforcanvasapps_SyncErrors", null);
+				return GetRelatedEntity<global::XrmContext.ts_BlockedFileExtensionsForCanvasApps>("ts_blockedfileextensionsforcanvasapps_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_BlockedFileExtensionsForCanvasApps>("ts_blockedfileextensionsforcanvasapps_SyncErrors", null, value);
+				SetRelatedEntity<global::XrmContext.ts_BlockedFileExtensionsForCanvasApps>("ts_blockedfileextensionsforcanvasapps_SyncErrors", null, value);
 			}
 		}
 
@@ -2429,11 +2429,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_canceledinspectionjustification>("ts_canceledinspectionjustification_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_canceledinspectionjustification>("ts_canceledinspectionjustification_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_canceledinspectionjustification>("ts_canceledinspectionjustification_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_canceledinspectionjustification>("ts_canceledinspectionjustification_SyncErrors", null, value);
 			}
 		}
 
@@ -2494,11 +2494,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_discretionaryfactoroption>("ts_discretionaryfactoroption_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_discretionaryfactoroption>("ts_discretionaryfactoroption_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_discretionaryfactoroption>("ts_discretionaryfactoroption_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_discretionaryfactoroption>("ts_discretionaryfactoroption_SyncErrors", null, value);
 			}
 		}
 
@@ -2507,11 +2507,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_discretionaryfactorresponse>("ts_discretionaryfactorresponse_SyncErrors", null);
+				return GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse>("ts_discretionaryfactorresponse_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_discretionaryfactorresponse>("ts_discretionaryfactorresponse_SyncErrors", null, value);
+				SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse>("ts_discretionaryfactorresponse_SyncErrors", null, value);
 			}
 		}
 
@@ -2559,11 +2559,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_exemptionfilter>("ts_exemptionfilter_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.ts_exemptionfilter>("ts_exemptionfilter_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_exemptionfilter>("ts_exemptionfilter_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.ts_exemptionfilter>("ts_exemptionfilter_SyncErrors", null, value);
 			}
 		}
 
@@ -2572,11 +2572,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_File>("ts_file_SyncErrors", null);
+				return GetRelatedEntity<global::XrmContext.XrmEntities.ts_File>("ts_file_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_File>("ts_file_SyncErrors", null, value);
+				SetRelatedEntity<global::XrmContext.XrmEntities.ts_File>("ts_file_SyncErrors", null, value);
 			}
 		}
 
@@ -2585,11 +2585,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_filecategory>("ts_filecategory_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_filecategory>("ts_filecategory_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_filecategory>("ts_filecategory_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_filecategory>("ts_filecategory_SyncErrors", null, value);
 			}
 		}
 
@@ -2598,11 +2598,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_filesubcategory>("ts_filesubcategory_SyncErrors", null);
+				return GetRelatedEntity<global::ts_filesubcategory>("ts_filesubcategory_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_filesubcategory>("ts_filesubcategory_SyncErrors", null, value);
+				SetRelatedEntity<global::ts_filesubcategory>("ts_filesubcategory_SyncErrors", null, value);
 			}
 		}
 
@@ -2611,11 +2611,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_FindingsReport>("ts_findingsreport_SyncErrors", null);
+				return GetRelatedEntity<Services.ts_FindingsReport>("ts_findingsreport_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_FindingsReport>("ts_findingsreport_SyncErrors", null, value);
+				SetRelatedEntity<Services.ts_FindingsReport>("ts_findingsreport_SyncErrors", null, value);
 			}
 		}
 
@@ -2624,11 +2624,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_incidentnotification>("ts_incidentnotification_SyncErrors", null);
+				return GetRelatedEntity<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ts_incidentnotification_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_incidentnotification>("ts_incidentnotification_SyncErrors", null, value);
+				SetRelatedEntity<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ts_incidentnotification_SyncErrors", null, value);
 			}
 		}
 
@@ -2650,11 +2650,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_IncompleteWorkOrderReason>("ts_incompleteworkorderreason_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_IncompleteWorkOrderReason>("ts_incompleteworkorderreason_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_IncompleteWorkOrderReason>("ts_incompleteworkorderreason_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_IncompleteWorkOrderReason>("ts_incompleteworkorderreason_SyncErrors", null, value);
 			}
 		}
 
@@ -2663,11 +2663,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_InspectionHours>("ts_inspectionhours_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_InspectionHours>("ts_inspectionhours_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_InspectionHours>("ts_inspectionhours_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_InspectionHours>("ts_inspectionhours_SyncErrors", null, value);
 			}
 		}
 
@@ -2676,11 +2676,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_interview>("ts_interview_SyncErrors", null);
+				return GetRelatedEntity<global::ts_interview>("ts_interview_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_interview>("ts_interview_SyncErrors", null, value);
+				SetRelatedEntity<global::ts_interview>("ts_interview_SyncErrors", null, value);
 			}
 		}
 
@@ -2689,11 +2689,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_Justification>("ts_justification_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_Justification>("ts_justification_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_Justification>("ts_justification_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_Justification>("ts_justification_SyncErrors", null, value);
 			}
 		}
 
@@ -2702,11 +2702,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_nonoversightactivity>("ts_nonoversightactivity_SyncErrors", null);
+				return GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity>("ts_nonoversightactivity_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_nonoversightactivity>("ts_nonoversightactivity_SyncErrors", null, value);
+				SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity>("ts_nonoversightactivity_SyncErrors", null, value);
 			}
 		}
 
@@ -2715,11 +2715,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_OperationActivity>("ts_operationactivity_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_OperationActivity>("ts_operationactivity_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_OperationActivity>("ts_operationactivity_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_OperationActivity>("ts_operationactivity_SyncErrors", null, value);
 			}
 		}
 
@@ -2741,11 +2741,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_OperationFrequency>("ts_operationfrequency_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_OperationFrequency>("ts_operationfrequency_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_OperationFrequency>("ts_operationfrequency_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_OperationFrequency>("ts_operationfrequency_SyncErrors", null, value);
 			}
 		}
 
@@ -2754,11 +2754,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_operationriskassessment>("ts_operationriskassessment_SyncErrors", null);
+				return GetRelatedEntity<DG.Xrm.ts_operationriskassessment>("ts_operationriskassessment_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_operationriskassessment>("ts_operationriskassessment_SyncErrors", null, value);
+				SetRelatedEntity<DG.Xrm.ts_operationriskassessment>("ts_operationriskassessment_SyncErrors", null, value);
 			}
 		}
 
@@ -2793,11 +2793,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_planinspectorhours>("ts_planinspectorhours_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_planinspectorhours>("ts_planinspectorhours_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_planinspectorhours>("ts_planinspectorhours_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_planinspectorhours>("ts_planinspectorhours_SyncErrors", null, value);
 			}
 		}
 
@@ -2806,11 +2806,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_PlanningData>("ts_planningdata_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_PlanningData>("ts_planningdata_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_PlanningData>("ts_planningdata_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_PlanningData>("ts_planningdata_SyncErrors", null, value);
 			}
 		}
 
@@ -2858,11 +2858,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_ProvisionCategory>("ts_provisioncategory_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_ProvisionCategory>("ts_provisioncategory_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_ProvisionCategory>("ts_provisioncategory_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_ProvisionCategory>("ts_provisioncategory_SyncErrors", null, value);
 			}
 		}
 
@@ -2923,11 +2923,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_RiskCategory>("ts_riskcategory_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Entities.ts_RiskCategory>("ts_riskcategory_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_RiskCategory>("ts_riskcategory_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Entities.ts_RiskCategory>("ts_riskcategory_SyncErrors", null, value);
 			}
 		}
 
@@ -2962,11 +2962,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_riskcriteriaresponse>("ts_riskcriteriaresponse_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse>("ts_riskcriteriaresponse_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_riskcriteriaresponse>("ts_riskcriteriaresponse_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Generated.ts_riskcriteriaresponse>("ts_riskcriteriaresponse_SyncErrors", null, value);
 			}
 		}
 
@@ -2988,11 +2988,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_SyncErrors", null, value);
 			}
 		}
 
@@ -3001,11 +3001,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_securityincidenttype>("ts_securityincidenttype_SyncErrors", null);
+				return GetRelatedEntity<global::ts_securityincidenttype>("ts_securityincidenttype_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_securityincidenttype>("ts_securityincidenttype_SyncErrors", null, value);
+				SetRelatedEntity<global::ts_securityincidenttype>("ts_securityincidenttype_SyncErrors", null, value);
 			}
 		}
 
@@ -3027,11 +3027,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_SharePointEmailFileUpload>("ts_sharepointemailfileupload_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_SharePointEmailFileUpload>("ts_sharepointemailfileupload_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_SharePointEmailFileUpload>("ts_sharepointemailfileupload_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_SharePointEmailFileUpload>("ts_sharepointemailfileupload_SyncErrors", null, value);
 			}
 		}
 
@@ -3040,11 +3040,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_SharePointFile>("ts_sharepointfile_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_SharePointFile>("ts_sharepointfile_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_SharePointFile>("ts_sharepointfile_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_SharePointFile>("ts_sharepointfile_SyncErrors", null, value);
 			}
 		}
 
@@ -3053,11 +3053,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_sharepointfilegroup>("ts_sharepointfilegroup_SyncErrors", null);
+				return GetRelatedEntity<global::ts_sharepointfilegroup>("ts_sharepointfilegroup_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_sharepointfilegroup>("ts_sharepointfilegroup_SyncErrors", null, value);
+				SetRelatedEntity<global::ts_sharepointfilegroup>("ts_sharepointfilegroup_SyncErrors", null, value);
 			}
 		}
 
@@ -3079,11 +3079,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_sitevisit>("ts_sitevisit_SyncErrors", null);
+				return GetRelatedEntity<DG.CrmSchema.ts_sitevisit>("ts_sitevisit_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_sitevisit>("ts_sitevisit_SyncErrors", null, value);
+				SetRelatedEntity<DG.CrmSchema.ts_sitevisit>("ts_sitevisit_SyncErrors", null, value);
 			}
 		}
 
@@ -3092,11 +3092,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_SyncErrors", null);
+				return GetRelatedEntity<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_SyncErrors", null, value);
+				SetRelatedEntity<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_SyncErrors", null, value);
 			}
 		}
 
@@ -3157,11 +3157,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_TeamPlanningInspectorHours>("ts_teamplanninginspectorhours_SyncErrors", null);
+				return GetRelatedEntity<DataverseEntities.GeneratedTypes.ts_TeamPlanningInspectorHours>("ts_teamplanninginspectorhours_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_TeamPlanningInspectorHours>("ts_teamplanninginspectorhours_SyncErrors", null, value);
+				SetRelatedEntity<DataverseEntities.GeneratedTypes.ts_TeamPlanningInspectorHours>("ts_teamplanninginspectorhours_SyncErrors", null, value);
 			}
 		}
 
@@ -3183,11 +3183,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_timetrackingcategory>("ts_timetrackingcategory_SyncErrors", null);
+				return GetRelatedEntity<DG.Tools.XrmObjectModel.ts_timetrackingcategory>("ts_timetrackingcategory_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_timetrackingcategory>("ts_timetrackingcategory_SyncErrors", null, value);
+				SetRelatedEntity<DG.Tools.XrmObjectModel.ts_timetrackingcategory>("ts_timetrackingcategory_SyncErrors", null, value);
 			}
 		}
 
@@ -3209,11 +3209,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_trip>("ts_trip_SyncErrors", null);
+				return GetRelatedEntity<global::ts_trip>("ts_trip_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_trip>("ts_trip_SyncErrors", null, value);
+				SetRelatedEntity<global::ts_trip>("ts_trip_SyncErrors", null, value);
 			}
 		}
 
@@ -3222,11 +3222,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_tripinspection>("ts_tripinspection_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_tripinspection>("ts_tripinspection_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_tripinspection>("ts_tripinspection_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_tripinspection>("ts_tripinspection_SyncErrors", null, value);
 			}
 		}
 
@@ -3248,11 +3248,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_tripinspector>("ts_tripinspector_SyncErrors", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ts_tripinspector>("ts_tripinspector_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_tripinspector>("ts_tripinspector_SyncErrors", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ts_tripinspector>("ts_tripinspector_SyncErrors", null, value);
 			}
 		}
 
@@ -3274,11 +3274,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_workorderactivitytype>("ts_workorderactivitytype_SyncErrors", null);
+				return GetRelatedEntity<global::ts_workorderactivitytype>("ts_workorderactivitytype_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_workorderactivitytype>("ts_workorderactivitytype_SyncErrors", null, value);
+				SetRelatedEntity<global::ts_workorderactivitytype>("ts_workorderactivitytype_SyncErrors", null, value);
 			}
 		}
 

@@ -1,4 +1,5 @@
 using DG.Tsis.XrmContext;
+using DG.Tools.XrmContext;
 #pragma warning disable CS1591
 
 namespace DG.XrmContext

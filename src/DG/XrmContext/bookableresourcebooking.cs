@@ -437,7 +437,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmContext.BookableResourceBookingState?)(GetOptionSetValue<DG.XrmContext.BookableResourceBookingState>("statecode")));
+				return ((DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBookingState?)(GetOptionSetValue<DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBookingState>("statecode")));
 			}
 			set
 			{
@@ -454,7 +454,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmContext.BookableResourceBooking_StatusCode?)(GetOptionSetValue<DG.XrmContext.BookableResourceBooking_StatusCode>("statuscode")));
+				return ((DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBooking_StatusCode?)(GetOptionSetValue<DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBooking_StatusCode>("statuscode")));
 			}
 			set
 			{
@@ -660,7 +660,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmContext.msdyn_resourceschedulesource?)(GetOptionSetValue<DG.XrmContext.msdyn_resourceschedulesource>("msdyn_bookingmethod")));
+				return ((global::msdyn_resourceschedulesource?)(GetOptionSetValue<global::msdyn_resourceschedulesource>("msdyn_bookingmethod")));
 			}
 			set
 			{
@@ -996,7 +996,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmContext.msdyn_traveltimetype?)(GetOptionSetValue<DG.XrmContext.msdyn_traveltimetype>("msdyn_traveltimecalculationtype")));
+				return ((global::msdyn_traveltimetype?)(GetOptionSetValue<global::msdyn_traveltimetype>("msdyn_traveltimecalculationtype")));
 			}
 			set
 			{
@@ -1039,7 +1039,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmContext.msdyn_worklocation?)(GetOptionSetValue<DG.XrmContext.msdyn_worklocation>("msdyn_worklocation")));
+				return ((global::msdyn_worklocation?)(GetOptionSetValue<global::msdyn_worklocation>("msdyn_worklocation")));
 			}
 			set
 			{
@@ -1084,7 +1084,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmContext.msdyn_quicknote_type?)(GetOptionSetValue<DG.XrmContext.msdyn_quicknote_type>("msdyn_quickNoteAction")));
+				return ((global::msdyn_quicknote_type?)(GetOptionSetValue<global::msdyn_quicknote_type>("msdyn_quickNoteAction")));
 			}
 			set
 			{
@@ -1232,11 +1232,11 @@ namespace DG.XrmContext
 				// This returns the related TransactionCurrency only if it has been loaded into
 				// this object. The transactioncurrencyid lookup is held separately in the
 				// attribute bag.
-				return GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_bookableresourcebooking", null);
+				return GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_bookableresourcebooking", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_bookableresourcebooking", null, value);
+				SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_bookableresourcebooking", null, value);
 			}
 		}
 		
@@ -1249,11 +1249,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.BookableResource>("bookableresource_bookableresourcebooking_Resource", null);
+				return GetRelatedEntity<global::XrmContext.XrmEntities.BookableResource>("bookableresource_bookableresourcebooking_Resource", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.BookableResource>("bookableresource_bookableresourcebooking_Resource", null, value);
+				SetRelatedEntity<global::XrmContext.XrmEntities.BookableResource>("bookableresource_bookableresourcebooking_Resource", null, value);
 			}
 		}
 		
@@ -1313,11 +1313,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.CampaignActivity>("bookableresourcebooking_CampaignActivities", null);
+				return GetRelatedEntities<XrmGeneratedModel.CampaignActivity>("bookableresourcebooking_CampaignActivities", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.CampaignActivity>("bookableresourcebooking_CampaignActivities", null, value);
+				SetRelatedEntities<XrmGeneratedModel.CampaignActivity>("bookableresourcebooking_CampaignActivities", null, value);
 			}
 		}
 		
@@ -1345,11 +1345,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Email>("bookableresourcebooking_Emails", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Email>("bookableresourcebooking_Emails", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Email>("bookableresourcebooking_Emails", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Email>("bookableresourcebooking_Emails", null, value);
 			}
 		}
 		
@@ -1425,11 +1425,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Task>("bookableresourcebooking_Tasks", null);
+				return GetRelatedEntities<Plugins.Generated.Task>("bookableresourcebooking_Tasks", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Task>("bookableresourcebooking_Tasks", null, value);
+				SetRelatedEntities<Plugins.Generated.Task>("bookableresourcebooking_Tasks", null, value);
 			}
 		}
 		
@@ -1441,11 +1441,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("bookableresourcebooking_msdyn_bookingalerts", null);
+				return GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("bookableresourcebooking_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("bookableresourcebooking_msdyn_bookingalerts", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("bookableresourcebooking_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -1489,11 +1489,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("bookableresourcebooking_ts_incidentnotifications", null);
+				return GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("bookableresourcebooking_ts_incidentnotifications", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("bookableresourcebooking_ts_incidentnotifications", null, value);
+				SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("bookableresourcebooking_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -1521,11 +1521,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_interview>("bookableresourcebooking_ts_interviews", null);
+				return GetRelatedEntities<global::ts_interview>("bookableresourcebooking_ts_interviews", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_interview>("bookableresourcebooking_ts_interviews", null, value);
+				SetRelatedEntities<global::ts_interview>("bookableresourcebooking_ts_interviews", null, value);
 			}
 		}
 		
@@ -1538,11 +1538,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.BookingStatus>("bookingstatus_bookableresourcebooking_BookingStatus", null);
+				return GetRelatedEntity<DRASALOR.Plugins.BookingStatus>("bookingstatus_bookableresourcebooking_BookingStatus", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.BookingStatus>("bookingstatus_bookableresourcebooking_BookingStatus", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.BookingStatus>("bookingstatus_bookableresourcebooking_BookingStatus", null, value);
 			}
 		}
 		
@@ -1657,11 +1657,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.BookableResource>("msdyn_bookableresource_bookableresourcebooking_Crew", null);
+				return GetRelatedEntity<global::XrmContext.XrmEntities.BookableResource>("msdyn_bookableresource_bookableresourcebooking_Crew", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.BookableResource>("msdyn_bookableresource_bookableresourcebooking_Crew", null, value);
+				SetRelatedEntity<global::XrmContext.XrmEntities.BookableResource>("msdyn_bookableresource_bookableresourcebooking_Crew", null, value);
 			}
 		}
 		
@@ -1674,11 +1674,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.BookableResource>("msdyn_bookableresource_bookableresourcebooking_ResourceGroup", null);
+				return GetRelatedEntity<global::XrmContext.XrmEntities.BookableResource>("msdyn_bookableresource_bookableresourcebooking_ResourceGroup", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.BookableResource>("msdyn_bookableresource_bookableresourcebooking_ResourceGroup", null, value);
+				SetRelatedEntity<global::XrmContext.XrmEntities.BookableResource>("msdyn_bookableresource_bookableresourcebooking_ResourceGroup", null, value);
 			}
 		}
 		
@@ -1690,11 +1690,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_bookingjournal>("msdyn_bookableresourcebooking_msdyn_bookingjournal_Booking", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_bookingjournal>("msdyn_bookableresourcebooking_msdyn_bookingjournal_Booking", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_bookingjournal>("msdyn_bookableresourcebooking_msdyn_bookingjournal_Booking", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_bookingjournal>("msdyn_bookableresourcebooking_msdyn_bookingjournal_Booking", null, value);
 			}
 		}
 		
@@ -1754,11 +1754,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_timeentry>("msdyn_bookableresourcebooking_msdyn_timeentry_BookableResourceBooking", null);
+				return GetRelatedEntities<global::msdyn_timeentry>("msdyn_bookableresourcebooking_msdyn_timeentry_BookableResourceBooking", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_timeentry>("msdyn_bookableresourcebooking_msdyn_timeentry_BookableResourceBooking", null, value);
+				SetRelatedEntities<global::msdyn_timeentry>("msdyn_bookableresourcebooking_msdyn_timeentry_BookableResourceBooking", null, value);
 			}
 		}
 		
@@ -1802,11 +1802,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("msdyn_bookableresourcebooking_msdyn_workorderservicetask_Booking", null);
+				return GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_bookableresourcebooking_msdyn_workorderservicetask_Booking", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("msdyn_bookableresourcebooking_msdyn_workorderservicetask_Booking", null, value);
+				SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_bookableresourcebooking_msdyn_workorderservicetask_Booking", null, value);
 			}
 		}
 		
@@ -1818,11 +1818,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_bookableresourcebookingquicknote>("msdyn_bookableresourcebookingquicknote_bookableresourcebooking", null);
+				return GetRelatedEntities<DRASALOR.Plugins.msdyn_bookableresourcebookingquicknote>("msdyn_bookableresourcebookingquicknote_bookableresourcebooking", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_bookableresourcebookingquicknote>("msdyn_bookableresourcebookingquicknote_bookableresourcebooking", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.msdyn_bookableresourcebookingquicknote>("msdyn_bookableresourcebookingquicknote_bookableresourcebooking", null, value);
 			}
 		}
 		
@@ -1835,11 +1835,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workorder_bookableresourcebooking_WorkOrder", null);
+				return GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_bookableresourcebooking_WorkOrder", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workorder_bookableresourcebooking_WorkOrder", null, value);
+				SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_bookableresourcebooking_WorkOrder", null, value);
 			}
 		}
 		
@@ -1903,11 +1903,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.tc_TCFiscalYear>("ovs_tc_tcfiscalyear_bookableresourcebooking", null);
+				return GetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("ovs_tc_tcfiscalyear_bookableresourcebooking", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.tc_TCFiscalYear>("ovs_tc_tcfiscalyear_bookableresourcebooking", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("ovs_tc_tcfiscalyear_bookableresourcebooking", null, value);
 			}
 		}
 		
@@ -1920,11 +1920,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_bookableresourcebooking", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_bookableresourcebooking", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_bookableresourcebooking", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_bookableresourcebooking", null, value);
 			}
 		}
 		

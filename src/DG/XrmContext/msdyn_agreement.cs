@@ -853,11 +853,11 @@ namespace DG.XrmContext
 			// its own relationship name; using the wrong one silently reads the other account.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Account>("msdyn_account_msdyn_agreement_BillingAccount", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("msdyn_account_msdyn_agreement_BillingAccount", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Account>("msdyn_account_msdyn_agreement_BillingAccount", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("msdyn_account_msdyn_agreement_BillingAccount", null, value);
 			}
 		}
 		
@@ -870,11 +870,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Account>("msdyn_account_msdyn_agreement_ServiceAccount", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("msdyn_account_msdyn_agreement_ServiceAccount", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Account>("msdyn_account_msdyn_agreement_ServiceAccount", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("msdyn_account_msdyn_agreement_ServiceAccount", null, value);
 			}
 		}
 		
@@ -936,11 +936,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Email>("msdyn_agreement_Emails", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_agreement_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Email>("msdyn_agreement_Emails", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_agreement_Emails", null, value);
 			}
 		}
 		
@@ -1016,11 +1016,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Task>("msdyn_agreement_Tasks", null);
+				return this.GetRelatedEntities<Plugins.Generated.Task>("msdyn_agreement_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Task>("msdyn_agreement_Tasks", null, value);
+				this.SetRelatedEntities<Plugins.Generated.Task>("msdyn_agreement_Tasks", null, value);
 			}
 		}
 		
@@ -1034,11 +1034,11 @@ namespace DG.XrmContext
 			// a connection record; they are not duplicates.
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreement_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_agreement_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreement_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_agreement_connections1", null, value);
 			}
 		}
 		
@@ -1050,11 +1050,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreement_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_agreement_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreement_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_agreement_connections2", null, value);
 			}
 		}
 		
@@ -1066,11 +1066,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_agreement_msdyn_bookingalerts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_agreement_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_agreement_msdyn_bookingalerts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_agreement_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -1114,11 +1114,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_agreement_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_agreement_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_agreement_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_agreement_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -1146,11 +1146,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_agreement_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("msdyn_agreement_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_agreement_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("msdyn_agreement_ts_interviews", null, value);
 			}
 		}
 		
@@ -1210,11 +1210,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_agreement_msdyn_workorder_Agreement", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_agreement_msdyn_workorder_Agreement", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_agreement_msdyn_workorder_Agreement", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_agreement_msdyn_workorder_Agreement", null, value);
 			}
 		}
 		
@@ -1261,11 +1261,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Territory>("msdyn_territory_msdyn_agreement_ServiceTerritory", null);
+				return this.GetRelatedEntity<DG.Xrm.Territory>("msdyn_territory_msdyn_agreement_ServiceTerritory", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Territory>("msdyn_territory_msdyn_agreement_ServiceTerritory", null, value);
+				this.SetRelatedEntity<DG.Xrm.Territory>("msdyn_territory_msdyn_agreement_ServiceTerritory", null, value);
 			}
 		}
 
@@ -1280,11 +1280,11 @@ namespace DG.XrmContext
 			// counterpart, and at most one of the two applies.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_agreement", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_agreement", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_agreement", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_agreement", null, value);
 			}
 		}
 

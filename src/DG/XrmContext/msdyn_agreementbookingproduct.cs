@@ -570,11 +570,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return base.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_agreementbookingproduct", null);
+				return base.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_agreementbookingproduct", null);
 			}
 			set
 			{
-				base.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_agreementbookingproduct", null, value);
+				base.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_agreementbookingproduct", null, value);
 			}
 		}
 		
@@ -695,11 +695,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return base.GetRelatedEntities<DG.XrmContext.Email>("msdyn_agreementbookingproduct_Emails", null);
+				return base.GetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_agreementbookingproduct_Emails", null);
 			}
 			set
 			{
-				base.SetRelatedEntities<DG.XrmContext.Email>("msdyn_agreementbookingproduct_Emails", null, value);
+				base.SetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_agreementbookingproduct_Emails", null, value);
 			}
 		}
 		
@@ -760,11 +760,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return base.GetRelatedEntities<DG.XrmContext.Task>("msdyn_agreementbookingproduct_Tasks", null);
+				return base.GetRelatedEntities<Plugins.Generated.Task>("msdyn_agreementbookingproduct_Tasks", null);
 			}
 			set
 			{
-				base.SetRelatedEntities<DG.XrmContext.Task>("msdyn_agreementbookingproduct_Tasks", null, value);
+				base.SetRelatedEntities<Plugins.Generated.Task>("msdyn_agreementbookingproduct_Tasks", null, value);
 			}
 		}
 		
@@ -777,11 +777,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return base.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreementbookingproduct_connections1", null);
+				return base.GetRelatedEntities<Plugins.Connection>("msdyn_agreementbookingproduct_connections1", null);
 			}
 			set
 			{
-				base.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreementbookingproduct_connections1", null, value);
+				base.SetRelatedEntities<Plugins.Connection>("msdyn_agreementbookingproduct_connections1", null, value);
 			}
 		}
 		
@@ -790,11 +790,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return base.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreementbookingproduct_connections2", null);
+				return base.GetRelatedEntities<Plugins.Connection>("msdyn_agreementbookingproduct_connections2", null);
 			}
 			set
 			{
-				base.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreementbookingproduct_connections2", null, value);
+				base.SetRelatedEntities<Plugins.Connection>("msdyn_agreementbookingproduct_connections2", null, value);
 			}
 		}
 		
@@ -803,11 +803,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return base.GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_agreementbookingproduct_msdyn_bookingalerts", null);
+				return base.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_agreementbookingproduct_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				base.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_agreementbookingproduct_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_agreementbookingproduct_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -842,11 +842,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return base.GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_agreementbookingproduct_ts_incidentnotifications", null);
+				return base.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_agreementbookingproduct_ts_incidentnotifications", null);
 			}
 			set
 			{
-				base.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_agreementbookingproduct_ts_incidentnotifications", null, value);
+				base.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_agreementbookingproduct_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -868,11 +868,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return base.GetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_agreementbookingproduct_ts_interviews", null);
+				return base.GetRelatedEntities<global::ts_interview>("msdyn_agreementbookingproduct_ts_interviews", null);
 			}
 			set
 			{
-				base.SetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_agreementbookingproduct_ts_interviews", null, value);
+				base.SetRelatedEntities<global::ts_interview>("msdyn_agreementbookingproduct_ts_interviews", null, value);
 			}
 		}
 		
@@ -918,11 +918,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return base.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset", null);
+				return base.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset", null);
 			}
 			set
 			{
-				base.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset", null, value);
+				base.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset", null, value);
 			}
 		}
 		
@@ -964,11 +964,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return base.GetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_agreementbookingproduct_Unit", null);
+				return base.GetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_agreementbookingproduct_Unit", null);
 			}
 			set
 			{
-				base.SetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_agreementbookingproduct_Unit", null, value);
+				base.SetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_agreementbookingproduct_Unit", null, value);
 			}
 		}
 		
@@ -981,11 +981,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return base.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_agreementbookingproduct", null);
+				return base.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_agreementbookingproduct", null);
 			}
 			set
 			{
-				base.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_agreementbookingproduct", null, value);
+				base.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_agreementbookingproduct", null, value);
 			}
 		}
 		

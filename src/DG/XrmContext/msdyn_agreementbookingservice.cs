@@ -744,11 +744,11 @@ namespace DG.XrmContext
 			{
 				// The second argument, the entity role, is always null for relationships in this
 				// class. Each relationship is told apart by its schema name alone.
-				return GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_agreementbookingservice", null);
+				return GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_agreementbookingservice", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_agreementbookingservice", null, value);
+				SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_agreementbookingservice", null, value);
 			}
 		}
 		
@@ -895,11 +895,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Email>("msdyn_agreementbookingservice_Emails", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_agreementbookingservice_Emails", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Email>("msdyn_agreementbookingservice_Emails", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_agreementbookingservice_Emails", null, value);
 			}
 		}
 
@@ -975,11 +975,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Task>("msdyn_agreementbookingservice_Tasks", null);
+				return GetRelatedEntities<Plugins.Generated.Task>("msdyn_agreementbookingservice_Tasks", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Task>("msdyn_agreementbookingservice_Tasks", null, value);
+				SetRelatedEntities<Plugins.Generated.Task>("msdyn_agreementbookingservice_Tasks", null, value);
 			}
 		}
 
@@ -993,11 +993,11 @@ namespace DG.XrmContext
 			// schema name, so each must keep its own string.
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreementbookingservice_connections1", null);
+				return GetRelatedEntities<Plugins.Connection>("msdyn_agreementbookingservice_connections1", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreementbookingservice_connections1", null, value);
+				SetRelatedEntities<Plugins.Connection>("msdyn_agreementbookingservice_connections1", null, value);
 			}
 		}
 
@@ -1009,11 +1009,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreementbookingservice_connections2", null);
+				return GetRelatedEntities<Plugins.Connection>("msdyn_agreementbookingservice_connections2", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreementbookingservice_connections2", null, value);
+				SetRelatedEntities<Plugins.Connection>("msdyn_agreementbookingservice_connections2", null, value);
 			}
 		}
 
@@ -1025,11 +1025,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_agreementbookingservice_msdyn_bookingalerts", null);
+				return GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_agreementbookingservice_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_agreementbookingservice_msdyn_bookingalerts", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_agreementbookingservice_msdyn_bookingalerts", null, value);
 			}
 		}
 
@@ -1073,11 +1073,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_agreementbookingservice_ts_incidentnotifications", null);
+				return GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_agreementbookingservice_ts_incidentnotifications", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_agreementbookingservice_ts_incidentnotifications", null, value);
+				SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_agreementbookingservice_ts_incidentnotifications", null, value);
 			}
 		}
 
@@ -1105,11 +1105,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_agreementbookingservice_ts_interviews", null);
+				return GetRelatedEntities<global::ts_interview>("msdyn_agreementbookingservice_ts_interviews", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_agreementbookingservice_ts_interviews", null, value);
+				SetRelatedEntities<global::ts_interview>("msdyn_agreementbookingservice_ts_interviews", null, value);
 			}
 		}
 
@@ -1157,11 +1157,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset", null, value);
 			}
 		}
 		
@@ -1210,11 +1210,11 @@ namespace DG.XrmContext
 			// Relies on 'msdyn_unit' and resolves to UoM records.
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_agreementbookingservice_Unit", null);
+				return GetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_agreementbookingservice_Unit", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_agreementbookingservice_Unit", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_agreementbookingservice_Unit", null, value);
 			}
 		}
 
@@ -1226,11 +1226,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_agreementbookingservice", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_agreementbookingservice", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_agreementbookingservice", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_agreementbookingservice", null, value);
 			}
 		}
 

@@ -486,11 +486,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_agreementinvoiceproduct", null);
+				return GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_agreementinvoiceproduct", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_agreementinvoiceproduct", null, value);
+				SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_agreementinvoiceproduct", null, value);
 			}
 		}
 		
@@ -603,11 +603,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_agreementinvoiceproduct_Unit", null);
+				return GetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_agreementinvoiceproduct_Unit", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_agreementinvoiceproduct_Unit", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_agreementinvoiceproduct_Unit", null, value);
 			}
 		}
 		
@@ -616,11 +616,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_agreementinvoiceproduct", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_agreementinvoiceproduct", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_agreementinvoiceproduct", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_agreementinvoiceproduct", null, value);
 			}
 		}
 		
@@ -686,11 +686,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Email>("msdyn_agreementinvoiceproduct_Emails", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_agreementinvoiceproduct_Emails", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Email>("msdyn_agreementinvoiceproduct_Emails", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_agreementinvoiceproduct_Emails", null, value);
 			}
 		}
 		
@@ -751,11 +751,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Task>("msdyn_agreementinvoiceproduct_Tasks", null);
+				return GetRelatedEntities<Plugins.Generated.Task>("msdyn_agreementinvoiceproduct_Tasks", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Task>("msdyn_agreementinvoiceproduct_Tasks", null, value);
+				SetRelatedEntities<Plugins.Generated.Task>("msdyn_agreementinvoiceproduct_Tasks", null, value);
 			}
 		}
 		
@@ -769,11 +769,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreementinvoiceproduct_connections1", null);
+				return GetRelatedEntities<Plugins.Connection>("msdyn_agreementinvoiceproduct_connections1", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreementinvoiceproduct_connections1", null, value);
+				SetRelatedEntities<Plugins.Connection>("msdyn_agreementinvoiceproduct_connections1", null, value);
 			}
 		}
 		
@@ -782,11 +782,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreementinvoiceproduct_connections2", null);
+				return GetRelatedEntities<Plugins.Connection>("msdyn_agreementinvoiceproduct_connections2", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Connection>("msdyn_agreementinvoiceproduct_connections2", null, value);
+				SetRelatedEntities<Plugins.Connection>("msdyn_agreementinvoiceproduct_connections2", null, value);
 			}
 		}
 		
@@ -795,11 +795,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_agreementinvoiceproduct_msdyn_bookingalerts", null);
+				return GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_agreementinvoiceproduct_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_agreementinvoiceproduct_msdyn_bookingalerts", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_agreementinvoiceproduct_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -834,11 +834,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_agreementinvoiceproduct_ts_incidentnotifications", null);
+				return GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_agreementinvoiceproduct_ts_incidentnotifications", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_agreementinvoiceproduct_ts_incidentnotifications", null, value);
+				SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_agreementinvoiceproduct_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -860,11 +860,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_agreementinvoiceproduct_ts_interviews", null);
+				return GetRelatedEntities<global::ts_interview>("msdyn_agreementinvoiceproduct_ts_interviews", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_agreementinvoiceproduct_ts_interviews", null, value);
+				SetRelatedEntities<global::ts_interview>("msdyn_agreementinvoiceproduct_ts_interviews", null, value);
 			}
 		}
 		#endregion

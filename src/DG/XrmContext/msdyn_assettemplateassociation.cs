@@ -440,11 +440,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset", null, value);
 			}
 		}
 		
@@ -472,11 +472,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_assettemplateassociation", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_assettemplateassociation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_assettemplateassociation", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_assettemplateassociation", null, value);
 			}
 		}
 		

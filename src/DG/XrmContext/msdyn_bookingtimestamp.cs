@@ -651,12 +651,12 @@ namespace DG.XrmContext
 			{
 				// Shares "msdyn_bookingstatus" with the msdyn_BookingStatus lookup, under the same
 				// rule as the booking link above.
-				return GetRelatedEntity<DG.XrmContext.BookingStatus>("msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus", null);
+				return GetRelatedEntity<DRASALOR.Plugins.BookingStatus>("msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus", null);
 			}
 			
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.BookingStatus>("msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.BookingStatus>("msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus", null, value);
 			}
 		}
 		
@@ -670,12 +670,12 @@ namespace DG.XrmContext
 			{
 				// Backed by "owningteam". OwnerId is the writable ownership field, and this getter
 				// only follows the link.
-				return GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_bookingtimestamp", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_bookingtimestamp", null);
 			}
 			
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_bookingtimestamp", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_bookingtimestamp", null, value);
 			}
 		}
 		
@@ -761,11 +761,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Email>("msdyn_bookingtimestamp_Emails", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_bookingtimestamp_Emails", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Email>("msdyn_bookingtimestamp_Emails", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_bookingtimestamp_Emails", null, value);
 			}
 		}
 		
@@ -841,11 +841,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Task>("msdyn_bookingtimestamp_Tasks", null);
+				return GetRelatedEntities<Plugins.Generated.Task>("msdyn_bookingtimestamp_Tasks", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Task>("msdyn_bookingtimestamp_Tasks", null, value);
+				SetRelatedEntities<Plugins.Generated.Task>("msdyn_bookingtimestamp_Tasks", null, value);
 			}
 		}
 		
@@ -860,11 +860,11 @@ namespace DG.XrmContext
 				// connections1 and connections2 are both Connection collections with different
 				// relationship names. Keep the names distinct when editing, or the two sides
 				// merge.
-				return GetRelatedEntities<DG.XrmContext.Connection>("msdyn_bookingtimestamp_connections1", null);
+				return GetRelatedEntities<Plugins.Connection>("msdyn_bookingtimestamp_connections1", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Connection>("msdyn_bookingtimestamp_connections1", null, value);
+				SetRelatedEntities<Plugins.Connection>("msdyn_bookingtimestamp_connections1", null, value);
 			}
 		}
 		
@@ -877,11 +877,11 @@ namespace DG.XrmContext
 			get
 			{
 				// This is the second Connection relationship. Its string must stay "connections2".
-				return GetRelatedEntities<DG.XrmContext.Connection>("msdyn_bookingtimestamp_connections2", null);
+				return GetRelatedEntities<Plugins.Connection>("msdyn_bookingtimestamp_connections2", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Connection>("msdyn_bookingtimestamp_connections2", null, value);
+				SetRelatedEntities<Plugins.Connection>("msdyn_bookingtimestamp_connections2", null, value);
 			}
 		}
 		
@@ -893,11 +893,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_bookingtimestamp_msdyn_bookingalerts", null);
+				return GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_bookingtimestamp_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_bookingtimestamp_msdyn_bookingalerts", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_bookingtimestamp_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -941,11 +941,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_bookingtimestamp_ts_incidentnotifications", null);
+				return GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_bookingtimestamp_ts_incidentnotifications", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_bookingtimestamp_ts_incidentnotifications", null, value);
+				SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_bookingtimestamp_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -973,11 +973,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_bookingtimestamp_ts_interviews", null);
+				return GetRelatedEntities<global::ts_interview>("msdyn_bookingtimestamp_ts_interviews", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_bookingtimestamp_ts_interviews", null, value);
+				SetRelatedEntities<global::ts_interview>("msdyn_bookingtimestamp_ts_interviews", null, value);
 			}
 		}
 		#endregion

@@ -524,10 +524,10 @@ namespace DG.XrmContext {
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_account")]
 		public DRASALOR.Plugins.Account msdyn_account_msdyn_iotdevice_Account {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Account>("msdyn_account_msdyn_iotdevice_Account", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("msdyn_account_msdyn_iotdevice_Account", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Account>("msdyn_account_msdyn_iotdevice_Account", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("msdyn_account_msdyn_iotdevice_Account", null, value);
 			}
 		}
 		
@@ -563,40 +563,40 @@ namespace DG.XrmContext {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdevice_connections1")]
 		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_iotdevice_connections1 {
 			get {
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_iotdevice_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_iotdevice_connections1", null);
 			}
 			set {
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_iotdevice_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_iotdevice_connections1", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdevice_connections2")]
 		public System.Collections.Generic.IEnumerable<Plugins.Connection> msdyn_iotdevice_connections2 {
 			get {
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_iotdevice_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_iotdevice_connections2", null);
 			}
 			set {
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_iotdevice_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_iotdevice_connections2", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotdevice_msdyn_iotalert_Device")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotalert> msdyn_msdyn_iotdevice_msdyn_iotalert_Device {
 			get {
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_iotalert>("msdyn_msdyn_iotdevice_msdyn_iotalert_Device", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_iotalert>("msdyn_msdyn_iotdevice_msdyn_iotalert_Device", null);
 			}
 			set {
-				this.SetRelatedEntities<DG.XrmContext.msdyn_iotalert>("msdyn_msdyn_iotdevice_msdyn_iotalert_Device", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_iotalert>("msdyn_msdyn_iotdevice_msdyn_iotalert_Device", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_iotdevicecommand> msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device {
 			get {
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device", null);
 			}
 			set {
-				this.SetRelatedEntities<DG.XrmContext.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device", null, value);
 			}
 		}
 		
@@ -635,10 +635,10 @@ namespace DG.XrmContext {
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_lastcommandsent")]
 		public DRASALOR.Plugins.msdyn_iotdevicecommand msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent", null, value);
 			}
 		}
 		
@@ -657,10 +657,10 @@ namespace DG.XrmContext {
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		public DG.Tsis.XrmContext.Team team_msdyn_iotdevice {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_iotdevice", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotdevice", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_iotdevice", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotdevice", null, value);
 			}
 		}
 		

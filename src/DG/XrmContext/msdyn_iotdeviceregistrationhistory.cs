@@ -490,11 +490,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_iotdeviceregistrationhistory_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_iotdeviceregistrationhistory_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_iotdeviceregistrationhistory_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_iotdeviceregistrationhistory_connections1", null, value);
 			}
 		}
 		
@@ -503,11 +503,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_iotdeviceregistrationhistory_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_iotdeviceregistrationhistory_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_iotdeviceregistrationhistory_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_iotdeviceregistrationhistory_connections2", null, value);
 			}
 		}
 		
@@ -539,11 +539,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_iotdeviceregistrationhistory", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotdeviceregistrationhistory", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_iotdeviceregistrationhistory", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotdeviceregistrationhistory", null, value);
 			}
 		}
 		

@@ -601,11 +601,11 @@ namespace DG.XrmContext
 			{
 				// Only one of team_msdyn_iotprovider and user_msdyn_iotprovider will be filled,
 				// depending on whether the owner is a team or a user.
-				return GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_iotprovider", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotprovider", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_iotprovider", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotprovider", null, value);
 			}
 		}
 		

@@ -770,11 +770,11 @@ namespace DG.XrmContext
             get
             {
                 // Backed by "owningteam", the same column as OwningTeam.
-                return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_iotsettings", null);
+                return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotsettings", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_iotsettings", null, value);
+                this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotsettings", null, value);
             }
         }
         

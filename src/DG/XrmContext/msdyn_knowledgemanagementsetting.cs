@@ -578,11 +578,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_knowledgemanagementsetting", null);
+                return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_knowledgemanagementsetting", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_knowledgemanagementsetting", null, value);
+                this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_knowledgemanagementsetting", null, value);
             }
         }
 

@@ -625,11 +625,11 @@ namespace DG.XrmContext {
 			{
 				// Filled only when the related record was loaded with this entity; otherwise it
 				// returns null even if transactioncurrencyid is set.
-				return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_orderinvoicingproduct", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_orderinvoicingproduct", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_orderinvoicingproduct", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_orderinvoicingproduct", null, value);
 				
 			}
 		}
@@ -770,11 +770,11 @@ namespace DG.XrmContext {
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_orderinvoicingproduct_Unit", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_orderinvoicingproduct_Unit", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_orderinvoicingproduct_Unit", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_orderinvoicingproduct_Unit", null, value);
 				
 			}
 		}
@@ -788,11 +788,11 @@ namespace DG.XrmContext {
 			[System.Diagnostics.DebuggerStepThrough()]
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_orderinvoicingproduct", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_orderinvoicingproduct", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_orderinvoicingproduct", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_orderinvoicingproduct", null, value);
 				
 			}
 		}

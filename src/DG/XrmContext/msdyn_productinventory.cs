@@ -658,11 +658,11 @@ namespace DG.XrmContext
                 // This navigation and msdyn_Warehouse describe the same link through the
                 // msdyn_warehouse attribute, but they are stored separately. Setting one does not
                 // update the other on this instance.
-                return this.GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse", null);
+                return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse", null, value);
+                this.SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse", null, value);
             }
         }
         
@@ -745,11 +745,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntities<DG.XrmContext.Email>("msdyn_productinventory_Emails", null);
+                return this.GetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_productinventory_Emails", null);
             }
             set
             {
-                this.SetRelatedEntities<DG.XrmContext.Email>("msdyn_productinventory_Emails", null, value);
+                this.SetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_productinventory_Emails", null, value);
             }
         }
 
@@ -825,11 +825,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntities<DG.XrmContext.Task>("msdyn_productinventory_Tasks", null);
+                return this.GetRelatedEntities<Plugins.Generated.Task>("msdyn_productinventory_Tasks", null);
             }
             set
             {
-                this.SetRelatedEntities<DG.XrmContext.Task>("msdyn_productinventory_Tasks", null, value);
+                this.SetRelatedEntities<Plugins.Generated.Task>("msdyn_productinventory_Tasks", null, value);
             }
         }
 
@@ -844,11 +844,11 @@ namespace DG.XrmContext
                 // Two relationships link this entity to Connection. Only the schema name tells
                 // them apart, so keep connections1 and connections2 distinct when reading or
                 // setting.
-                return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_productinventory_connections1", null);
+                return this.GetRelatedEntities<Plugins.Connection>("msdyn_productinventory_connections1", null);
             }
             set
             {
-                this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_productinventory_connections1", null, value);
+                this.SetRelatedEntities<Plugins.Connection>("msdyn_productinventory_connections1", null, value);
             }
         }
 
@@ -862,11 +862,11 @@ namespace DG.XrmContext
             {
                 // This is the second of the two Connection relationships. It is stored under its
                 // own name and does not share entries with connections1.
-                return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_productinventory_connections2", null);
+                return this.GetRelatedEntities<Plugins.Connection>("msdyn_productinventory_connections2", null);
             }
             set
             {
-                this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_productinventory_connections2", null, value);
+                this.SetRelatedEntities<Plugins.Connection>("msdyn_productinventory_connections2", null, value);
             }
         }
 
@@ -878,11 +878,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_productinventory_msdyn_bookingalerts", null);
+                return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_productinventory_msdyn_bookingalerts", null);
             }
             set
             {
-                this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_productinventory_msdyn_bookingalerts", null, value);
+                this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_productinventory_msdyn_bookingalerts", null, value);
             }
         }
 
@@ -926,11 +926,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_productinventory_ts_incidentnotifications", null);
+                return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_productinventory_ts_incidentnotifications", null);
             }
             set
             {
-                this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_productinventory_ts_incidentnotifications", null, value);
+                this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_productinventory_ts_incidentnotifications", null, value);
             }
         }
 
@@ -958,11 +958,11 @@ namespace DG.XrmContext
         {
             get
             {
-                return this.GetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_productinventory_ts_interviews", null);
+                return this.GetRelatedEntities<global::ts_interview>("msdyn_productinventory_ts_interviews", null);
             }
             set
             {
-                this.SetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_productinventory_ts_interviews", null, value);
+                this.SetRelatedEntities<global::ts_interview>("msdyn_productinventory_ts_interviews", null, value);
             }
         }
 
@@ -977,11 +977,11 @@ namespace DG.XrmContext
             {
                 // The unit navigation is backed by msdyn_unit, so the same split as the other N:1
                 // links holds between msdyn_Unit and this related UoM.
-                return this.GetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_productinventory_Unit", null);
+                return this.GetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_productinventory_Unit", null);
             }
             set
             {
-                this.SetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_productinventory_Unit", null, value);
+                this.SetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_productinventory_Unit", null, value);
             }
         }
 

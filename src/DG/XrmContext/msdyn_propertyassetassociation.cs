@@ -541,11 +541,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset", null, value);
 			}
 		}
 
@@ -593,11 +593,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_propertyassetassociation", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_propertyassetassociation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_propertyassetassociation", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_propertyassetassociation", null, value);
 			}
 		}
 
@@ -612,11 +612,11 @@ namespace DG.XrmContext
 			// RelationshipSchemaName attribute exactly, including case.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_msdyn_ppa", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_msdyn_ppa", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_msdyn_ppa", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_msdyn_ppa", null, value);
 			}
 		}
 

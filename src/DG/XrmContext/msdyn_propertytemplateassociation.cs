@@ -495,11 +495,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_propertytemplateassociation", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_propertytemplateassociation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_propertytemplateassociation", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_propertytemplateassociation", null, value);
 			}
 		}
 		

@@ -671,11 +671,11 @@ namespace DG.XrmContext {
 			// This reads the related currency entity through the relationship named in the
 			// attribute, not through the transactioncurrencyid lookup value. It can be null even
 			// when TransactionCurrencyId holds a reference, if the related entity was not loaded.
-			get => GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_purchaseorder", null);
+			get => GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_purchaseorder", null);
 			// Writing here sets the related entity for the relationship. It does not assign the
 			// TransactionCurrencyId lookup property above. The two share the logical name
 			// transactioncurrencyid only in their attributes.
-			set => SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_purchaseorder", null, value);
+			set => SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_purchaseorder", null, value);
 		}
 
 		/// <summary>
@@ -738,8 +738,8 @@ namespace DG.XrmContext {
 		public DRASALOR.Plugins.Account msdyn_account_msdyn_purchaseorder_Vendor
 		{
 			// This is the vendor account, keyed by the msdyn_vendor lookup.
-			get => GetRelatedEntity<DG.XrmContext.Account>("msdyn_account_msdyn_purchaseorder_Vendor", null);
-			set => SetRelatedEntity<DG.XrmContext.Account>("msdyn_account_msdyn_purchaseorder_Vendor", null, value);
+			get => GetRelatedEntity<DRASALOR.Plugins.Account>("msdyn_account_msdyn_purchaseorder_Vendor", null);
+			set => SetRelatedEntity<DRASALOR.Plugins.Account>("msdyn_account_msdyn_purchaseorder_Vendor", null, value);
 		}
 
 		/// <summary>
@@ -749,8 +749,8 @@ namespace DG.XrmContext {
 		public global::XrmContext.XrmEntities.BookableResource msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource
 		{
 			// This is the requesting bookable resource, keyed by msdyn_requestedbyresource.
-			get => GetRelatedEntity<DG.XrmContext.BookableResource>("msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource", null);
-			set => SetRelatedEntity<DG.XrmContext.BookableResource>("msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource", null, value);
+			get => GetRelatedEntity<global::XrmContext.XrmEntities.BookableResource>("msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource", null);
+			set => SetRelatedEntity<global::XrmContext.XrmEntities.BookableResource>("msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource", null, value);
 		}
 
 		/// <summary>
@@ -786,8 +786,8 @@ namespace DG.XrmContext {
 		public DRASALOR.Plugins.msdyn_warehouse msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse
 		{
 			// This is the receiving warehouse, keyed by msdyn_receivetowarehouse.
-			get => GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse", null);
-			set => SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse", null, value);
+			get => GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse", null);
+			set => SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse", null, value);
 		}
 
 		/// <summary>
@@ -797,8 +797,8 @@ namespace DG.XrmContext {
 		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_msdyn_workorder_msdyn_purchaseorder_WorkOrder
 		{
 			// This is the work order, keyed by msdyn_workorder.
-			get => GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_purchaseorder_WorkOrder", null);
-			set => SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_purchaseorder_WorkOrder", null, value);
+			get => GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_purchaseorder_WorkOrder", null);
+			set => SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_purchaseorder_WorkOrder", null, value);
 		}
 
 		/// <summary>
@@ -839,8 +839,8 @@ namespace DG.XrmContext {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_purchaseorder_Emails")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> msdyn_purchaseorder_Emails
 		{
-			get => GetRelatedEntities<DG.XrmContext.Email>("msdyn_purchaseorder_Emails", null);
-			set => SetRelatedEntities<DG.XrmContext.Email>("msdyn_purchaseorder_Emails", null, value);
+			get => GetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_purchaseorder_Emails", null);
+			set => SetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_purchaseorder_Emails", null, value);
 		}
 
 		/// <summary>
@@ -889,8 +889,8 @@ namespace DG.XrmContext {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_purchaseorder_Tasks")]
 		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> msdyn_purchaseorder_Tasks
 		{
-			get => GetRelatedEntities<DG.XrmContext.Task>("msdyn_purchaseorder_Tasks", null);
-			set => SetRelatedEntities<DG.XrmContext.Task>("msdyn_purchaseorder_Tasks", null, value);
+			get => GetRelatedEntities<Plugins.Generated.Task>("msdyn_purchaseorder_Tasks", null);
+			set => SetRelatedEntities<Plugins.Generated.Task>("msdyn_purchaseorder_Tasks", null, value);
 		}
 
 		/// <summary>
@@ -901,8 +901,8 @@ namespace DG.XrmContext {
 		{
 			// There are two connection relationships, numbered 1 and 2, both typed as Connection.
 			// Each is addressed only by its own schema name.
-			get => GetRelatedEntities<DG.XrmContext.Connection>("msdyn_purchaseorder_connections1", null);
-			set => SetRelatedEntities<DG.XrmContext.Connection>("msdyn_purchaseorder_connections1", null, value);
+			get => GetRelatedEntities<Plugins.Connection>("msdyn_purchaseorder_connections1", null);
+			set => SetRelatedEntities<Plugins.Connection>("msdyn_purchaseorder_connections1", null, value);
 		}
 
 		/// <summary>
@@ -913,8 +913,8 @@ namespace DG.XrmContext {
 		{
 			// This is the second of the two connection relationships. It does not overlap with
 			// msdyn_purchaseorder_connections1 in this class.
-			get => GetRelatedEntities<DG.XrmContext.Connection>("msdyn_purchaseorder_connections2", null);
-			set => SetRelatedEntities<DG.XrmContext.Connection>("msdyn_purchaseorder_connections2", null, value);
+			get => GetRelatedEntities<Plugins.Connection>("msdyn_purchaseorder_connections2", null);
+			set => SetRelatedEntities<Plugins.Connection>("msdyn_purchaseorder_connections2", null, value);
 		}
 
 		/// <summary>
@@ -923,8 +923,8 @@ namespace DG.XrmContext {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_purchaseorder_msdyn_bookingalerts")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> msdyn_purchaseorder_msdyn_bookingalerts
 		{
-			get => GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_purchaseorder_msdyn_bookingalerts", null);
-			set => SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_purchaseorder_msdyn_bookingalerts", null, value);
+			get => GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_purchaseorder_msdyn_bookingalerts", null);
+			set => SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_purchaseorder_msdyn_bookingalerts", null, value);
 		}
 
 		/// <summary>
@@ -955,8 +955,8 @@ namespace DG.XrmContext {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_purchaseorder_ts_incidentnotifications")]
 		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_purchaseorder_ts_incidentnotifications
 		{
-			get => GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_purchaseorder_ts_incidentnotifications", null);
-			set => SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_purchaseorder_ts_incidentnotifications", null, value);
+			get => GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_purchaseorder_ts_incidentnotifications", null);
+			set => SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_purchaseorder_ts_incidentnotifications", null, value);
 		}
 
 		/// <summary>
@@ -975,8 +975,8 @@ namespace DG.XrmContext {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_purchaseorder_ts_interviews")]
 		public System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_purchaseorder_ts_interviews
 		{
-			get => GetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_purchaseorder_ts_interviews", null);
-			set => SetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_purchaseorder_ts_interviews", null, value);
+			get => GetRelatedEntities<global::ts_interview>("msdyn_purchaseorder_ts_interviews", null);
+			set => SetRelatedEntities<global::ts_interview>("msdyn_purchaseorder_ts_interviews", null, value);
 		}
 
 		/// <summary>
@@ -1008,8 +1008,8 @@ namespace DG.XrmContext {
 		public DG.Tsis.XrmContext.Team team_msdyn_purchaseorder
 		{
 			// Backed by owningteam, and read-only as a lookup on this class.
-			get => GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_purchaseorder", null);
-			set => SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_purchaseorder", null, value);
+			get => GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_purchaseorder", null);
+			set => SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_purchaseorder", null, value);
 		}
 
 		/// <summary>

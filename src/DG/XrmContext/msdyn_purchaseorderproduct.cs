@@ -886,15 +886,15 @@ namespace DG.XrmContext
 		}
 
 		[RelationshipSchemaName("msdyn_purchaseorderproduct_Tasks")]
-		public IEnumerable<Task> msdyn_purchaseorderproduct_Tasks
+		public IEnumerable<Plugins.Generated.Task> msdyn_purchaseorderproduct_Tasks
 		{
 			get
 			{
-				return GetRelatedEntities<Task>("msdyn_purchaseorderproduct_Tasks",  null);
+				return GetRelatedEntities<Plugins.Generated.Task>("msdyn_purchaseorderproduct_Tasks",  null);
 			}
 			set
 			{
-				SetRelatedEntities<Task>("msdyn_purchaseorderproduct_Tasks", null, value);
+				SetRelatedEntities<Plugins.Generated.Task>("msdyn_purchaseorderproduct_Tasks", null, value);
 			}
 		}
 

@@ -443,7 +443,7 @@ namespace DG.XrmContext
 				// Status and Status Reason are read as the typed enums given to ExtendedEntity, so
 				// a stored value with no matching member cannot be represented by these
 				// properties.
-				return this.GetOptionSetValue<DG.XrmContext.msdyn_servicetasktypeState>("statecode");
+				return this.GetOptionSetValue<global::msdyn_servicetasktypeState>("statecode");
 			}
 			set
 			{
@@ -461,7 +461,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetOptionSetValue<DG.XrmContext.msdyn_servicetasktype_statuscode>("statuscode");
+				return this.GetOptionSetValue<global::msdyn_servicetasktype_statuscode>("statuscode");
 			}
 			set
 			{
@@ -568,11 +568,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_incidenttypeservicetask>("msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeservicetask>("msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_incidenttypeservicetask>("msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeservicetask>("msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType", null, value);
 			}
 		}
 		
@@ -581,11 +581,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("msdyn_msdyn_servicetasktype_msdyn_workorderservicetask_TaskType", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_msdyn_servicetasktype_msdyn_workorderservicetask_TaskType", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("msdyn_msdyn_servicetasktype_msdyn_workorderservicetask_TaskType", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_msdyn_servicetasktype_msdyn_workorderservicetask_TaskType", null, value);
 			}
 		}
 
@@ -645,11 +645,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.qm_rclegislation>("ovs_msdyn_servicetasktype_qm_rclegislation", null);
+				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("ovs_msdyn_servicetasktype_qm_rclegislation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.qm_rclegislation>("ovs_msdyn_servicetasktype_qm_rclegislation", null, value);
+				this.SetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("ovs_msdyn_servicetasktype_qm_rclegislation", null, value);
 			}
 		}
 		
@@ -658,11 +658,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_servicetasktype", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_servicetasktype", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_servicetasktype", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_servicetasktype", null, value);
 			}
 		}
 		

@@ -398,7 +398,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetOptionSetValue<DG.XrmContext.msdyn_taxcodeState>("statecode");
+				return this.GetOptionSetValue<global::msdyn_taxcodeState>("statecode");
 			}
 			set
 			{
@@ -416,7 +416,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetOptionSetValue<DG.XrmContext.msdyn_taxcode_statuscode>("statuscode");
+				return this.GetOptionSetValue<global::msdyn_taxcode_statuscode>("statuscode");
 			}
 			set
 			{
@@ -508,11 +508,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Account>("msdyn_msdyn_taxcode_account_SalesTaxCode", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Account>("msdyn_msdyn_taxcode_account_SalesTaxCode", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Account>("msdyn_msdyn_taxcode_account_SalesTaxCode", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Account>("msdyn_msdyn_taxcode_account_SalesTaxCode", null, value);
 			}
 		}
 
@@ -542,11 +542,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_rma>("msdyn_msdyn_taxcode_msdyn_rma_TaxCode", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_rma>("msdyn_msdyn_taxcode_msdyn_rma_TaxCode", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_rma>("msdyn_msdyn_taxcode_msdyn_rma_TaxCode", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_rma>("msdyn_msdyn_taxcode_msdyn_rma_TaxCode", null, value);
 			}
 		}
 
@@ -559,11 +559,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_taxcode_msdyn_workorder_TaxCode", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_taxcode_msdyn_workorder_TaxCode", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_taxcode_msdyn_workorder_TaxCode", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_taxcode_msdyn_workorder_TaxCode", null, value);
 			}
 		}
 
@@ -602,11 +602,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_taxcode_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_taxcode_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_taxcode_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_taxcode_connections1", null, value);
 			}
 		}
 
@@ -615,11 +615,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_taxcode_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_taxcode_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_taxcode_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_taxcode_connections2", null, value);
 			}
 		}
 
@@ -633,11 +633,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_taxcode", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_taxcode", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_taxcode", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_taxcode", null, value);
 			}
 		}
 

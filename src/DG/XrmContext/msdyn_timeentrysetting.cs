@@ -342,9 +342,9 @@ namespace DG.XrmContext
 		{
 			// 1:N navigation; the collection carries only time entries loaded or attached in this
 			// context, not a live query.
-			get => GetRelatedEntities<DG.XrmContext.msdyn_timeentry>("msdyn_msdyn_timeentrysetting_msdyn_timeentry", default);
+			get => GetRelatedEntities<global::msdyn_timeentry>("msdyn_msdyn_timeentrysetting_msdyn_timeentry", default);
 			// Assigning replaces the related set held on this instance for this relationship name.
-			set => SetRelatedEntities<DG.XrmContext.msdyn_timeentry>("msdyn_msdyn_timeentrysetting_msdyn_timeentry", default, value);
+			set => SetRelatedEntities<global::msdyn_timeentry>("msdyn_msdyn_timeentrysetting_msdyn_timeentry", default, value);
 		}
 		/// <summary>
 		/// 1:N, 'msdyn_timeentrysetting_SyncErrors'
@@ -365,8 +365,8 @@ namespace DG.XrmContext
 		public DG.Tsis.XrmContext.Team team_msdyn_timeentrysetting
 		{
 			// Backs the owningteam lookup; on user-owned records the team side is normally empty.
-			get => GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_timeentrysetting", default);
-			set => SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_timeentrysetting", default, value);
+			get => GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_timeentrysetting", default);
+			set => SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_timeentrysetting", default, value);
 		}
 		/// <summary>
 		/// N:1, 'user_msdyn_timeentrysetting'

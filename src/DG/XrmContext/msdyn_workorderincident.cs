@@ -555,7 +555,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetOptionSetValue<DG.XrmContext.msdyn_workorderincidentState>("statecode");
+				return this.GetOptionSetValue<global::msdyn_workorderincidentState>("statecode");
 			}
 			set
 			{
@@ -573,7 +573,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetOptionSetValue<DG.XrmContext.msdyn_workorderincident_statuscode>("statuscode");
+				return this.GetOptionSetValue<global::msdyn_workorderincident_statuscode>("statuscode");
 			}
 			set
 			{
@@ -691,11 +691,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset", null, value);
 			}
 		}
 		
@@ -707,11 +707,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation", null, value);
 			}
 		}
 		
@@ -723,11 +723,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_workorderincident_IncidentType", null);
+				return this.GetRelatedEntity<global::msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_workorderincident_IncidentType", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_workorderincident_IncidentType", null, value);
+				this.SetRelatedEntity<global::msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_workorderincident_IncidentType", null, value);
 			}
 		}
 		
@@ -755,11 +755,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_workorderincident_WorkOrder", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_workorderincident_WorkOrder", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_workorderincident_WorkOrder", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_workorderincident_WorkOrder", null, value);
 			}
 		}
 		
@@ -787,11 +787,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorderresolution>("msdyn_msdyn_workorderincident_msdyn_workorderresolution_WorkOrderIncident", null);
+				return this.GetRelatedEntities<global::msdyn_workorderresolution>("msdyn_msdyn_workorderincident_msdyn_workorderresolution_WorkOrderIncident", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorderresolution>("msdyn_msdyn_workorderincident_msdyn_workorderresolution_WorkOrderIncident", null, value);
+				this.SetRelatedEntities<global::msdyn_workorderresolution>("msdyn_msdyn_workorderincident_msdyn_workorderresolution_WorkOrderIncident", null, value);
 			}
 		}
 		
@@ -819,11 +819,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("msdyn_msdyn_workorderincident_msdyn_workorderservicetask_WorkOrderIncident", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_msdyn_workorderincident_msdyn_workorderservicetask_WorkOrderIncident", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("msdyn_msdyn_workorderincident_msdyn_workorderservicetask_WorkOrderIncident", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_msdyn_workorderincident_msdyn_workorderservicetask_WorkOrderIncident", null, value);
 			}
 		}
 		
@@ -883,11 +883,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Email>("msdyn_workorderincident_Emails", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_workorderincident_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Email>("msdyn_workorderincident_Emails", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_workorderincident_Emails", null, value);
 			}
 		}
 		
@@ -963,11 +963,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Task>("msdyn_workorderincident_Tasks", null);
+				return this.GetRelatedEntities<Plugins.Generated.Task>("msdyn_workorderincident_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Task>("msdyn_workorderincident_Tasks", null, value);
+				this.SetRelatedEntities<Plugins.Generated.Task>("msdyn_workorderincident_Tasks", null, value);
 			}
 		}
 		
@@ -979,11 +979,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_workorderincident_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_workorderincident_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_workorderincident_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_workorderincident_connections1", null, value);
 			}
 		}
 		
@@ -995,11 +995,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_workorderincident_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_workorderincident_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_workorderincident_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_workorderincident_connections2", null, value);
 			}
 		}
 		
@@ -1011,11 +1011,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_workorderincident_msdyn_bookingalerts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_workorderincident_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_workorderincident_msdyn_bookingalerts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_workorderincident_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -1059,11 +1059,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_workorderincident_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_workorderincident_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_workorderincident_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_workorderincident_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -1091,11 +1091,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_workorderincident_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("msdyn_workorderincident_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_workorderincident_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("msdyn_workorderincident_ts_interviews", null, value);
 			}
 		}
 		
@@ -1107,11 +1107,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_workorderincident", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_workorderincident", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_workorderincident", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_workorderincident", null, value);
 			}
 		}
 		
@@ -1123,11 +1123,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("ts_msdyn_workorderservicetask_msdyn_workorde", null);
+				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_workorderservicetask_msdyn_workorde", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("ts_msdyn_workorderservicetask_msdyn_workorde", null, value);
+				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_workorderservicetask_msdyn_workorde", null, value);
 			}
 		}
 		

@@ -1385,11 +1385,11 @@ namespace DG.XrmContext{
 				// This navigation property is bound to the transactioncurrencyid lookup. The null
 				// role argument means this end is not self-referencing. It holds only an entity
 				// loaded or attached through the relationship, not one fetched on demand.
-				return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_workorderservice", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_workorderservice", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("TransactionCurrency_msdyn_workorderservice", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_msdyn_workorderservice", null, value);
 			}
 		}
 		
@@ -1497,11 +1497,11 @@ namespace DG.XrmContext{
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Entitlement>("msdyn_entitlement_msdyn_workorderservice_entitlement", null);
+				return this.GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("msdyn_entitlement_msdyn_workorderservice_entitlement", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Entitlement>("msdyn_entitlement_msdyn_workorderservice_entitlement", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("msdyn_entitlement_msdyn_workorderservice_entitlement", null, value);
 			}
 		}
 		
@@ -1529,11 +1529,11 @@ namespace DG.XrmContext{
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset", null, value);
 			}
 		}
 		
@@ -1545,11 +1545,11 @@ namespace DG.XrmContext{
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_workorderservice_WorkOrder", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_workorderservice_WorkOrder", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_workorderservice_WorkOrder", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_workorderservice_WorkOrder", null, value);
 			}
 		}
 		
@@ -1609,11 +1609,11 @@ namespace DG.XrmContext{
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_workorderservice_Unit", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_workorderservice_Unit", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.UoM>("msdyn_uom_msdyn_workorderservice_Unit", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.UoM>("msdyn_uom_msdyn_workorderservice_Unit", null, value);
 			}
 		}
 		
@@ -1675,11 +1675,11 @@ namespace DG.XrmContext{
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Email>("msdyn_workorderservice_Emails", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_workorderservice_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Email>("msdyn_workorderservice_Emails", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_workorderservice_Emails", null, value);
 			}
 		}
 		
@@ -1755,11 +1755,11 @@ namespace DG.XrmContext{
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Task>("msdyn_workorderservice_Tasks", null);
+				return this.GetRelatedEntities<Plugins.Generated.Task>("msdyn_workorderservice_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Task>("msdyn_workorderservice_Tasks", null, value);
+				this.SetRelatedEntities<Plugins.Generated.Task>("msdyn_workorderservice_Tasks", null, value);
 			}
 		}
 		
@@ -1773,11 +1773,11 @@ namespace DG.XrmContext{
 			{
 				// connections1 and connections2 are two separate relationships to Connection and
 				// are not interchangeable.
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_workorderservice_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_workorderservice_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_workorderservice_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_workorderservice_connections1", null, value);
 			}
 		}
 		
@@ -1789,11 +1789,11 @@ namespace DG.XrmContext{
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("msdyn_workorderservice_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("msdyn_workorderservice_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("msdyn_workorderservice_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("msdyn_workorderservice_connections2", null, value);
 			}
 		}
 		
@@ -1805,11 +1805,11 @@ namespace DG.XrmContext{
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_workorderservice_msdyn_bookingalerts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_workorderservice_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("msdyn_workorderservice_msdyn_bookingalerts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_workorderservice_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -1853,11 +1853,11 @@ namespace DG.XrmContext{
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_workorderservice_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_workorderservice_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("msdyn_workorderservice_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_workorderservice_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -1885,11 +1885,11 @@ namespace DG.XrmContext{
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_workorderservice_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("msdyn_workorderservice_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_interview>("msdyn_workorderservice_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("msdyn_workorderservice_ts_interviews", null, value);
 			}
 		}
 		
@@ -1901,11 +1901,11 @@ namespace DG.XrmContext{
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_workorderservice", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_workorderservice", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_workorderservice", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_workorderservice", null, value);
 			}
 		}
 		

@@ -445,10 +445,10 @@ namespace DG.XrmContext {
 			get {
 				// This is a many-to-many set of work orders. Assigning it replaces the staged
 				// related collection for this relationship name; it does not add to it.
-				return GetRelatedEntities<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workordersubstatus_msdyn_workorder_Status", null);
+				return GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workordersubstatus_msdyn_workorder_Status", null);
 			}
 			set {
-				SetRelatedEntities<DG.XrmContext.msdyn_workorder>("msdyn_msdyn_workordersubstatus_msdyn_workorder_Status", null, value);
+				SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workordersubstatus_msdyn_workorder_Status", null, value);
 			}
 		}
 
@@ -489,10 +489,10 @@ namespace DG.XrmContext {
 			get {
 				// This maps the same "owningteam" column as OwningTeam. It is filled only when the
 				// team was loaded through this relationship.
-				return GetRelatedEntity<DG.XrmContext.Team>("team_msdyn_workordersubstatus", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_workordersubstatus", null);
 			}
 			set {
-				SetRelatedEntity<DG.XrmContext.Team>("team_msdyn_workordersubstatus", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_workordersubstatus", null, value);
 			}
 		}
 		

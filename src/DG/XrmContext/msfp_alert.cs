@@ -683,7 +683,7 @@ namespace DG.XrmContext
 		{
 			// The data-state option set has only a getter, so this type can read it but cannot
 			// change it.
-			get => GetOptionSetValue<msft_datastate>("msft_datastate");
+			get => GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
 		}
 		#endregion
 		#region Relationships

@@ -363,10 +363,10 @@ namespace DG.XrmContext
 	    {
 	        // Converts the stored OptionSetValue to the enum; the result is null when 'statecode'
 	        // is absent from the loaded attributes.
-	        get { return GetOptionSetValue<DG.XrmContext.ovs_QuestionnaireState>("statecode"); }
+	        get { return GetOptionSetValue<DG.Some.Namespace.ovs_QuestionnaireState>("statecode"); }
 	        // Setting null clears the value; statecode and statuscode must form a valid pair, or
 	        // the server rejects the update.
-	        set { SetOptionSetValue<DG.XrmContext.ovs_QuestionnaireState?>("statecode", value); }
+	        set { SetOptionSetValue<DG.Some.Namespace.ovs_QuestionnaireState?>("statecode", value); }
 	    }
 	    
 	    /// <summary>
@@ -375,8 +375,8 @@ namespace DG.XrmContext
 	    [AttributeLogicalName("statuscode"), System.ComponentModel.DisplayName("Status Reason")]
 	    public DG.Some.Namespace.ovs_Questionnaire_statuscode? statuscode
 	    {
-	        get { return GetOptionSetValue<DG.XrmContext.ovs_Questionnaire_statuscode>("statuscode"); }
-	        set { SetOptionSetValue<DG.XrmContext.ovs_Questionnaire_statuscode?>("statuscode", value); }
+	        get { return GetOptionSetValue<DG.Some.Namespace.ovs_Questionnaire_statuscode>("statuscode"); }
+	        set { SetOptionSetValue<DG.Some.Namespace.ovs_Questionnaire_statuscode?>("statuscode", value); }
 	    }
         
         /// <summary>
@@ -459,10 +459,10 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ovs_ServiceTask_Questionnaire")]
 		public IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ovs_ServiceTask_Questionnaire
 		{
-			get { return GetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("ovs_ServiceTask_Questionnaire", null); }
+			get { return GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ovs_ServiceTask_Questionnaire", null); }
 			// Setting this collection attaches the given records to the relationship in the
 			// context; it does not by itself remove existing server links.
-			set { SetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("ovs_ServiceTask_Questionnaire", null, value); }
+			set { SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ovs_ServiceTask_Questionnaire", null, value); }
 		}
 
 		/// <summary>
@@ -471,8 +471,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ovs_incidenttypeservicetask_Questionnaire")]
 		public IEnumerable<DRASALOR.Plugins.msdyn_incidenttypeservicetask> ovs_incidenttypeservicetask_Questionnaire
 		{
-			get { return GetRelatedEntities<DG.XrmContext.msdyn_incidenttypeservicetask>("ovs_incidenttypeservicetask_Questionnaire", null); }
-			set { SetRelatedEntities<DG.XrmContext.msdyn_incidenttypeservicetask>("ovs_incidenttypeservicetask_Questionnaire", null, value); }
+			get { return GetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeservicetask>("ovs_incidenttypeservicetask_Questionnaire", null); }
+			set { SetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeservicetask>("ovs_incidenttypeservicetask_Questionnaire", null, value); }
 		}
 
 		/// <summary>
@@ -501,8 +501,8 @@ namespace DG.XrmContext
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_ovs_questionnaire")]
 		public DG.Tsis.XrmContext.Team team_ovs_questionnaire
 		{
-			get { return GetRelatedEntity<DG.XrmContext.Team>("team_ovs_questionnaire", null); }
-			set { SetRelatedEntity<DG.XrmContext.Team>("team_ovs_questionnaire", null, value); }
+			get { return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ovs_questionnaire", null); }
+			set { SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ovs_questionnaire", null, value); }
 		}
 
 		/// <summary>

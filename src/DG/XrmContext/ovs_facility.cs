@@ -478,11 +478,11 @@ namespace DG.XrmContext
 			// so assigning null clears the option.
 			get
 			{
-				return this.GetOptionSetValue<DG.XrmContext.ovs_facilitytype>("ovs_facilitytype");
+				return this.GetOptionSetValue<DG.Some.Namespace.ovs_facilitytype>("ovs_facilitytype");
 			}
 			set
 			{
-				this.SetOptionSetValue<DG.XrmContext.ovs_facilitytype?>("ovs_facilitytype", value);
+				this.SetOptionSetValue<DG.Some.Namespace.ovs_facilitytype?>("ovs_facilitytype", value);
 			}
 		}
 		
@@ -531,11 +531,11 @@ namespace DG.XrmContext
 			// value in the other.
 			get
 			{
-				return this.GetOptionSetValue<DG.XrmContext.ovs_FacilityState>("statecode");
+				return this.GetOptionSetValue<DG.Some.Namespace.ovs_FacilityState>("statecode");
 			}
 			set
 			{
-				this.SetOptionSetValue<DG.XrmContext.ovs_FacilityState?>("statecode", value);
+				this.SetOptionSetValue<DG.Some.Namespace.ovs_FacilityState?>("statecode", value);
 			}
 		}
 		
@@ -660,11 +660,11 @@ namespace DG.XrmContext
 			// and setting this related entity are two routes to one foreign key.
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.tc_Country>("ovs_Facility_ovs_Countryid_tc_Country", null);
+				return GetRelatedEntity<DRASALOR.Plugins.tc_Country>("ovs_Facility_ovs_Countryid_tc_Country", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.tc_Country>("ovs_Facility_ovs_Countryid_tc_Country", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.tc_Country>("ovs_Facility_ovs_Countryid_tc_Country", null, value);
 			}
 		}
 		
@@ -697,11 +697,11 @@ namespace DG.XrmContext
 			// so a traveller pointing here through connection 3 does not appear in connection 1.
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection1", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection1", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection1", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection1", null, value);
 			}
 		}
 		
@@ -713,11 +713,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection10", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection10", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection10", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection10", null, value);
 			}
 		}
 		
@@ -729,11 +729,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection2", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection2", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection2", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection2", null, value);
 			}
 		}
 		
@@ -745,11 +745,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection3", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection3", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection3", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection3", null, value);
 			}
 		}
 		
@@ -761,11 +761,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection4", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection4", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection4", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection4", null, value);
 			}
 		}
 		
@@ -777,11 +777,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection5", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection5", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection5", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection5", null, value);
 			}
 		}
 		
@@ -793,11 +793,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection6", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection6", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection6", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection6", null, value);
 			}
 		}
 		
@@ -809,11 +809,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection7", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection7", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection7", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection7", null, value);
 			}
 		}
 		
@@ -825,11 +825,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection8", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection8", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection8", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection8", null, value);
 			}
 		}
 		
@@ -841,11 +841,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection9", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection9", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightConnection9", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightConnection9", null, value);
 			}
 		}
 		
@@ -859,11 +859,11 @@ namespace DG.XrmContext
 			// the SDK matches on the exact schema name.
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightDestination_ovs_Facili", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightDestination_ovs_Facili", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightDestination_ovs_Facili", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightDestination_ovs_Facili", null, value);
 			}
 		}
 		
@@ -875,11 +875,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightOrigin_ovs_Facility", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightOrigin_ovs_Facility", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ppp_Traveller>("ppp_Traveller_FlightOrigin_ovs_Facility", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ppp_Traveller>("ppp_Traveller_FlightOrigin_ovs_Facility", null, value);
 			}
 		}
 		
@@ -893,11 +893,11 @@ namespace DG.XrmContext
 			// This is tied to "owningteam", the same attribute as the read-only OwningTeam lookup.
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_ovs_facility", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ovs_facility", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_ovs_facility", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ovs_facility", null, value);
 			}
 		}
 		

@@ -308,7 +308,7 @@ namespace DG.XrmContext {
 			{
 				// Null when the record was loaded without statecode. A value outside the enum
 				// comes back as an undefined enum value.
-				return this.GetOptionSetValue<DG.XrmContext.ovs_operationtypeState>("statecode");
+				return this.GetOptionSetValue<DG.Some.Namespace.ovs_operationtypeState>("statecode");
 			}
 			set
 			{
@@ -323,7 +323,7 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetOptionSetValue<DG.XrmContext.ovs_operationtype_statuscode>("statuscode");
+				return this.GetOptionSetValue<DG.Some.Namespace.ovs_operationtype_statuscode>("statuscode");
 			}
 			set
 			{
@@ -458,11 +458,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_operationtypef", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_operationtypef", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_operationtypef", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_operationtypef", null, value);
 			}
 		}
 		
@@ -471,11 +471,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorder>("ovs_msdyn_workorder_operationtype", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_operationtype", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorder>("ovs_msdyn_workorder_operationtype", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_operationtype", null, value);
 			}
 		}
 		
@@ -497,11 +497,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ovs_operation>("ovs_ovs_operationtype_ovs_operation", null);
+				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ovs_ovs_operationtype_ovs_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ovs_operation>("ovs_ovs_operationtype_ovs_operation", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ovs_ovs_operationtype_ovs_operation", null, value);
 			}
 		}
 		
@@ -510,11 +510,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_ovs_operationtype", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ovs_operationtype", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_ovs_operationtype", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ovs_operationtype", null, value);
 			}
 		}
 		
@@ -523,11 +523,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Account>("ts_account_PrincipalOperationType_ovs_operat", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Account>("ts_account_PrincipalOperationType_ovs_operat", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Account>("ts_account_PrincipalOperationType_ovs_operat", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Account>("ts_account_PrincipalOperationType_ovs_operat", null, value);
 			}
 		}
 		
@@ -592,11 +592,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ovs_Finding>("ts_ovs_Finding_ovs_operationtype_ovs_operati", null);
+				return this.GetRelatedEntities<Ovs.ovs_Finding>("ts_ovs_Finding_ovs_operationtype_ovs_operati", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ovs_Finding>("ts_ovs_Finding_ovs_operationtype_ovs_operati", null, value);
+				this.SetRelatedEntities<Ovs.ovs_Finding>("ts_ovs_Finding_ovs_operationtype_ovs_operati", null, value);
 			}
 		}
 		
@@ -618,11 +618,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("ts_ovs_operationtype_msdyn_workorderservicetask_AOCOperationType", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_ovs_operationtype_msdyn_workorderservicetask_AOCOperationType", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("ts_ovs_operationtype_msdyn_workorderservicetask_AOCOperationType", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_ovs_operationtype_msdyn_workorderservicetask_AOCOperationType", null, value);
 			}
 		}
 		
@@ -631,11 +631,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.qm_rclegislation>("ts_ovs_operationtype_qm_rclegislation_qm_rcl", null);
+				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("ts_ovs_operationtype_qm_rclegislation_qm_rcl", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.qm_rclegislation>("ts_ovs_operationtype_qm_rclegislation_qm_rcl", null, value);
+				this.SetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("ts_ovs_operationtype_qm_rclegislation_qm_rcl", null, value);
 			}
 		}
 		
@@ -657,11 +657,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_tripinspection>("ts_ovs_operationtype_ts_tripinspection_operationtype", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_tripinspection>("ts_ovs_operationtype_ts_tripinspection_operationtype", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_tripinspection>("ts_ovs_operationtype_ts_tripinspection_operationtype", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_tripinspection>("ts_ovs_operationtype_ts_tripinspection_operationtype", null, value);
 			}
 		}
 		
@@ -683,11 +683,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_incidenttype>("ts_ovs_operationtypes_msdyn_incidenttypes", null);
+				return this.GetRelatedEntities<global::msdyn_incidenttype>("ts_ovs_operationtypes_msdyn_incidenttypes", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_incidenttype>("ts_ovs_operationtypes_msdyn_incidenttypes", null, value);
+				this.SetRelatedEntities<global::msdyn_incidenttype>("ts_ovs_operationtypes_msdyn_incidenttypes", null, value);
 			}
 		}
 		
@@ -713,11 +713,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_operationtype", null);
+				return this.GetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_operationtype", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_operationtype", null, value);
+				this.SetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_operationtype", null, value);
 			}
 		}
 		
@@ -726,11 +726,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_OperationActivity>("ts_ts_operationactivity_OperationType_ovs_op", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("ts_ts_operationactivity_OperationType_ovs_op", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_OperationActivity>("ts_ts_operationactivity_OperationType_ovs_op", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("ts_ts_operationactivity_OperationType_ovs_op", null, value);
 			}
 		}
 		
@@ -739,11 +739,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_PlanningData>("ts_ts_planningdata_OperationType_ovs_operati", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_PlanningData>("ts_ts_planningdata_OperationType_ovs_operati", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_PlanningData>("ts_ts_planningdata_OperationType_ovs_operati", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_PlanningData>("ts_ts_planningdata_OperationType_ovs_operati", null, value);
 			}
 		}
 		
@@ -752,11 +752,11 @@ namespace DG.XrmContext {
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_RiskCategory>("ts_ts_riskcategory_OperationType_ovs_operati", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_RiskCategory>("ts_ts_riskcategory_OperationType_ovs_operati", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_RiskCategory>("ts_ts_riskcategory_OperationType_ovs_operati", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_RiskCategory>("ts_ts_riskcategory_OperationType_ovs_operati", null, value);
 			}
 		}
 		

@@ -425,11 +425,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Account>("qm_account_tylegislationcharacteristic", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Account>("qm_account_tylegislationcharacteristic", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Account>("qm_account_tylegislationcharacteristic", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Account>("qm_account_tylegislationcharacteristic", null, value);
 			}
 		}
 
@@ -442,11 +442,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.qm_rclegislation>("qm_rclegislation_tylegislationcharacteristic", null);
+				return GetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("qm_rclegislation_tylegislationcharacteristic", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.qm_rclegislation>("qm_rclegislation_tylegislationcharacteristic", null, value);
+				SetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("qm_rclegislation_tylegislationcharacteristic", null, value);
 			}
 		}
 

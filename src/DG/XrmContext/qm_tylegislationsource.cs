@@ -512,13 +512,13 @@ public partial class qm_tylegislationsource : ExtendedEntity<qm_tylegislationsou
 				// the server.
 				get
 				{
-					return GetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_legislationsou", null);
+					return GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_legislationsou", null);
 				}
 				// Assigned rows are associated with this record only when the entity is sent
 				// through a request that processes related entities.
 				set
 				{
-					SetRelatedEntities<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_legislationsou", null, value);
+					SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_legislationsou", null, value);
 				}
 			}
 			
@@ -546,11 +546,11 @@ public partial class qm_tylegislationsource : ExtendedEntity<qm_tylegislationsou
 			{
 				get
 				{
-					return GetRelatedEntities<DG.XrmContext.qm_rclegislation>("qm_tylegislationsource_rclegislation", null);
+					return GetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("qm_tylegislationsource_rclegislation", null);
 				}
 				set
 				{
-					SetRelatedEntities<DG.XrmContext.qm_rclegislation>("qm_tylegislationsource_rclegislation", null, value);
+					SetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("qm_tylegislationsource_rclegislation", null, value);
 				}
 			}
 			

@@ -424,37 +424,37 @@ namespace DG.XrmContext
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_msdyn_workorder_CurrentFiscalQuarter_tc_T")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ovs_msdyn_workorder_CurrentFiscalQuarter_tc_T
 		{
-			get { return GetRelatedEntities<DG.XrmContext.msdyn_workorder>("ovs_msdyn_workorder_CurrentFiscalQuarter_tc_T", null); }
-			set { SetRelatedEntities<DG.XrmContext.msdyn_workorder>("ovs_msdyn_workorder_CurrentFiscalQuarter_tc_T", null, value); }
+			get { return GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_CurrentFiscalQuarter_tc_T", null); }
+			set { SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_CurrentFiscalQuarter_tc_T", null, value); }
 		}
 
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_msdyn_workorder_FiscalQuarter_tc_TCFiscal")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ovs_msdyn_workorder_FiscalQuarter_tc_TCFiscal
 		{
-			get { return GetRelatedEntities<DG.XrmContext.msdyn_workorder>("ovs_msdyn_workorder_FiscalQuarter_tc_TCFiscal", null); }
-			set { SetRelatedEntities<DG.XrmContext.msdyn_workorder>("ovs_msdyn_workorder_FiscalQuarter_tc_TCFiscal", null, value); }
+			get { return GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_FiscalQuarter_tc_TCFiscal", null); }
+			set { SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_FiscalQuarter_tc_TCFiscal", null, value); }
 		}
 
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_tc_tcfiscalquarter_msdyn_workorder")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ovs_tc_tcfiscalquarter_msdyn_workorder
 		{
-			get { return GetRelatedEntities<DG.XrmContext.msdyn_workorder>("ovs_tc_tcfiscalquarter_msdyn_workorder", null); }
-			set { SetRelatedEntities<DG.XrmContext.msdyn_workorder>("ovs_tc_tcfiscalquarter_msdyn_workorder", null, value); }
+			get { return GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_tc_tcfiscalquarter_msdyn_workorder", null); }
+			set { SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_tc_tcfiscalquarter_msdyn_workorder", null, value); }
 		}
 
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("tc_TCFiscalPeriod_TCFiscalQuarter")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.tc_TCFiscalPeriod> tc_TCFiscalPeriod_TCFiscalQuarter
 		{
-			get { return GetRelatedEntities<DG.XrmContext.tc_TCFiscalPeriod>("tc_TCFiscalPeriod_TCFiscalQuarter", null); }
-			set { SetRelatedEntities<DG.XrmContext.tc_TCFiscalPeriod>("tc_TCFiscalPeriod_TCFiscalQuarter", null, value); }
+			get { return GetRelatedEntities<DRASALOR.Plugins.tc_TCFiscalPeriod>("tc_TCFiscalPeriod_TCFiscalQuarter", null); }
+			set { SetRelatedEntities<DRASALOR.Plugins.tc_TCFiscalPeriod>("tc_TCFiscalPeriod_TCFiscalQuarter", null, value); }
 		}
 
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("tc_tcfiscalyearid")]
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("tc_TCFiscalQuarter_TCFiscalYear")]
 		public DRASALOR.Plugins.tc_TCFiscalYear tc_TCFiscalQuarter_TCFiscalYear
 		{
-			get { return GetRelatedEntity<DG.XrmContext.tc_TCFiscalYear>("tc_TCFiscalQuarter_TCFiscalYear", null); }
-			set { SetRelatedEntity<DG.XrmContext.tc_TCFiscalYear>("tc_TCFiscalQuarter_TCFiscalYear", null, value); }
+			get { return GetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("tc_TCFiscalQuarter_TCFiscalYear", null); }
+			set { SetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("tc_TCFiscalQuarter_TCFiscalYear", null, value); }
 		}
 
 		/// <summary>
@@ -471,22 +471,22 @@ namespace DG.XrmContext
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_tc_tcfiscalquarter")]
 		public DG.Tsis.XrmContext.Team team_tc_tcfiscalquarter
 		{
-			get { return GetRelatedEntity<DG.XrmContext.Team>("team_tc_tcfiscalquarter", null); }
-			set { SetRelatedEntity<DG.XrmContext.Team>("team_tc_tcfiscalquarter", null, value); }
+			get { return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_tc_tcfiscalquarter", null); }
+			set { SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_tc_tcfiscalquarter", null, value); }
 		}
 
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_tc_tcfiscalquarter_ts_sitevisit_fiscalquarter")]
 		public System.Collections.Generic.IEnumerable<DG.CrmSchema.ts_sitevisit> ts_tc_tcfiscalquarter_ts_sitevisit_fiscalquarter
 		{
-			get { return GetRelatedEntities<DG.XrmContext.ts_sitevisit>("ts_tc_tcfiscalquarter_ts_sitevisit_fiscalquarter", null); }
-			set { SetRelatedEntities<DG.XrmContext.ts_sitevisit>("ts_tc_tcfiscalquarter_ts_sitevisit_fiscalquarter", null, value); }
+			get { return GetRelatedEntities<DG.CrmSchema.ts_sitevisit>("ts_tc_tcfiscalquarter_ts_sitevisit_fiscalquarter", null); }
+			set { SetRelatedEntities<DG.CrmSchema.ts_sitevisit>("ts_tc_tcfiscalquarter_ts_sitevisit_fiscalquarter", null, value); }
 		}
 
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_tc_tcfiscalquarter_ts_trip_plannedfiscalquarter")]
 		public System.Collections.Generic.IEnumerable<global::ts_trip> ts_tc_tcfiscalquarter_ts_trip_plannedfiscalquarter
 		{
-			get { return GetRelatedEntities<DG.XrmContext.ts_trip>("ts_tc_tcfiscalquarter_ts_trip_plannedfiscalquarter", null); }
-			set { SetRelatedEntities<DG.XrmContext.ts_trip>("ts_tc_tcfiscalquarter_ts_trip_plannedfiscalquarter", null, value); }
+			get { return GetRelatedEntities<global::ts_trip>("ts_tc_tcfiscalquarter_ts_trip_plannedfiscalquarter", null); }
+			set { SetRelatedEntities<global::ts_trip>("ts_tc_tcfiscalquarter_ts_trip_plannedfiscalquarter", null, value); }
 		}
 
 		/// <summary>
@@ -496,22 +496,22 @@ namespace DG.XrmContext
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_DueDate_tc_tcfiscalq")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_OperationActivity> ts_ts_operationactivity_DueDate_tc_tcfiscalq
 		{
-			get { return GetRelatedEntities<DG.XrmContext.ts_OperationActivity>("ts_ts_operationactivity_DueDate_tc_tcfiscalq", null); }
-			set { SetRelatedEntities<DG.XrmContext.ts_OperationActivity>("ts_ts_operationactivity_DueDate_tc_tcfiscalq", null, value); }
+			get { return GetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("ts_ts_operationactivity_DueDate_tc_tcfiscalq", null); }
+			set { SetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("ts_ts_operationactivity_DueDate_tc_tcfiscalq", null, value); }
 		}
 
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_LastCompletedWO_tc_t")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_OperationActivity> ts_ts_operationactivity_LastCompletedWO_tc_t
 		{
-			get { return GetRelatedEntities<DG.XrmContext.ts_OperationActivity>("ts_ts_operationactivity_LastCompletedWO_tc_t", null); }
-			set { SetRelatedEntities<DG.XrmContext.ts_OperationActivity>("ts_ts_operationactivity_LastCompletedWO_tc_t", null, value); }
+			get { return GetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("ts_ts_operationactivity_LastCompletedWO_tc_t", null); }
+			set { SetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("ts_ts_operationactivity_LastCompletedWO_tc_t", null, value); }
 		}
 
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_NextPlannedWO_tc_tcf")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_OperationActivity> ts_ts_operationactivity_NextPlannedWO_tc_tcf
 		{
-			get { return GetRelatedEntities<DG.XrmContext.ts_OperationActivity>("ts_ts_operationactivity_NextPlannedWO_tc_tcf", null); }
-			set { SetRelatedEntities<DG.XrmContext.ts_OperationActivity>("ts_ts_operationactivity_NextPlannedWO_tc_tcf", null, value); }
+			get { return GetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("ts_ts_operationactivity_NextPlannedWO_tc_tcf", null); }
+			set { SetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("ts_ts_operationactivity_NextPlannedWO_tc_tcf", null, value); }
 		}
 
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]

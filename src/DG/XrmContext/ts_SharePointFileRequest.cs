@@ -552,11 +552,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_sharepointfilerequest", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_sharepointfilerequest", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_sharepointfilerequest", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_sharepointfilerequest", null, value);
 			}
 		}
 

@@ -452,11 +452,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_ts_teamactivitytypeestimatedduration", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_teamactivitytypeestimatedduration", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_ts_teamactivitytypeestimatedduration", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_teamactivitytypeestimatedduration", null, value);
 			}
 		}
 		
@@ -488,11 +488,11 @@ namespace DG.XrmContext
 			// ts_ActivityType lookup is the column that is actually stored.
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_incidenttype>("ts_ts_teamactivitytypeestimatedduration_Acti", null);
+				return GetRelatedEntity<global::msdyn_incidenttype>("ts_ts_teamactivitytypeestimatedduration_Acti", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_incidenttype>("ts_ts_teamactivitytypeestimatedduration_Acti", null, value);
+				SetRelatedEntity<global::msdyn_incidenttype>("ts_ts_teamactivitytypeestimatedduration_Acti", null, value);
 			}
 		}
 		
@@ -506,11 +506,11 @@ namespace DG.XrmContext
 			// team_ts_teamactivitytypeestimatedduration above follows the owner.
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("ts_ts_teamactivitytypeestimatedduration_Team", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ts_teamactivitytypeestimatedduration_Team", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("ts_ts_teamactivitytypeestimatedduration_Team", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ts_teamactivitytypeestimatedduration_Team", null, value);
 			}
 		}
 		

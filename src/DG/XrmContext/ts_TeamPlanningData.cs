@@ -796,11 +796,11 @@ namespace DG.XrmContext
 			// ts_ts_teamplanningdata_Team_team for the planned team.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_teamplanningdata", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_teamplanningdata", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_teamplanningdata", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_teamplanningdata", null, value);
 			}
 		}
 		
@@ -864,11 +864,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Email>("ts_teamplanningdata_Emails", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Email>("ts_teamplanningdata_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Email>("ts_teamplanningdata_Emails", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Email>("ts_teamplanningdata_Emails", null, value);
 			}
 		}
 		
@@ -944,11 +944,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Task>("ts_teamplanningdata_Tasks", null);
+				return this.GetRelatedEntities<Plugins.Generated.Task>("ts_teamplanningdata_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Task>("ts_teamplanningdata_Tasks", null, value);
+				this.SetRelatedEntities<Plugins.Generated.Task>("ts_teamplanningdata_Tasks", null, value);
 			}
 		}
 		
@@ -960,11 +960,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("ts_teamplanningdata_msdyn_bookingalerts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("ts_teamplanningdata_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("ts_teamplanningdata_msdyn_bookingalerts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("ts_teamplanningdata_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -1008,11 +1008,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("ts_teamplanningdata_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ts_teamplanningdata_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("ts_teamplanningdata_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ts_teamplanningdata_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -1040,11 +1040,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_interview>("ts_teamplanningdata_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("ts_teamplanningdata_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_interview>("ts_teamplanningdata_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("ts_teamplanningdata_ts_interviews", null, value);
 			}
 		}
 		
@@ -1056,11 +1056,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_TeamPlanningInspectorHours>("ts_teamplanninginspectorhours_TeamPlannin", null);
+				return this.GetRelatedEntities<DataverseEntities.GeneratedTypes.ts_TeamPlanningInspectorHours>("ts_teamplanninginspectorhours_TeamPlannin", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_TeamPlanningInspectorHours>("ts_teamplanninginspectorhours_TeamPlannin", null, value);
+				this.SetRelatedEntities<DataverseEntities.GeneratedTypes.ts_TeamPlanningInspectorHours>("ts_teamplanninginspectorhours_TeamPlannin", null, value);
 			}
 		}
 		
@@ -1072,11 +1072,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ts_PlanningData>("ts_ts_planningdata_TeamPlanningData_ts_teamp", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_PlanningData>("ts_ts_planningdata_TeamPlanningData_ts_teamp", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_PlanningData>("ts_ts_planningdata_TeamPlanningData_ts_teamp", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_PlanningData>("ts_ts_planningdata_TeamPlanningData_ts_teamp", null, value);
 			}
 		}
 		
@@ -1088,11 +1088,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.tc_TCFiscalYear>("ts_ts_teamplanningdata_FiscalYear_tc_tcfisca", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("ts_ts_teamplanningdata_FiscalYear_tc_tcfisca", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.tc_TCFiscalYear>("ts_ts_teamplanningdata_FiscalYear_tc_tcfisca", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("ts_ts_teamplanningdata_FiscalYear_tc_tcfisca", null, value);
 			}
 		}
 		
@@ -1104,11 +1104,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("ts_ts_teamplanningdata_Team_team", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ts_teamplanningdata_Team_team", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("ts_ts_teamplanningdata_Team_team", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ts_teamplanningdata_Team_team", null, value);
 			}
 		}
 		
@@ -1120,11 +1120,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorder>("ts_workorder_teamplanningdata", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_workorder_teamplanningdata", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorder>("ts_workorder_teamplanningdata", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_workorder_teamplanningdata", null, value);
 			}
 		}
 		

@@ -443,11 +443,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_userregistration", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_userregistration", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_userregistration", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_userregistration", null, value);
 			}
 		}
 		/// <summary>

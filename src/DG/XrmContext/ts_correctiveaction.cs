@@ -493,11 +493,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_correctiveaction", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_correctiveaction", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_correctiveaction", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_correctiveaction", null, value);
 			}
 		}
 
@@ -523,11 +523,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.ovs_Finding>("ts_correctiveaction_ovs_Finding_ovs_Finding", null);
+				return this.GetRelatedEntities<Ovs.ovs_Finding>("ts_correctiveaction_ovs_Finding_ovs_Finding", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ovs_Finding>("ts_correctiveaction_ovs_Finding_ovs_Finding", null, value);
+				this.SetRelatedEntities<Ovs.ovs_Finding>("ts_correctiveaction_ovs_Finding_ovs_Finding", null, value);
 			}
 		}
 
@@ -540,11 +540,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ovs_Finding>("ts_ts_correctiveaction_Finding_ovs_finding", null);
+				return this.GetRelatedEntity<Ovs.ovs_Finding>("ts_ts_correctiveaction_Finding_ovs_finding", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ovs_Finding>("ts_ts_correctiveaction_Finding_ovs_finding", null, value);
+				this.SetRelatedEntity<Ovs.ovs_Finding>("ts_ts_correctiveaction_Finding_ovs_finding", null, value);
 			}
 		}
 

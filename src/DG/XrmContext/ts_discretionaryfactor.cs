@@ -545,11 +545,11 @@ namespace DG.XrmContext
 			{
 				// This is backed by the owningteam column and is empty when a user owns the
 				// record.
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_discretionaryfactor", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_discretionaryfactor", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_discretionaryfactor", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_discretionaryfactor", null, value);
 			}
 		}
 		
@@ -601,11 +601,11 @@ namespace DG.XrmContext
 			{
 				// This returns the option records for this factor only when they were loaded with
 				// it.
-				return this.GetRelatedEntities<DG.XrmContext.ts_discretionaryfactoroption>("ts_discretionaryoption_discretionaryfactor", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_discretionaryfactoroption>("ts_discretionaryoption_discretionaryfactor", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_discretionaryfactoroption>("ts_discretionaryoption_discretionaryfactor", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_discretionaryfactoroption>("ts_discretionaryoption_discretionaryfactor", null, value);
 			}
 		}
 		
@@ -619,11 +619,11 @@ namespace DG.XrmContext
 			{
 				// This returns responses that point at this factor, only when they were loaded
 				// with it.
-				return this.GetRelatedEntities<DG.XrmContext.ts_discretionaryfactorresponse>("ts_discretionaryresponse_discretionaryfactor", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse>("ts_discretionaryresponse_discretionaryfactor", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_discretionaryfactorresponse>("ts_discretionaryresponse_discretionaryfactor", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse>("ts_discretionaryresponse_discretionaryfactor", null, value);
 			}
 		}
 		

@@ -614,7 +614,7 @@ namespace DG.XrmContext {
 		[AttributeLogicalName("statecode"), DisplayName("Activity Status")]
 		public DRASALOR.Plugins.ts_EnforcementActionState? StateCode {
 			get {
-				return this.GetOptionSetValue<ts_enforcementactionState>("statecode");
+				return this.GetOptionSetValue<DRASALOR.Plugins.ts_EnforcementActionState>("statecode");
 			}
 			set {
 				this.SetOptionSetValue("statecode", value);
@@ -624,7 +624,7 @@ namespace DG.XrmContext {
 		[AttributeLogicalName("statuscode"), DisplayName("Status Reason")]
 		public DRASALOR.Plugins.ts_EnforcementAction_statuscode? StatusCode {
 			get {
-				return this.GetOptionSetValue<ts_enforcementaction_StatusCode>("statuscode");
+				return this.GetOptionSetValue<DRASALOR.Plugins.ts_EnforcementAction_statuscode>("statuscode");
 			}
 			set {
 				this.SetOptionSetValue("statuscode", value);
@@ -900,10 +900,10 @@ namespace DG.XrmContext {
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("account_ts_enforcementactions")]
 		public DRASALOR.Plugins.Account account_ts_enforcementactions {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Account>("account_ts_enforcementactions", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("account_ts_enforcementactions", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Account>("account_ts_enforcementactions", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("account_ts_enforcementactions", null, value);
 			}
 		}
 		
@@ -930,30 +930,30 @@ namespace DG.XrmContext {
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("campaign_ts_enforcementactions")]
 		public DG.Campaign campaign_ts_enforcementactions {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Campaign>("campaign_ts_enforcementactions", null);
+				return this.GetRelatedEntity<DG.Campaign>("campaign_ts_enforcementactions", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Campaign>("campaign_ts_enforcementactions", null, value);
+				this.SetRelatedEntity<DG.Campaign>("campaign_ts_enforcementactions", null, value);
 			}
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("campaignactivity_ts_enforcementactions")]
 		public XrmGeneratedModel.CampaignActivity campaignactivity_ts_enforcementactions {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_ts_enforcementactions", null);
+				return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_ts_enforcementactions", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_ts_enforcementactions", null, value);
+				this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_ts_enforcementactions", null, value);
 			}
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("contact_ts_enforcementactions")]
 		public Generated.Contact contact_ts_enforcementactions {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Contact>("contact_ts_enforcementactions", null);
+				return this.GetRelatedEntity<Generated.Contact>("contact_ts_enforcementactions", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Contact>("contact_ts_enforcementactions", null, value);
+				this.SetRelatedEntity<Generated.Contact>("contact_ts_enforcementactions", null, value);
 			}
 		}
 		
@@ -1035,10 +1035,10 @@ namespace DG.XrmContext {
         [AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("lead_ts_enforcementactions")]
 		public DRASALOR.Plugins.Entities.Lead lead_ts_enforcementactions {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Lead>("lead_ts_enforcementactions", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("lead_ts_enforcementactions", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Lead>("lead_ts_enforcementactions", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("lead_ts_enforcementactions", null, value);
 			}
 		}
 		
@@ -1134,10 +1134,10 @@ namespace DG.XrmContext {
         [AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeproduct_ts_enforcementactions")]
 		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_ts_enforcementactions {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_enforcementactions", null);
+				return this.GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_enforcementactions", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_enforcementactions", null, value);
+				this.SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_enforcementactions", null, value);
 			}
 		}
 
@@ -1190,20 +1190,20 @@ namespace DG.XrmContext {
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_rma_ts_enforcementactions")]
 		public DRASALOR.Plugins.msdyn_rma msdyn_rma_ts_enforcementactions {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ts_enforcementactions", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_ts_enforcementactions", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ts_enforcementactions", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_ts_enforcementactions", null, value);
 			}
 		}
 		
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_timeoffrequest_ts_enforcementactions")]
 		public global::msdyn_timeoffrequest msdyn_timeoffrequest_ts_enforcementactions {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_enforcementactions", null);
+				return this.GetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_enforcementactions", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_enforcementactions", null, value);
+				this.SetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_enforcementactions", null, value);
 			}
 		}
 
@@ -1223,10 +1223,10 @@ namespace DG.XrmContext {
         [AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorder_ts_enforcementactions")]
 		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_ts_enforcementactions {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ts_enforcementactions", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_ts_enforcementactions", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ts_enforcementactions", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_ts_enforcementactions", null, value);
 			}
 		}
 
@@ -1285,10 +1285,10 @@ namespace DG.XrmContext {
         [AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("opportunity_ts_enforcementactions")]
 		public DG.XrmContext.Services_XrmContext.Opportunity opportunity_ts_enforcementactions {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_ts_enforcementactions", null);
+				return this.GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_ts_enforcementactions", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_ts_enforcementactions", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_ts_enforcementactions", null, value);
 			}
 		}
 
@@ -1331,10 +1331,10 @@ namespace DG.XrmContext {
         [AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("salesorder_ts_enforcementactions")]
 		public DG.Some.Namespace.SalesOrder salesorder_ts_enforcementactions {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.SalesOrder>("salesorder_ts_enforcementactions", null);
+				return this.GetRelatedEntity<DG.Some.Namespace.SalesOrder>("salesorder_ts_enforcementactions", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.SalesOrder>("salesorder_ts_enforcementactions", null, value);
+				this.SetRelatedEntity<DG.Some.Namespace.SalesOrder>("salesorder_ts_enforcementactions", null, value);
 			}
 		}
 
@@ -1420,20 +1420,20 @@ namespace DG.XrmContext {
 		[RelationshipSchemaName("ts_enforcementaction_connections1")]
 		public IEnumerable<Plugins.Connection> ts_enforcementaction_connections1 {
 			get {
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("ts_enforcementaction_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("ts_enforcementaction_connections1", null);
 			}
 			set {
-				this.SetRelatedEntities<DG.XrmContext.Connection>("ts_enforcementaction_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("ts_enforcementaction_connections1", null, value);
 			}
 		}
 		
 		[RelationshipSchemaName("ts_enforcementaction_connections2")]
 		public IEnumerable<Plugins.Connection> ts_enforcementaction_connections2 {
 			get {
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("ts_enforcementaction_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("ts_enforcementaction_connections2", null);
 			}
 			set {
-				this.SetRelatedEntities<DG.XrmContext.Connection>("ts_enforcementaction_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("ts_enforcementaction_connections2", null, value);
 			}
 		}
 		
@@ -1490,20 +1490,20 @@ namespace DG.XrmContext {
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("ts_enforcementaction_team_owningteam")]
 		public DG.Tsis.XrmContext.Team ts_enforcementaction_team_owningteam {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Team>("ts_enforcementaction_team_owningteam", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_enforcementaction_team_owningteam", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Team>("ts_enforcementaction_team_owningteam", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_enforcementaction_team_owningteam", null, value);
 			}
 		}
 		
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("ts_enforcementaction_transactioncurrency_transactioncurrencyid")]
 		public DRASALOR.Context.TransactionCurrency ts_enforcementaction_transactioncurrency_transactioncurrencyid {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("ts_enforcementaction_transactioncurrency_transactioncurrencyid", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("ts_enforcementaction_transactioncurrency_transactioncurrencyid", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("ts_enforcementaction_transactioncurrency_transactioncurrencyid", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("ts_enforcementaction_transactioncurrency_transactioncurrencyid", null, value);
 			}
 		}
 		
@@ -1514,10 +1514,10 @@ namespace DG.XrmContext {
 		[RelationshipSchemaName("ts_enforcementaction_ts_enforcementaction")]
 		public IEnumerable<Ovs.ovs_Finding> ts_enforcementaction_ts_enforcementaction {
 			get {
-				return this.GetRelatedEntities<DG.XrmContext.ovs_Finding>("ts_enforcementaction_ts_enforcementaction", null);
+				return this.GetRelatedEntities<Ovs.ovs_Finding>("ts_enforcementaction_ts_enforcementaction", null);
 			}
 			set {
-				this.SetRelatedEntities<DG.XrmContext.ovs_Finding>("ts_enforcementaction_ts_enforcementaction", null, value);
+				this.SetRelatedEntities<Ovs.ovs_Finding>("ts_enforcementaction_ts_enforcementaction", null, value);
 			}
 		}
 
@@ -1567,10 +1567,10 @@ namespace DG.XrmContext {
         [AttributeLogicalName("ts_individualcompany"), RelationshipSchemaName("ts_ts_enforcementaction_Individualcompany_ac")]
 		public DRASALOR.Plugins.Account ts_ts_enforcementaction_Individualcompany_ac {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Account>("ts_ts_enforcementaction_Individualcompany_ac", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("ts_ts_enforcementaction_Individualcompany_ac", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Account>("ts_ts_enforcementaction_Individualcompany_ac", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("ts_ts_enforcementaction_Individualcompany_ac", null, value);
 			}
 		}
 
@@ -1582,20 +1582,20 @@ namespace DG.XrmContext {
         [AttributeLogicalName("ts_verbalwarninggivento"), RelationshipSchemaName("ts_ts_enforcementaction_Verbalwarninggivento")]
 		public Generated.Contact ts_ts_enforcementaction_Verbalwarninggivento {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Contact>("ts_ts_enforcementaction_Verbalwarninggivento", null);
+				return this.GetRelatedEntity<Generated.Contact>("ts_ts_enforcementaction_Verbalwarninggivento", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Contact>("ts_ts_enforcementaction_Verbalwarninggivento", null, value);
+				this.SetRelatedEntity<Generated.Contact>("ts_ts_enforcementaction_Verbalwarninggivento", null, value);
 			}
 		}
 		
 		[AttributeLogicalName("ts_writtenwarningsentto"), RelationshipSchemaName("ts_ts_enforcementaction_Writtenwarningsentto")]
 		public Generated.Contact ts_ts_enforcementaction_Writtenwarningsentto {
 			get {
-				return this.GetRelatedEntity<DG.XrmContext.Contact>("ts_ts_enforcementaction_Writtenwarningsentto", null);
+				return this.GetRelatedEntity<Generated.Contact>("ts_ts_enforcementaction_Writtenwarningsentto", null);
 			}
 			set {
-				this.SetRelatedEntity<DG.XrmContext.Contact>("ts_ts_enforcementaction_Writtenwarningsentto", null, value);
+				this.SetRelatedEntity<Generated.Contact>("ts_ts_enforcementaction_Writtenwarningsentto", null, value);
 			}
 		}
 		

@@ -1297,13 +1297,13 @@ namespace DG.XrmContext
 			{
 				// Null role is passed because the relationship is not self-referential. Resolves
 				// only if the regarding target was loaded as an account.
-				return this.GetRelatedEntity<DG.XrmContext.Account>("account_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("account_ts_incidentupdates", null);
 			}
 			set
 			{
 				// Attaching a related record here is separate from setting RegardingObjectId. Keep
 				// both consistent when they are used together.
-				this.SetRelatedEntity<DG.XrmContext.Account>("account_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("account_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1351,11 +1351,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Campaign>("campaign_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DG.Campaign>("campaign_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Campaign>("campaign_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DG.Campaign>("campaign_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1368,11 +1368,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_ts_incidentupdates", null);
+				return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1385,11 +1385,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Contact>("contact_ts_incidentupdates", null);
+				return this.GetRelatedEntity<Generated.Contact>("contact_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Contact>("contact_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<Generated.Contact>("contact_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1419,11 +1419,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1471,11 +1471,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Invoice>("invoice_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Invoice>("invoice_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Invoice>("invoice_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Invoice>("invoice_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1488,11 +1488,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.KnowledgeArticle>("knowledgearticle_ts_incidentupdates", null);
+				return this.GetRelatedEntity<global::Xrm.KnowledgeArticle>("knowledgearticle_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.KnowledgeArticle>("knowledgearticle_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<global::Xrm.KnowledgeArticle>("knowledgearticle_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1505,11 +1505,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Lead>("lead_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("lead_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Lead>("lead_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("lead_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1607,11 +1607,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1624,11 +1624,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ts_incidentupdates", null);
+				return this.GetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1641,11 +1641,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("msdyn_functionallocation_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1658,11 +1658,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_incidentupdates", null);
+				return this.GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1675,11 +1675,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ts_incidentupdates", null);
+				return this.GetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1743,11 +1743,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1760,11 +1760,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_incidentupdates", null);
+				return this.GetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1777,11 +1777,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1794,11 +1794,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1862,11 +1862,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1879,11 +1879,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1896,11 +1896,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1913,11 +1913,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1947,11 +1947,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.SalesOrder>("salesorder_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DG.Some.Namespace.SalesOrder>("salesorder_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.SalesOrder>("salesorder_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DG.Some.Namespace.SalesOrder>("salesorder_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -2051,11 +2051,11 @@ namespace DG.XrmContext
 			{
 				// Connections where this record is the first side. ts_incidentupdate_connections2
 				// holds the second side.
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("ts_incidentupdate_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("ts_incidentupdate_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("ts_incidentupdate_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("ts_incidentupdate_connections1", null, value);
 			}
 		}
 
@@ -2067,11 +2067,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmContext.Connection>("ts_incidentupdate_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("ts_incidentupdate_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.Connection>("ts_incidentupdate_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("ts_incidentupdate_connections2", null, value);
 			}
 		}
 
@@ -2172,11 +2172,11 @@ namespace DG.XrmContext
 			get
 			{
 				// Follows owningteam. It resolves only when a team owns the record.
-				return this.GetRelatedEntity<DG.XrmContext.Team>("ts_incidentupdate_team_owningteam", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_incidentupdate_team_owningteam", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("ts_incidentupdate_team_owningteam", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_incidentupdate_team_owningteam", null, value);
 			}
 		}
 
@@ -2189,11 +2189,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.TransactionCurrency>("ts_incidentupdate_transactioncurrency_transactioncurrencyid", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("ts_incidentupdate_transactioncurrency_transactioncurrencyid", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.TransactionCurrency>("ts_incidentupdate_transactioncurrency_transactioncurrencyid", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("ts_incidentupdate_transactioncurrency_transactioncurrencyid", null, value);
 			}
 		}
 
@@ -2224,11 +2224,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_ts_incidentupdates", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_ts_incidentupdates", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_ts_incidentupdates", null, value);
 			}
 		}
 

@@ -542,11 +542,11 @@ namespace DG.XrmContext
 				// This property is a one-to-many collection with no lookup attribute on this
 				// record. It is filled only when the related records are loaded or set on this
 				// object.
-				return GetRelatedEntities<DG.XrmContext.msdyn_workorder>("ts_msdyn_workorder_plan_ts_plan", null);
+				return GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_plan_ts_plan", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.msdyn_workorder>("ts_msdyn_workorder_plan_ts_plan", null, value);
+				SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_plan_ts_plan", null, value);
 			}
 		}
 
@@ -623,11 +623,11 @@ namespace DG.XrmContext
 				// team_ts_plan follows the owningteam lookup, which is read-only here.
 				// ts_plan_team further down follows the editable ts_team lookup. Both return a
 				// Team, but they can point to different teams.
-				return GetRelatedEntity<DG.XrmContext.Team>("team_ts_plan", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_plan", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_ts_plan", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_plan", null, value);
 			}
 		}
 
@@ -649,11 +649,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.tc_TCFiscalYear>("ts_plan_fiscalyear", null);
+				return GetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("ts_plan_fiscalyear", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.tc_TCFiscalYear>("ts_plan_fiscalyear", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("ts_plan_fiscalyear", null, value);
 			}
 		}
 
@@ -664,11 +664,11 @@ namespace DG.XrmContext
 			{
 				// This accessor follows the custom ts_team lookup, not record ownership. Use
 				// OwnerId to change who owns the plan.
-				return GetRelatedEntity<DG.XrmContext.Team>("ts_plan_team", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_plan_team", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("ts_plan_team", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_plan_team", null, value);
 			}
 		}
 
@@ -677,11 +677,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_planinspectorhours>("ts_planinspectorhours_plan", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ts_planinspectorhours>("ts_planinspectorhours_plan", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_planinspectorhours>("ts_planinspectorhours_plan", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ts_planinspectorhours>("ts_planinspectorhours_plan", null, value);
 			}
 		}
 
@@ -690,11 +690,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_ts_plan", null);
+				return GetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_ts_plan", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_ts_plan", null, value);
+				SetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_ts_plan", null, value);
 			}
 		}
 

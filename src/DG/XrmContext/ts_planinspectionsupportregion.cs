@@ -428,11 +428,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_ts_planinspectionsupportregion", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_planinspectionsupportregion", null);
 		}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_ts_planinspectionsupportregion", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_planinspectionsupportregion", null, value);
 			}
 		}
 		
@@ -460,11 +460,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.tc_TCFiscalYear>("ts_tc_tcfiscalyear_ts_planinspectionsupportregion_fiscalyear", null);
+				return GetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("ts_tc_tcfiscalyear_ts_planinspectionsupportregion_fiscalyear", null);
 		}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.tc_TCFiscalYear>("ts_tc_tcfiscalyear_ts_planinspectionsupportregion_fiscalyear", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("ts_tc_tcfiscalyear_ts_planinspectionsupportregion_fiscalyear", null, value);
 			}
 		}
 		
@@ -476,11 +476,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Territory>("ts_territory_ts_planinspectionsupportregion_Region", null);
+				return GetRelatedEntity<DG.Xrm.Territory>("ts_territory_ts_planinspectionsupportregion_Region", null);
 		}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Territory>("ts_territory_ts_planinspectionsupportregion_Region", null, value);
+				SetRelatedEntity<DG.Xrm.Territory>("ts_territory_ts_planinspectionsupportregion_Region", null, value);
 			}
 		}
 		
@@ -492,11 +492,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_SuggestedInspection>("ts_ts_suggestedinspection_ts_planinspectionsupportregion_SuggestedInspection", null);
+				return GetRelatedEntity<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_ts_suggestedinspection_ts_planinspectionsupportregion_SuggestedInspection", null);
 		}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_SuggestedInspection>("ts_ts_suggestedinspection_ts_planinspectionsupportregion_SuggestedInspection", null, value);
+				SetRelatedEntity<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_ts_suggestedinspection_ts_planinspectionsupportregion_SuggestedInspection", null, value);
 			}
 		}
 		

@@ -428,11 +428,11 @@ namespace DG.XrmContext
 			// is filled, matching whether OwnerId points to a team or a user.
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_ts_questionnaireresponse", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_questionnaireresponse", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_questionnaireresponse", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_questionnaireresponse", null, value);
 			}
 		}
 		

@@ -613,11 +613,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_questionnaireversion", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_questionnaireversion", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_questionnaireversion", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_questionnaireversion", null, value);
 			}
 		}
 		

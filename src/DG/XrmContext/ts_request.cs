@@ -336,8 +336,8 @@ namespace DG.XrmContext
 		{
 			// Filled only when a team owns the record; for a user-owned record look at
 			// user_ts_request.
-			get => this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_request", null);
-			set => this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_request", null, value);
+			get => this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_request", null);
+			set => this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_request", null, value);
 		}
 		
 		/// <summary>
@@ -370,8 +370,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ts_request_Emails")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> ts_request_Emails
 		{
-			get => this.GetRelatedEntities<DG.XrmContext.Email>("ts_request_Emails", null);
-			set => this.SetRelatedEntities<DG.XrmContext.Email>("ts_request_Emails", null, value);
+			get => this.GetRelatedEntities<DRASALOR.Plugins.Email>("ts_request_Emails", null);
+			set => this.SetRelatedEntities<DRASALOR.Plugins.Email>("ts_request_Emails", null, value);
 		}
 		
 		/// <summary>
@@ -420,8 +420,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ts_request_Tasks")]
 		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> ts_request_Tasks
 		{
-			get => this.GetRelatedEntities<DG.XrmContext.Task>("ts_request_Tasks", null);
-			set => this.SetRelatedEntities<DG.XrmContext.Task>("ts_request_Tasks", null, value);
+			get => this.GetRelatedEntities<Plugins.Generated.Task>("ts_request_Tasks", null);
+			set => this.SetRelatedEntities<Plugins.Generated.Task>("ts_request_Tasks", null, value);
 		}
 		
 		/// <summary>
@@ -430,8 +430,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ts_request_msdyn_bookingalerts")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> ts_request_msdyn_bookingalerts
 		{
-			get => this.GetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("ts_request_msdyn_bookingalerts", null);
-			set => this.SetRelatedEntities<DG.XrmContext.msdyn_bookingalert>("ts_request_msdyn_bookingalerts", null, value);
+			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("ts_request_msdyn_bookingalerts", null);
+			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("ts_request_msdyn_bookingalerts", null, value);
 		}
 		
 		/// <summary>
@@ -460,8 +460,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ts_request_ts_incidentnotifications")]
 		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> ts_request_ts_incidentnotifications
 		{
-			get => this.GetRelatedEntities<DG.XrmContext.ts_incidentnotification>("ts_request_ts_incidentnotifications", null);
-			set => this.SetRelatedEntities<DG.XrmContext.ts_incidentnotification>("ts_request_ts_incidentnotifications", null, value);
+			get => this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ts_request_ts_incidentnotifications", null);
+			set => this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ts_request_ts_incidentnotifications", null, value);
 		}
 		
 		/// <summary>
@@ -480,8 +480,8 @@ namespace DG.XrmContext
 		[RelationshipSchemaName("ts_request_ts_interviews")]
 		public System.Collections.Generic.IEnumerable<global::ts_interview> ts_request_ts_interviews
 		{
-			get => this.GetRelatedEntities<DG.XrmContext.ts_interview>("ts_request_ts_interviews", null);
-			set => this.SetRelatedEntities<DG.XrmContext.ts_interview>("ts_request_ts_interviews", null, value);
+			get => this.GetRelatedEntities<global::ts_interview>("ts_request_ts_interviews", null);
+			set => this.SetRelatedEntities<global::ts_interview>("ts_request_ts_interviews", null, value);
 		}
 		
 		/// <summary>

@@ -199,12 +199,12 @@ namespace DG.XrmContext
 			{
 				// The option value is cast to a nullable enum. An unset column yields null, not a
 				// default member.
-				return ((DG.XrmContext.socialprofile_community?)(GetOptionSetValue<DG.XrmContext.socialprofile_community>("community")));
+				return ((DRASALOR.Plugins.socialprofile_community?)(GetOptionSetValue<DRASALOR.Plugins.socialprofile_community>("community")));
 			}
 			set
 			{
                 // Assigning null clears the option set column.
-                SetOptionSetValue<DG.XrmContext.socialprofile_community?>("community", value);
+                SetOptionSetValue<DRASALOR.Plugins.socialprofile_community?>("community", value);
 			}
 		}
 		
@@ -363,7 +363,7 @@ namespace DG.XrmContext
 			get
 			{
 				// This is read-only. Reading it yields null when the column was not retrieved.
-				return ((DG.XrmContext.ts_serviceofenforcementaction_InstanceTypeCode?)(GetOptionSetValue<DG.XrmContext.ts_serviceofenforcementaction_InstanceTypeCode>("instancetypecode")));
+				return ((DRASALOR.Plugins.ts_serviceofenforcementaction_InstanceTypeCode?)(GetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementaction_InstanceTypeCode>("instancetypecode")));
 			}
 		}
 		
@@ -592,11 +592,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmContext.ts_serviceofenforcementaction_PriorityCode?)(GetOptionSetValue<DG.XrmContext.ts_serviceofenforcementaction_PriorityCode>("prioritycode")));
+				return ((DRASALOR.Plugins.ts_serviceofenforcementaction_PriorityCode?)(GetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementaction_PriorityCode>("prioritycode")));
 			}
 			set
 			{
-                SetOptionSetValue<DG.XrmContext.ts_serviceofenforcementaction_PriorityCode?>("prioritycode", value);
+                SetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementaction_PriorityCode?>("prioritycode", value);
 			}
 		}
 		
@@ -794,11 +794,11 @@ namespace DG.XrmContext
 			{
 				// This setter accepts only the state enum. The status enum on StatusCode is
 				// separate and typed independently, and the base type is parameterised by both.
-				return ((DG.XrmContext.ts_serviceofenforcementactionState?)(GetOptionSetValue<DG.XrmContext.ts_serviceofenforcementactionState>("statecode")));
+				return ((DRASALOR.Plugins.ts_serviceofenforcementactionState?)(GetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementactionState>("statecode")));
 			}
 			set
 			{
-                SetOptionSetValue<DG.XrmContext.ts_serviceofenforcementactionState?>("statecode", value);
+                SetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementactionState?>("statecode", value);
 			}
 		}
 		
@@ -809,11 +809,11 @@ namespace DG.XrmContext
 			{
 				// A status value is tied to a state. Nothing here checks that the pair is
 				// consistent before it is sent.
-				return ((DG.XrmContext.ts_serviceofenforcementaction_StatusCode?)(GetOptionSetValue<DG.XrmContext.ts_serviceofenforcementaction_StatusCode>("statuscode")));
+				return ((DRASALOR.Plugins.ts_serviceofenforcementaction_StatusCode?)(GetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementaction_StatusCode>("statuscode")));
 			}
 			set
 			{
-                SetOptionSetValue<DG.XrmContext.ts_serviceofenforcementaction_StatusCode?>("statuscode", value);
+                SetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementaction_StatusCode?>("statuscode", value);
 			}
 		}
 		
@@ -1006,13 +1006,13 @@ namespace DG.XrmContext
 				// This is a multi-select column, so the service record can carry several methods
 				// at once. Set the full collection, because this setter replaces the stored
 				// selection.
-				return GetOptionSetCollectionValue<DG.XrmContext.ts_methodofservice>("ts_methodofservice");
+				return GetOptionSetCollectionValue<DRASALOR.Plugins.ts_methodofservice>("ts_methodofservice");
 			}
 			set
 			{
                 // An empty or null collection here sets the column to whatever
                 // SetOptionSetCollectionValue writes for no selection.
-                SetOptionSetCollectionValue<DG.XrmContext.ts_methodofservice>("ts_methodofservice", value);
+                SetOptionSetCollectionValue<DRASALOR.Plugins.ts_methodofservice>("ts_methodofservice", value);
 			}
 		}
 		
@@ -1067,11 +1067,11 @@ namespace DG.XrmContext
 			{
 				// This holds a single location option. ts_VerbalWarningWhereOther is a separate
 				// free-text column that this class does not link to it.
-				return ((DG.XrmContext.ts_verbalwarninglocation?)(GetOptionSetValue<DG.XrmContext.ts_verbalwarninglocation>("ts_verbalwarningwhere")));
+				return ((DRASALOR.Plugins.ts_verbalwarninglocation?)(GetOptionSetValue<DRASALOR.Plugins.ts_verbalwarninglocation>("ts_verbalwarningwhere")));
 			}
 			set
 			{
-                SetOptionSetValue<DG.XrmContext.ts_verbalwarninglocation?>("ts_verbalwarningwhere", value);
+                SetOptionSetValue<DRASALOR.Plugins.ts_verbalwarninglocation?>("ts_verbalwarningwhere", value);
 			}
 		}
 		
@@ -1124,11 +1124,11 @@ namespace DG.XrmContext
 			{
 				// This returns null when the related entity has not been loaded onto this
 				// instance.
-				return GetRelatedEntity<DG.XrmContext.Account>("account_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Account>("account_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Account>("account_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Account>("account_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1167,11 +1167,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Campaign>("campaign_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DG.Campaign>("campaign_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Campaign>("campaign_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DG.Campaign>("campaign_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1180,11 +1180,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.CampaignActivity>("campaignactivity_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1193,11 +1193,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Contact>("contact_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<Generated.Contact>("contact_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Contact>("contact_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<Generated.Contact>("contact_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1219,11 +1219,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Entitlement>("entitlement_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1258,11 +1258,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Invoice>("invoice_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Invoice>("invoice_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Invoice>("invoice_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Invoice>("invoice_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1271,11 +1271,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.KnowledgeArticle>("knowledgearticle_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<global::Xrm.KnowledgeArticle>("knowledgearticle_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.KnowledgeArticle>("knowledgearticle_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<global::Xrm.KnowledgeArticle>("knowledgearticle_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1284,11 +1284,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Lead>("lead_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("lead_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Lead>("lead_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("lead_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1362,11 +1362,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("msdyn_customerasset_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1375,11 +1375,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1388,11 +1388,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1401,11 +1401,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1453,11 +1453,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_rma>("msdyn_rma_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1466,11 +1466,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1479,11 +1479,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_warehouse>("msdyn_warehouse_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1492,11 +1492,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_workorder>("msdyn_workorder_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1544,11 +1544,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1557,11 +1557,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Opportunity>("opportunity_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1570,11 +1570,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ovs_operation>("ovs_operation_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1583,11 +1583,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ppp_Traveller>("ppp_traveller_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1609,11 +1609,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.SalesOrder>("salesorder_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DG.Some.Namespace.SalesOrder>("salesorder_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.SalesOrder>("salesorder_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DG.Some.Namespace.SalesOrder>("salesorder_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1623,15 +1623,15 @@ namespace DG.XrmContext
 		/// regarding target.
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ts_enforcementaction_ts_serviceofenforcementactions")]
-		public DG.XrmContext.ts_EnforcementAction ts_enforcementaction_ts_serviceofenforcementactions
+		public DG.XrmContext.ts_enforcementaction ts_enforcementaction_ts_serviceofenforcementactions
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.ts_EnforcementAction>("ts_enforcementaction_ts_serviceofenforcementactions", null);
+				return GetRelatedEntity<DG.XrmContext.ts_enforcementaction>("ts_enforcementaction_ts_serviceofenforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.ts_EnforcementAction>("ts_enforcementaction_ts_serviceofenforcementactions", null, value);
+				SetRelatedEntity<DG.XrmContext.ts_enforcementaction>("ts_enforcementaction_ts_serviceofenforcementactions", null, value);
 			}
 		}
 		
@@ -1678,11 +1678,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Contact>("ts_serviceofenforcementaction_AuthorizedR", null);
+				return GetRelatedEntity<Generated.Contact>("ts_serviceofenforcementaction_AuthorizedR", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Contact>("ts_serviceofenforcementaction_AuthorizedR", null, value);
+				SetRelatedEntity<Generated.Contact>("ts_serviceofenforcementaction_AuthorizedR", null, value);
 			}
 		}
 		
@@ -1695,11 +1695,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Account>("ts_serviceofenforcementaction_IndividualC", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Account>("ts_serviceofenforcementaction_IndividualC", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Account>("ts_serviceofenforcementaction_IndividualC", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Account>("ts_serviceofenforcementaction_IndividualC", null, value);
 			}
 		}
 		
@@ -1724,11 +1724,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Contact>("ts_serviceofenforcementaction_VerbalWarni", null);
+				return GetRelatedEntity<Generated.Contact>("ts_serviceofenforcementaction_VerbalWarni", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Contact>("ts_serviceofenforcementaction_VerbalWarni", null, value);
+				SetRelatedEntity<Generated.Contact>("ts_serviceofenforcementaction_VerbalWarni", null, value);
 			}
 		}
 		
@@ -1775,11 +1775,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Connection>("ts_serviceofenforcementaction_connections1", null);
+				return GetRelatedEntities<Plugins.Connection>("ts_serviceofenforcementaction_connections1", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Connection>("ts_serviceofenforcementaction_connections1", null, value);
+				SetRelatedEntities<Plugins.Connection>("ts_serviceofenforcementaction_connections1", null, value);
 			}
 		}
 		
@@ -1788,11 +1788,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.Connection>("ts_serviceofenforcementaction_connections2", null);
+				return GetRelatedEntities<Plugins.Connection>("ts_serviceofenforcementaction_connections2", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.Connection>("ts_serviceofenforcementaction_connections2", null, value);
+				SetRelatedEntities<Plugins.Connection>("ts_serviceofenforcementaction_connections2", null, value);
 			}
 		}
 		
@@ -1876,11 +1876,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("ts_serviceofenforcementaction_team_owningteam", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_serviceofenforcementaction_team_owningteam", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("ts_serviceofenforcementaction_team_owningteam", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_serviceofenforcementaction_team_owningteam", null, value);
 			}
 		}
 		
@@ -1892,11 +1892,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.TransactionCurrency>("ts_serviceofenforcementaction_transactioncurrency_transactioncurrencyid", null);
+				return GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("ts_serviceofenforcementaction_transactioncurrency_transactioncurrencyid", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.TransactionCurrency>("ts_serviceofenforcementaction_transactioncurrency_transactioncurrencyid", null, value);
+				SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("ts_serviceofenforcementaction_transactioncurrency_transactioncurrencyid", null, value);
 			}
 		}
 		#endregion

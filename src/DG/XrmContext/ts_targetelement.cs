@@ -384,11 +384,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntity<DG.XrmContext.Team>("team_ts_targetelement", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_targetelement", null);
 			}
 			set
 			{
-				SetRelatedEntity<DG.XrmContext.Team>("team_ts_targetelement", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_targetelement", null, value);
 			}
 		}
 		/// <summary>
@@ -416,11 +416,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return GetRelatedEntities<DG.XrmContext.ts_securityincident>("ts_ts_targetelement_ts_securityincident_TargetElement", null);
+				return GetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_ts_targetelement_ts_securityincident_TargetElement", null);
 			}
 			set
 			{
-				SetRelatedEntities<DG.XrmContext.ts_securityincident>("ts_ts_targetelement_ts_securityincident_TargetElement", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_ts_targetelement_ts_securityincident_TargetElement", null, value);
 			}
 		}
 		/// <summary>

@@ -533,11 +533,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_timetracking", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_timetracking", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_timetracking", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_timetracking", null, value);
 			}
 		}
 		
@@ -559,11 +559,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ts_nonoversightactivity>("ts_nonoversightactivity_ts_timetracking_nonoversightactivity", null);
+				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity>("ts_nonoversightactivity_ts_timetracking_nonoversightactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ts_nonoversightactivity>("ts_nonoversightactivity_ts_timetracking_nonoversightactivity", null, value);
+				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity>("ts_nonoversightactivity_ts_timetracking_nonoversightactivity", null, value);
 			}
 		}
 		
@@ -572,11 +572,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_ts_timetracking_securityincident", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_ts_timetracking_securityincident", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ts_securityincident>("ts_securityincident_ts_timetracking_securityincident", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_ts_timetracking_securityincident", null, value);
 			}
 		}
 		
@@ -602,11 +602,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("ts_workorder_ts_timetracking_workorder", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_workorder_ts_timetracking_workorder", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("ts_workorder_ts_timetracking_workorder", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_workorder_ts_timetracking_workorder", null, value);
 			}
 		}
 		

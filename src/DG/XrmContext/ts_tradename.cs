@@ -370,8 +370,8 @@ namespace DG.XrmContext
 		{
 			// One-to-many list of work orders; empty or null unless the related records were
 			// loaded, and setting it replaces the loaded set.
-			get { return GetRelatedEntities<DG.XrmContext.msdyn_workorder>("ts_msdyn_workorder_ts_tradenameId_ts_tradena", null); }
-			set { SetRelatedEntities<DG.XrmContext.msdyn_workorder>("ts_msdyn_workorder_ts_tradenameId_ts_tradena", null, value); }
+			get { return GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_ts_tradenameId_ts_tradena", null); }
+			set { SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_ts_tradenameId_ts_tradena", null, value); }
 		}
 
 		/// <summary>

@@ -523,11 +523,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_tripinspectionbatchadd", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_tripinspectionbatchadd", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_tripinspectionbatchadd", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_tripinspectionbatchadd", null, value);
 			}
 		}
 		
@@ -558,11 +558,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.ts_trip>("ts_ts_trip_ts_tripinspectionbatchadd_trip", null);
+				return this.GetRelatedEntity<global::ts_trip>("ts_ts_trip_ts_tripinspectionbatchadd_trip", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.ts_trip>("ts_ts_trip_ts_tripinspectionbatchadd_trip", null, value);
+				this.SetRelatedEntity<global::ts_trip>("ts_ts_trip_ts_tripinspectionbatchadd_trip", null, value);
 			}
 		}
 		

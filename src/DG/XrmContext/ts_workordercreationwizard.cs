@@ -551,11 +551,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_workordercreationwizard", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_workordercreationwizard", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_workordercreationwizard", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_workordercreationwizard", null, value);
 			}
 		}
 		
@@ -570,11 +570,11 @@ namespace DG.XrmContext
 			// stakeholder and not the owner.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Account>("ts_account_ts_workordercreationwizard", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("ts_account_ts_workordercreationwizard", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Account>("ts_account_ts_workordercreationwizard", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("ts_account_ts_workordercreationwizard", null, value);
 			}
 		}
 		
@@ -606,11 +606,11 @@ namespace DG.XrmContext
 			// or the relationship lookup finds nothing.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerasset>("ts_msdyn_customerasset_ts_workordercreationw", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("ts_msdyn_customerasset_ts_workordercreationw", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_customerasset>("ts_msdyn_customerasset_ts_workordercreationw", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("ts_msdyn_customerasset_ts_workordercreationw", null, value);
 			}
 		}
 		
@@ -626,11 +626,11 @@ namespace DG.XrmContext
 			// used.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_workordercrea", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_workordercrea", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_workordercrea", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_workordercrea", null, value);
 			}
 		}
 		
@@ -643,11 +643,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_workordercw", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_workordercw", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_workordercw", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_workordercw", null, value);
 			}
 		}
 		
@@ -694,11 +694,11 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.tc_Country>("ts_tc_country_ts_workordercreationwizard", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.tc_Country>("ts_tc_country_ts_workordercreationwizard", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.tc_Country>("ts_tc_country_ts_workordercreationwizard", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.tc_Country>("ts_tc_country_ts_workordercreationwizard", null, value);
 			}
 		}
 		
@@ -712,11 +712,11 @@ namespace DG.XrmContext
 			// Region is held as a Territory record through ts_regionid.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmContext.Territory>("ts_territory_ts_workordercreationwizard", null);
+				return this.GetRelatedEntity<DG.Xrm.Territory>("ts_territory_ts_workordercreationwizard", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmContext.Territory>("ts_territory_ts_workordercreationwizard", null, value);
+				this.SetRelatedEntity<DG.Xrm.Territory>("ts_territory_ts_workordercreationwizard", null, value);
 			}
 		}
 		
@@ -731,11 +731,11 @@ namespace DG.XrmContext
 			{
 				// This is the one-to-many side, so it returns the work orders attached to this
 				// wizard record rather than a single lookup.
-				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorder>("ts_ts_workordercreationwizard_msdyn_workorde", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_ts_workordercreationwizard_msdyn_workorde", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.msdyn_workorder>("ts_ts_workordercreationwizard_msdyn_workorde", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_ts_workordercreationwizard_msdyn_workorde", null, value);
 			}
 		}
 		
@@ -750,11 +750,11 @@ namespace DG.XrmContext
 			{
 				// This one-to-many side lists the ts_workorderactivitytype records that point back
 				// to this wizard.
-				return this.GetRelatedEntities<DG.XrmContext.ts_workorderactivitytype>("ts_ts_workordercreationwizard_ts_workorderac", null);
+				return this.GetRelatedEntities<global::ts_workorderactivitytype>("ts_ts_workordercreationwizard_ts_workorderac", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmContext.ts_workorderactivitytype>("ts_ts_workordercreationwizard_ts_workorderac", null, value);
+				this.SetRelatedEntities<global::ts_workorderactivitytype>("ts_ts_workordercreationwizard_ts_workorderac", null, value);
 			}
 		}
 		

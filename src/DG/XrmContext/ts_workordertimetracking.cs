@@ -433,10 +433,10 @@ namespace DG.XrmContext {
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
         public DG.Tsis.XrmContext.Team team_ts_workordertimetracking {
             get {
-                return this.GetRelatedEntity<DG.XrmContext.Team>("team_ts_workordertimetracking", null);
+                return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_workordertimetracking", null);
             }
             set {
-                this.SetRelatedEntity<DG.XrmContext.Team>("team_ts_workordertimetracking", null, value);
+                this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_workordertimetracking", null, value);
             }
         }
         
@@ -449,10 +449,10 @@ namespace DG.XrmContext {
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_region")]
         public DG.Xrm.Territory ts_territory_ts_workordertimetracking_Region {
             get {
-                return this.GetRelatedEntity<DG.XrmContext.Territory>("ts_territory_ts_workordertimetracking_Region", null);
+                return this.GetRelatedEntity<DG.Xrm.Territory>("ts_territory_ts_workordertimetracking_Region", null);
             }
             set {
-                this.SetRelatedEntity<DG.XrmContext.Territory>("ts_territory_ts_workordertimetracking_Region", null, value);
+                this.SetRelatedEntity<DG.Xrm.Territory>("ts_territory_ts_workordertimetracking_Region", null, value);
             }
         }
         
@@ -465,10 +465,10 @@ namespace DG.XrmContext {
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_workorder")]
         public DG.XrmContext_QY_DEV.msdyn_workorder ts_workorder_ts_workordertimetracking_WorkOrder {
             get {
-                return this.GetRelatedEntity<DG.XrmContext.msdyn_workorder>("ts_workorder_ts_workordertimetracking_WorkOrder", null);
+                return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_workorder_ts_workordertimetracking_WorkOrder", null);
             }
             set {
-                this.SetRelatedEntity<DG.XrmContext.msdyn_workorder>("ts_workorder_ts_workordertimetracking_WorkOrder", null, value);
+                this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_workorder_ts_workordertimetracking_WorkOrder", null, value);
             }
         }
         

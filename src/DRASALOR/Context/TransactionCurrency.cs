@@ -591,15 +591,15 @@ namespace DRASALOR.Context
 		/// 1:N, 'TransactionCurrency_Queue'
 		/// </summary>
 		[RelationshipSchemaName("TransactionCurrency_Queue")]
-		public IEnumerable<Queue> TransactionCurrency_Queue
+		public IEnumerable<DG.XrmContext.Queue> TransactionCurrency_Queue
 		{
 			get
 			{
-				return this.GetRelatedEntities<Queue>("TransactionCurrency_Queue", null);
+				return this.GetRelatedEntities<DG.XrmContext.Queue>("TransactionCurrency_Queue", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Queue>("TransactionCurrency_Queue", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Queue>("TransactionCurrency_Queue", null, value);
 			}
 		}
 		

@@ -190,7 +190,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_Address1_AddressTypeCode>("address1_addresstypecode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_Address1_AddressTypeCode>("address1_addresstypecode");
 			}
 			set
 			{
@@ -285,7 +285,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_Address1_FreightTermsCode>("address1_freighttermscode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_Address1_FreightTermsCode>("address1_freighttermscode");
 			}
 			set
 			{
@@ -446,7 +446,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_Address1_ShippingMethodCode>("address1_shippingmethodcode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_Address1_ShippingMethodCode>("address1_shippingmethodcode");
 			}
 			set
 			{
@@ -578,7 +578,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_Address2_AddressTypeCode>("address2_addresstypecode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_Address2_AddressTypeCode>("address2_addresstypecode");
 			}
 			set
 			{
@@ -673,7 +673,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_Address2_FreightTermsCode>("address2_freighttermscode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_Address2_FreightTermsCode>("address2_freighttermscode");
 			}
 			set
 			{
@@ -834,7 +834,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_Address2_ShippingMethodCode>("address2_shippingmethodcode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_Address2_ShippingMethodCode>("address2_shippingmethodcode");
 			}
 			set
 			{
@@ -1085,7 +1085,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_BusinessTypeCode>("businesstypecode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_BusinessTypeCode>("businesstypecode");
 			}
 			set
 			{
@@ -1203,7 +1203,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_CustomerSizeCode>("customersizecode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_CustomerSizeCode>("customersizecode");
 			}
 			set
 			{
@@ -1220,7 +1220,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_CustomerTypeCode>("customertypecode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_CustomerTypeCode>("customertypecode");
 			}
 			set
 			{
@@ -1529,7 +1529,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_IndustryCode>("industrycode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_IndustryCode>("industrycode");
 			}
 			set
 			{
@@ -1891,7 +1891,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_OwnershipCode>("ownershipcode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_OwnershipCode>("ownershipcode");
 			}
 			set
 			{
@@ -1978,7 +1978,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_PaymentTermsCode>("paymenttermscode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_PaymentTermsCode>("paymenttermscode");
 			}
 			set
 			{
@@ -1995,7 +1995,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_PreferredAppointmentDayCode>("preferredappointmentdaycode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_PreferredAppointmentDayCode>("preferredappointmentdaycode");
 			}
 			set
 			{
@@ -2012,7 +2012,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_PreferredAppointmentTimeCode>("preferredappointmenttimecode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_PreferredAppointmentTimeCode>("preferredappointmenttimecode");
 			}
 			set
 			{
@@ -2029,7 +2029,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_PreferredContactMethodCode>("preferredcontactmethodcode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_PreferredContactMethodCode>("preferredcontactmethodcode");
 			}
 			set
 			{
@@ -2256,7 +2256,7 @@ namespace DRASALOR.Plugins
 			{
 				// An option set separate from Address1_ShippingMethodCode and
 				// Address2_ShippingMethodCode.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_ShippingMethodCode>("shippingmethodcode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_ShippingMethodCode>("shippingmethodcode");
 			}
 			set
 			{
@@ -2310,7 +2310,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// Has to be consistent with StateCode.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_StatusCode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_StatusCode>("statuscode");
 			}
 			set
 			{
@@ -2408,7 +2408,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An option set that is separate from the TerritoryId lookup.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Account_TerritoryCode>("territorycode");
+				return this.GetOptionSetValue<DG.XrmContext.Account_TerritoryCode>("territorycode");
 			}
 			set
 			{
@@ -2744,7 +2744,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// An enum option set.
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_travelchargetype>("msdyn_travelchargetype");
+				return this.GetOptionSetValue<global::msdyn_travelchargetype>("msdyn_travelchargetype");
 			}
 			set
 			{
@@ -2873,7 +2873,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// msft_DataState has a getter and no setter, so this class cannot write it.
-				return this.GetOptionSetValue<DRASALOR.Plugins.msft_datastate>("msft_datastate");
+				return this.GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
 			}
 		}
 		
@@ -3250,13 +3250,13 @@ namespace DRASALOR.Plugins
 			{
 				// A null role means the relationship is looked up by schema name alone. That is
 				// only enough when both ends are different entity types.
-				return this.GetRelatedEntities<DRASALOR.Plugins.ActivityPointer>("Account_ActivityPointers", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityPointer>("Account_ActivityPointers", null);
 			}
 			set
 			{
 				// Setting a related collection only changes what this object carries for a later
 				// request. Nothing goes to the server until a service call sends the entity.
-				this.SetRelatedEntities<DRASALOR.Plugins.ActivityPointer>("Account_ActivityPointers", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityPointer>("Account_ActivityPointers", null, value);
 			}
 		}
 		
@@ -3264,15 +3264,15 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'Account_Annotation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Account_Annotation")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Annotation> Account_Annotation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> Account_Annotation
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Annotation>("Account_Annotation", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("Account_Annotation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Annotation>("Account_Annotation", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("Account_Annotation", null, value);
 			}
 		}
 		
@@ -3284,11 +3284,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Appointment>("Account_Appointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.Appointment>("Account_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Appointment>("Account_Appointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Appointment>("Account_Appointments", null, value);
 			}
 		}
 		
@@ -3348,11 +3348,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.PhoneCall>("Account_Phonecalls", null);
+				return this.GetRelatedEntities<DG.XrmContext.PhoneCall>("Account_Phonecalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.PhoneCall>("Account_Phonecalls", null, value);
+				this.SetRelatedEntities<DG.XrmContext.PhoneCall>("Account_Phonecalls", null, value);
 			}
 		}
 		
@@ -3364,11 +3364,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.RecurringAppointmentMaster>("Account_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("Account_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.RecurringAppointmentMaster>("Account_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("Account_RecurringAppointmentMasters", null, value);
 			}
 		}
 		
@@ -3380,11 +3380,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ServiceAppointment>("Account_ServiceAppointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.ServiceAppointment>("Account_ServiceAppointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ServiceAppointment>("Account_ServiceAppointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ServiceAppointment>("Account_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -3396,11 +3396,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("Account_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("Account_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("Account_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("Account_SyncErrors", null, value);
 			}
 		}
 		
@@ -3412,11 +3412,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Task>("Account_Tasks", null);
+				return this.GetRelatedEntities<global::Plugins.Generated.Task>("Account_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Task>("Account_Tasks", null, value);
+				this.SetRelatedEntities<global::Plugins.Generated.Task>("Account_Tasks", null, value);
 			}
 		}
 		
@@ -3430,11 +3430,11 @@ namespace DRASALOR.Plugins
 			{
 				// A many-to-many link. The same schema name is used however many accounts take
 				// part.
-				return this.GetRelatedEntities<DRASALOR.Plugins.CampaignActivity>("CampaignActivity_Accounts", null);
+				return this.GetRelatedEntities<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.CampaignActivity>("CampaignActivity_Accounts", null, value);
+				this.SetRelatedEntities<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Accounts", null, value);
 			}
 		}
 		
@@ -3620,11 +3620,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.CampaignResponse>("account_CampaignResponses", null);
+				return this.GetRelatedEntities<DG.XrmContext.CampaignResponse>("account_CampaignResponses", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.CampaignResponse>("account_CampaignResponses", null, value);
+				this.SetRelatedEntities<DG.XrmContext.CampaignResponse>("account_CampaignResponses", null, value);
 			}
 		}
 		
@@ -3632,15 +3632,15 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'account_IncidentResolutions'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("account_IncidentResolutions")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.IncidentResolution> account_IncidentResolutions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.IncidentResolution> account_IncidentResolutions
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.IncidentResolution>("account_IncidentResolutions", null);
+				return this.GetRelatedEntities<DG.XrmContext.IncidentResolution>("account_IncidentResolutions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.IncidentResolution>("account_IncidentResolutions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.IncidentResolution>("account_IncidentResolutions", null, value);
 			}
 		}
 		
@@ -3652,11 +3652,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Team>("account_Teams", null);
+				return this.GetRelatedEntities<DG.Tsis.XrmContext.Team>("account_Teams", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Team>("account_Teams", null, value);
+				this.SetRelatedEntities<DG.Tsis.XrmContext.Team>("account_Teams", null, value);
 			}
 		}
 		
@@ -3668,11 +3668,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ActivityParty>("account_activity_parties", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityParty>("account_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ActivityParty>("account_activity_parties", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityParty>("account_activity_parties", null, value);
 			}
 		}
 		
@@ -3684,11 +3684,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.BookableResource>("account_bookableresource_AccountId", null);
+				return this.GetRelatedEntities<XrmContext.XrmEntities.BookableResource>("account_bookableresource_AccountId", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.BookableResource>("account_bookableresource_AccountId", null, value);
+				this.SetRelatedEntities<XrmContext.XrmEntities.BookableResource>("account_bookableresource_AccountId", null, value);
 			}
 		}
 		
@@ -3700,11 +3700,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("account_connections1", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("account_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("account_connections1", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("account_connections1", null, value);
 			}
 		}
 		
@@ -3716,11 +3716,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("account_connections2", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("account_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("account_connections2", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("account_connections2", null, value);
 			}
 		}
 		
@@ -3732,11 +3732,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entitlement>("account_entitlement_Account", null);
+				return this.GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("account_entitlement_Account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entitlement>("account_entitlement_Account", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("account_entitlement_Account", null, value);
 			}
 		}
 		
@@ -3748,11 +3748,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entitlement>("account_entitlement_Customer", null);
+				return this.GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("account_entitlement_Customer", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entitlement>("account_entitlement_Customer", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Entitlement>("account_entitlement_Customer", null, value);
 			}
 		}
 		
@@ -3780,11 +3780,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msfp_alert>("account_msfp_alerts", null);
+				return this.GetRelatedEntities<DG.XrmContext.msfp_alert>("account_msfp_alerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msfp_alert>("account_msfp_alerts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msfp_alert>("account_msfp_alerts", null, value);
 			}
 		}
 		
@@ -3800,11 +3800,11 @@ namespace DRASALOR.Plugins
 				// N:1 navigation properties carry the lookup attribute name in
 				// AttributeLogicalName, so the related object matches the EntityReference property
 				// of that name, here OriginatingLeadId.
-				return this.GetRelatedEntity<DRASALOR.Plugins.Lead>("account_originating_lead", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("account_originating_lead", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Lead>("account_originating_lead", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("account_originating_lead", null, value);
 			}
 		}
 		
@@ -3818,11 +3818,11 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// Tied to primarycontactid, the same column as PrimaryContactId.
-				return this.GetRelatedEntity<DRASALOR.Plugins.Contact>("account_primary_contact", null);
+				return this.GetRelatedEntity<global::Generated.Contact>("account_primary_contact", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Contact>("account_primary_contact", null, value);
+				this.SetRelatedEntity<global::Generated.Contact>("account_primary_contact", null, value);
 			}
 		}
 		
@@ -3834,11 +3834,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_enforcementaction>("account_ts_enforcementactions", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("account_ts_enforcementactions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_enforcementaction>("account_ts_enforcementactions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("account_ts_enforcementactions", null, value);
 			}
 		}
 		
@@ -3850,11 +3850,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_incidentnotification>("account_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("account_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_incidentnotification>("account_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("account_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -3866,11 +3866,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_incidentupdate>("account_ts_incidentupdates", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("account_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_incidentupdate>("account_ts_incidentupdates", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("account_ts_incidentupdates", null, value);
 			}
 		}
 		
@@ -3882,11 +3882,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_interview>("account_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("account_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_interview>("account_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("account_ts_interviews", null, value);
 			}
 		}
 		
@@ -3898,11 +3898,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Lead>("accountleads_association", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("accountleads_association", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Lead>("accountleads_association", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("accountleads_association", null, value);
 			}
 		}
 		
@@ -3917,11 +3917,11 @@ namespace DRASALOR.Plugins
 			{
 				// Tied to owningbusinessunit, which has no setter as a lookup property. Setting
 				// this related entity does not change the ownership column.
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_accounts", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_accounts", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_accounts", null, value);
 			}
 		}
 		
@@ -3933,11 +3933,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Contact>("contact_customer_accounts", null);
+				return this.GetRelatedEntities<global::Generated.Contact>("contact_customer_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Contact>("contact_customer_accounts", null, value);
+				this.SetRelatedEntities<global::Generated.Contact>("contact_customer_accounts", null, value);
 			}
 		}
 		
@@ -3945,15 +3945,15 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'contract_billingcustomer_accounts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("contract_billingcustomer_accounts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Contract> contract_billingcustomer_accounts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Contract> contract_billingcustomer_accounts
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Contract>("contract_billingcustomer_accounts", null);
+				return this.GetRelatedEntities<DG.XrmContext.Contract>("contract_billingcustomer_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Contract>("contract_billingcustomer_accounts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Contract>("contract_billingcustomer_accounts", null, value);
 			}
 		}
 		
@@ -3961,15 +3961,15 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'contract_customer_accounts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("contract_customer_accounts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Contract> contract_customer_accounts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Contract> contract_customer_accounts
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Contract>("contract_customer_accounts", null);
+				return this.GetRelatedEntities<DG.XrmContext.Contract>("contract_customer_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Contract>("contract_customer_accounts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Contract>("contract_customer_accounts", null, value);
 			}
 		}
 		
@@ -3977,15 +3977,15 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'contractlineitem_customer_accounts'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("contractlineitem_customer_accounts")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ContractDetail> contractlineitem_customer_accounts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ContractDetail> contractlineitem_customer_accounts
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ContractDetail>("contractlineitem_customer_accounts", null);
+				return this.GetRelatedEntities<DG.XrmContext.ContractDetail>("contractlineitem_customer_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ContractDetail>("contractlineitem_customer_accounts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ContractDetail>("contractlineitem_customer_accounts", null, value);
 			}
 		}
 		
@@ -3997,11 +3997,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Incident>("incident_customer_accounts", null);
+				return this.GetRelatedEntities<DG.XrmContext.Incident>("incident_customer_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Incident>("incident_customer_accounts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Incident>("incident_customer_accounts", null, value);
 			}
 		}
 		
@@ -4029,11 +4029,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Lead>("lead_customer_accounts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("lead_customer_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Lead>("lead_customer_accounts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("lead_customer_accounts", null, value);
 			}
 		}
 		
@@ -4045,11 +4045,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Lead>("lead_parent_account", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("lead_parent_account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Lead>("lead_parent_account", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Lead>("lead_parent_account", null, value);
 			}
 		}
 		
@@ -4058,17 +4058,17 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("createdby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_accountbase_createdby")]
-		public DRASALOR.Plugins.SystemUser lk_accountbase_createdby
+		public DG.XrmContext.SystemUser lk_accountbase_createdby
 		{
 			get
 			{
 				// Tied to createdby. The related-entity setter exists, but the CreatedBy lookup
 				// itself is read only.
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_accountbase_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_accountbase_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_accountbase_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_accountbase_createdby", null, value);
 			}
 		}
 		
@@ -4077,15 +4077,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_accountbase_createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_accountbase_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_accountbase_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_accountbase_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_accountbase_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_accountbase_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_accountbase_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -4094,15 +4094,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_accountbase_modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_accountbase_modifiedby
+		public DG.XrmContext.SystemUser lk_accountbase_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_accountbase_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_accountbase_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_accountbase_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_accountbase_modifiedby", null, value);
 			}
 		}
 		
@@ -4111,15 +4111,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_accountbase_modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_accountbase_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_accountbase_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_accountbase_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_accountbase_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_accountbase_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_accountbase_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -4131,11 +4131,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Contact>("msa_contact_managingpartner", null);
+				return this.GetRelatedEntities<global::Generated.Contact>("msa_contact_managingpartner", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Contact>("msa_contact_managingpartner", null, value);
+				this.SetRelatedEntities<global::Generated.Contact>("msa_contact_managingpartner", null, value);
 			}
 		}
 		
@@ -4147,11 +4147,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_agreement>("msdyn_account_msdyn_agreement_BillingAccount", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_agreement>("msdyn_account_msdyn_agreement_BillingAccount", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_agreement>("msdyn_account_msdyn_agreement_BillingAccount", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_agreement>("msdyn_account_msdyn_agreement_BillingAccount", null, value);
 			}
 		}
 		
@@ -4163,11 +4163,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_agreement>("msdyn_account_msdyn_agreement_ServiceAccount", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_agreement>("msdyn_account_msdyn_agreement_ServiceAccount", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_agreement>("msdyn_account_msdyn_agreement_ServiceAccount", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_agreement>("msdyn_account_msdyn_agreement_ServiceAccount", null, value);
 			}
 		}
 		
@@ -4179,11 +4179,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_customerasset>("msdyn_account_msdyn_customerasset_Account", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_account_msdyn_customerasset_Account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_customerasset>("msdyn_account_msdyn_customerasset_Account", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_account_msdyn_customerasset_Account", null, value);
 			}
 		}
 		
@@ -4195,11 +4195,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_iotdevice>("msdyn_account_msdyn_iotdevice_Account", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_iotdevice>("msdyn_account_msdyn_iotdevice_Account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_iotdevice>("msdyn_account_msdyn_iotdevice_Account", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_iotdevice>("msdyn_account_msdyn_iotdevice_Account", null, value);
 			}
 		}
 		
@@ -4211,11 +4211,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_purchaseorder>("msdyn_account_msdyn_purchaseorder_Vendor", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_purchaseorder>("msdyn_account_msdyn_purchaseorder_Vendor", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_purchaseorder>("msdyn_account_msdyn_purchaseorder_Vendor", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_purchaseorder>("msdyn_account_msdyn_purchaseorder_Vendor", null, value);
 			}
 		}
 		
@@ -4259,11 +4259,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("msdyn_account_msdyn_workorder_BillingAccount", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_account_msdyn_workorder_BillingAccount", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("msdyn_account_msdyn_workorder_BillingAccount", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_account_msdyn_workorder_BillingAccount", null, value);
 			}
 		}
 		
@@ -4275,11 +4275,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("msdyn_account_msdyn_workorder_ServiceAccount", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_account_msdyn_workorder_ServiceAccount", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("msdyn_account_msdyn_workorder_ServiceAccount", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_account_msdyn_workorder_ServiceAccount", null, value);
 			}
 		}
 		
@@ -4291,11 +4291,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Product>("msdyn_account_product_DefaultVendor", null);
+				return this.GetRelatedEntities<DG.XrmContext.Product>("msdyn_account_product_DefaultVendor", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Product>("msdyn_account_product_DefaultVendor", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Product>("msdyn_account_product_DefaultVendor", null, value);
 			}
 		}
 		
@@ -4307,11 +4307,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Quote>("msdyn_account_quote_Account", null);
+				return this.GetRelatedEntities<DG.XrmContext.Quote>("msdyn_account_quote_Account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Quote>("msdyn_account_quote_Account", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Quote>("msdyn_account_quote_Account", null, value);
 			}
 		}
 		
@@ -4323,11 +4323,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SalesOrder>("msdyn_account_salesorder_Account", null);
+				return this.GetRelatedEntities<DG.Some.Namespace.SalesOrder>("msdyn_account_salesorder_Account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SalesOrder>("msdyn_account_salesorder_Account", null, value);
+				this.SetRelatedEntities<DG.Some.Namespace.SalesOrder>("msdyn_account_salesorder_Account", null, value);
 			}
 		}
 		
@@ -4340,11 +4340,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.BookableResource>("msdyn_bookableresource_account_PreferredResource", null);
+				return this.GetRelatedEntity<XrmContext.XrmEntities.BookableResource>("msdyn_bookableresource_account_PreferredResource", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BookableResource>("msdyn_bookableresource_account_PreferredResource", null, value);
+				this.SetRelatedEntity<XrmContext.XrmEntities.BookableResource>("msdyn_bookableresource_account_PreferredResource", null, value);
 			}
 		}
 		
@@ -4356,11 +4356,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_account", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_account", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_account", null, value);
 			}
 		}
 		
@@ -4373,11 +4373,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_taxcode>("msdyn_msdyn_taxcode_account_SalesTaxCode", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_taxcode>("msdyn_msdyn_taxcode_account_SalesTaxCode", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_taxcode>("msdyn_msdyn_taxcode_account_SalesTaxCode", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_taxcode>("msdyn_msdyn_taxcode_account_SalesTaxCode", null, value);
 			}
 		}
 		
@@ -4390,11 +4390,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Territory>("msdyn_territory_account_ServiceTerritory", null);
+				return this.GetRelatedEntity<DG.Xrm.Territory>("msdyn_territory_account_ServiceTerritory", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Territory>("msdyn_territory_account_ServiceTerritory", null, value);
+				this.SetRelatedEntity<DG.Xrm.Territory>("msdyn_territory_account_ServiceTerritory", null, value);
 			}
 		}
 		
@@ -4406,11 +4406,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Opportunity>("opportunity_customer_accounts", null);
+				return this.GetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_customer_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Opportunity>("opportunity_customer_accounts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_customer_accounts", null, value);
 			}
 		}
 		
@@ -4422,11 +4422,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Opportunity>("opportunity_parent_account", null);
+				return this.GetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_parent_account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Opportunity>("opportunity_parent_account", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_parent_account", null, value);
 			}
 		}
 		
@@ -4438,11 +4438,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SalesOrder>("order_customer_accounts", null);
+				return this.GetRelatedEntities<DG.Some.Namespace.SalesOrder>("order_customer_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SalesOrder>("order_customer_accounts", null, value);
+				this.SetRelatedEntities<DG.Some.Namespace.SalesOrder>("order_customer_accounts", null, value);
 			}
 		}
 		
@@ -4456,11 +4456,11 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// Tied to ovs_sitetype, the same column as ovs_SiteType.
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_SiteType>("ovs_Account_SiteType_ovs_SiteType", null);
+				return this.GetRelatedEntity<global::ovs_SiteType>("ovs_Account_SiteType_ovs_SiteType", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_SiteType>("ovs_Account_SiteType_ovs_SiteType", null, value);
+				this.SetRelatedEntity<global::ovs_SiteType>("ovs_Account_SiteType_ovs_SiteType", null, value);
 			}
 		}
 		
@@ -4472,11 +4472,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ovs_AirCarrier>("ovs_AirCarrier_Organization_Account", null);
+				return this.GetRelatedEntities<global::ovs_AirCarrier>("ovs_AirCarrier_Organization_Account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ovs_AirCarrier>("ovs_AirCarrier_Organization_Account", null, value);
+				this.SetRelatedEntities<global::ovs_AirCarrier>("ovs_AirCarrier_Organization_Account", null, value);
 			}
 		}
 		
@@ -4489,11 +4489,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.PriceLevel>("price_level_accounts", null);
+				return this.GetRelatedEntity<DG.XrmContext.PriceLevel>("price_level_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.PriceLevel>("price_level_accounts", null, value);
+				this.SetRelatedEntity<DG.XrmContext.PriceLevel>("price_level_accounts", null, value);
 			}
 		}
 		
@@ -4505,11 +4505,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.qm_tylegislationcharacteristic>("qm_account_tylegislationcharacteristic", null);
+				return this.GetRelatedEntities<DG.XrmContext.qm_tylegislationcharacteristic>("qm_account_tylegislationcharacteristic", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.qm_tylegislationcharacteristic>("qm_account_tylegislationcharacteristic", null, value);
+				this.SetRelatedEntities<DG.XrmContext.qm_tylegislationcharacteristic>("qm_account_tylegislationcharacteristic", null, value);
 			}
 		}
 		
@@ -4521,11 +4521,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Quote>("quote_customer_accounts", null);
+				return this.GetRelatedEntities<DG.XrmContext.Quote>("quote_customer_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Quote>("quote_customer_accounts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Quote>("quote_customer_accounts", null, value);
 			}
 		}
 		
@@ -4534,16 +4534,16 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("preferredsystemuserid")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("system_user_accounts")]
-		public DRASALOR.Plugins.SystemUser system_user_accounts
+		public DG.XrmContext.SystemUser system_user_accounts
 		{
 			get
 			{
 				// Tied to preferredsystemuserid, the same column as PreferredSystemUserId.
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("system_user_accounts", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("system_user_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("system_user_accounts", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("system_user_accounts", null, value);
 			}
 		}
 		
@@ -4557,11 +4557,11 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// Tied to owningteam, which is read only as a lookup property here.
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_accounts", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_accounts", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_accounts", null, value);
 			}
 		}
 		
@@ -4574,11 +4574,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Territory>("territory_accounts", null);
+				return this.GetRelatedEntity<DG.Xrm.Territory>("territory_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Territory>("territory_accounts", null, value);
+				this.SetRelatedEntity<DG.Xrm.Territory>("territory_accounts", null, value);
 			}
 		}
 		
@@ -4593,11 +4593,11 @@ namespace DRASALOR.Plugins
 			{
 				// Tied to transactioncurrencyid. The currency decides how the _Base money values
 				// are worked out.
-				return this.GetRelatedEntity<DRASALOR.Plugins.TransactionCurrency>("transactioncurrency_account", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_account", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.TransactionCurrency>("transactioncurrency_account", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_account", null, value);
 			}
 		}
 		
@@ -4629,11 +4629,11 @@ namespace DRASALOR.Plugins
 			{
 				// ts_File_Stakeholder_Account and ts_Files_Accounts are two separate relationships
 				// to ts_File, so the files on one do not show up on the other.
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_File>("ts_File_Stakeholder_Account", null);
+				return this.GetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_File_Stakeholder_Account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_File>("ts_File_Stakeholder_Account", null, value);
+				this.SetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_File_Stakeholder_Account", null, value);
 			}
 		}
 		
@@ -4645,11 +4645,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_File>("ts_Files_Accounts", null);
+				return this.GetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_Files_Accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_File>("ts_Files_Accounts", null, value);
+				this.SetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_Files_Accounts", null, value);
 			}
 		}
 		
@@ -4663,11 +4663,11 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// Tied to ts_principaloperationtype, the same column as ts_PrincipalOperationType.
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_operationtype>("ts_account_PrincipalOperationType_ovs_operat", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_operationtype>("ts_account_PrincipalOperationType_ovs_operat", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_operationtype>("ts_account_PrincipalOperationType_ovs_operat", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_operationtype>("ts_account_PrincipalOperationType_ovs_operat", null, value);
 			}
 		}
 		
@@ -4681,11 +4681,11 @@ namespace DRASALOR.Plugins
 			{
 				// Each of these work order service task collections is its own relationship to
 				// msdyn_workorderservicetask, one for each service role.
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_AOCStakeholder", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_AOCStakeholder", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_AOCStakeholder", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_AOCStakeholder", null, value);
 			}
 		}
 		
@@ -4697,11 +4697,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_AccessControlSecurityServices", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_AccessControlSecurityServices", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_AccessControlSecurityServices", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_AccessControlSecurityServices", null, value);
 			}
 		}
 		
@@ -4713,11 +4713,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_CargoServices", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_CargoServices", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_CargoServices", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_CargoServices", null, value);
 			}
 		}
 		
@@ -4729,11 +4729,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_CateringServices", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_CateringServices", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_CateringServices", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_CateringServices", null, value);
 			}
 		}
 		
@@ -4745,11 +4745,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_GroomingServices", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_GroomingServices", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_GroomingServices", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_GroomingServices", null, value);
 			}
 		}
 		
@@ -4761,11 +4761,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_OtherSecurityServices", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_OtherSecurityServices", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_OtherSecurityServices", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_OtherSecurityServices", null, value);
 			}
 		}
 		
@@ -4777,11 +4777,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_PassengerServices", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_PassengerServices", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_PassengerServices", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_PassengerServices", null, value);
 			}
 		}
 		
@@ -4793,11 +4793,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_RampServices", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_RampServices", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_RampServices", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_RampServices", null, value);
 			}
 		}
 		
@@ -4809,11 +4809,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_SecuritySearchServices", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_SecuritySearchServices", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_SecuritySearchServices", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_account_msdyn_workorderservicetask_SecuritySearchServices", null, value);
 			}
 		}
 		
@@ -4821,15 +4821,15 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ts_account_ts_action_stakeholder'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_account_ts_action_stakeholder")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_action> ts_account_ts_action_stakeholder
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_action> ts_account_ts_action_stakeholder
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_action>("ts_account_ts_action_stakeholder", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_action>("ts_account_ts_action_stakeholder", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_action>("ts_account_ts_action_stakeholder", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_action>("ts_account_ts_action_stakeholder", null, value);
 			}
 		}
 		
@@ -4841,11 +4841,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_planningsettings>("ts_account_ts_planningsettings_stakeholder", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_planningsettings>("ts_account_ts_planningsettings_stakeholder", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_planningsettings>("ts_account_ts_planningsettings_stakeholder", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_planningsettings>("ts_account_ts_planningsettings_stakeholder", null, value);
 			}
 		}
 		
@@ -4891,11 +4891,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_workordercreationwizard>("ts_account_ts_workordercreationwizard", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_workordercreationwizard>("ts_account_ts_workordercreationwizard", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_workordercreationwizard>("ts_account_ts_workordercreationwizard", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_workordercreationwizard>("ts_account_ts_workordercreationwizard", null, value);
 			}
 		}
 		
@@ -4909,11 +4909,11 @@ namespace DRASALOR.Plugins
 			{
 				// ts_account_workorder_operatingcarrier and ts_account_workorder_operatingname are
 				// separate relationships to msdyn_workorder.
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_account_workorder_operatingcarrier", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_account_workorder_operatingcarrier", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_account_workorder_operatingcarrier", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_account_workorder_operatingcarrier", null, value);
 			}
 		}
 		
@@ -4925,11 +4925,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_account_workorder_operatingname", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_account_workorder_operatingname", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_account_workorder_operatingname", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_account_workorder_operatingname", null, value);
 			}
 		}
 		
@@ -4941,11 +4941,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_exemption>("ts_exemption_Account", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_exemption>("ts_exemption_Account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_exemption>("ts_exemption_Account", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_exemption>("ts_exemption_Account", null, value);
 			}
 		}
 		
@@ -4959,11 +4959,11 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// Tied to ts_msdyn_workorder, the same column as ts_msdyn_workorder.
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorder>("ts_msdyn_workorder_msdyn_workorder_Account", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_msdyn_workorder_Account", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_workorder>("ts_msdyn_workorder_msdyn_workorder_Account", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_msdyn_workorder_Account", null, value);
 			}
 		}
 		
@@ -4975,11 +4975,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ovs_Finding>("ts_ovs_Finding_accountid_Account", null);
+				return this.GetRelatedEntities<Ovs.ovs_Finding>("ts_ovs_Finding_accountid_Account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ovs_Finding>("ts_ovs_Finding_accountid_Account", null, value);
+				this.SetRelatedEntities<Ovs.ovs_Finding>("ts_ovs_Finding_accountid_Account", null, value);
 			}
 		}
 		
@@ -4991,11 +4991,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ovs_operation>("ts_ovs_operation_stakeholder_account", null);
+				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_ovs_operation_stakeholder_account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ovs_operation>("ts_ovs_operation_stakeholder_account", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_ovs_operation_stakeholder_account", null, value);
 			}
 		}
 		
@@ -5007,11 +5007,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_SuggestedInspection>("ts_suggestedinspection_stakeholder", null);
+				return this.GetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_stakeholder", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_SuggestedInspection>("ts_suggestedinspection_stakeholder", null, value);
+				this.SetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_stakeholder", null, value);
 			}
 		}
 		
@@ -5023,11 +5023,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_tradename>("ts_tradename_StakeholderId_Account", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_tradename>("ts_tradename_StakeholderId_Account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_tradename>("ts_tradename_StakeholderId_Account", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_tradename>("ts_tradename_StakeholderId_Account", null, value);
 			}
 		}
 		
@@ -5039,11 +5039,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_enforcementaction>("ts_ts_enforcementaction_Individualcompany_ac", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("ts_ts_enforcementaction_Individualcompany_ac", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_enforcementaction>("ts_ts_enforcementaction_Individualcompany_ac", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("ts_ts_enforcementaction_Individualcompany_ac", null, value);
 			}
 		}
 		
@@ -5100,16 +5100,16 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("user_accounts")]
-		public DRASALOR.Plugins.SystemUser user_accounts
+		public DG.XrmContext.SystemUser user_accounts
 		{
 			get
 			{
 				// Tied to owninguser, which is read only as a lookup property here.
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_accounts", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_accounts", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_accounts", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_accounts", null, value);
 			}
 		}
 		

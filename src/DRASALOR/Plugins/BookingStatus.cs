@@ -266,7 +266,7 @@ namespace DRASALOR.Plugins
 				// StateCode, Status and StatusCode map three different columns: "statecode",
 				// "status" and "statuscode". They are not aliases, and setting one never changes
 				// the others.
-				return this.GetOptionSetValue<DRASALOR.Plugins.BookingStatusState>("statecode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.BookingStatus.BookingStatusState>("statecode");
 			}
 			set
 			{
@@ -281,7 +281,7 @@ namespace DRASALOR.Plugins
 			{
 				// This reads the separate "status" column, not "statecode", even though both carry
 				// the display name "Status".
-				return this.GetOptionSetValue<DRASALOR.Plugins.BookingStatus_Status>("status");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.BookingStatus.BookingStatus_Status>("status");
 			}
 			set
 			{
@@ -297,7 +297,7 @@ namespace DRASALOR.Plugins
 				// Status Reason is typed by BookingStatus_StatusCode, the same enum the base class
 				// takes as its second type argument, so the base and this property agree on the
 				// values.
-				return this.GetOptionSetValue<DRASALOR.Plugins.BookingStatus_StatusCode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.BookingStatus.BookingStatus_StatusCode>("statuscode");
 			}
 			set
 			{
@@ -366,7 +366,7 @@ namespace DRASALOR.Plugins
 			{
 				// The getters for option sets return a nullable enum, so callers must handle null
 				// when the column is not present in the record.
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_bookingsystemstatus>("msdyn_fieldservicestatus");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_bookingsystemstatus>("msdyn_fieldservicestatus");
 			}
 			set
 			{
@@ -420,7 +420,7 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_serviceappointmentstatus>("msdyn_serviceappointmentstatus");
+				return this.GetOptionSetValue<global::msdyn_serviceappointmentstatus>("msdyn_serviceappointmentstatus");
 			}
 			set
 			{
@@ -469,11 +469,11 @@ namespace DRASALOR.Plugins
 				// The 1:N collections pass null as the relationship role, which treats the
 				// relationship as non-reflexive. Setting one replaces the related set held on this
 				// instance.
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("BookingStatus_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("BookingStatus_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("BookingStatus_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("BookingStatus_SyncErrors", null, value);
 			}
 		}
 		
@@ -492,11 +492,11 @@ namespace DRASALOR.Plugins
 				// The N:1 navigation properties are tied by attribute to their lookup columns,
 				// such as owningbusinessunit and createdby. They return the related entity only
 				// when the record has it attached.
-				return this.GetRelatedEntity<DRASALOR.Plugins.TransactionCurrency>("TransactionCurrency_bookingstatus", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_bookingstatus", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.TransactionCurrency>("TransactionCurrency_bookingstatus", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_bookingstatus", null, value);
 			}
 		}
 		
@@ -509,11 +509,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.BookableResourceBooking>("bookingstatus_bookableresourcebooking_BookingStatus", null);
+				return this.GetRelatedEntities<DG.XrmContext.BookableResourceBooking>("bookingstatus_bookableresourcebooking_BookingStatus", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.BookableResourceBooking>("bookingstatus_bookableresourcebooking_BookingStatus", null, value);
+				this.SetRelatedEntities<DG.XrmContext.BookableResourceBooking>("bookingstatus_bookableresourcebooking_BookingStatus", null, value);
 			}
 		}
 		
@@ -529,11 +529,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_bookingstatus", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_bookingstatus", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_bookingstatus", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_bookingstatus", null, value);
 			}
 		}
 		
@@ -545,15 +545,15 @@ namespace DRASALOR.Plugins
 		/// N:1, "lk_bookingstatus_createdby"
 		/// </summary>
 		[RelationshipSchemaName("lk_bookingstatus_createdby"), AttributeLogicalName("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_bookingstatus_createdby
+		public DG.XrmContext.SystemUser lk_bookingstatus_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_bookingstatus_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookingstatus_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_bookingstatus_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookingstatus_createdby", null, value);
 			}
 		}
 		
@@ -565,15 +565,15 @@ namespace DRASALOR.Plugins
 		/// N:1, "lk_bookingstatus_createdonbehalfby"
 		/// </summary>
 		[RelationshipSchemaName("lk_bookingstatus_createdonbehalfby"), AttributeLogicalName("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_bookingstatus_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_bookingstatus_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_bookingstatus_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookingstatus_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_bookingstatus_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookingstatus_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -585,15 +585,15 @@ namespace DRASALOR.Plugins
 		/// N:1, "lk_bookingstatus_modifiedby"
 		/// </summary>
 		[RelationshipSchemaName("lk_bookingstatus_modifiedby"), AttributeLogicalName("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_bookingstatus_modifiedby
+		public DG.XrmContext.SystemUser lk_bookingstatus_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_bookingstatus_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookingstatus_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_bookingstatus_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookingstatus_modifiedby", null, value);
 			}
 		}
 		
@@ -605,15 +605,15 @@ namespace DRASALOR.Plugins
 		/// N:1, "lk_bookingstatus_modifiedonbehalfby"
 		/// </summary>
 		[RelationshipSchemaName("lk_bookingstatus_modifiedonbehalfby"), AttributeLogicalName("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_bookingstatus_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_bookingstatus_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_bookingstatus_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookingstatus_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_bookingstatus_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookingstatus_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -626,11 +626,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingtimestamp>("msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_bookingtimestamp>("msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingtimestamp>("msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_bookingtimestamp>("msdyn_bookingstatus_msdyn_bookingtimestamp_BookingStatus", null, value);
 			}
 		}
 		
@@ -646,11 +646,11 @@ namespace DRASALOR.Plugins
 				// Two separate relationships link this status to field service settings, one for
 				// the default canceled status and one for the default scheduled status. Keep their
 				// names distinct.
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_fieldservicesetting>("msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultCanceledBookingStatus", null);
+				return this.GetRelatedEntities<global::msdyn_fieldservicesetting>("msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultCanceledBookingStatus", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_fieldservicesetting>("msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultCanceledBookingStatus", null, value);
+				this.SetRelatedEntities<global::msdyn_fieldservicesetting>("msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultCanceledBookingStatus", null, value);
 			}
 		}
 		
@@ -663,11 +663,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_fieldservicesetting>("msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultScheduledBookingStatus", null);
+				return this.GetRelatedEntities<global::msdyn_fieldservicesetting>("msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultScheduledBookingStatus", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_fieldservicesetting>("msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultScheduledBookingStatus", null, value);
+				this.SetRelatedEntities<global::msdyn_fieldservicesetting>("msdyn_bookingstatus_msdyn_fieldservicesetting_DefaultScheduledBookingStatus", null, value);
 			}
 		}
 		
@@ -680,11 +680,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_timeentry>("msdyn_bookingstatus_msdyn_timeentry_BookingStatus", null);
+				return this.GetRelatedEntities<global::msdyn_timeentry>("msdyn_bookingstatus_msdyn_timeentry_BookingStatus", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_timeentry>("msdyn_bookingstatus_msdyn_timeentry_BookingStatus", null, value);
+				this.SetRelatedEntities<global::msdyn_timeentry>("msdyn_bookingstatus_msdyn_timeentry_BookingStatus", null, value);
 			}
 		}
 		
@@ -700,11 +700,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_bookingstatus", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_bookingstatus", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_bookingstatus", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_bookingstatus", null, value);
 			}
 		}
 		
@@ -716,15 +716,15 @@ namespace DRASALOR.Plugins
 		/// N:1, "user_bookingstatus"
 		/// </summary>
 		[RelationshipSchemaName("user_bookingstatus"), AttributeLogicalName("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_bookingstatus
+		public DG.XrmContext.SystemUser user_bookingstatus
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_bookingstatus", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_bookingstatus", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_bookingstatus", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_bookingstatus", null, value);
 			}
 		}
 		

@@ -372,11 +372,11 @@ namespace DRASALOR.Plugins
 				// The null argument is the entity role passed to GetRelatedEntity; these lookups
 				// read only related entities already attached to this object and do not query the
 				// service.
-				return this.GetRelatedEntity<DRASALOR.Plugins.CampaignActivity>("CampaignActivity_logs", null);
+				return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_logs", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.CampaignActivity>("CampaignActivity_logs", null, value);
+				this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_logs", null, value);
 			}
 		}
 		
@@ -403,11 +403,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ActivityPointer>("CreatedActivity_BulkOperationLogs", null);
+				return this.GetRelatedEntity<DG.XrmContext.ActivityPointer>("CreatedActivity_BulkOperationLogs", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ActivityPointer>("CreatedActivity_BulkOperationLogs", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ActivityPointer>("CreatedActivity_BulkOperationLogs", null, value);
 			}
 		}
 		
@@ -416,11 +416,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Contact>("CreatedContact_BulkOperationLogs", null);
+				return this.GetRelatedEntity<global::Generated.Contact>("CreatedContact_BulkOperationLogs", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Contact>("CreatedContact_BulkOperationLogs", null, value);
+				this.SetRelatedEntity<global::Generated.Contact>("CreatedContact_BulkOperationLogs", null, value);
 			}
 		}
 		
@@ -429,11 +429,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Lead>("CreatedLead_BulkOperationLogs", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("CreatedLead_BulkOperationLogs", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Lead>("CreatedLead_BulkOperationLogs", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("CreatedLead_BulkOperationLogs", null, value);
 			}
 		}
 		
@@ -442,11 +442,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Opportunity>("CreatedOpportunity_BulkOperationLogs", null);
+				return this.GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("CreatedOpportunity_BulkOperationLogs", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Opportunity>("CreatedOpportunity_BulkOperationLogs", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("CreatedOpportunity_BulkOperationLogs", null, value);
 			}
 		}
 		
@@ -472,11 +472,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Contact>("SourceContact_BulkOperationLogs", null);
+				return this.GetRelatedEntity<global::Generated.Contact>("SourceContact_BulkOperationLogs", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Contact>("SourceContact_BulkOperationLogs", null, value);
+				this.SetRelatedEntity<global::Generated.Contact>("SourceContact_BulkOperationLogs", null, value);
 			}
 		}
 		
@@ -485,11 +485,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Lead>("SourceLead_BulkOperationLogs", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("SourceLead_BulkOperationLogs", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Lead>("SourceLead_BulkOperationLogs", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("SourceLead_BulkOperationLogs", null, value);
 			}
 		}
 		
@@ -505,11 +505,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ActivityPointer>("activity_pointer_BulkOperation_logs", null);
+				return this.GetRelatedEntity<DG.XrmContext.ActivityPointer>("activity_pointer_BulkOperation_logs", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ActivityPointer>("activity_pointer_BulkOperation_logs", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ActivityPointer>("activity_pointer_BulkOperation_logs", null, value);
 			}
 		}
 		
@@ -523,11 +523,11 @@ namespace DRASALOR.Plugins
 			{
 				// This is the 1:N side, so it yields the SyncError records attached under this
 				// relationship name rather than a single lookup.
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("bulkoperationlog_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("bulkoperationlog_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("bulkoperationlog_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("bulkoperationlog_SyncErrors", null, value);
 			}
 		}
 		
@@ -539,11 +539,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_bulkoperationlog", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_bulkoperationlog", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_bulkoperationlog", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_bulkoperationlog", null, value);
 			}
 		}
 		
@@ -551,15 +551,15 @@ namespace DRASALOR.Plugins
 		/// N:1, user_bulkoperationlog
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("user_bulkoperationlog"), Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_bulkoperationlog
+		public DG.XrmContext.SystemUser user_bulkoperationlog
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_bulkoperationlog", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_bulkoperationlog", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_bulkoperationlog", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_bulkoperationlog", null, value);
 			}
 		}
 		

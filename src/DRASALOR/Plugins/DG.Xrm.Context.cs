@@ -540,11 +540,11 @@ namespace DRASALOR.Plugins
 			{
 				// Filled only when the related work orders were loaded on this instance; an empty
 				// or null result does not mean no work orders point at this category.
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("msdyn_workorder_TYRational_ovs_TYRational", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_TYRational_ovs_TYRational", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("msdyn_workorder_TYRational_ovs_TYRational", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_TYRational_ovs_TYRational", null, value);
 			}
 		}
 		
@@ -558,11 +558,11 @@ namespace DRASALOR.Plugins
 			{
 				// This is a second relationship to work orders on a different lookup from the one
 				// above, so a work order can show up under either relationship or under both.
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ovs_msdyn_workorder_Rational_ovs_TYRational", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_Rational_ovs_TYRational", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ovs_msdyn_workorder_Rational_ovs_TYRational", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_Rational_ovs_TYRational", null, value);
 			}
 		}
 		
@@ -575,11 +575,11 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// Filled only when sync errors were loaded together with this record.
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ovs_tyrational_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ovs_tyrational_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ovs_tyrational_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ovs_tyrational_SyncErrors", null, value);
 			}
 		}
 		

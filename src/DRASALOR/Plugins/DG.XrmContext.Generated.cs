@@ -1531,13 +1531,13 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 		{
 			// Related collections are looked up by relationship schema name alone; the null second
 			// argument passes no role to GetRelatedEntities.
-			return GetRelatedEntities<DRASALOR.Plugins.ActivityPointer>("Invoice_ActivityPointers", null);
+			return GetRelatedEntities<DG.XrmContext.ActivityPointer>("Invoice_ActivityPointers", null);
 		}
 		set
 		{
 			// The setter replaces the related set held on this instance under the same schema name
 			// used by the getter.
-			SetRelatedEntities<DRASALOR.Plugins.ActivityPointer>("Invoice_ActivityPointers", null, value);
+			SetRelatedEntities<DG.XrmContext.ActivityPointer>("Invoice_ActivityPointers", null, value);
 		}
 	}
 	/// <summary>
@@ -1546,15 +1546,15 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </para>
 	/// </summary>
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("Invoice_Annotation")]
-	public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Annotation> Invoice_Annotation
+	public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> Invoice_Annotation
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.Annotation>("Invoice_Annotation", null);
+			return GetRelatedEntities<DG.XrmContext.Annotation>("Invoice_Annotation", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.Annotation>("Invoice_Annotation", null, value);
+			SetRelatedEntities<DG.XrmContext.Annotation>("Invoice_Annotation", null, value);
 		}
 	}
 	/// <summary>
@@ -1567,11 +1567,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.Appointment>("Invoice_Appointments", null);
+			return GetRelatedEntities<DG.XrmContext.Appointment>("Invoice_Appointments", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.Appointment>("Invoice_Appointments", null, value);
+			SetRelatedEntities<DG.XrmContext.Appointment>("Invoice_Appointments", null, value);
 		}
 	}
 	/// <summary>
@@ -1601,11 +1601,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.PhoneCall>("Invoice_Phonecalls", null);
+			return GetRelatedEntities<DG.XrmContext.PhoneCall>("Invoice_Phonecalls", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.PhoneCall>("Invoice_Phonecalls", null, value);
+			SetRelatedEntities<DG.XrmContext.PhoneCall>("Invoice_Phonecalls", null, value);
 		}
 	}
 	/// <summary>
@@ -1618,11 +1618,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.RecurringAppointmentMaster>("Invoice_RecurringAppointmentMasters", null);
+			return GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("Invoice_RecurringAppointmentMasters", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.RecurringAppointmentMaster>("Invoice_RecurringAppointmentMasters", null, value);
+			SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("Invoice_RecurringAppointmentMasters", null, value);
 		}
 	}
 	/// <summary>
@@ -1635,11 +1635,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.ServiceAppointment>("Invoice_ServiceAppointments", null);
+			return GetRelatedEntities<DG.XrmContext.ServiceAppointment>("Invoice_ServiceAppointments", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.ServiceAppointment>("Invoice_ServiceAppointments", null, value);
+			SetRelatedEntities<DG.XrmContext.ServiceAppointment>("Invoice_ServiceAppointments", null, value);
 		}
 	}
 	/// <summary>
@@ -1652,11 +1652,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.SyncError>("Invoice_SyncErrors", null);
+			return GetRelatedEntities<DG.XrmContext.SyncError>("Invoice_SyncErrors", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.SyncError>("Invoice_SyncErrors", null, value);
+			SetRelatedEntities<DG.XrmContext.SyncError>("Invoice_SyncErrors", null, value);
 		}
 	}
 	/// <summary>
@@ -1669,11 +1669,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.Task>("Invoice_Tasks", null);
+			return GetRelatedEntities<global::Plugins.Generated.Task>("Invoice_Tasks", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.Task>("Invoice_Tasks", null, value);
+			SetRelatedEntities<global::Plugins.Generated.Task>("Invoice_Tasks", null, value);
 		}
 	}
 	/// <summary>
@@ -1689,11 +1689,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 		{
 			// This navigation and OwningBusinessUnit share the "owningbusinessunit" attribute, so
 			// both describe the same link.
-			return GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_invoices", null);
+			return GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_invoices", null);
 		}
 		set
 		{
-			SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_invoices", null, value);
+			SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_invoices", null, value);
 		}
 	}
 	/// <summary>
@@ -1706,11 +1706,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.Contact>("contactinvoices_association", null);
+			return GetRelatedEntities<global::Generated.Contact>("contactinvoices_association", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.Contact>("contactinvoices_association", null, value);
+			SetRelatedEntities<global::Generated.Contact>("contactinvoices_association", null, value);
 		}
 	}
 	/// <summary>
@@ -1723,11 +1723,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.ActivityParty>("invoice_activity_parties", null);
+			return GetRelatedEntities<DG.XrmContext.ActivityParty>("invoice_activity_parties", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.ActivityParty>("invoice_activity_parties", null, value);
+			SetRelatedEntities<DG.XrmContext.ActivityParty>("invoice_activity_parties", null, value);
 		}
 	}
 	/// <summary>
@@ -1742,11 +1742,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 		{
 			// invoice_connections1 and invoice_connections2 both return Connection records; only
 			// the relationship name tells them apart, so keep each string with its own property.
-			return GetRelatedEntities<DRASALOR.Plugins.Connection>("invoice_connections1", null);
+			return GetRelatedEntities<global::Plugins.Connection>("invoice_connections1", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.Connection>("invoice_connections1", null, value);
+			SetRelatedEntities<global::Plugins.Connection>("invoice_connections1", null, value);
 		}
 	}
 	/// <summary>
@@ -1759,11 +1759,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.Connection>("invoice_connections2", null);
+			return GetRelatedEntities<global::Plugins.Connection>("invoice_connections2", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.Connection>("invoice_connections2", null, value);
+			SetRelatedEntities<global::Plugins.Connection>("invoice_connections2", null, value);
 		}
 	}
 	/// <summary>
@@ -1797,11 +1797,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntity<DRASALOR.Plugins.Contact>("invoice_customer_contacts", null);
+			return GetRelatedEntity<global::Generated.Contact>("invoice_customer_contacts", null);
 		}
 		set
 		{
-			SetRelatedEntity<DRASALOR.Plugins.Contact>("invoice_customer_contacts", null, value);
+			SetRelatedEntity<global::Generated.Contact>("invoice_customer_contacts", null, value);
 		}
 	}
 	/// <summary>
@@ -1831,11 +1831,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.msfp_alert>("invoice_msfp_alerts", null);
+			return GetRelatedEntities<DG.XrmContext.msfp_alert>("invoice_msfp_alerts", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.msfp_alert>("invoice_msfp_alerts", null, value);
+			SetRelatedEntities<DG.XrmContext.msfp_alert>("invoice_msfp_alerts", null, value);
 		}
 	}
 	/// <summary>
@@ -1848,11 +1848,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.ts_enforcementaction>("invoice_ts_enforcementactions", null);
+			return GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("invoice_ts_enforcementactions", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.ts_enforcementaction>("invoice_ts_enforcementactions", null, value);
+			SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("invoice_ts_enforcementactions", null, value);
 		}
 	}
 	/// <summary>
@@ -1865,11 +1865,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.ts_incidentnotification>("invoice_ts_incidentnotifications", null);
+			return GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("invoice_ts_incidentnotifications", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.ts_incidentnotification>("invoice_ts_incidentnotifications", null, value);
+			SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("invoice_ts_incidentnotifications", null, value);
 		}
 	}
 	/// <summary>
@@ -1882,11 +1882,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.ts_incidentupdate>("invoice_ts_incidentupdates", null);
+			return GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("invoice_ts_incidentupdates", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.ts_incidentupdate>("invoice_ts_incidentupdates", null, value);
+			SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("invoice_ts_incidentupdates", null, value);
 		}
 	}
 	/// <summary>
@@ -1899,11 +1899,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntities<DRASALOR.Plugins.ts_interview>("invoice_ts_interviews", null);
+			return GetRelatedEntities<global::ts_interview>("invoice_ts_interviews", null);
 		}
 		set
 		{
-			SetRelatedEntities<DRASALOR.Plugins.ts_interview>("invoice_ts_interviews", null, value);
+			SetRelatedEntities<global::ts_interview>("invoice_ts_interviews", null, value);
 		}
 	}
 	/// <summary>
@@ -1913,18 +1913,18 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_invoice_createdonbehalfby")]
-	public DRASALOR.Plugins.SystemUser lk_invoice_createdonbehalfby
+	public DG.XrmContext.SystemUser lk_invoice_createdonbehalfby
 	{
 		get
 		{
 			// Four SystemUser navigations differ only in schema name and attribute; each name must
 			// stay paired with its attribute (createdonbehalfby, modifiedonbehalfby, createdby,
 			// modifiedby).
-			return GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_invoice_createdonbehalfby", null);
+			return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_invoice_createdonbehalfby", null);
 		}
 		set
 		{
-			SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_invoice_createdonbehalfby", null, value);
+			SetRelatedEntity<DG.XrmContext.SystemUser>("lk_invoice_createdonbehalfby", null, value);
 		}
 	}
 	/// <summary>
@@ -1934,15 +1934,15 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_invoice_modifiedonbehalfby")]
-	public DRASALOR.Plugins.SystemUser lk_invoice_modifiedonbehalfby
+	public DG.XrmContext.SystemUser lk_invoice_modifiedonbehalfby
 	{
 		get
 		{
-			return GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_invoice_modifiedonbehalfby", null);
+			return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_invoice_modifiedonbehalfby", null);
 		}
 		set
 		{
-			SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_invoice_modifiedonbehalfby", null, value);
+			SetRelatedEntity<DG.XrmContext.SystemUser>("lk_invoice_modifiedonbehalfby", null, value);
 		}
 	}
 	/// <summary>
@@ -1952,15 +1952,15 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalName("createdby")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_invoicebase_createdby")]
-	public DRASALOR.Plugins.SystemUser lk_invoicebase_createdby
+	public DG.XrmContext.SystemUser lk_invoicebase_createdby
 	{
 		get
 		{
-			return GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_invoicebase_createdby", null);
+			return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_invoicebase_createdby", null);
 		}
 		set
 		{
-			SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_invoicebase_createdby", null, value);
+			SetRelatedEntity<DG.XrmContext.SystemUser>("lk_invoicebase_createdby", null, value);
 		}
 	}
 	/// <summary>
@@ -1970,15 +1970,15 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_invoicebase_modifiedby")]
-	public DRASALOR.Plugins.SystemUser lk_invoicebase_modifiedby
+	public DG.XrmContext.SystemUser lk_invoicebase_modifiedby
 	{
 		get
 		{
-			return GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_invoicebase_modifiedby", null);
+			return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_invoicebase_modifiedby", null);
 		}
 		set
 		{
-			SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_invoicebase_modifiedby", null, value);
+			SetRelatedEntity<DG.XrmContext.SystemUser>("lk_invoicebase_modifiedby", null, value);
 		}
 	}
 	/// <summary>
@@ -1992,11 +1992,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntity<DRASALOR.Plugins.Opportunity>("opportunity_invoices", null);
+			return GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_invoices", null);
 		}
 		set
 		{
-			SetRelatedEntity<DRASALOR.Plugins.Opportunity>("opportunity_invoices", null, value);
+			SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_invoices", null, value);
 		}
 	}
 	/// <summary>
@@ -2010,11 +2010,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntity<DRASALOR.Plugins.SalesOrder>("order_invoices", null);
+			return GetRelatedEntity<DG.Some.Namespace.SalesOrder>("order_invoices", null);
 		}
 		set
 		{
-			SetRelatedEntity<DRASALOR.Plugins.SalesOrder>("order_invoices", null, value);
+			SetRelatedEntity<DG.Some.Namespace.SalesOrder>("order_invoices", null, value);
 		}
 	}
 	/// <summary>
@@ -2028,11 +2028,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntity<DRASALOR.Plugins.PriceLevel>("price_level_invoices", null);
+			return GetRelatedEntity<DG.XrmContext.PriceLevel>("price_level_invoices", null);
 		}
 		set
 		{
-			SetRelatedEntity<DRASALOR.Plugins.PriceLevel>("price_level_invoices", null, value);
+			SetRelatedEntity<DG.XrmContext.PriceLevel>("price_level_invoices", null, value);
 		}
 	}
 	/// <summary>
@@ -2042,17 +2042,17 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	/// </summary>
 	[Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser")]
 	[Microsoft.Xrm.Sdk.RelationshipSchemaName("system_user_invoices")]
-	public DRASALOR.Plugins.SystemUser system_user_invoices
+	public DG.XrmContext.SystemUser system_user_invoices
 	{
 		get
 		{
 			// Maps to "owninguser", while team_invoices maps to "owningteam"; the set OwnerId
 			// points to decides which of the two applies.
-			return GetRelatedEntity<DRASALOR.Plugins.SystemUser>("system_user_invoices", null);
+			return GetRelatedEntity<DG.XrmContext.SystemUser>("system_user_invoices", null);
 		}
 		set
 		{
-			SetRelatedEntity<DRASALOR.Plugins.SystemUser>("system_user_invoices", null, value);
+			SetRelatedEntity<DG.XrmContext.SystemUser>("system_user_invoices", null, value);
 		}
 	}
 	/// <summary>
@@ -2066,11 +2066,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntity<DRASALOR.Plugins.Team>("team_invoices", null);
+			return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_invoices", null);
 		}
 		set
 		{
-			SetRelatedEntity<DRASALOR.Plugins.Team>("team_invoices", null, value);
+			SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_invoices", null, value);
 		}
 	}
 	/// <summary>
@@ -2084,11 +2084,11 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return GetRelatedEntity<DRASALOR.Plugins.TransactionCurrency>("transactioncurrency_invoice", null);
+			return GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_invoice", null);
 		}
 		set
 		{
-			SetRelatedEntity<DRASALOR.Plugins.TransactionCurrency>("transactioncurrency_invoice", null, value);
+			SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_invoice", null, value);
 		}
 	}
 	

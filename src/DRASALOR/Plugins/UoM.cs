@@ -335,52 +335,52 @@ namespace DRASALOR.Plugins
 		{
 			// Relationships whose two ends are different entity types pass a null role, since
 			// there is only one side this class can be on.
-			get => this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("UoM_SyncErrors", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("UoM_SyncErrors", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.SyncError>("UoM_SyncErrors", null);
+			set => this.SetRelatedEntities<DG.XrmContext.SyncError>("UoM_SyncErrors", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, 'lk_uom_createdonbehalfby'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_uom_createdonbehalfby"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_uom_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_uom_createdonbehalfby
 		{
 			// Tied to "createdonbehalfby", which has only a getter above, so this navigation is
 			// the only member here that accepts a value for that link.
-			get => this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_uom_createdonbehalfby", null);
-			set => this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_uom_createdonbehalfby", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_uom_createdonbehalfby", null);
+			set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_uom_createdonbehalfby", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, 'lk_uom_modifiedonbehalfby'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_uom_modifiedonbehalfby"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_uom_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_uom_modifiedonbehalfby
 		{
-			get => this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_uom_modifiedonbehalfby", null);
-			set => this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_uom_modifiedonbehalfby", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_uom_modifiedonbehalfby", null);
+			set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_uom_modifiedonbehalfby", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, 'lk_uombase_createdby'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_uombase_createdby"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_uombase_createdby
+		public DG.XrmContext.SystemUser lk_uombase_createdby
 		{
 			// Tied to "createdby", which CreatedBy exposes read-only.
-			get => this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_uombase_createdby", null);
-			set => this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_uombase_createdby", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_uombase_createdby", null);
+			set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_uombase_createdby", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, 'lk_uombase_modifiedby'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_uombase_modifiedby"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_uombase_modifiedby
+		public DG.XrmContext.SystemUser lk_uombase_modifiedby
 		{
 			// Tied to "modifiedby", which ModifiedBy exposes read-only.
-			get => this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_uombase_modifiedby", null);
-			set => this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_uombase_modifiedby", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_uombase_modifiedby", null);
+			set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_uombase_modifiedby", null, value);
 		}
 		
 		/// <summary>
@@ -389,8 +389,8 @@ namespace DRASALOR.Plugins
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_agreementbookingproduct_Unit")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_agreementbookingproduct> msdyn_uom_msdyn_agreementbookingproduct_Unit
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_agreementbookingproduct>("msdyn_uom_msdyn_agreementbookingproduct_Unit", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_agreementbookingproduct>("msdyn_uom_msdyn_agreementbookingproduct_Unit", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.msdyn_agreementbookingproduct>("msdyn_uom_msdyn_agreementbookingproduct_Unit", null);
+			set => this.SetRelatedEntities<DG.XrmContext.msdyn_agreementbookingproduct>("msdyn_uom_msdyn_agreementbookingproduct_Unit", null, value);
 		}
 		
 		/// <summary>
@@ -399,8 +399,8 @@ namespace DRASALOR.Plugins
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_agreementbookingservice_Unit")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_agreementbookingservice> msdyn_uom_msdyn_agreementbookingservice_Unit
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_agreementbookingservice>("msdyn_uom_msdyn_agreementbookingservice_Unit", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_agreementbookingservice>("msdyn_uom_msdyn_agreementbookingservice_Unit", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.msdyn_agreementbookingservice>("msdyn_uom_msdyn_agreementbookingservice_Unit", null);
+			set => this.SetRelatedEntities<DG.XrmContext.msdyn_agreementbookingservice>("msdyn_uom_msdyn_agreementbookingservice_Unit", null, value);
 		}
 		
 		/// <summary>
@@ -409,8 +409,8 @@ namespace DRASALOR.Plugins
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_agreementinvoiceproduct_Unit")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_agreementinvoiceproduct> msdyn_uom_msdyn_agreementinvoiceproduct_Unit
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_agreementinvoiceproduct>("msdyn_uom_msdyn_agreementinvoiceproduct_Unit", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_agreementinvoiceproduct>("msdyn_uom_msdyn_agreementinvoiceproduct_Unit", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.msdyn_agreementinvoiceproduct>("msdyn_uom_msdyn_agreementinvoiceproduct_Unit", null);
+			set => this.SetRelatedEntities<DG.XrmContext.msdyn_agreementinvoiceproduct>("msdyn_uom_msdyn_agreementinvoiceproduct_Unit", null, value);
 		}
 		
 		/// <summary>
@@ -419,8 +419,8 @@ namespace DRASALOR.Plugins
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_incidenttypeproduct_Unit")]
 		public System.Collections.Generic.IEnumerable<TSIS_2_Plugins.msdyn_incidenttypeproduct> msdyn_uom_msdyn_incidenttypeproduct_Unit
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeproduct>("msdyn_uom_msdyn_incidenttypeproduct_Unit", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeproduct>("msdyn_uom_msdyn_incidenttypeproduct_Unit", null, value);
+			get => this.GetRelatedEntities<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_uom_msdyn_incidenttypeproduct_Unit", null);
+			set => this.SetRelatedEntities<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_uom_msdyn_incidenttypeproduct_Unit", null, value);
 		}
 		
 		/// <summary>
@@ -429,8 +429,8 @@ namespace DRASALOR.Plugins
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_incidenttypeservice_Unit")]
 		public System.Collections.Generic.IEnumerable<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice> msdyn_uom_msdyn_incidenttypeservice_Unit
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeservice>("msdyn_uom_msdyn_incidenttypeservice_Unit", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_incidenttypeservice>("msdyn_uom_msdyn_incidenttypeservice_Unit", null, value);
+			get => this.GetRelatedEntities<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_uom_msdyn_incidenttypeservice_Unit", null);
+			set => this.SetRelatedEntities<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_uom_msdyn_incidenttypeservice_Unit", null, value);
 		}
 		
 		/// <summary>
@@ -439,8 +439,8 @@ namespace DRASALOR.Plugins
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_orderinvoicingproduct_Unit")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_orderinvoicingproduct> msdyn_uom_msdyn_orderinvoicingproduct_Unit
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_orderinvoicingproduct>("msdyn_uom_msdyn_orderinvoicingproduct_Unit", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_orderinvoicingproduct>("msdyn_uom_msdyn_orderinvoicingproduct_Unit", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.msdyn_orderinvoicingproduct>("msdyn_uom_msdyn_orderinvoicingproduct_Unit", null);
+			set => this.SetRelatedEntities<DG.XrmContext.msdyn_orderinvoicingproduct>("msdyn_uom_msdyn_orderinvoicingproduct_Unit", null, value);
 		}
 		
 		/// <summary>
@@ -449,8 +449,8 @@ namespace DRASALOR.Plugins
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_productinventory_Unit")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_productinventory> msdyn_uom_msdyn_productinventory_Unit
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_productinventory>("msdyn_uom_msdyn_productinventory_Unit", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_productinventory>("msdyn_uom_msdyn_productinventory_Unit", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.msdyn_productinventory>("msdyn_uom_msdyn_productinventory_Unit", null);
+			set => this.SetRelatedEntities<DG.XrmContext.msdyn_productinventory>("msdyn_uom_msdyn_productinventory_Unit", null, value);
 		}
 		
 		/// <summary>
@@ -459,8 +459,8 @@ namespace DRASALOR.Plugins
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_purchaseorderproduct_Unit")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_purchaseorderproduct> msdyn_uom_msdyn_purchaseorderproduct_Unit
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_purchaseorderproduct>("msdyn_uom_msdyn_purchaseorderproduct_Unit", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_purchaseorderproduct>("msdyn_uom_msdyn_purchaseorderproduct_Unit", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.msdyn_purchaseorderproduct>("msdyn_uom_msdyn_purchaseorderproduct_Unit", null);
+			set => this.SetRelatedEntities<DG.XrmContext.msdyn_purchaseorderproduct>("msdyn_uom_msdyn_purchaseorderproduct_Unit", null, value);
 		}
 		
 		/// <summary>
@@ -469,8 +469,8 @@ namespace DRASALOR.Plugins
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_quoteinvoicingproduct_Unit")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_quoteinvoicingproduct> msdyn_uom_msdyn_quoteinvoicingproduct_Unit
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_quoteinvoicingproduct>("msdyn_uom_msdyn_quoteinvoicingproduct_Unit", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_quoteinvoicingproduct>("msdyn_uom_msdyn_quoteinvoicingproduct_Unit", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.msdyn_quoteinvoicingproduct>("msdyn_uom_msdyn_quoteinvoicingproduct_Unit", null);
+			set => this.SetRelatedEntities<DG.XrmContext.msdyn_quoteinvoicingproduct>("msdyn_uom_msdyn_quoteinvoicingproduct_Unit", null, value);
 		}
 		
 		/// <summary>
@@ -479,8 +479,8 @@ namespace DRASALOR.Plugins
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_workorderproduct_Unit")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderproduct> msdyn_uom_msdyn_workorderproduct_Unit
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderproduct>("msdyn_uom_msdyn_workorderproduct_Unit", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderproduct>("msdyn_uom_msdyn_workorderproduct_Unit", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.msdyn_workorderproduct>("msdyn_uom_msdyn_workorderproduct_Unit", null);
+			set => this.SetRelatedEntities<DG.XrmContext.msdyn_workorderproduct>("msdyn_uom_msdyn_workorderproduct_Unit", null, value);
 		}
 		
 		/// <summary>
@@ -489,40 +489,40 @@ namespace DRASALOR.Plugins
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_uom_msdyn_workorderservice_Unit")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderservice> msdyn_uom_msdyn_workorderservice_Unit
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservice>("msdyn_uom_msdyn_workorderservice_Unit", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderservice>("msdyn_uom_msdyn_workorderservice_Unit", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.msdyn_workorderservice>("msdyn_uom_msdyn_workorderservice_Unit", null);
+			set => this.SetRelatedEntities<DG.XrmContext.msdyn_workorderservice>("msdyn_uom_msdyn_workorderservice_Unit", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, 'unit_of_measure_schedule_conversions'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("unit_of_measure_schedule_conversions"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("uomscheduleid")]
-		public DRASALOR.Plugins.UoMSchedule unit_of_measure_schedule_conversions
+		public DG.XrmContext.UoMSchedule unit_of_measure_schedule_conversions
 		{
 			// Tied to the "uomscheduleid" column, the same link UoMScheduleId sets as a plain
 			// reference.
-			get => this.GetRelatedEntity<DRASALOR.Plugins.UoMSchedule>("unit_of_measure_schedule_conversions", null);
-			set => this.SetRelatedEntity<DRASALOR.Plugins.UoMSchedule>("unit_of_measure_schedule_conversions", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext.UoMSchedule>("unit_of_measure_schedule_conversions", null);
+			set => this.SetRelatedEntity<DG.XrmContext.UoMSchedule>("unit_of_measure_schedule_conversions", null, value);
 		}
 		
 		/// <summary>
 		/// 1:N, 'unit_of_measurement_contract_line_items'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("unit_of_measurement_contract_line_items")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ContractDetail> unit_of_measurement_contract_line_items
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ContractDetail> unit_of_measurement_contract_line_items
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.ContractDetail>("unit_of_measurement_contract_line_items", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.ContractDetail>("unit_of_measurement_contract_line_items", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.ContractDetail>("unit_of_measurement_contract_line_items", null);
+			set => this.SetRelatedEntities<DG.XrmContext.ContractDetail>("unit_of_measurement_contract_line_items", null, value);
 		}
 		
 		/// <summary>
 		/// 1:N, 'unit_of_measurement_product_price_levels'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("unit_of_measurement_product_price_levels")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ProductPriceLevel> unit_of_measurement_product_price_levels
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ProductPriceLevel> unit_of_measurement_product_price_levels
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.ProductPriceLevel>("unit_of_measurement_product_price_levels", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.ProductPriceLevel>("unit_of_measurement_product_price_levels", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.ProductPriceLevel>("unit_of_measurement_product_price_levels", null);
+			set => this.SetRelatedEntities<DG.XrmContext.ProductPriceLevel>("unit_of_measurement_product_price_levels", null, value);
 		}
 		
 		/// <summary>
@@ -531,8 +531,8 @@ namespace DRASALOR.Plugins
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("unit_of_measurement_products")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.Product> unit_of_measurement_products
 		{
-			get => this.GetRelatedEntities<DRASALOR.Plugins.Product>("unit_of_measurement_products", null);
-			set => this.SetRelatedEntities<DRASALOR.Plugins.Product>("unit_of_measurement_products", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.Product>("unit_of_measurement_products", null);
+			set => this.SetRelatedEntities<DG.XrmContext.Product>("unit_of_measurement_products", null, value);
 		}
 		
 		/// <summary>

@@ -372,10 +372,10 @@ namespace DRASALOR.Plugins {
 			// Every relationship accessor passes a null role, so none of them tells the two sides
 			// of a self-referencing relationship apart.
 			get {
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_tripinspector", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_tripinspector", null);
 			}
 			set {
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_tripinspector", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_tripinspector", null, value);
 			}
 		}
 		
@@ -383,12 +383,12 @@ namespace DRASALOR.Plugins {
 		/// N:1, 'lk_ts_tripinspector_createdby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_tripinspector_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_tripinspector_createdby {
+		public DG.XrmContext.SystemUser lk_ts_tripinspector_createdby {
 			get {
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_tripinspector_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_tripinspector_createdby", null);
 			}
 			set {
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_tripinspector_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_tripinspector_createdby", null, value);
 			}
 		}
 		
@@ -396,12 +396,12 @@ namespace DRASALOR.Plugins {
 		/// N:1, 'lk_ts_tripinspector_createdonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_tripinspector_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_tripinspector_createdonbehalfby {
+		public DG.XrmContext.SystemUser lk_ts_tripinspector_createdonbehalfby {
 			get {
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_tripinspector_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_tripinspector_createdonbehalfby", null);
 			}
 			set {
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_tripinspector_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_tripinspector_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -409,12 +409,12 @@ namespace DRASALOR.Plugins {
 		/// N:1, 'lk_ts_tripinspector_modifiedby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_tripinspector_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_tripinspector_modifiedby {
+		public DG.XrmContext.SystemUser lk_ts_tripinspector_modifiedby {
 			get {
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_tripinspector_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_tripinspector_modifiedby", null);
 			}
 			set {
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_tripinspector_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_tripinspector_modifiedby", null, value);
 			}
 		}
 		
@@ -422,12 +422,12 @@ namespace DRASALOR.Plugins {
 		/// N:1, 'lk_ts_tripinspector_modifiedonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_tripinspector_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_tripinspector_modifiedonbehalfby {
+		public DG.XrmContext.SystemUser lk_ts_tripinspector_modifiedonbehalfby {
 			get {
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_tripinspector_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_tripinspector_modifiedonbehalfby", null);
 			}
 			set {
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_tripinspector_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_tripinspector_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -437,10 +437,10 @@ namespace DRASALOR.Plugins {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_tripinspector"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		public DG.Tsis.XrmContext.Team team_ts_tripinspector {
 			get {
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_tripinspector", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_tripinspector", null);
 			}
 			set {
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_tripinspector", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_tripinspector", null, value);
 			}
 		}
 		
@@ -448,12 +448,12 @@ namespace DRASALOR.Plugins {
 		/// N:1, 'ts_systemuser_ts_tripinspector_inspector'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_systemuser_ts_tripinspector_inspector"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_inspector")]
-		public DRASALOR.Plugins.SystemUser ts_systemuser_ts_tripinspector_inspector {
+		public DG.XrmContext.SystemUser ts_systemuser_ts_tripinspector_inspector {
 			get {
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("ts_systemuser_ts_tripinspector_inspector", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("ts_systemuser_ts_tripinspector_inspector", null);
 			}
 			set {
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("ts_systemuser_ts_tripinspector_inspector", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("ts_systemuser_ts_tripinspector_inspector", null, value);
 			}
 		}
 		
@@ -463,10 +463,10 @@ namespace DRASALOR.Plugins {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_tripinspector_SyncErrors")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_tripinspector_SyncErrors {
 			get {
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_tripinspector_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_tripinspector_SyncErrors", null);
 			}
 			set {
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_tripinspector_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_tripinspector_SyncErrors", null, value);
 			}
 		}
 		
@@ -476,10 +476,10 @@ namespace DRASALOR.Plugins {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_trip_ts_tripinspector_trip"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_trip")]
 		public global::ts_trip ts_ts_trip_ts_tripinspector_trip {
 			get {
-				return this.GetRelatedEntity<DRASALOR.Plugins.ts_trip>("ts_ts_trip_ts_tripinspector_trip", null);
+				return this.GetRelatedEntity<global::ts_trip>("ts_ts_trip_ts_tripinspector_trip", null);
 			}
 			set {
-				this.SetRelatedEntity<DRASALOR.Plugins.ts_trip>("ts_ts_trip_ts_tripinspector_trip", null, value);
+				this.SetRelatedEntity<global::ts_trip>("ts_ts_trip_ts_tripinspector_trip", null, value);
 			}
 		}
 		
@@ -487,12 +487,12 @@ namespace DRASALOR.Plugins {
 		/// 1:N, 'user_ts_tripinspector'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_tripinspector"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_ts_tripinspector {
+		public DG.XrmContext.SystemUser user_ts_tripinspector {
 			get {
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_tripinspector", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_tripinspector", null);
 			}
 			set {
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_tripinspector", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_tripinspector", null, value);
 			}
 		}
 		#endregion

@@ -261,13 +261,13 @@ namespace DRASALOR.Plugins
 			// contact, user, queue or other addressee.
 			get
 			{
-				return this.GetEntityCollection<DRASALOR.Plugins.ActivityParty>("bcc");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("bcc");
 			}
 			set
 			{
 				// Assigning replaces the whole Bcc list under the "bcc" key. To add one recipient,
 				// read the current sequence, append to it and assign the result back.
-				this.SetEntityCollection<DRASALOR.Plugins.ActivityParty>("bcc", value);
+				this.SetEntityCollection<DG.XrmContext.ActivityParty>("bcc", value);
 			}
 		}
 		
@@ -297,13 +297,13 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetEntityCollection<DRASALOR.Plugins.ActivityParty>("cc");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("cc");
 			}
 			// This replaces the full Cc party list, the same way Bcc does. Partial edits need the
 			// read, change and assign sequence.
 			set
 			{
-				this.SetEntityCollection<DRASALOR.Plugins.ActivityParty>("cc", value);
+				this.SetEntityCollection<DG.XrmContext.ActivityParty>("cc", value);
 			}
 		}
 		
@@ -381,7 +381,7 @@ namespace DRASALOR.Plugins
 			// retrieved. No setter exists, so this class only reads the correlation method.
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Email_CorrelationMethod>("correlationmethod");
+				return this.GetOptionSetValue<DG.Xrm.Email_CorrelationMethod>("correlationmethod");
 			}
 		}
 		
@@ -470,7 +470,7 @@ namespace DRASALOR.Plugins
 			{
 				// Reads the option set into the shared activitypointer_deliveryprioritycode enum
 				// rather than an email-specific one. An unset value comes back as null.
-				return this.GetOptionSetValue<DRASALOR.Plugins.activitypointer_deliveryprioritycode>("deliveryprioritycode");
+				return this.GetOptionSetValue<DG.XrmContext.activitypointer_deliveryprioritycode>("deliveryprioritycode");
 			}
 			set
 			{
@@ -555,7 +555,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// Get-only. The reminder status is exposed for reading alone.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Email_EmailReminderStatus>("emailreminderstatus");
+				return this.GetOptionSetValue<DG.Xrm.Email_EmailReminderStatus>("emailreminderstatus");
 			}
 		}
 		
@@ -585,7 +585,7 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Email_EmailReminderType>("emailremindertype");
+				return this.GetOptionSetValue<DG.Xrm.Email_EmailReminderType>("emailremindertype");
 			}
 			set
 			{
@@ -665,12 +665,12 @@ namespace DRASALOR.Plugins
 			// items are ActivityParty records.
 			get
 			{
-				return this.GetEntityCollection<DRASALOR.Plugins.ActivityParty>("from");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("from");
 			}
 			set
 			{
 				// Assigning replaces the sender party list completely.
-				this.SetEntityCollection<DRASALOR.Plugins.ActivityParty>("from", value);
+				this.SetEntityCollection<DG.XrmContext.ActivityParty>("from", value);
 			}
 		}
 		
@@ -957,7 +957,7 @@ namespace DRASALOR.Plugins
 			{
 				// Reads the notifications option set as a nullable enum. The value is null when
 				// unset.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Email_Notifications>("notifications");
+				return this.GetOptionSetValue<DG.Xrm.Email_Notifications>("notifications");
 			}
 			set
 			{
@@ -1108,7 +1108,7 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Email_PriorityCode>("prioritycode");
+				return this.GetOptionSetValue<DG.Xrm.Email_PriorityCode>("prioritycode");
 			}
 			set
 			{
@@ -1424,7 +1424,7 @@ namespace DRASALOR.Plugins
 			{
 				// The state is read into EmailState, the same enum given as the first type
 				// argument of the base class.
-				return this.GetOptionSetValue<DRASALOR.Plugins.EmailState>("statecode");
+				return this.GetOptionSetValue<DG.Xrm.EmailState>("statecode");
 			}
 			set
 			{
@@ -1444,7 +1444,7 @@ namespace DRASALOR.Plugins
 			{
 				// The status is read into Email_StatusCode, the second type argument of the base
 				// class.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Email_StatusCode>("statuscode");
+				return this.GetOptionSetValue<DG.Xrm.Email_StatusCode>("statuscode");
 			}
 			set
 			{
@@ -1548,12 +1548,12 @@ namespace DRASALOR.Plugins
 			// This is the To party collection, read as typed ActivityParty records.
 			get
 			{
-				return this.GetEntityCollection<DRASALOR.Plugins.ActivityParty>("to");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("to");
 			}
 			set
 			{
 				// Assigning replaces the whole To list.
-				this.SetEntityCollection<DRASALOR.Plugins.ActivityParty>("to", value);
+				this.SetEntityCollection<DG.XrmContext.ActivityParty>("to", value);
 			}
 		}
 		
@@ -1716,7 +1716,7 @@ namespace DRASALOR.Plugins
 			// Read-only option set, read as a nullable enum.
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.msft_datastate>("msft_datastate");
+				return this.GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
 			}
 		}
 		
@@ -1729,12 +1729,12 @@ namespace DRASALOR.Plugins
 			// This is the "related" party collection, read and replaced like To and Cc.
 			get
 			{
-				return this.GetEntityCollection<DRASALOR.Plugins.ActivityParty>("related");
+				return this.GetEntityCollection<DG.XrmContext.ActivityParty>("related");
 			}
 			// Assigning replaces the whole collection.
 			set
 			{
-				this.SetEntityCollection<DRASALOR.Plugins.ActivityParty>("related", value);
+				this.SetEntityCollection<DG.XrmContext.ActivityParty>("related", value);
 			}
 		}
 		
@@ -1799,11 +1799,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.CampaignActivity>("CampaignActivity_Emails", null);
+				return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.CampaignActivity>("CampaignActivity_Emails", null, value);
+				this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Emails", null, value);
 			}
 		}
 		
@@ -1815,11 +1815,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Campaign>("Campaign_Emails", null);
+				return this.GetRelatedEntity<DG.Campaign>("Campaign_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Campaign>("Campaign_Emails", null, value);
+				this.SetRelatedEntity<DG.Campaign>("Campaign_Emails", null, value);
 			}
 		}
 		
@@ -1831,11 +1831,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Contact>("Contact_Email_EmailSender", null);
+				return this.GetRelatedEntity<global::Generated.Contact>("Contact_Email_EmailSender", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Contact>("Contact_Email_EmailSender", null, value);
+				this.SetRelatedEntity<global::Generated.Contact>("Contact_Email_EmailSender", null, value);
 			}
 		}
 		
@@ -1847,11 +1847,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Contact>("Contact_Emails", null);
+				return this.GetRelatedEntity<global::Generated.Contact>("Contact_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Contact>("Contact_Emails", null, value);
+				this.SetRelatedEntity<global::Generated.Contact>("Contact_Emails", null, value);
 			}
 		}
 		
@@ -1859,15 +1859,15 @@ namespace DRASALOR.Plugins
 		/// N:1, Contract_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Contract_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.Contract Contract_Emails
+		public DG.XrmContext.Contract Contract_Emails
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Contract>("Contract_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.Contract>("Contract_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Contract>("Contract_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Contract>("Contract_Emails", null, value);
 			}
 		}
 		
@@ -1875,18 +1875,18 @@ namespace DRASALOR.Plugins
 		/// 1:N, Email_Annotation
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Email_Annotation")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Annotation> Email_Annotation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> Email_Annotation
 		{
 			// A 1:N collection of annotations read through GetRelatedEntities with a null role.
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Annotation>("Email_Annotation", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("Email_Annotation", null);
 			}
 			set
 			{
 				// Assigning sets the related annotation collection held on this object. The
 				// annotation records themselves are stored elsewhere.
-				this.SetRelatedEntities<DRASALOR.Plugins.Annotation>("Email_Annotation", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("Email_Annotation", null, value);
 			}
 		}
 		
@@ -1898,11 +1898,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("Email_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("Email_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("Email_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("Email_SyncErrors", null, value);
 			}
 		}
 		
@@ -1914,11 +1914,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Incident>("Incident_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.Incident>("Incident_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Incident>("Incident_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Incident>("Incident_Emails", null, value);
 			}
 		}
 		
@@ -1946,11 +1946,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.KnowledgeArticle>("KnowledgeArticle_Emails", null);
+				return this.GetRelatedEntity<Xrm.KnowledgeArticle>("KnowledgeArticle_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.KnowledgeArticle>("KnowledgeArticle_Emails", null, value);
+				this.SetRelatedEntity<Xrm.KnowledgeArticle>("KnowledgeArticle_Emails", null, value);
 			}
 		}
 		
@@ -1962,11 +1962,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Lead>("Lead_Email_EmailSender", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_Email_EmailSender", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Lead>("Lead_Email_EmailSender", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_Email_EmailSender", null, value);
 			}
 		}
 		
@@ -1978,11 +1978,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Lead>("Lead_Emails", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Lead>("Lead_Emails", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_Emails", null, value);
 			}
 		}
 		
@@ -1994,11 +1994,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Opportunity>("Opportunity_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Opportunity>("Opportunity_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_Emails", null, value);
 			}
 		}
 		
@@ -2006,15 +2006,15 @@ namespace DRASALOR.Plugins
 		/// N:1, Queue_Email_EmailSender
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Queue_Email_EmailSender"), Microsoft.Xrm.Sdk.AttributeLogicalName("emailsender")]
-		public DRASALOR.Plugins.Queue Queue_Email_EmailSender
+		public DG.XrmContext.Queue Queue_Email_EmailSender
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Queue>("Queue_Email_EmailSender", null);
+				return this.GetRelatedEntity<DG.XrmContext.Queue>("Queue_Email_EmailSender", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Queue>("Queue_Email_EmailSender", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Queue>("Queue_Email_EmailSender", null, value);
 			}
 		}
 		
@@ -2026,11 +2026,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Quote>("Quote_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.Quote>("Quote_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Quote>("Quote_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Quote>("Quote_Emails", null, value);
 			}
 		}
 		
@@ -2115,11 +2115,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SalesOrder>("SalesOrder_Emails", null);
+				return this.GetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SalesOrder>("SalesOrder_Emails", null, value);
+				this.SetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_Emails", null, value);
 			}
 		}
 		
@@ -2127,15 +2127,15 @@ namespace DRASALOR.Plugins
 		/// N:1, SystemUser_Email_EmailSender
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("SystemUser_Email_EmailSender"), Microsoft.Xrm.Sdk.AttributeLogicalName("emailsender")]
-		public DRASALOR.Plugins.SystemUser SystemUser_Email_EmailSender
+		public DG.XrmContext.SystemUser SystemUser_Email_EmailSender
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("SystemUser_Email_EmailSender", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("SystemUser_Email_EmailSender", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("SystemUser_Email_EmailSender", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("SystemUser_Email_EmailSender", null, value);
 			}
 		}
 		
@@ -2147,11 +2147,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.TransactionCurrency>("TransactionCurrency_Email", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_Email", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.TransactionCurrency>("TransactionCurrency_Email", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_Email", null, value);
 			}
 		}
 		
@@ -2165,11 +2165,11 @@ namespace DRASALOR.Plugins
 			{
 				// This relationship is keyed by "activityid", the primary key itself, which links
 				// each email to its activity pointer row.
-				return this.GetRelatedEntity<DRASALOR.Plugins.ActivityPointer>("activity_pointer_email", null);
+				return this.GetRelatedEntity<DG.XrmContext.ActivityPointer>("activity_pointer_email", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ActivityPointer>("activity_pointer_email", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ActivityPointer>("activity_pointer_email", null, value);
 			}
 		}
 		
@@ -2181,11 +2181,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.BookableResourceBooking>("bookableresourcebooking_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.BookableResourceBooking>("bookableresourcebooking_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BookableResourceBooking>("bookableresourcebooking_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BookableResourceBooking>("bookableresourcebooking_Emails", null, value);
 			}
 		}
 		
@@ -2197,11 +2197,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_email_activities", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_email_activities", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_email_activities", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_email_activities", null, value);
 			}
 		}
 		
@@ -2209,18 +2209,18 @@ namespace DRASALOR.Plugins
 		/// N:1, email_acceptingentity_queue
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("email_acceptingentity_queue"), Microsoft.Xrm.Sdk.AttributeLogicalName("acceptingentityid")]
-		public DRASALOR.Plugins.Queue email_acceptingentity_queue
+		public DG.XrmContext.Queue email_acceptingentity_queue
 		{
 			get
 			{
 				// The accepting entity can be a queue or a system user.
 				// email_acceptingentity_queue and email_acceptingentity_systemuser both map to
 				// "acceptingentityid".
-				return this.GetRelatedEntity<DRASALOR.Plugins.Queue>("email_acceptingentity_queue", null);
+				return this.GetRelatedEntity<DG.XrmContext.Queue>("email_acceptingentity_queue", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Queue>("email_acceptingentity_queue", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Queue>("email_acceptingentity_queue", null, value);
 			}
 		}
 		
@@ -2228,15 +2228,15 @@ namespace DRASALOR.Plugins
 		/// N:1, email_acceptingentity_systemuser
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("email_acceptingentity_systemuser"), Microsoft.Xrm.Sdk.AttributeLogicalName("acceptingentityid")]
-		public DRASALOR.Plugins.SystemUser email_acceptingentity_systemuser
+		public DG.XrmContext.SystemUser email_acceptingentity_systemuser
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("email_acceptingentity_systemuser", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("email_acceptingentity_systemuser", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("email_acceptingentity_systemuser", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("email_acceptingentity_systemuser", null, value);
 			}
 		}
 		
@@ -2251,11 +2251,11 @@ namespace DRASALOR.Plugins
 				// These are the party rows linked to this email through email_activity_parties.
 				// They overlap in kind with the To, Cc, Bcc, From and related lists, which are
 				// separate properties.
-				return this.GetRelatedEntities<DRASALOR.Plugins.ActivityParty>("email_activity_parties", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityParty>("email_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ActivityParty>("email_activity_parties", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityParty>("email_activity_parties", null, value);
 			}
 		}
 		
@@ -2267,11 +2267,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.CampaignResponse>("email_campaignresponse", null);
+				return this.GetRelatedEntities<DG.XrmContext.CampaignResponse>("email_campaignresponse", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.CampaignResponse>("email_campaignresponse", null, value);
+				this.SetRelatedEntities<DG.XrmContext.CampaignResponse>("email_campaignresponse", null, value);
 			}
 		}
 		
@@ -2285,11 +2285,11 @@ namespace DRASALOR.Plugins
 			{
 				// Connections come in two relationships, email_connections1 and
 				// email_connections2, one for each side of a connection record.
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("email_connections1", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("email_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("email_connections1", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("email_connections1", null, value);
 			}
 		}
 		
@@ -2301,11 +2301,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("email_connections2", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("email_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("email_connections2", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("email_connections2", null, value);
 			}
 		}
 		
@@ -2317,11 +2317,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entitlement>("entitlement_Emails", null);
+				return this.GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entitlement>("entitlement_Emails", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_Emails", null, value);
 			}
 		}
 		
@@ -2329,15 +2329,15 @@ namespace DRASALOR.Plugins
 		/// N:1, entitlementtemplate_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("entitlementtemplate_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.EntitlementTemplate entitlementtemplate_Emails
+		public DG.XrmContext.EntitlementTemplate entitlementtemplate_Emails
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.EntitlementTemplate>("entitlementtemplate_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.EntitlementTemplate>("entitlementtemplate_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.EntitlementTemplate>("entitlementtemplate_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.EntitlementTemplate>("entitlementtemplate_Emails", null, value);
 			}
 		}
 		
@@ -2345,15 +2345,15 @@ namespace DRASALOR.Plugins
 		/// N:1, lk_email_createdby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_email_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalName("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_email_createdby
+		public DG.XrmContext.SystemUser lk_email_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_email_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_email_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_email_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_email_createdby", null, value);
 			}
 		}
 		
@@ -2361,15 +2361,15 @@ namespace DRASALOR.Plugins
 		/// N:1, lk_email_createdonbehalfby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_email_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_email_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_email_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_email_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_email_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_email_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_email_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -2377,15 +2377,15 @@ namespace DRASALOR.Plugins
 		/// N:1, lk_email_modifiedby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_email_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_email_modifiedby
+		public DG.XrmContext.SystemUser lk_email_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_email_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_email_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_email_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_email_modifiedby", null, value);
 			}
 		}
 		
@@ -2393,15 +2393,15 @@ namespace DRASALOR.Plugins
 		/// N:1, lk_email_modifiedonbehalfby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_email_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_email_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_email_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_email_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_email_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_email_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_email_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -2413,11 +2413,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_agreement>("msdyn_agreement_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_agreement>("msdyn_agreement_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_agreement>("msdyn_agreement_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_agreement>("msdyn_agreement_Emails", null, value);
 			}
 		}
 		
@@ -2429,11 +2429,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_Emails", null, value);
 			}
 		}
 		
@@ -2445,11 +2445,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_Emails", null, value);
 			}
 		}
 		
@@ -2461,11 +2461,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_Emails", null, value);
 			}
 		}
 		
@@ -2477,11 +2477,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_Emails", null, value);
 			}
 		}
 		
@@ -2493,11 +2493,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_customerasset>("msdyn_customerasset_Emails", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_customerasset>("msdyn_customerasset_Emails", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_Emails", null, value);
 			}
 		}
 		
@@ -2509,11 +2509,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_Emails", null);
+				return this.GetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_Emails", null, value);
+				this.SetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_Emails", null, value);
 			}
 		}
 		
@@ -2525,11 +2525,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("msdyn_functionallocation_Emails", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("msdyn_functionallocation_Emails", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_Emails", null, value);
 			}
 		}
 		
@@ -2541,11 +2541,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_Emails", null);
+				return this.GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_Emails", null, value);
+				this.SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_Emails", null, value);
 			}
 		}
 		
@@ -2557,11 +2557,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_Emails", null);
+				return this.GetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_Emails", null, value);
+				this.SetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_Emails", null, value);
 			}
 		}
 		
@@ -2573,11 +2573,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_productinventory>("msdyn_productinventory_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_productinventory>("msdyn_productinventory_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_productinventory>("msdyn_productinventory_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_productinventory>("msdyn_productinventory_Emails", null, value);
 			}
 		}
 		
@@ -2589,11 +2589,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_purchaseorder>("msdyn_purchaseorder_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_purchaseorder>("msdyn_purchaseorder_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_purchaseorder>("msdyn_purchaseorder_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_purchaseorder>("msdyn_purchaseorder_Emails", null, value);
 			}
 		}
 		
@@ -2605,11 +2605,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_Emails", null, value);
 			}
 		}
 		
@@ -2637,11 +2637,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_timeoffrequest>("msdyn_timeoffrequest_Emails", null);
+				return this.GetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_timeoffrequest>("msdyn_timeoffrequest_Emails", null, value);
+				this.SetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_Emails", null, value);
 			}
 		}
 		
@@ -2669,11 +2669,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorder>("msdyn_workorder_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_workorder>("msdyn_workorder_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_Emails", null, value);
 			}
 		}
 		
@@ -2685,11 +2685,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorderincident>("msdyn_workorderincident_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderincident>("msdyn_workorderincident_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_workorderincident>("msdyn_workorderincident_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_workorderincident>("msdyn_workorderincident_Emails", null, value);
 			}
 		}
 		
@@ -2701,11 +2701,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorderproduct>("msdyn_workorderproduct_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderproduct>("msdyn_workorderproduct_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_workorderproduct>("msdyn_workorderproduct_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_workorderproduct>("msdyn_workorderproduct_Emails", null, value);
 			}
 		}
 		
@@ -2717,11 +2717,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorderservice>("msdyn_workorderservice_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderservice>("msdyn_workorderservice_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_workorderservice>("msdyn_workorderservice_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_workorderservice>("msdyn_workorderservice_Emails", null, value);
 			}
 		}
 		
@@ -2733,11 +2733,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorderservicetask>("msdyn_workorderservicetask_Emails", null);
+				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_workorderservicetask>("msdyn_workorderservicetask_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_Emails", null, value);
 			}
 		}
 		
@@ -2749,11 +2749,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_operation>("ovs_operation_Emails", null);
+				return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_operation>("ovs_operation_Emails", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_Emails", null, value);
 			}
 		}
 		
@@ -2777,15 +2777,15 @@ namespace DRASALOR.Plugins
 		/// N:1, site_Emails
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("site_Emails"), Microsoft.Xrm.Sdk.AttributeLogicalName("regardingobjectid")]
-		public DRASALOR.Plugins.Site site_Emails
+		public DG.XrmContext.Site site_Emails
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Site>("site_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.Site>("site_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Site>("site_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Site>("site_Emails", null, value);
 			}
 		}
 		
@@ -2799,11 +2799,11 @@ namespace DRASALOR.Plugins
 			{
 				// The owning-team relationship reads the same "owningteam" column that OwningTeam
 				// exposes read-only. Here it is settable.
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_email", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_email", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_email", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_email", null, value);
 			}
 		}
 		
@@ -2815,11 +2815,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ts_request>("ts_request_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_request>("ts_request_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ts_request>("ts_request_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_request>("ts_request_Emails", null, value);
 			}
 		}
 		
@@ -2847,11 +2847,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ts_TeamPlanningData>("ts_teamplanningdata_Emails", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_TeamPlanningData>("ts_teamplanningdata_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ts_TeamPlanningData>("ts_teamplanningdata_Emails", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_TeamPlanningData>("ts_teamplanningdata_Emails", null, value);
 			}
 		}
 		
@@ -2859,15 +2859,15 @@ namespace DRASALOR.Plugins
 		/// N:1, user_email
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("user_email"), Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_email
+		public DG.XrmContext.SystemUser user_email
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_email", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_email", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_email", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_email", null, value);
 			}
 		}
 		#endregion

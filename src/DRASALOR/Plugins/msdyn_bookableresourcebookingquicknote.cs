@@ -407,10 +407,10 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
         // what is sent through a context that tracks related entities, not the lookup attribute
         // itself.
         get {
-            return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_bookableresourcebookingquicknote", null);
+            return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_bookableresourcebookingquicknote", null);
         }
         set {
-            this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_bookableresourcebookingquicknote", null, value);
+            this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_bookableresourcebookingquicknote", null, value);
         }
     }
     
@@ -419,12 +419,12 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_bookableresourcebookingquicknote_createdby")]
     [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-    public DRASALOR.Plugins.SystemUser lk_msdyn_bookableresourcebookingquicknote_createdby {
+    public DG.XrmContext.SystemUser lk_msdyn_bookableresourcebookingquicknote_createdby {
         get {
-            return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_createdby", null);
+            return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_createdby", null);
         }
         set {
-            this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_createdby", null, value);
+            this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_createdby", null, value);
         }
     }
     
@@ -433,12 +433,12 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_bookableresourcebookingquicknote_createdonbehalfby")]
     [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-    public DRASALOR.Plugins.SystemUser lk_msdyn_bookableresourcebookingquicknote_createdonbehalfby {
+    public DG.XrmContext.SystemUser lk_msdyn_bookableresourcebookingquicknote_createdonbehalfby {
         get {
-            return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_createdonbehalfby", null);
+            return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_createdonbehalfby", null);
         }
         set {
-            this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_createdonbehalfby", null, value);
+            this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_createdonbehalfby", null, value);
         }
     }
     
@@ -447,12 +447,12 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_bookableresourcebookingquicknote_modifiedby")]
     [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-    public DRASALOR.Plugins.SystemUser lk_msdyn_bookableresourcebookingquicknote_modifiedby {
+    public DG.XrmContext.SystemUser lk_msdyn_bookableresourcebookingquicknote_modifiedby {
         get {
-            return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_modifiedby", null);
+            return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_modifiedby", null);
         }
         set {
-            this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_modifiedby", null, value);
+            this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_modifiedby", null, value);
         }
     }
     
@@ -461,12 +461,12 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_bookableresourcebookingquicknote_modifiedonbehalfby")]
     [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-    public DRASALOR.Plugins.SystemUser lk_msdyn_bookableresourcebookingquicknote_modifiedonbehalfby {
+    public DG.XrmContext.SystemUser lk_msdyn_bookableresourcebookingquicknote_modifiedonbehalfby {
         get {
-            return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_modifiedonbehalfby", null);
+            return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_modifiedonbehalfby", null);
         }
         set {
-            this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_modifiedonbehalfby", null, value);
+            this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_bookableresourcebookingquicknote_modifiedonbehalfby", null, value);
         }
     }
     
@@ -478,10 +478,10 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
         // Yields only the sync errors that were loaded with the record; an empty or null result
         // does not prove that none exist.
         get {
-            return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_bookableresourcebookingquicknote_SyncErrors", null);
+            return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_bookableresourcebookingquicknote_SyncErrors", null);
         }
         set {
-            this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_bookableresourcebookingquicknote_SyncErrors", null, value);
+            this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_bookableresourcebookingquicknote_SyncErrors", null, value);
         }
     }
     
@@ -494,10 +494,10 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
         // Returns a related entity only when it was loaded with the record, for example through a
         // query context; it does not query by itself, so null can simply mean not loaded.
         get {
-            return this.GetRelatedEntity<DRASALOR.Plugins.BookableResourceBooking>("msdyn_bookableresourcebookingquicknote_bookableresourcebooking", null);
+            return this.GetRelatedEntity<DG.XrmContext.BookableResourceBooking>("msdyn_bookableresourcebookingquicknote_bookableresourcebooking", null);
         }
         set {
-            this.SetRelatedEntity<DRASALOR.Plugins.BookableResourceBooking>("msdyn_bookableresourcebookingquicknote_bookableresourcebooking", null, value);
+            this.SetRelatedEntity<DG.XrmContext.BookableResourceBooking>("msdyn_bookableresourcebookingquicknote_bookableresourcebooking", null, value);
         }
     }
     
@@ -508,10 +508,10 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
     [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
     public DG.Tsis.XrmContext.Team team_msdyn_bookableresourcebookingquicknote {
         get {
-            return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_bookableresourcebookingquicknote", null);
+            return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_bookableresourcebookingquicknote", null);
         }
         set {
-            this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_bookableresourcebookingquicknote", null, value);
+            this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_bookableresourcebookingquicknote", null, value);
         }
     }
     
@@ -520,12 +520,12 @@ public class msdyn_bookableresourcebookingquicknote : DG.XrmContext.ExtendedEnti
     /// </summary>
     [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_msdyn_bookableresourcebookingquicknote")]
     [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-    public DRASALOR.Plugins.SystemUser user_msdyn_bookableresourcebookingquicknote {
+    public DG.XrmContext.SystemUser user_msdyn_bookableresourcebookingquicknote {
         get {
-            return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_bookableresourcebookingquicknote", null);
+            return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_bookableresourcebookingquicknote", null);
         }
         set {
-            this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_bookableresourcebookingquicknote", null, value);
+            this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_bookableresourcebookingquicknote", null, value);
         }
     }
 #endregion

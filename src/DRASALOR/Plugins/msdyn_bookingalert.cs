@@ -734,10 +734,10 @@ namespace DRASALOR.Plugins {
 		[RelationshipSchemaName("CampaignResponse_msdyn_bookingalerts")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.CampaignResponse> CampaignResponse_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntities<DRASALOR.Plugins.CampaignResponse>("CampaignResponse_msdyn_bookingalerts", null);
+				return base.GetRelatedEntities<DG.XrmContext.CampaignResponse>("CampaignResponse_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntities<DRASALOR.Plugins.CampaignResponse>("CampaignResponse_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntities<DG.XrmContext.CampaignResponse>("CampaignResponse_msdyn_bookingalerts", null, value);
 			}
 		}
 
@@ -763,90 +763,90 @@ namespace DRASALOR.Plugins {
 		[AttributeLogicalName("activityid"), RelationshipSchemaName("activity_pointer_msdyn_bookingalert")]
 		public DG.XrmContext.ActivityPointer activity_pointer_msdyn_bookingalert {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.ActivityPointer>("activity_pointer_msdyn_bookingalert", null);
+				return base.GetRelatedEntity<DG.XrmContext.ActivityPointer>("activity_pointer_msdyn_bookingalert", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.ActivityPointer>("activity_pointer_msdyn_bookingalert", null, value);
+				base.SetRelatedEntity<DG.XrmContext.ActivityPointer>("activity_pointer_msdyn_bookingalert", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("bookableresourcebooking_msdyn_bookingalerts")]
 		public DG.XrmContext.BookableResourceBooking bookableresourcebooking_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.BookableResourceBooking>("bookableresourcebooking_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.BookableResourceBooking>("bookableresourcebooking_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.BookableResourceBooking>("bookableresourcebooking_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.BookableResourceBooking>("bookableresourcebooking_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("campaign_msdyn_bookingalerts")]
 		public DG.Campaign campaign_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.Campaign>("campaign_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.Campaign>("campaign_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.Campaign>("campaign_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.Campaign>("campaign_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("campaignactivity_msdyn_bookingalerts")]
 		public XrmGeneratedModel.CampaignActivity campaignactivity_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.CampaignActivity>("campaignactivity_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.CampaignActivity>("campaignactivity_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("campaignactivity_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("contact_msdyn_bookingalerts")]
 		public global::Generated.Contact contact_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.Contact>("contact_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<global::Generated.Contact>("contact_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.Contact>("contact_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<global::Generated.Contact>("contact_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("contract_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.Contract contract_msdyn_bookingalerts {
+		public DG.XrmContext.Contract contract_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.Contract>("contract_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.Contract>("contract_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.Contract>("contract_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.Contract>("contract_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("entitlement_msdyn_bookingalerts")]
 		public DG.Tools.XrmMockup.EarlyBound.Entitlement entitlement_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.Entitlement>("entitlement_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.Entitlement>("entitlement_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("entitlementtemplate_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.EntitlementTemplate entitlementtemplate_msdyn_bookingalerts {
+		public DG.XrmContext.EntitlementTemplate entitlementtemplate_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.EntitlementTemplate>("entitlementtemplate_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.EntitlementTemplate>("entitlementtemplate_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.EntitlementTemplate>("entitlementtemplate_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.EntitlementTemplate>("entitlementtemplate_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("incident_msdyn_bookingalerts")]
 		public DG.XrmContext.Incident incident_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.Incident>("incident_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.Incident>("incident_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.Incident>("incident_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.Incident>("incident_msdyn_bookingalerts", null, value);
 			}
 		}
 
@@ -863,90 +863,90 @@ namespace DRASALOR.Plugins {
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("knowledgearticle_msdyn_bookingalerts")]
 		public Xrm.KnowledgeArticle knowledgearticle_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.KnowledgeArticle>("knowledgearticle_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<Xrm.KnowledgeArticle>("knowledgearticle_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.KnowledgeArticle>("knowledgearticle_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<Xrm.KnowledgeArticle>("knowledgearticle_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("lead_msdyn_bookingalerts")]
 		public DRASALOR.Plugins.Entities.Lead lead_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.Lead>("lead_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("lead_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.Lead>("lead_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("lead_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_agreement_msdyn_bookingalerts")]
 		public DG.XrmContext.msdyn_agreement msdyn_agreement_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_agreement>("msdyn_agreement_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.msdyn_agreement>("msdyn_agreement_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_agreement>("msdyn_agreement_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.msdyn_agreement>("msdyn_agreement_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_agreementbookingproduct_msdyn_bookingalerts")]
 		public DG.XrmContext.msdyn_agreementbookingproduct msdyn_agreementbookingproduct_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_agreementbookingservice_msdyn_bookingalerts")]
 		public DG.XrmContext.msdyn_agreementbookingservice msdyn_agreementbookingservice_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_agreementinvoiceproduct_msdyn_bookingalerts")]
 		public DG.XrmContext.msdyn_agreementinvoiceproduct msdyn_agreementinvoiceproduct_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[RelationshipSchemaName("msdyn_bookingalert_Annotations")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Annotation> msdyn_bookingalert_Annotations {
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> msdyn_bookingalert_Annotations {
 			get {
-				return base.GetRelatedEntities<DRASALOR.Plugins.Annotation>("msdyn_bookingalert_Annotations", null);
+				return base.GetRelatedEntities<DG.XrmContext.Annotation>("msdyn_bookingalert_Annotations", null);
 			}
 			set {
-				base.SetRelatedEntities<DRASALOR.Plugins.Annotation>("msdyn_bookingalert_Annotations", null, value);
+				base.SetRelatedEntities<DG.XrmContext.Annotation>("msdyn_bookingalert_Annotations", null, value);
 			}
 		}
 
 		[RelationshipSchemaName("msdyn_bookingalert_SyncErrors")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> msdyn_bookingalert_SyncErrors {
 			get {
-				return base.GetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_bookingalert_SyncErrors", null);
+				return base.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_bookingalert_SyncErrors", null);
 			}
 			set {
-				base.SetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_bookingalert_SyncErrors", null, value);
+				base.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_bookingalert_SyncErrors", null, value);
 			}
 		}
 
 		[RelationshipSchemaName("msdyn_bookingalert_activity_parties")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> msdyn_bookingalert_activity_parties {
 			get {
-				return base.GetRelatedEntities<DRASALOR.Plugins.ActivityParty>("msdyn_bookingalert_activity_parties", null);
+				return base.GetRelatedEntities<DG.XrmContext.ActivityParty>("msdyn_bookingalert_activity_parties", null);
 			}
 			set {
-				base.SetRelatedEntities<DRASALOR.Plugins.ActivityParty>("msdyn_bookingalert_activity_parties", null, value);
+				base.SetRelatedEntities<DG.XrmContext.ActivityParty>("msdyn_bookingalert_activity_parties", null, value);
 			}
 		}
 
@@ -957,10 +957,10 @@ namespace DRASALOR.Plugins {
 		[AttributeLogicalName("owningbusinessunit"), RelationshipSchemaName("msdyn_bookingalert_businessunit_owningbusinessunit")]
 		public DG.XrmContext.BusinessUnit msdyn_bookingalert_businessunit_owningbusinessunit {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("msdyn_bookingalert_businessunit_owningbusinessunit", null);
+				return base.GetRelatedEntity<DG.XrmContext.BusinessUnit>("msdyn_bookingalert_businessunit_owningbusinessunit", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("msdyn_bookingalert_businessunit_owningbusinessunit", null, value);
+				base.SetRelatedEntity<DG.XrmContext.BusinessUnit>("msdyn_bookingalert_businessunit_owningbusinessunit", null, value);
 			}
 		}
 
@@ -971,20 +971,20 @@ namespace DRASALOR.Plugins {
 		[RelationshipSchemaName("msdyn_bookingalert_connections1")]
 		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_bookingalert_connections1 {
 			get {
-				return base.GetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_bookingalert_connections1", null);
+				return base.GetRelatedEntities<global::Plugins.Connection>("msdyn_bookingalert_connections1", null);
 			}
 			set {
-				base.SetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_bookingalert_connections1", null, value);
+				base.SetRelatedEntities<global::Plugins.Connection>("msdyn_bookingalert_connections1", null, value);
 			}
 		}
 
 		[RelationshipSchemaName("msdyn_bookingalert_connections2")]
 		public System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_bookingalert_connections2 {
 			get {
-				return base.GetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_bookingalert_connections2", null);
+				return base.GetRelatedEntities<global::Plugins.Connection>("msdyn_bookingalert_connections2", null);
 			}
 			set {
-				base.SetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_bookingalert_connections2", null, value);
+				base.SetRelatedEntities<global::Plugins.Connection>("msdyn_bookingalert_connections2", null, value);
 			}
 		}
 
@@ -992,162 +992,162 @@ namespace DRASALOR.Plugins {
 		/// CreatedBy has no setter, but this navigation property still exposes one.
 		/// </summary>
 		[AttributeLogicalName("createdby"), RelationshipSchemaName("msdyn_bookingalert_systemuser_createdby")]
-		public DRASALOR.Plugins.SystemUser msdyn_bookingalert_systemuser_createdby {
+		public DG.XrmContext.SystemUser msdyn_bookingalert_systemuser_createdby {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("msdyn_bookingalert_systemuser_createdby", null);
+				return base.GetRelatedEntity<DG.XrmContext.SystemUser>("msdyn_bookingalert_systemuser_createdby", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("msdyn_bookingalert_systemuser_createdby", null, value);
+				base.SetRelatedEntity<DG.XrmContext.SystemUser>("msdyn_bookingalert_systemuser_createdby", null, value);
 			}
 		}
 
 		[AttributeLogicalName("createdonbehalfby"), RelationshipSchemaName("msdyn_bookingalert_systemuser_createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser msdyn_bookingalert_systemuser_createdonbehalfby {
+		public DG.XrmContext.SystemUser msdyn_bookingalert_systemuser_createdonbehalfby {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("msdyn_bookingalert_systemuser_createdonbehalfby", null);
+				return base.GetRelatedEntity<DG.XrmContext.SystemUser>("msdyn_bookingalert_systemuser_createdonbehalfby", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("msdyn_bookingalert_systemuser_createdonbehalfby", null, value);
+				base.SetRelatedEntity<DG.XrmContext.SystemUser>("msdyn_bookingalert_systemuser_createdonbehalfby", null, value);
 			}
 		}
 
 		[AttributeLogicalName("modifiedby"), RelationshipSchemaName("msdyn_bookingalert_systemuser_modifiedby")]
-		public DRASALOR.Plugins.SystemUser msdyn_bookingalert_systemuser_modifiedby {
+		public DG.XrmContext.SystemUser msdyn_bookingalert_systemuser_modifiedby {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("msdyn_bookingalert_systemuser_modifiedby", null);
+				return base.GetRelatedEntity<DG.XrmContext.SystemUser>("msdyn_bookingalert_systemuser_modifiedby", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("msdyn_bookingalert_systemuser_modifiedby", null, value);
+				base.SetRelatedEntity<DG.XrmContext.SystemUser>("msdyn_bookingalert_systemuser_modifiedby", null, value);
 			}
 		}
 
 		[AttributeLogicalName("modifiedonbehalfby"), RelationshipSchemaName("msdyn_bookingalert_systemuser_modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser msdyn_bookingalert_systemuser_modifiedonbehalfby {
+		public DG.XrmContext.SystemUser msdyn_bookingalert_systemuser_modifiedonbehalfby {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("msdyn_bookingalert_systemuser_modifiedonbehalfby", null);
+				return base.GetRelatedEntity<DG.XrmContext.SystemUser>("msdyn_bookingalert_systemuser_modifiedonbehalfby", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("msdyn_bookingalert_systemuser_modifiedonbehalfby", null, value);
+				base.SetRelatedEntity<DG.XrmContext.SystemUser>("msdyn_bookingalert_systemuser_modifiedonbehalfby", null, value);
 			}
 		}
 
 		[AttributeLogicalName("owninguser"), RelationshipSchemaName("msdyn_bookingalert_systemuser_owninguser")]
-		public DRASALOR.Plugins.SystemUser msdyn_bookingalert_systemuser_owninguser {
+		public DG.XrmContext.SystemUser msdyn_bookingalert_systemuser_owninguser {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("msdyn_bookingalert_systemuser_owninguser", null);
+				return base.GetRelatedEntity<DG.XrmContext.SystemUser>("msdyn_bookingalert_systemuser_owninguser", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("msdyn_bookingalert_systemuser_owninguser", null, value);
+				base.SetRelatedEntity<DG.XrmContext.SystemUser>("msdyn_bookingalert_systemuser_owninguser", null, value);
 			}
 		}
 
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("msdyn_bookingalert_team_owningteam")]
 		public DG.Tsis.XrmContext.Team msdyn_bookingalert_team_owningteam {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.Team>("msdyn_bookingalert_team_owningteam", null);
+				return base.GetRelatedEntity<DG.Tsis.XrmContext.Team>("msdyn_bookingalert_team_owningteam", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.Team>("msdyn_bookingalert_team_owningteam", null, value);
+				base.SetRelatedEntity<DG.Tsis.XrmContext.Team>("msdyn_bookingalert_team_owningteam", null, value);
 			}
 		}
 
 		[AttributeLogicalName("transactioncurrencyid"), RelationshipSchemaName("msdyn_bookingalert_transactioncurrency_transactioncurrencyid")]
 		public DRASALOR.Context.TransactionCurrency msdyn_bookingalert_transactioncurrency_transactioncurrencyid {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.TransactionCurrency>("msdyn_bookingalert_transactioncurrency_transactioncurrencyid", null);
+				return base.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("msdyn_bookingalert_transactioncurrency_transactioncurrencyid", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.TransactionCurrency>("msdyn_bookingalert_transactioncurrency_transactioncurrencyid", null, value);
+				base.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("msdyn_bookingalert_transactioncurrency_transactioncurrencyid", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_bookingtimestamp_msdyn_bookingalerts")]
 		public DG.XrmContext.msdyn_bookingtimestamp msdyn_bookingtimestamp_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_customerasset_msdyn_bookingalerts")]
 		public DRASALOR.Plugins.Workspace.msdyn_customerasset msdyn_customerasset_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_customerasset>("msdyn_customerasset_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_customerasset>("msdyn_customerasset_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_fieldservicesetting_msdyn_bookingalerts")]
 		public global::msdyn_fieldservicesetting msdyn_fieldservicesetting_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_functionallocation_msdyn_bookingalerts")]
 		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_functionallocation_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("msdyn_functionallocation_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("msdyn_functionallocation_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeproduct_msdyn_bookingalerts")]
 		public TSIS_2_Plugins.msdyn_incidenttypeproduct msdyn_incidenttypeproduct_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_incidenttypeservice_msdyn_bookingalerts")]
 		public Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice msdyn_incidenttypeservice_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_productinventory_msdyn_bookingalerts")]
 		public DG.XrmContext.msdyn_productinventory msdyn_productinventory_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_productinventory>("msdyn_productinventory_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.msdyn_productinventory>("msdyn_productinventory_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_productinventory>("msdyn_productinventory_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.msdyn_productinventory>("msdyn_productinventory_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_purchaseorder_msdyn_bookingalerts")]
 		public DG.XrmContext.msdyn_purchaseorder msdyn_purchaseorder_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_purchaseorder>("msdyn_purchaseorder_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.msdyn_purchaseorder>("msdyn_purchaseorder_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_purchaseorder>("msdyn_purchaseorder_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.msdyn_purchaseorder>("msdyn_purchaseorder_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_purchaseorderproduct_msdyn_bookingalerts")]
 		public DG.XrmContext.msdyn_purchaseorderproduct msdyn_purchaseorderproduct_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_msdyn_bookingalerts", null, value);
 			}
 		}
 
@@ -1164,10 +1164,10 @@ namespace DRASALOR.Plugins {
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_timeoffrequest_msdyn_bookingalerts")]
 		public global::msdyn_timeoffrequest msdyn_timeoffrequest_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_timeoffrequest>("msdyn_timeoffrequest_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_timeoffrequest>("msdyn_timeoffrequest_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_msdyn_bookingalerts", null, value);
 			}
 		}
 
@@ -1184,70 +1184,70 @@ namespace DRASALOR.Plugins {
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorder_msdyn_bookingalerts")]
 		public DG.XrmContext_QY_DEV.msdyn_workorder msdyn_workorder_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorder>("msdyn_workorder_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_workorder>("msdyn_workorder_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorderincident_msdyn_bookingalerts")]
 		public DG.XrmContext.msdyn_workorderincident msdyn_workorderincident_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorderincident>("msdyn_workorderincident_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.msdyn_workorderincident>("msdyn_workorderincident_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_workorderincident>("msdyn_workorderincident_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.msdyn_workorderincident>("msdyn_workorderincident_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorderproduct_msdyn_bookingalerts")]
 		public DG.XrmContext.msdyn_workorderproduct msdyn_workorderproduct_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorderproduct>("msdyn_workorderproduct_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.msdyn_workorderproduct>("msdyn_workorderproduct_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_workorderproduct>("msdyn_workorderproduct_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.msdyn_workorderproduct>("msdyn_workorderproduct_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorderservice_msdyn_bookingalerts")]
 		public DG.XrmContext.msdyn_workorderservice msdyn_workorderservice_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorderservice>("msdyn_workorderservice_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.msdyn_workorderservice>("msdyn_workorderservice_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_workorderservice>("msdyn_workorderservice_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.msdyn_workorderservice>("msdyn_workorderservice_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("msdyn_workorderservicetask_msdyn_bookingalerts")]
 		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask msdyn_workorderservicetask_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorderservicetask>("msdyn_workorderservicetask_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.msdyn_workorderservicetask>("msdyn_workorderservicetask_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("opportunity_msdyn_bookingalerts")]
 		public DG.XrmContext.Services_XrmContext.Opportunity opportunity_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.Opportunity>("opportunity_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.Opportunity>("opportunity_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ovs_operation_msdyn_bookingalerts")]
 		public DG.Tools.XrmContext.ovs_operation ovs_operation_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.ovs_operation>("ovs_operation_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.ovs_operation>("ovs_operation_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_msdyn_bookingalerts", null, value);
 			}
 		}
 
@@ -1264,40 +1264,40 @@ namespace DRASALOR.Plugins {
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("quote_msdyn_bookingalerts")]
 		public DG.XrmContext.Quote quote_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.Quote>("quote_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.Quote>("quote_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.Quote>("quote_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.Quote>("quote_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("salesorder_msdyn_bookingalerts")]
 		public DG.Some.Namespace.SalesOrder salesorder_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.SalesOrder>("salesorder_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.Some.Namespace.SalesOrder>("salesorder_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.SalesOrder>("salesorder_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.Some.Namespace.SalesOrder>("salesorder_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("site_msdyn_bookingalerts")]
-		public DRASALOR.Plugins.Site site_msdyn_bookingalerts {
+		public DG.XrmContext.Site site_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.Site>("site_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.Site>("site_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.Site>("site_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.Site>("site_msdyn_bookingalerts", null, value);
 			}
 		}
 
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ts_request_msdyn_bookingalerts")]
 		public DG.XrmContext.ts_request ts_request_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.ts_request>("ts_request_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.ts_request>("ts_request_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.ts_request>("ts_request_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.ts_request>("ts_request_msdyn_bookingalerts", null, value);
 			}
 		}
 
@@ -1314,10 +1314,10 @@ namespace DRASALOR.Plugins {
 		[AttributeLogicalName("regardingobjectid"), RelationshipSchemaName("ts_teamplanningdata_msdyn_bookingalerts")]
 		public DG.XrmContext.ts_TeamPlanningData ts_teamplanningdata_msdyn_bookingalerts {
 			get {
-				return base.GetRelatedEntity<DRASALOR.Plugins.ts_TeamPlanningData>("ts_teamplanningdata_msdyn_bookingalerts", null);
+				return base.GetRelatedEntity<DG.XrmContext.ts_TeamPlanningData>("ts_teamplanningdata_msdyn_bookingalerts", null);
 			}
 			set {
-				base.SetRelatedEntity<DRASALOR.Plugins.ts_TeamPlanningData>("ts_teamplanningdata_msdyn_bookingalerts", null, value);
+				base.SetRelatedEntity<DG.XrmContext.ts_TeamPlanningData>("ts_teamplanningdata_msdyn_bookingalerts", null, value);
 			}
 		}
 		#endregion

@@ -457,7 +457,7 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_incidenttypeservicetaskState>("statecode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_incidenttypeservicetaskState>("statecode");
 			}
 			set
 			{
@@ -475,7 +475,7 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_incidenttypeservicetask_statuscode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_incidenttypeservicetask_statuscode>("statuscode");
 			}
 			set
 			{
@@ -497,63 +497,63 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_incidenttypeservicetask", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_incidenttypeservicetask", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_incidenttypeservicetask", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_incidenttypeservicetask", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_incidenttypeservicetask_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_incidenttypeservicetask_createdby
+		public DG.XrmContext.SystemUser lk_msdyn_incidenttypeservicetask_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_incidenttypeservicetask_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeservicetask_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_incidenttypeservicetask_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeservicetask_createdby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_incidenttypeservicetask_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_incidenttypeservicetask_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_incidenttypeservicetask_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_incidenttypeservicetask_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeservicetask_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_incidenttypeservicetask_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeservicetask_createdonbehalfby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_incidenttypeservicetask_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_incidenttypeservicetask_modifiedby
+		public DG.XrmContext.SystemUser lk_msdyn_incidenttypeservicetask_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_incidenttypeservicetask_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeservicetask_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_incidenttypeservicetask_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeservicetask_modifiedby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_incidenttypeservicetask_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_incidenttypeservicetask_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_incidenttypeservicetask_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_incidenttypeservicetask_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeservicetask_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_incidenttypeservicetask_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_incidenttypeservicetask_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -566,11 +566,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_incidenttypeservicetask_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_incidenttypeservicetask_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_incidenttypeservicetask_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_incidenttypeservicetask_SyncErrors", null, value);
 			}
 		}
 		
@@ -583,11 +583,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_incidenttypeservicetask_IncidentType", null);
+				return this.GetRelatedEntity<global::msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_incidenttypeservicetask_IncidentType", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_incidenttypeservicetask_IncidentType", null, value);
+				this.SetRelatedEntity<global::msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_incidenttypeservicetask_IncidentType", null, value);
 			}
 		}
 		
@@ -599,11 +599,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_servicetasktype>("msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_servicetasktype>("msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_servicetasktype>("msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_servicetasktype>("msdyn_msdyn_servicetasktype_msdyn_incidenttypeservicetask_TaskType", null, value);
 			}
 		}
 		
@@ -615,11 +615,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Questionnaire>("ovs_incidenttypeservicetask_Questionnaire", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Questionnaire>("ovs_incidenttypeservicetask_Questionnaire", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Questionnaire>("ovs_incidenttypeservicetask_Questionnaire", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Questionnaire>("ovs_incidenttypeservicetask_Questionnaire", null, value);
 			}
 		}
 		
@@ -628,24 +628,24 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_incidenttypeservicetask", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_incidenttypeservicetask", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_incidenttypeservicetask", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_incidenttypeservicetask", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_msdyn_incidenttypeservicetask"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_msdyn_incidenttypeservicetask
+		public DG.XrmContext.SystemUser user_msdyn_incidenttypeservicetask
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_incidenttypeservicetask", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_incidenttypeservicetask", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_incidenttypeservicetask", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_incidenttypeservicetask", null, value);
 			}
 		}
 		#endregion

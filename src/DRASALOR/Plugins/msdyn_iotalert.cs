@@ -611,7 +611,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// This property returns a nullable enum, so callers must handle a missing value.
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_iotalert_msdyn_alerttype>("msdyn_alerttype");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_iotalert_msdyn_alerttype>("msdyn_alerttype");
 			}
 			set
 			{
@@ -665,7 +665,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// This property also returns a nullable enum and must be null-checked before use.
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_suggestedpriority>("msdyn_suggestedpriority");
+				return this.GetOptionSetValue<global::msdyn_suggestedpriority>("msdyn_suggestedpriority");
 			}
 			set
 			{
@@ -719,7 +719,7 @@ namespace DRASALOR.Plugins
 				// The type matches the first generic argument of the base class, ExtendedEntity.
 				// Changing it here without changing the base declaration would leave the two out
 				// of step.
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_iotalertState>("statecode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_iotalertState>("statecode");
 			}
 			set
 			{
@@ -740,7 +740,7 @@ namespace DRASALOR.Plugins
 			{
 				// The type matches the second generic argument of the base class and must stay in
 				// step with it.
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_iotalert_statuscode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_iotalert_statuscode>("statuscode");
 			}
 			set
 			{
@@ -823,11 +823,11 @@ namespace DRASALOR.Plugins
 			{
 				// Relationships with different tables at each end pass a null role, because the
 				// schema name alone fixes the direction.
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_iotalert", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_iotalert", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_iotalert", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_iotalert", null, value);
 			}
 		}
 		
@@ -836,18 +836,18 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotalert_createdby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotalert_createdby
+		public DG.XrmContext.SystemUser lk_msdyn_iotalert_createdby
 		{
 			get
 			{
 				// Four relationships below point to SystemUser, and they are told apart only by
 				// their schema-name strings. Those strings must match the schema exactly, since a
 				// typo compiles cleanly.
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotalert_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotalert_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotalert_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotalert_createdby", null, value);
 			}
 		}
 		
@@ -856,15 +856,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotalert_createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotalert_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_iotalert_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotalert_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotalert_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotalert_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotalert_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -873,15 +873,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotalert_modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotalert_modifiedby
+		public DG.XrmContext.SystemUser lk_msdyn_iotalert_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotalert_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotalert_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotalert_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotalert_modifiedby", null, value);
 			}
 		}
 		
@@ -890,15 +890,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotalert_modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotalert_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_iotalert_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotalert_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotalert_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotalert_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotalert_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -911,11 +911,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Incident>("msdyn_incident_msdyn_iotalert_Case", null);
+				return this.GetRelatedEntity<DG.XrmContext.Incident>("msdyn_incident_msdyn_iotalert_Case", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Incident>("msdyn_incident_msdyn_iotalert_Case", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Incident>("msdyn_incident_msdyn_iotalert_Case", null, value);
 			}
 		}
 		
@@ -923,15 +923,15 @@ namespace DRASALOR.Plugins
 		/// 1:N, msdyn_iotalert_Annotations
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotalert_Annotations")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Annotation> msdyn_iotalert_Annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> msdyn_iotalert_Annotations
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Annotation>("msdyn_iotalert_Annotations", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("msdyn_iotalert_Annotations", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Annotation>("msdyn_iotalert_Annotations", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("msdyn_iotalert_Annotations", null, value);
 			}
 		}
 		
@@ -943,11 +943,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_iotalert_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_iotalert_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_iotalert_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_iotalert_SyncErrors", null, value);
 			}
 		}
 		
@@ -961,11 +961,11 @@ namespace DRASALOR.Plugins
 			{
 				// connections1 and connections2 both return Connection. They are told apart only
 				// by the trailing digit in the schema name.
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_iotalert_connections1", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("msdyn_iotalert_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_iotalert_connections1", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("msdyn_iotalert_connections1", null, value);
 			}
 		}
 
@@ -979,11 +979,11 @@ namespace DRASALOR.Plugins
 			{
 				// This is the second Connection relationship, kept separate from connections1 by
 				// its schema name.
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_iotalert_connections2", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("msdyn_iotalert_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_iotalert_connections2", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("msdyn_iotalert_connections2", null, value);
 			}
 		}
 		
@@ -996,11 +996,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset", null, value);
 			}
 		}
 		
@@ -1013,11 +1013,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_iotalert_IncidentType", null);
+				return this.GetRelatedEntity<global::msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_iotalert_IncidentType", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_iotalert_IncidentType", null, value);
+				this.SetRelatedEntity<global::msdyn_incidenttype>("msdyn_msdyn_incidenttype_msdyn_iotalert_IncidentType", null, value);
 			}
 		}
 		
@@ -1031,11 +1031,11 @@ namespace DRASALOR.Plugins
 			{
 				// The Incident type also appears in msdyn_incident_msdyn_iotalert_Case, which is
 				// the N:1 Case link. This one is the 1:N collection, a different relationship.
-				return this.GetRelatedEntities<DRASALOR.Plugins.Incident>("msdyn_msdyn_iotalert_incident_IoTAlert", null);
+				return this.GetRelatedEntities<DG.XrmContext.Incident>("msdyn_msdyn_iotalert_incident_IoTAlert", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Incident>("msdyn_msdyn_iotalert_incident_IoTAlert", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Incident>("msdyn_msdyn_iotalert_incident_IoTAlert", null, value);
 			}
 		}
 		
@@ -1066,11 +1066,11 @@ namespace DRASALOR.Plugins
 				// This 1:N collection is a different relationship from the N:1
 				// msdyn_msdyn_workorder_msdyn_iotalert_Workorder below, even though both involve
 				// work orders.
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("msdyn_msdyn_iotalert_msdyn_workorder_IoTAlert", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_iotalert_msdyn_workorder_IoTAlert", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("msdyn_msdyn_iotalert_msdyn_workorder_IoTAlert", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_iotalert_msdyn_workorder_IoTAlert", null, value);
 			}
 		}
 		
@@ -1083,11 +1083,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_iotdevice>("msdyn_msdyn_iotdevice_msdyn_iotalert_Device", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_iotdevice>("msdyn_msdyn_iotdevice_msdyn_iotalert_Device", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_iotdevice>("msdyn_msdyn_iotdevice_msdyn_iotalert_Device", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_iotdevice>("msdyn_msdyn_iotdevice_msdyn_iotalert_Device", null, value);
 			}
 		}
 		
@@ -1117,11 +1117,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_iotalert_Workorder", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_iotalert_Workorder", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_iotalert_Workorder", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_workorder_msdyn_iotalert_Workorder", null, value);
 			}
 		}
 		
@@ -1134,11 +1134,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_iotalert", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotalert", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_iotalert", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotalert", null, value);
 			}
 		}
 		
@@ -1147,15 +1147,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_msdyn_iotalert")]
-		public DRASALOR.Plugins.SystemUser user_msdyn_iotalert
+		public DG.XrmContext.SystemUser user_msdyn_iotalert
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_iotalert", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_iotalert", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_iotalert", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_iotalert", null, value);
 			}
 		}
 		

@@ -345,7 +345,7 @@ namespace DRASALOR.Plugins
 			// yields null rather than a default member.
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_iotdevicecommand_msdyn_CommandStatus>("msdyn_commandstatus");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_iotdevicecommand_msdyn_CommandStatus>("msdyn_commandstatus");
 			}
 			// Assigning null hands a null value to SetOptionSetValue, which clears the column.
 			set
@@ -501,7 +501,7 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_iotdevicecommandState>("statecode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_iotdevicecommandState>("statecode");
 			}
 			// A null value here clears the state through SetOptionSetValue, the same as for the
 			// other option sets.
@@ -520,7 +520,7 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_iotdevicecommand_statuscode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_iotdevicecommand_statuscode>("statuscode");
 			}
 			set
 			{
@@ -537,13 +537,13 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_iotdevicecommand", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_iotdevicecommand", null);
 			}
 			// Setting the related entity records it on the relationship only. The read-only
 			// OwningBusinessUnit lookup has no setter and is not assigned from here.
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_iotdevicecommand", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_iotdevicecommand", null, value);
 			}
 		}
 		
@@ -552,15 +552,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotdevicecommand_createdby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotdevicecommand_createdby
+		public DG.XrmContext.SystemUser lk_msdyn_iotdevicecommand_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommand_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommand_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommand_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommand_createdby", null, value);
 			}
 		}
 		
@@ -569,15 +569,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotdevicecommand_createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotdevicecommand_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_iotdevicecommand_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommand_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommand_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommand_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommand_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -586,15 +586,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotdevicecommand_modifiedby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotdevicecommand_modifiedby
+		public DG.XrmContext.SystemUser lk_msdyn_iotdevicecommand_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommand_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommand_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommand_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommand_modifiedby", null, value);
 			}
 		}
 		
@@ -603,15 +603,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotdevicecommand_modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotdevicecommand_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_iotdevicecommand_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommand_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommand_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommand_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommand_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -619,17 +619,17 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_iotdevicecommand_Annotations'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_iotdevicecommand_Annotations")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Annotation> msdyn_iotdevicecommand_Annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> msdyn_iotdevicecommand_Annotations
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Annotation>("msdyn_iotdevicecommand_Annotations", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("msdyn_iotdevicecommand_Annotations", null);
 			}
 			// Assigning a sequence replaces the related set attached to this instance under this
 			// relationship name.
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Annotation>("msdyn_iotdevicecommand_Annotations", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("msdyn_iotdevicecommand_Annotations", null, value);
 			}
 		}
 		
@@ -641,11 +641,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_iotdevicecommand_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_iotdevicecommand_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_iotdevicecommand_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_iotdevicecommand_SyncErrors", null, value);
 			}
 		}
 		
@@ -657,11 +657,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_iotdevicecommand_connections1", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("msdyn_iotdevicecommand_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_iotdevicecommand_connections1", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("msdyn_iotdevicecommand_connections1", null, value);
 			}
 		}
 		
@@ -673,11 +673,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_iotdevicecommand_connections2", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("msdyn_iotdevicecommand_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_iotdevicecommand_connections2", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("msdyn_iotdevicecommand_connections2", null, value);
 			}
 		}
 		
@@ -690,11 +690,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset", null, value);
 			}
 		}
 		
@@ -724,11 +724,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_iotdevice>("msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_iotdevice>("msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_iotdevice>("msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_iotdevice>("msdyn_msdyn_iotdevice_msdyn_iotdevicecommand_Device", null, value);
 			}
 		}
 		
@@ -740,11 +740,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_customerasset>("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_customerasset>("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent", null, value);
 			}
 		}
 		
@@ -772,11 +772,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_iotdevice>("msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_iotdevice>("msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_iotdevice>("msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_iotdevice>("msdyn_msdyn_iotdevicecommand_msdyn_iotdevice_LastCommandSent", null, value);
 			}
 		}
 		
@@ -806,11 +806,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_iotdevicecommand", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotdevicecommand", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_iotdevicecommand", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotdevicecommand", null, value);
 			}
 		}
 		
@@ -819,15 +819,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_msdyn_iotdevicecommand")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_msdyn_iotdevicecommand
+		public DG.XrmContext.SystemUser user_msdyn_iotdevicecommand
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_iotdevicecommand", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_iotdevicecommand", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_iotdevicecommand", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_iotdevicecommand", null, value);
 			}
 		}
 

@@ -344,13 +344,13 @@ namespace DRASALOR.Plugins
 			{
 				// Returns null when statecode is absent from the attribute collection, for example
 				// when it was not among the retrieved columns.
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_iotdevicecommanddefinitionState>("statecode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_iotdevicecommanddefinitionState>("statecode");
 			}
 			set
 			{
 				// Status and reason go together; the reason set in statuscode has to belong to the
 				// state chosen here.
-				this.SetOptionSetValue<DRASALOR.Plugins.msdyn_iotdevicecommanddefinitionState?>("statecode", value);
+				this.SetOptionSetValue<DG.XrmContext.msdyn_iotdevicecommanddefinitionState?>("statecode", value);
 			}
 		}
 		
@@ -363,11 +363,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_iotdevicecommanddefinition_statuscode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_iotdevicecommanddefinition_statuscode>("statuscode");
 			}
 			set
 			{
-				this.SetOptionSetValue<DRASALOR.Plugins.msdyn_iotdevicecommanddefinition_statuscode?>("statuscode", value);
+				this.SetOptionSetValue<DG.XrmContext.msdyn_iotdevicecommanddefinition_statuscode?>("statuscode", value);
 			}
 		}
 		#endregion
@@ -385,11 +385,11 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// A null role is passed because this relationship is not self-referencing.
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_iotdevicecommanddefinition", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_iotdevicecommanddefinition", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_iotdevicecommanddefinition", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_iotdevicecommanddefinition", null, value);
 			}
 		}
 		
@@ -399,57 +399,57 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotdevicecommanddefinition_createdby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotdevicecommanddefinition_createdby
+		public DG.XrmContext.SystemUser lk_msdyn_iotdevicecommanddefinition_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommanddefinition_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommanddefinition_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommanddefinition_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommanddefinition_createdby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotdevicecommanddefinition_createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotdevicecommanddefinition_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_iotdevicecommanddefinition_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommanddefinition_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommanddefinition_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommanddefinition_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommanddefinition_createdonbehalfby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotdevicecommanddefinition_modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotdevicecommanddefinition_modifiedby
+		public DG.XrmContext.SystemUser lk_msdyn_iotdevicecommanddefinition_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommanddefinition_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommanddefinition_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommanddefinition_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommanddefinition_modifiedby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotdevicecommanddefinition_modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotdevicecommanddefinition_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_iotdevicecommanddefinition_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommanddefinition_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommanddefinition_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotdevicecommanddefinition_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotdevicecommanddefinition_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -461,11 +461,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_iotdevicecategory>("msdyn_iotdevicecategorycommands", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_iotdevicecategory>("msdyn_iotdevicecategorycommands", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_iotdevicecategory>("msdyn_iotdevicecategorycommands", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_iotdevicecategory>("msdyn_iotdevicecategorycommands", null, value);
 			}
 		}
 		
@@ -474,11 +474,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_iotdevicecommanddefinition_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_iotdevicecommanddefinition_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_iotdevicecommanddefinition_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_iotdevicecommanddefinition_SyncErrors", null, value);
 			}
 		}
 		
@@ -525,11 +525,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_iotdevicecommanddefinition", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotdevicecommanddefinition", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_iotdevicecommanddefinition", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotdevicecommanddefinition", null, value);
 			}
 		}
 		
@@ -538,16 +538,16 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_msdyn_iotdevicecommanddefinition")]
-		public DRASALOR.Plugins.SystemUser user_msdyn_iotdevicecommanddefinition
+		public DG.XrmContext.SystemUser user_msdyn_iotdevicecommanddefinition
 		{
 			// Entity form of OwningUser; it is null when a team owns the record.
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_iotdevicecommanddefinition", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_iotdevicecommanddefinition", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_iotdevicecommanddefinition", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_iotdevicecommanddefinition", null, value);
 			}
 		}
 		#endregion

@@ -380,7 +380,7 @@ namespace DRASALOR.Plugins
 			{
 				// Converts the stored option value into the enum. It is null when the column is
 				// absent.
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_iotpropertydefinition_msdyn_Type>("msdyn_type");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_iotpropertydefinition_msdyn_Type>("msdyn_type");
 			}
 			set
 			{
@@ -457,7 +457,7 @@ namespace DRASALOR.Plugins
 			{
 				// Statecode and statuscode use the enum types given as the base class's generic
 				// arguments, and the two are set as a pair.
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_iotpropertydefinitionState>("statecode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_iotpropertydefinitionState>("statecode");
 			}
 			set
 			{
@@ -476,7 +476,7 @@ namespace DRASALOR.Plugins
 			{
 				// The status reason is read as an enum, so a stored value with no matching member
 				// cannot be expressed by this type.
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_iotpropertydefinition_statuscode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_iotpropertydefinition_statuscode>("statuscode");
 			}
 			set
 			{
@@ -538,11 +538,11 @@ namespace DRASALOR.Plugins
 			{
 				// The role is null because this relationship joins two different entities, so the
 				// schema name alone identifies the side.
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_iotpropertydefinition", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_iotpropertydefinition", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_iotpropertydefinition", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_iotpropertydefinition", null, value);
 			}
 		}
 		
@@ -551,15 +551,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotpropertydefinition_createdby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotpropertydefinition_createdby
+		public DG.XrmContext.SystemUser lk_msdyn_iotpropertydefinition_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotpropertydefinition_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotpropertydefinition_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotpropertydefinition_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotpropertydefinition_createdby", null, value);
 			}
 		}
 		
@@ -568,15 +568,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotpropertydefinition_createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotpropertydefinition_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_iotpropertydefinition_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotpropertydefinition_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotpropertydefinition_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotpropertydefinition_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotpropertydefinition_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -585,15 +585,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotpropertydefinition_modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotpropertydefinition_modifiedby
+		public DG.XrmContext.SystemUser lk_msdyn_iotpropertydefinition_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotpropertydefinition_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotpropertydefinition_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotpropertydefinition_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotpropertydefinition_modifiedby", null, value);
 			}
 		}
 		
@@ -602,15 +602,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_iotpropertydefinition_modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_iotpropertydefinition_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_iotpropertydefinition_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotpropertydefinition_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotpropertydefinition_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_iotpropertydefinition_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_iotpropertydefinition_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -640,11 +640,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_iotpropertydefinition_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_iotpropertydefinition_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_iotpropertydefinition_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_iotpropertydefinition_SyncErrors", null, value);
 			}
 		}
 		
@@ -656,11 +656,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_iotdeviceproperty>("msdyn_msdyn_iotpropertydefinition_msdyn_iotdeviceproperty_Property", null);
+				return this.GetRelatedEntities<global::msdyn_iotdeviceproperty>("msdyn_msdyn_iotpropertydefinition_msdyn_iotdeviceproperty_Property", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_iotdeviceproperty>("msdyn_msdyn_iotpropertydefinition_msdyn_iotdeviceproperty_Property", null, value);
+				this.SetRelatedEntities<global::msdyn_iotdeviceproperty>("msdyn_msdyn_iotpropertydefinition_msdyn_iotdeviceproperty_Property", null, value);
 			}
 		}
 		
@@ -673,11 +673,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_iotpropertydefinition", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotpropertydefinition", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_iotpropertydefinition", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_iotpropertydefinition", null, value);
 			}
 		}
 		
@@ -686,15 +686,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_msdyn_iotpropertydefinition")]
-		public DRASALOR.Plugins.SystemUser user_msdyn_iotpropertydefinition
+		public DG.XrmContext.SystemUser user_msdyn_iotpropertydefinition
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_iotpropertydefinition", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_iotpropertydefinition", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_iotpropertydefinition", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_iotpropertydefinition", null, value);
 			}
 		}
 		#endregion

@@ -302,7 +302,7 @@ namespace DRASALOR.Plugins
 			{
 				// Returns null when the attribute is missing, so callers must tell "not set" apart
 				// from any defined option.
-				return base.GetOptionSetValue<DRASALOR.Plugins.msdyn_autoupdatebookingtraveltype>("msdyn_autoupdatebookingtravel");
+				return base.GetOptionSetValue<DG.XrmContext.msdyn_autoupdatebookingtraveltype>("msdyn_autoupdatebookingtravel");
 			}
 			set
 			{
@@ -451,7 +451,7 @@ namespace DRASALOR.Plugins
 			{
 				// Pairs with msdyn_DefaultRadiusValue; a radius value with no unit loaded cannot
 				// be turned into a distance.
-				return base.GetOptionSetValue<DRASALOR.Plugins.msdyn_distanceunit>("msdyn_defaultradiusunit");
+				return base.GetOptionSetValue<DG.XrmContext.msdyn_distanceunit>("msdyn_defaultradiusunit");
 			}
 			set
 			{
@@ -505,7 +505,7 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return base.GetOptionSetValue<DRASALOR.Plugins.msdyn_enableappointmentsoption>("msdyn_enableappointments");
+				return base.GetOptionSetValue<DG.XrmContext.msdyn_enableappointmentsoption>("msdyn_enableappointments");
 			}
 			set
 			{
@@ -541,7 +541,7 @@ namespace DRASALOR.Plugins
 			{
 				// Uses the same option set type as msdyn_EnableAppointments, so values can be
 				// compared between the two.
-				return base.GetOptionSetValue<DRASALOR.Plugins.msdyn_enableappointmentsoption>("msdyn_enableoutlookschedules");
+				return base.GetOptionSetValue<DG.XrmContext.msdyn_enableappointmentsoption>("msdyn_enableoutlookschedules");
 			}
 			set
 			{
@@ -707,7 +707,7 @@ namespace DRASALOR.Plugins
 			{
 				// The generic base class is bound to this state enum, so the two must stay the
 				// same type.
-				return base.GetOptionSetValue<DRASALOR.Plugins.msdyn_schedulingparameterState>("statecode");
+				return base.GetOptionSetValue<global::msdyn_schedulingparameterState>("statecode");
 			}
 			set
 			{
@@ -725,7 +725,7 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// Must stay the status enum given to the base class's generic arguments.
-				return base.GetOptionSetValue<DRASALOR.Plugins.msdyn_schedulingparameter_statuscode>("statuscode");
+				return base.GetOptionSetValue<global::msdyn_schedulingparameter_statuscode>("statuscode");
 			}
 			set
 			{
@@ -738,20 +738,20 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_schedulingparameter_createdby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_schedulingparameter_createdby
+		public DG.XrmContext.SystemUser lk_msdyn_schedulingparameter_createdby
 		{
 			get
 			{
 				// Reads only a related SystemUser that is already attached under this relationship
 				// name; the null role means the relationship is not self-referencing. The
 				// createdby lookup and this entity are separate values and can differ.
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_schedulingparameter_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_schedulingparameter_createdby", null);
 			}
 			set
 			{
 				// Attaching a user here sets a related entity for the request and does not by
 				// itself change the createdby attribute value.
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_schedulingparameter_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_schedulingparameter_createdby", null, value);
 			}
 		}
 		
@@ -760,15 +760,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_schedulingparameter_createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_schedulingparameter_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_schedulingparameter_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_schedulingparameter_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_schedulingparameter_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_schedulingparameter_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_schedulingparameter_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -777,15 +777,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_schedulingparameter_modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_schedulingparameter_modifiedby
+		public DG.XrmContext.SystemUser lk_msdyn_schedulingparameter_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_schedulingparameter_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_schedulingparameter_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_schedulingparameter_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_schedulingparameter_modifiedby", null, value);
 			}
 		}
 		
@@ -794,15 +794,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_schedulingparameter_modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_schedulingparameter_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_schedulingparameter_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_schedulingparameter_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_schedulingparameter_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_schedulingparameter_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_schedulingparameter_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -816,12 +816,12 @@ namespace DRASALOR.Plugins
 			{
 				// This holds only SyncError records already attached to the instance, and returns
 				// null when none were loaded rather than querying the server.
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_schedulingparameter_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_schedulingparameter_SyncErrors", null);
 			}
 			set
 			{
 				// Assigning replaces the attached collection for this relationship name.
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_schedulingparameter_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_schedulingparameter_SyncErrors", null, value);
 			}
 		}
 		

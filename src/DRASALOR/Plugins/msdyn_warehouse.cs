@@ -378,7 +378,7 @@ namespace DRASALOR.Plugins
 			{
 				// Reads the state as the typed enum; returns null when the column was not loaded
 				// or has no value.
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_warehouseState>("statecode");
+				return this.GetOptionSetValue<global::msdyn_warehouseState>("statecode");
 			}
 			set
 			{
@@ -398,7 +398,7 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.msdyn_warehouse_statuscode>("statuscode");
+				return this.GetOptionSetValue<global::msdyn_warehouse_statuscode>("statuscode");
 			}
 			set
 			{
@@ -425,11 +425,11 @@ namespace DRASALOR.Plugins
 				// The lookup column for this link is owningbusinessunit, which has only a getter
 				// above, so this link is the only typed way to assign a related business unit
 				// object.
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_warehouse", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_warehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_msdyn_warehouse", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_warehouse", null, value);
 			}
 		}
 		
@@ -437,15 +437,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_msdyn_warehouse_createdby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_warehouse_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_warehouse_createdby
+		public DG.XrmContext.SystemUser lk_msdyn_warehouse_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_warehouse_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_warehouse_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_warehouse_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_warehouse_createdby", null, value);
 			}
 		}
 		
@@ -453,15 +453,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_msdyn_warehouse_createdonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_warehouse_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_warehouse_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_warehouse_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_warehouse_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_warehouse_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_warehouse_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_warehouse_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -469,15 +469,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_msdyn_warehouse_modifiedby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_warehouse_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_warehouse_modifiedby
+		public DG.XrmContext.SystemUser lk_msdyn_warehouse_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_warehouse_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_warehouse_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_warehouse_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_warehouse_modifiedby", null, value);
 			}
 		}
 		
@@ -485,15 +485,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_msdyn_warehouse_modifiedonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_warehouse_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_msdyn_warehouse_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_warehouse_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_warehouse_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_warehouse_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_msdyn_warehouse_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_warehouse_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -507,13 +507,13 @@ namespace DRASALOR.Plugins
 			{
 				// The 1:N collections return only related records already attached to this object,
 				// either loaded with it or added in code; reading one never queries the server.
-				return this.GetRelatedEntities<DRASALOR.Plugins.BookableResource>("msdyn_msdyn_warehouse_bookableresource_Warehouse", null);
+				return this.GetRelatedEntities<XrmContext.XrmEntities.BookableResource>("msdyn_msdyn_warehouse_bookableresource_Warehouse", null);
 			}
 			set
 			{
 				// Replaces the attached set for this relationship on the object; the platform
 				// links the records only when the object is sent in a request.
-				this.SetRelatedEntities<DRASALOR.Plugins.BookableResource>("msdyn_msdyn_warehouse_bookableresource_Warehouse", null, value);
+				this.SetRelatedEntities<XrmContext.XrmEntities.BookableResource>("msdyn_msdyn_warehouse_bookableresource_Warehouse", null, value);
 			}
 		}
 		
@@ -527,11 +527,11 @@ namespace DRASALOR.Plugins
 			{
 				// Business units that name this warehouse, which is a different link from
 				// business_unit_msdyn_warehouse, the unit that owns this record.
-				return this.GetRelatedEntities<DRASALOR.Plugins.BusinessUnit>("msdyn_msdyn_warehouse_businessunit_Warehouse", null);
+				return this.GetRelatedEntities<DG.XrmContext.BusinessUnit>("msdyn_msdyn_warehouse_businessunit_Warehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.BusinessUnit>("msdyn_msdyn_warehouse_businessunit_Warehouse", null, value);
+				this.SetRelatedEntities<DG.XrmContext.BusinessUnit>("msdyn_msdyn_warehouse_businessunit_Warehouse", null, value);
 			}
 		}
 		
@@ -543,11 +543,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_fieldservicesetting>("msdyn_msdyn_warehouse_msdyn_fieldservicesetting_DefaultWarehouse", null);
+				return this.GetRelatedEntities<global::msdyn_fieldservicesetting>("msdyn_msdyn_warehouse_msdyn_fieldservicesetting_DefaultWarehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_fieldservicesetting>("msdyn_msdyn_warehouse_msdyn_fieldservicesetting_DefaultWarehouse", null, value);
+				this.SetRelatedEntities<global::msdyn_fieldservicesetting>("msdyn_msdyn_warehouse_msdyn_fieldservicesetting_DefaultWarehouse", null, value);
 			}
 		}
 		
@@ -559,11 +559,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_productinventory>("msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_productinventory>("msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_productinventory>("msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_productinventory>("msdyn_msdyn_warehouse_msdyn_productinventory_Warehouse", null, value);
 			}
 		}
 		
@@ -575,11 +575,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_purchaseorder>("msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_purchaseorder>("msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_purchaseorder>("msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_purchaseorder>("msdyn_msdyn_warehouse_msdyn_purchaseorder_ReceivetoWarehouse", null, value);
 			}
 		}
 		
@@ -591,11 +591,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_purchaseorderproduct>("msdyn_msdyn_warehouse_msdyn_purchaseorderproduct_AssociateToWarehouse", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_purchaseorderproduct>("msdyn_msdyn_warehouse_msdyn_purchaseorderproduct_AssociateToWarehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_purchaseorderproduct>("msdyn_msdyn_warehouse_msdyn_purchaseorderproduct_AssociateToWarehouse", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_purchaseorderproduct>("msdyn_msdyn_warehouse_msdyn_purchaseorderproduct_AssociateToWarehouse", null, value);
 			}
 		}
 		
@@ -607,11 +607,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorderproduct>("msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorderproduct>("msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorderproduct>("msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_workorderproduct>("msdyn_msdyn_warehouse_msdyn_workorderproduct_Warehouse", null, value);
 			}
 		}
 		
@@ -623,11 +623,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ActivityPointer>("msdyn_warehouse_ActivityPointers", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityPointer>("msdyn_warehouse_ActivityPointers", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ActivityPointer>("msdyn_warehouse_ActivityPointers", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityPointer>("msdyn_warehouse_ActivityPointers", null, value);
 			}
 		}
 		
@@ -635,15 +635,15 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'msdyn_warehouse_Annotations'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_warehouse_Annotations")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Annotation> msdyn_warehouse_Annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> msdyn_warehouse_Annotations
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Annotation>("msdyn_warehouse_Annotations", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("msdyn_warehouse_Annotations", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Annotation>("msdyn_warehouse_Annotations", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("msdyn_warehouse_Annotations", null, value);
 			}
 		}
 		
@@ -655,11 +655,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Appointment>("msdyn_warehouse_Appointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.Appointment>("msdyn_warehouse_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Appointment>("msdyn_warehouse_Appointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Appointment>("msdyn_warehouse_Appointments", null, value);
 			}
 		}
 		
@@ -687,11 +687,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.PhoneCall>("msdyn_warehouse_PhoneCalls", null);
+				return this.GetRelatedEntities<DG.XrmContext.PhoneCall>("msdyn_warehouse_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.PhoneCall>("msdyn_warehouse_PhoneCalls", null, value);
+				this.SetRelatedEntities<DG.XrmContext.PhoneCall>("msdyn_warehouse_PhoneCalls", null, value);
 			}
 		}
 		
@@ -703,11 +703,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.RecurringAppointmentMaster>("msdyn_warehouse_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("msdyn_warehouse_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.RecurringAppointmentMaster>("msdyn_warehouse_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("msdyn_warehouse_RecurringAppointmentMasters", null, value);
 			}
 		}
 		
@@ -719,11 +719,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ServiceAppointment>("msdyn_warehouse_ServiceAppointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.ServiceAppointment>("msdyn_warehouse_ServiceAppointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ServiceAppointment>("msdyn_warehouse_ServiceAppointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ServiceAppointment>("msdyn_warehouse_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -735,11 +735,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_warehouse_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_warehouse_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("msdyn_warehouse_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_warehouse_SyncErrors", null, value);
 			}
 		}
 		
@@ -751,11 +751,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Task>("msdyn_warehouse_Tasks", null);
+				return this.GetRelatedEntities<global::Plugins.Generated.Task>("msdyn_warehouse_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Task>("msdyn_warehouse_Tasks", null, value);
+				this.SetRelatedEntities<global::Plugins.Generated.Task>("msdyn_warehouse_Tasks", null, value);
 			}
 		}
 		
@@ -769,11 +769,11 @@ namespace DRASALOR.Plugins
 			{
 				// This relationship and msdyn_warehouse_connections2 both return connections; they
 				// differ only in which side of the connection points at this warehouse.
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_warehouse_connections1", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("msdyn_warehouse_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_warehouse_connections1", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("msdyn_warehouse_connections1", null, value);
 			}
 		}
 		
@@ -785,11 +785,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_warehouse_connections2", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("msdyn_warehouse_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("msdyn_warehouse_connections2", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("msdyn_warehouse_connections2", null, value);
 			}
 		}
 		
@@ -817,11 +817,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msfp_alert>("msdyn_warehouse_msfp_alerts", null);
+				return this.GetRelatedEntities<DG.XrmContext.msfp_alert>("msdyn_warehouse_msfp_alerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msfp_alert>("msdyn_warehouse_msfp_alerts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msfp_alert>("msdyn_warehouse_msfp_alerts", null, value);
 			}
 		}
 
@@ -833,11 +833,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_enforcementaction>("msdyn_warehouse_ts_enforcementactions", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("msdyn_warehouse_ts_enforcementactions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_enforcementaction>("msdyn_warehouse_ts_enforcementactions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("msdyn_warehouse_ts_enforcementactions", null, value);
 			}
 		}
 
@@ -849,11 +849,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_incidentnotification>("msdyn_warehouse_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_warehouse_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_incidentnotification>("msdyn_warehouse_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_warehouse_ts_incidentnotifications", null, value);
 			}
 		}
 
@@ -865,11 +865,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_incidentupdate>("msdyn_warehouse_ts_incidentupdates", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("msdyn_warehouse_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_incidentupdate>("msdyn_warehouse_ts_incidentupdates", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("msdyn_warehouse_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -881,11 +881,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_interview>("msdyn_warehouse_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("msdyn_warehouse_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_interview>("msdyn_warehouse_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("msdyn_warehouse_ts_interviews", null, value);
 			}
 		}
 
@@ -899,11 +899,11 @@ namespace DRASALOR.Plugins
 			{
 				// Tied to the owningteam column; a record owned by a user instead of a team has no
 				// value here, so expect null.
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_warehouse", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_warehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_msdyn_warehouse", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_warehouse", null, value);
 			}
 		}
 		
@@ -911,17 +911,17 @@ namespace DRASALOR.Plugins
 		/// N:1, 'user_msdyn_warehouse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_msdyn_warehouse"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_msdyn_warehouse
+		public DG.XrmContext.SystemUser user_msdyn_warehouse
 		{
 			get
 			{
 				// Tied to owninguser; it is empty when a team owns the record, which is the
 				// counterpart case to team_msdyn_warehouse.
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_warehouse", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_warehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_msdyn_warehouse", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_warehouse", null, value);
 			}
 		}
 		

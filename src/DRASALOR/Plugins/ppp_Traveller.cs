@@ -1997,11 +1997,11 @@ namespace DRASALOR.Plugins
 			{
 				// Navigation over owningbusinessunit. It is present only when the related entity
 				// was loaded with this record.
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ppp_traveller", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ppp_traveller", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ppp_traveller", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ppp_traveller", null, value);
 			}
 		}
 		
@@ -2010,16 +2010,16 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ppp_traveller_createdby")]
-		public DRASALOR.Plugins.SystemUser lk_ppp_traveller_createdby
+		public DG.XrmContext.SystemUser lk_ppp_traveller_createdby
 		{
 			get
 			{
 				// Navigation over createdby, which is read-only as a plain attribute.
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ppp_traveller_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ppp_traveller_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ppp_traveller_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ppp_traveller_createdby", null, value);
 			}
 		}
 		
@@ -2028,15 +2028,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ppp_traveller_createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ppp_traveller_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ppp_traveller_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ppp_traveller_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ppp_traveller_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ppp_traveller_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ppp_traveller_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -2045,15 +2045,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ppp_traveller_modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_ppp_traveller_modifiedby
+		public DG.XrmContext.SystemUser lk_ppp_traveller_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ppp_traveller_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ppp_traveller_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ppp_traveller_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ppp_traveller_modifiedby", null, value);
 			}
 		}
 		
@@ -2062,15 +2062,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ppp_traveller_modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ppp_traveller_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ppp_traveller_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ppp_traveller_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ppp_traveller_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ppp_traveller_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ppp_traveller_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -2085,11 +2085,11 @@ namespace DRASALOR.Plugins
 			{
 				// Typed navigation for the ppp_aircarrier lookup. It uses the same column as
 				// ppp_AirCarrier.
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_AirCarrier>("ppp_Traveller_AirCarrier_ovs_AirCarrier", null);
+				return this.GetRelatedEntity<global::ovs_AirCarrier>("ppp_Traveller_AirCarrier_ovs_AirCarrier", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_AirCarrier>("ppp_Traveller_AirCarrier_ovs_AirCarrier", null, value);
+				this.SetRelatedEntity<global::ovs_AirCarrier>("ppp_Traveller_AirCarrier_ovs_AirCarrier", null, value);
 			}
 		}
 		
@@ -2141,11 +2141,11 @@ namespace DRASALOR.Plugins
 			{
 				// Navigation for connection slot 1. The ten slot relationships differ only by
 				// their trailing number.
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection1", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection1", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection1", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection1", null, value);
 			}
 		}
 		
@@ -2158,11 +2158,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection10", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection10", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection10", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection10", null, value);
 			}
 		}
 		
@@ -2175,11 +2175,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection2", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection2", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection2", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection2", null, value);
 			}
 		}
 		
@@ -2192,11 +2192,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection3", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection3", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection3", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection3", null, value);
 			}
 		}
 		
@@ -2209,11 +2209,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection4", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection4", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection4", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection4", null, value);
 			}
 		}
 		
@@ -2226,11 +2226,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection5", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection5", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection5", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection5", null, value);
 			}
 		}
 		
@@ -2243,11 +2243,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection6", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection6", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection6", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection6", null, value);
 			}
 		}
 		
@@ -2260,11 +2260,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection7", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection7", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection7", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection7", null, value);
 			}
 		}
 		
@@ -2277,11 +2277,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection8", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection8", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection8", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection8", null, value);
 			}
 		}
 		
@@ -2294,11 +2294,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection9", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection9", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightConnection9", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightConnection9", null, value);
 			}
 		}
 		
@@ -2313,11 +2313,11 @@ namespace DRASALOR.Plugins
 			{
 				// The relationship name is cut off as "Facili". It must stay exactly as written to
 				// match the schema name.
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightDestination_ovs_Facili", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightDestination_ovs_Facili", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightDestination_ovs_Facili", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightDestination_ovs_Facili", null, value);
 			}
 		}
 		
@@ -2330,11 +2330,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightOrigin_ovs_Facility", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightOrigin_ovs_Facility", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Facility>("ppp_Traveller_FlightOrigin_ovs_Facility", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_Facility>("ppp_Traveller_FlightOrigin_ovs_Facility", null, value);
 			}
 		}
 		
@@ -2348,11 +2348,11 @@ namespace DRASALOR.Plugins
 			{
 				// One-to-many collection of activities. Like the other 1:N properties, it holds
 				// only entities already attached to this instance.
-				return this.GetRelatedEntities<DRASALOR.Plugins.ActivityPointer>("ppp_traveller_ActivityPointers", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityPointer>("ppp_traveller_ActivityPointers", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ActivityPointer>("ppp_traveller_ActivityPointers", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityPointer>("ppp_traveller_ActivityPointers", null, value);
 			}
 		}
 		
@@ -2360,16 +2360,16 @@ namespace DRASALOR.Plugins
 		/// 1:N, 'ppp_traveller_Annotations'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ppp_traveller_Annotations")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Annotation> ppp_traveller_Annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> ppp_traveller_Annotations
 		{
 			get
 			{
 				// Notes attached to this record.
-				return this.GetRelatedEntities<DRASALOR.Plugins.Annotation>("ppp_traveller_Annotations", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("ppp_traveller_Annotations", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Annotation>("ppp_traveller_Annotations", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("ppp_traveller_Annotations", null, value);
 			}
 		}
 		
@@ -2381,11 +2381,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Appointment>("ppp_traveller_Appointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.Appointment>("ppp_traveller_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Appointment>("ppp_traveller_Appointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Appointment>("ppp_traveller_Appointments", null, value);
 			}
 		}
 		
@@ -2413,11 +2413,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.PhoneCall>("ppp_traveller_PhoneCalls", null);
+				return this.GetRelatedEntities<DG.XrmContext.PhoneCall>("ppp_traveller_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.PhoneCall>("ppp_traveller_PhoneCalls", null, value);
+				this.SetRelatedEntities<DG.XrmContext.PhoneCall>("ppp_traveller_PhoneCalls", null, value);
 			}
 		}
 		
@@ -2429,11 +2429,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.RecurringAppointmentMaster>("ppp_traveller_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("ppp_traveller_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.RecurringAppointmentMaster>("ppp_traveller_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("ppp_traveller_RecurringAppointmentMasters", null, value);
 			}
 		}
 		
@@ -2445,11 +2445,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ServiceAppointment>("ppp_traveller_ServiceAppointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.ServiceAppointment>("ppp_traveller_ServiceAppointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ServiceAppointment>("ppp_traveller_ServiceAppointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ServiceAppointment>("ppp_traveller_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -2461,11 +2461,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ppp_traveller_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ppp_traveller_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ppp_traveller_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ppp_traveller_SyncErrors", null, value);
 			}
 		}
 		
@@ -2477,11 +2477,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Task>("ppp_traveller_Tasks", null);
+				return this.GetRelatedEntities<global::Plugins.Generated.Task>("ppp_traveller_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Task>("ppp_traveller_Tasks", null, value);
+				this.SetRelatedEntities<global::Plugins.Generated.Task>("ppp_traveller_Tasks", null, value);
 			}
 		}
 		
@@ -2509,11 +2509,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msfp_alert>("ppp_traveller_msfp_alerts", null);
+				return this.GetRelatedEntities<DG.XrmContext.msfp_alert>("ppp_traveller_msfp_alerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msfp_alert>("ppp_traveller_msfp_alerts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msfp_alert>("ppp_traveller_msfp_alerts", null, value);
 			}
 		}
 		
@@ -2526,11 +2526,11 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// Enforcement actions linked to this record.
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_enforcementaction>("ppp_traveller_ts_enforcementactions", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("ppp_traveller_ts_enforcementactions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_enforcementaction>("ppp_traveller_ts_enforcementactions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("ppp_traveller_ts_enforcementactions", null, value);
 			}
 		}
 		
@@ -2542,11 +2542,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_incidentnotification>("ppp_traveller_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ppp_traveller_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_incidentnotification>("ppp_traveller_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ppp_traveller_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -2558,11 +2558,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_incidentupdate>("ppp_traveller_ts_incidentupdates", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("ppp_traveller_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_incidentupdate>("ppp_traveller_ts_incidentupdates", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("ppp_traveller_ts_incidentupdates", null, value);
 			}
 		}
 		
@@ -2574,11 +2574,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_interview>("ppp_traveller_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("ppp_traveller_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_interview>("ppp_traveller_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("ppp_traveller_ts_interviews", null, value);
 			}
 		}
 		
@@ -2592,11 +2592,11 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// Navigation for owningteam. It is filled only when a team owns the record.
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ppp_traveller", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ppp_traveller", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_ppp_traveller", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ppp_traveller", null, value);
 			}
 		}
 		
@@ -2605,16 +2605,16 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ppp_traveller")]
-		public DRASALOR.Plugins.SystemUser user_ppp_traveller
+		public DG.XrmContext.SystemUser user_ppp_traveller
 		{
 			get
 			{
 				// Navigation for owninguser. It is filled only when a user owns the record.
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ppp_traveller", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ppp_traveller", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ppp_traveller", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ppp_traveller", null, value);
 			}
 		}
 		#endregion

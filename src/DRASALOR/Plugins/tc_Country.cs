@@ -498,14 +498,14 @@ namespace DRASALOR.Plugins
 				// The null role argument is used because this relationship links two different
 				// entities. The value is present only when the related record was loaded with this
 				// country, otherwise it is null.
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_tc_country", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_tc_country", null);
 			}
 			set
 			{
 				// Assigning a related entity attaches it to this record's related-entity
 				// collection under this relationship name, so it is sent with this record rather
 				// than saved on its own.
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_tc_country", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_tc_country", null, value);
 			}
 		}
 		
@@ -513,15 +513,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_tc_country_createdby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_tc_country_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_tc_country_createdby
+		public DG.XrmContext.SystemUser lk_tc_country_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_country_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_country_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_country_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_country_createdby", null, value);
 			}
 		}
 		
@@ -529,15 +529,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_tc_country_createdonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_tc_country_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_tc_country_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_tc_country_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_country_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_country_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_country_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_country_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -545,15 +545,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_tc_country_modifiedby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_tc_country_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_tc_country_modifiedby
+		public DG.XrmContext.SystemUser lk_tc_country_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_country_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_country_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_country_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_country_modifiedby", null, value);
 			}
 		}
 		
@@ -561,15 +561,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_tc_country_modifiedonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_tc_country_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_tc_country_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_tc_country_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_country_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_country_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_country_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_country_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -584,13 +584,13 @@ namespace DRASALOR.Plugins
 				// Child collections are filled only when related records are loaded or attached.
 				// Reading one on a plain Retrieve gives nothing, so query the child entity by its
 				// country lookup instead.
-				return this.GetRelatedEntities<DRASALOR.Plugins.ovs_Facility>("ovs_Facility_ovs_Countryid_tc_Country", null);
+				return this.GetRelatedEntities<DG.XrmContext.ovs_Facility>("ovs_Facility_ovs_Countryid_tc_Country", null);
 			}
 			set
 			{
 				// Assigning a collection replaces the related set held on this object for this
 				// relationship only. Records already stored are not unlinked by it.
-				this.SetRelatedEntities<DRASALOR.Plugins.ovs_Facility>("ovs_Facility_ovs_Countryid_tc_Country", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ovs_Facility>("ovs_Facility_ovs_Countryid_tc_Country", null, value);
 			}
 		}
 		
@@ -636,11 +636,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.tc_Province>("tc_Province_Country", null);
+				return this.GetRelatedEntities<DG.XrmContext.tc_Province>("tc_Province_Country", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.tc_Province>("tc_Province_Country", null, value);
+				this.SetRelatedEntities<DG.XrmContext.tc_Province>("tc_Province_Country", null, value);
 			}
 		}
 		
@@ -652,11 +652,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("tc_country_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("tc_country_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("tc_country_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("tc_country_SyncErrors", null, value);
 			}
 		}
 		
@@ -670,11 +670,11 @@ namespace DRASALOR.Plugins
 			{
 				// Connections also use two relationships, one for each side of a connection. Both
 				// hold Connection records, so the relationship name decides which side is meant.
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("tc_country_connections1", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("tc_country_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("tc_country_connections1", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("tc_country_connections1", null, value);
 			}
 		}
 		
@@ -686,11 +686,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("tc_country_connections2", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("tc_country_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("tc_country_connections2", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("tc_country_connections2", null, value);
 			}
 		}
 		
@@ -702,11 +702,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_tc_country", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_tc_country", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_tc_country", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_tc_country", null, value);
 			}
 		}
 		
@@ -734,11 +734,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Incident>("ts_Incident_Country_tc_Country", null);
+				return this.GetRelatedEntities<DG.XrmContext.Incident>("ts_Incident_Country_tc_Country", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Incident>("ts_Incident_Country_tc_Country", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Incident>("ts_Incident_Country_tc_Country", null, value);
 			}
 		}
 		
@@ -752,11 +752,11 @@ namespace DRASALOR.Plugins
 			{
 				// The relationship schema name ends in "tc_Count". It has to be used exactly as
 				// written, because the platform matches the full string.
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_msdyn_FunctionalLocation_Country_tc_Count", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_FunctionalLocation_Country_tc_Count", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_msdyn_FunctionalLocation_Country_tc_Count", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_FunctionalLocation_Country_tc_Count", null, value);
 			}
 		}
 		
@@ -768,11 +768,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_msdyn_workorder_Country_tc_Country", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_Country_tc_Country", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_msdyn_workorder_Country_tc_Country", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_Country_tc_Country", null, value);
 			}
 		}
 		
@@ -784,11 +784,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ovs_AirCarrier>("ts_ovs_AirCarrier_Country_tc_Country", null);
+				return this.GetRelatedEntities<global::ovs_AirCarrier>("ts_ovs_AirCarrier_Country_tc_Country", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ovs_AirCarrier>("ts_ovs_AirCarrier_Country_tc_Country", null, value);
+				this.SetRelatedEntities<global::ovs_AirCarrier>("ts_ovs_AirCarrier_Country_tc_Country", null, value);
 			}
 		}
 		
@@ -800,11 +800,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_workordercreationwizard>("ts_tc_country_ts_workordercreationwizard", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_workordercreationwizard>("ts_tc_country_ts_workordercreationwizard", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_workordercreationwizard>("ts_tc_country_ts_workordercreationwizard", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_workordercreationwizard>("ts_tc_country_ts_workordercreationwizard", null, value);
 			}
 		}
 		
@@ -812,17 +812,17 @@ namespace DRASALOR.Plugins
 		/// N:1, 'user_tc_country'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_tc_country"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_tc_country
+		public DG.XrmContext.SystemUser user_tc_country
 		{
 			get
 			{
 				// This goes through the "owninguser" lookup. It is empty when a team owns the
 				// record.
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_tc_country", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_tc_country", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_tc_country", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_tc_country", null, value);
 			}
 		}
 		

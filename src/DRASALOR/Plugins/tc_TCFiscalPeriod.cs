@@ -349,14 +349,14 @@ namespace DRASALOR.Plugins
 				// Reads only a related record already attached to this instance, for example one
 				// loaded alongside it. It does not query the service, so it can return null while
 				// OwningBusinessUnit holds a reference.
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_tc_tcfiscalperiod", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_tc_tcfiscalperiod", null);
 			}
 			set
 			{
 				// This attaches a related record for requests that carry related entities. The
 				// role argument is null because both ends of this relationship are different
 				// entity types.
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_tc_tcfiscalperiod", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_tc_tcfiscalperiod", null, value);
 			}
 		}
 
@@ -364,15 +364,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_tc_tcfiscalperiod_createdby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_tc_tcfiscalperiod_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_tc_tcfiscalperiod_createdby
+		public DG.XrmContext.SystemUser lk_tc_tcfiscalperiod_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_tcfiscalperiod_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_tcfiscalperiod_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_tcfiscalperiod_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_tcfiscalperiod_createdby", null, value);
 			}
 		}
 
@@ -380,15 +380,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_tc_tcfiscalperiod_createdonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_tc_tcfiscalperiod_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_tc_tcfiscalperiod_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_tc_tcfiscalperiod_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_tcfiscalperiod_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_tcfiscalperiod_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_tcfiscalperiod_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_tcfiscalperiod_createdonbehalfby", null, value);
 			}
 		}
 
@@ -396,15 +396,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_tc_tcfiscalperiod_modifiedby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_tc_tcfiscalperiod_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_tc_tcfiscalperiod_modifiedby
+		public DG.XrmContext.SystemUser lk_tc_tcfiscalperiod_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_tcfiscalperiod_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_tcfiscalperiod_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_tcfiscalperiod_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_tcfiscalperiod_modifiedby", null, value);
 			}
 		}
 
@@ -412,15 +412,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_tc_tcfiscalperiod_modifiedonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_tc_tcfiscalperiod_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_tc_tcfiscalperiod_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_tc_tcfiscalperiod_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_tcfiscalperiod_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_tcfiscalperiod_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_tc_tcfiscalperiod_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_tc_tcfiscalperiod_modifiedonbehalfby", null, value);
 			}
 		}
 
@@ -432,14 +432,14 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalQuarter>("tc_TCFiscalPeriod_TCFiscalQuarter", null);
+				return this.GetRelatedEntity<DG.XrmContext.tc_TCFiscalQuarter>("tc_TCFiscalPeriod_TCFiscalQuarter", null);
 			}
 			set
 			{
 				// Linked through tc_tcfiscalquarterid, the same attribute that
 				// tc_TCFiscalQuarterId reads. The reference property and this related-entity
 				// property are separate ways of setting one link.
-				this.SetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalQuarter>("tc_TCFiscalPeriod_TCFiscalQuarter", null, value);
+				this.SetRelatedEntity<DG.XrmContext.tc_TCFiscalQuarter>("tc_TCFiscalPeriod_TCFiscalQuarter", null, value);
 			}
 		}
 
@@ -469,13 +469,13 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.tc_TCMonth>("tc_TCFiscalPeriod_TCMonth", null);
+				return this.GetRelatedEntity<DG.XrmContext.tc_TCMonth>("tc_TCFiscalPeriod_TCMonth", null);
 			}
 			set
 			{
 				// Linked through tc_tcmonthid. This follows the same rules as the quarter and year
 				// links above.
-				this.SetRelatedEntity<DRASALOR.Plugins.tc_TCMonth>("tc_TCFiscalPeriod_TCMonth", null, value);
+				this.SetRelatedEntity<DG.XrmContext.tc_TCMonth>("tc_TCFiscalPeriod_TCMonth", null, value);
 			}
 		}
 
@@ -490,11 +490,11 @@ namespace DRASALOR.Plugins
 				// This is the one-to-many side, and it holds only SyncError records already
 				// attached to this instance. An empty or null result does not show that none exist
 				// in storage.
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("tc_tcfiscalperiod_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("tc_tcfiscalperiod_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("tc_tcfiscalperiod_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("tc_tcfiscalperiod_SyncErrors", null, value);
 			}
 		}
 
@@ -506,11 +506,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_tc_tcfiscalperiod", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_tc_tcfiscalperiod", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_tc_tcfiscalperiod", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_tc_tcfiscalperiod", null, value);
 			}
 		}
 
@@ -518,15 +518,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'user_tc_tcfiscalperiod'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_tc_tcfiscalperiod"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_tc_tcfiscalperiod
+		public DG.XrmContext.SystemUser user_tc_tcfiscalperiod
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_tc_tcfiscalperiod", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_tc_tcfiscalperiod", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_tc_tcfiscalperiod", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_tc_tcfiscalperiod", null, value);
 			}
 		}
 		

@@ -664,11 +664,11 @@ namespace DRASALOR.Plugins
         {
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Schema.OptionSets.ts_InspectionHoursState>("statecode");
+				return this.GetOptionSetValue<DRASALOR.Plugins.ts_InspectionHoursState>("statecode");
 			}
 			set
 			{
-				this.SetOptionSetValue<DRASALOR.Plugins.Schema.OptionSets.ts_InspectionHoursState?>("statecode",value);
+				this.SetOptionSetValue<DRASALOR.Plugins.ts_InspectionHoursState?>("statecode",value);
 			}
         }
         #endregion
@@ -680,11 +680,11 @@ namespace DRASALOR.Plugins
         {
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Schema.OptionSets.ts_InspectionHours_statuscode>("statuscode");
+				return this.GetOptionSetValue<DRASALOR.Plugins.ts_InspectionHours_statuscode>("statuscode");
 			}
 			set
 			{
-				this.SetOptionSetValue<DRASALOR.Plugins.Schema.OptionSets.ts_InspectionHours_statuscode?>("statuscode",value);
+				this.SetOptionSetValue<DRASALOR.Plugins.ts_InspectionHours_statuscode?>("statuscode",value);
 			}
         }
         #endregion

@@ -405,71 +405,71 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_justification", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_justification", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_justification", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_justification", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_justification_createdby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
 		[System.Diagnostics.DebuggerNonUserCode()]
-		public DRASALOR.Plugins.SystemUser lk_ts_justification_createdby
+		public DG.XrmContext.SystemUser lk_ts_justification_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_justification_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_justification_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_justification_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_justification_createdby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_justification_createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
 		[System.Diagnostics.DebuggerNonUserCode()]
-		public DRASALOR.Plugins.SystemUser lk_ts_justification_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_justification_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_justification_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_justification_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_justification_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_justification_createdonbehalfby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_justification_modifiedby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 		[System.Diagnostics.DebuggerNonUserCode()]
-		public DRASALOR.Plugins.SystemUser lk_ts_justification_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_justification_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_justification_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_justification_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_justification_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_justification_modifiedby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_justification_modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
 		[System.Diagnostics.DebuggerNonUserCode()]
-		public DRASALOR.Plugins.SystemUser lk_ts_justification_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_justification_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_justification_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_justification_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_justification_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_justification_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -480,11 +480,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_justification", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_justification", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_justification", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_justification", null, value);
 			}
 		}
 		
@@ -495,15 +495,15 @@ namespace DRASALOR.Plugins
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_justification")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
 		[System.Diagnostics.DebuggerNonUserCode()]
-		public DRASALOR.Plugins.SystemUser user_ts_justification
+		public DG.XrmContext.SystemUser user_ts_justification
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_justification", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_justification", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_justification", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_justification", null, value);
 			}
 		}
 		
@@ -521,11 +521,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_justification_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_justification_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_justification_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_justification_SyncErrors", null, value);
 			}
 		}
 		
@@ -539,11 +539,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_ts_justification_msdyn_workorder_ScheduledQuarterJustification", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_ts_justification_msdyn_workorder_ScheduledQuarterJustification", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_ts_justification_msdyn_workorder_ScheduledQuarterJustification", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_ts_justification_msdyn_workorder_ScheduledQuarterJustification", null, value);
 			}
 		}
 		

@@ -461,11 +461,11 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_operationalstatus")]
 		[System.ComponentModel.DisplayName("Operational Status")]
-		public DRASALOR.Plugins.ts_operationalstatus? ts_OperationalStatus
+		public DG.XrmContext.ts_operationalstatus? ts_OperationalStatus
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.ts_operationalstatus>("ts_operationalstatus");
+				return this.GetOptionSetValue<DG.XrmContext.ts_operationalstatus>("ts_operationalstatus");
 			}
 			set
 			{
@@ -475,11 +475,11 @@ namespace DRASALOR.Plugins
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_plannedstatus")]
 		[System.ComponentModel.DisplayName("Planned Status")]
-		public DRASALOR.Plugins.ts_planningstatus? ts_PlannedStatus
+		public DG.Tools.XrmContext.ts_planningstatus? ts_PlannedStatus
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.ts_planningstatus>("ts_plannedstatus");
+				return this.GetOptionSetValue<DG.Tools.XrmContext.ts_planningstatus>("ts_plannedstatus");
 			}
 			set
 			{
@@ -543,67 +543,67 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_operationactivity", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_operationactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_operationactivity", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_operationactivity", null, value);
 			}
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_operationactivity_createdby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_operationactivity_createdby
+		public DG.XrmContext.SystemUser lk_ts_operationactivity_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationactivity_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationactivity_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationactivity_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationactivity_createdby", null, value);
 			}
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_operationactivity_createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_operationactivity_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_operationactivity_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationactivity_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationactivity_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationactivity_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationactivity_createdonbehalfby", null, value);
 			}
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_operationactivity_modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_operationactivity_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_operationactivity_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationactivity_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationactivity_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationactivity_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationactivity_modifiedby", null, value);
 			}
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_operationactivity_modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_operationactivity_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_operationactivity_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationactivity_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationactivity_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationactivity_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationactivity_modifiedonbehalfby", null, value);
 			}
 		}
 
@@ -613,11 +613,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_operationactivity", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_operationactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_operationactivity", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_operationactivity", null, value);
 			}
 		}
 		
@@ -630,11 +630,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_operationactivity_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_operationactivity_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_operationactivity_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_operationactivity_SyncErrors", null, value);
 			}
 		}
 
@@ -644,11 +644,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttype>("ts_ts_operationactivity_Activity_msdyn_incid", null);
+				return this.GetRelatedEntity<global::msdyn_incidenttype>("ts_ts_operationactivity_Activity_msdyn_incid", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttype>("ts_ts_operationactivity_Activity_msdyn_incid", null, value);
+				this.SetRelatedEntity<global::msdyn_incidenttype>("ts_ts_operationactivity_Activity_msdyn_incid", null, value);
 			}
 		}
 
@@ -658,11 +658,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalQuarter>("ts_ts_operationactivity_DueDate_tc_tcfiscalq", null);
+				return this.GetRelatedEntity<DG.XrmContext.tc_TCFiscalQuarter>("ts_ts_operationactivity_DueDate_tc_tcfiscalq", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalQuarter>("ts_ts_operationactivity_DueDate_tc_tcfiscalq", null, value);
+				this.SetRelatedEntity<DG.XrmContext.tc_TCFiscalQuarter>("ts_ts_operationactivity_DueDate_tc_tcfiscalq", null, value);
 			}
 		}
 
@@ -676,11 +676,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalQuarter>("ts_ts_operationactivity_LastCompletedWO_tc_t", null);
+				return this.GetRelatedEntity<DG.XrmContext.tc_TCFiscalQuarter>("ts_ts_operationactivity_LastCompletedWO_tc_t", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalQuarter>("ts_ts_operationactivity_LastCompletedWO_tc_t", null, value);
+				this.SetRelatedEntity<DG.XrmContext.tc_TCFiscalQuarter>("ts_ts_operationactivity_LastCompletedWO_tc_t", null, value);
 			}
 		}
 
@@ -690,11 +690,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalQuarter>("ts_ts_operationactivity_NextPlannedWO_tc_tcf", null);
+				return this.GetRelatedEntity<DG.XrmContext.tc_TCFiscalQuarter>("ts_ts_operationactivity_NextPlannedWO_tc_tcf", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalQuarter>("ts_ts_operationactivity_NextPlannedWO_tc_tcf", null, value);
+				this.SetRelatedEntity<DG.XrmContext.tc_TCFiscalQuarter>("ts_ts_operationactivity_NextPlannedWO_tc_tcf", null, value);
 			}
 		}
 
@@ -704,11 +704,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_operationtype>("ts_ts_operationactivity_OperationType_ovs_op", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_operationtype>("ts_ts_operationactivity_OperationType_ovs_op", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_operationtype>("ts_ts_operationactivity_OperationType_ovs_op", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_operationtype>("ts_ts_operationactivity_OperationType_ovs_op", null, value);
 			}
 		}
 
@@ -718,25 +718,25 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_operation>("ts_ts_operationactivity_Operation_ovs_operat", null);
+				return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ts_ts_operationactivity_Operation_ovs_operat", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_operation>("ts_ts_operationactivity_Operation_ovs_operat", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ts_ts_operationactivity_Operation_ovs_operat", null, value);
 			}
 		}
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_recurrencefrequency")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_operationactivity_RecurrenceFrequency_")]
-		public DRASALOR.Plugins.ts_RecurrenceFrequencies ts_ts_operationactivity_RecurrenceFrequency_
+		public DG.XrmContext.ts_RecurrenceFrequencies ts_ts_operationactivity_RecurrenceFrequency_
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ts_RecurrenceFrequencies>("ts_ts_operationactivity_RecurrenceFrequency_", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_RecurrenceFrequencies>("ts_ts_operationactivity_RecurrenceFrequency_", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ts_RecurrenceFrequencies>("ts_ts_operationactivity_RecurrenceFrequency_", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_RecurrenceFrequencies>("ts_ts_operationactivity_RecurrenceFrequency_", null, value);
 			}
 		}
 
@@ -746,11 +746,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_ts_operationactivity_Site_msdyn_functiona", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_ts_operationactivity_Site_msdyn_functiona", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_ts_operationactivity_Site_msdyn_functiona", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_ts_operationactivity_Site_msdyn_functiona", null, value);
 			}
 		}
 
@@ -787,15 +787,15 @@ namespace DRASALOR.Plugins
 
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_operationactivity")]
-		public DRASALOR.Plugins.SystemUser user_ts_operationactivity
+		public DG.XrmContext.SystemUser user_ts_operationactivity
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_operationactivity", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_operationactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_operationactivity", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_operationactivity", null, value);
 			}
 		}
 		

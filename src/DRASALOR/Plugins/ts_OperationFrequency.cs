@@ -438,63 +438,63 @@ namespace DRASALOR.Plugins
 				// Returns only a business unit that was loaded with this record, for example
 				// through a query or a related-entities request; it does not fetch from the
 				// server.
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_operationfrequency", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_operationfrequency", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_operationfrequency", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_operationfrequency", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_ts_operationfrequency_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalName("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_operationfrequency_createdby
+		public DG.XrmContext.SystemUser lk_ts_operationfrequency_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationfrequency_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationfrequency_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationfrequency_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationfrequency_createdby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_ts_operationfrequency_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_operationfrequency_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_operationfrequency_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationfrequency_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationfrequency_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationfrequency_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationfrequency_createdonbehalfby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_ts_operationfrequency_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_operationfrequency_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_operationfrequency_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationfrequency_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationfrequency_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationfrequency_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationfrequency_modifiedby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_ts_operationfrequency_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_operationfrequency_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_operationfrequency_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationfrequency_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationfrequency_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_operationfrequency_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_operationfrequency_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -504,11 +504,11 @@ namespace DRASALOR.Plugins
 			get
 			{
 				// Follows the "owningteam" lookup; it is empty when a user owns the record.
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_operationfrequency", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_operationfrequency", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_operationfrequency", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_operationfrequency", null, value);
 			}
 		}
 		
@@ -519,11 +519,11 @@ namespace DRASALOR.Plugins
 			{
 				// Holds only the sync errors loaded with this entity; an empty or null result does
 				// not prove the server has none.
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_operationfrequency_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_operationfrequency_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_operationfrequency_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_operationfrequency_SyncErrors", null, value);
 			}
 		}
 		
@@ -534,11 +534,11 @@ namespace DRASALOR.Plugins
 			{
 				// Holds only the operations loaded with this record on the one-to-many link
 				// through their operation frequency lookup.
-				return this.GetRelatedEntities<DRASALOR.Plugins.ovs_operation>("ts_operationfrequency_ovs_operation_operationfrequency", null);
+				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_operationfrequency_ovs_operation_operationfrequency", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ovs_operation>("ts_operationfrequency_ovs_operation_operationfrequency", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_operationfrequency_ovs_operation_operationfrequency", null, value);
 			}
 		}
 		
@@ -549,26 +549,26 @@ namespace DRASALOR.Plugins
 			{
 				// Holds only the risk categories loaded with this record for the relationship
 				// named in the attribute above.
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_RiskCategory>("ts_ts_riskcategory_OperationFrequency_ts_ope", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_RiskCategory>("ts_ts_riskcategory_OperationFrequency_ts_ope", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_RiskCategory>("ts_ts_riskcategory_OperationFrequency_ts_ope", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_RiskCategory>("ts_ts_riskcategory_OperationFrequency_ts_ope", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("user_ts_operationfrequency"), Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_ts_operationfrequency
+		public DG.XrmContext.SystemUser user_ts_operationfrequency
 		{
 			get
 			{
 				// Follows the "owninguser" lookup; it is empty when a team owns the record, and
 				// team_ts_operationfrequency is filled instead.
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_operationfrequency", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_operationfrequency", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_operationfrequency", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_operationfrequency", null, value);
 			}
 		}
 	#endregion

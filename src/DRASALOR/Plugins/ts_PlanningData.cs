@@ -950,11 +950,11 @@ namespace DRASALOR.Plugins
 				// The related entity comes only from RelatedEntities on a retrieve that asked for
 				// this relationship; otherwise the getter returns null even when the owning
 				// business unit column is set.
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_planningdata", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_planningdata", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_planningdata", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_planningdata", null, value);
 			}
 		}
 
@@ -963,15 +963,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_planningdata_createdby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_planningdata_createdby
+		public DG.XrmContext.SystemUser lk_ts_planningdata_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planningdata_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planningdata_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planningdata_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planningdata_createdby", null, value);
 			}
 		}
 		
@@ -980,15 +980,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_planningdata_createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_planningdata_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_planningdata_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planningdata_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planningdata_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planningdata_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planningdata_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -997,15 +997,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_planningdata_modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_planningdata_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_planningdata_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planningdata_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planningdata_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planningdata_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planningdata_modifiedby", null, value);
 			}
 		}
 		
@@ -1014,15 +1014,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_planningdata_modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_planningdata_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_planningdata_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planningdata_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planningdata_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planningdata_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planningdata_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -1035,11 +1035,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_planningdata", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_planningdata", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_planningdata", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_planningdata", null, value);
 			}
 		}
 		
@@ -1053,11 +1053,11 @@ namespace DRASALOR.Plugins
 			// empty or null result does not prove that no sync errors exist.
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_planningdata_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_planningdata_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_planningdata_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_planningdata_SyncErrors", null, value);
 			}
 		}
 		
@@ -1066,15 +1066,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_planningdetail")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_planningdetail_ts_planningdata_planningdetail")]
-		public DRASALOR.Plugins.ts_planningdetail ts_planningdetail_ts_planningdata_planningdetail
+		public DG.XrmContext.ts_planningdetail ts_planningdetail_ts_planningdata_planningdetail
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ts_planningdetail>("ts_planningdetail_ts_planningdata_planningdetail", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_planningdetail>("ts_planningdetail_ts_planningdata_planningdetail", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ts_planningdetail>("ts_planningdetail_ts_planningdata_planningdetail", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_planningdetail>("ts_planningdetail_ts_planningdata_planningdetail", null, value);
 			}
 		}
 		
@@ -1087,11 +1087,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttype>("ts_ts_planningdata_ActivityType_msdyn_incide", null);
+				return this.GetRelatedEntity<global::msdyn_incidenttype>("ts_ts_planningdata_ActivityType_msdyn_incide", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_incidenttype>("ts_ts_planningdata_ActivityType_msdyn_incide", null, value);
+				this.SetRelatedEntity<global::msdyn_incidenttype>("ts_ts_planningdata_ActivityType_msdyn_incide", null, value);
 			}
 		}
 		
@@ -1138,11 +1138,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_operationtype>("ts_ts_planningdata_OperationType_ovs_operati", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_operationtype>("ts_ts_planningdata_OperationType_ovs_operati", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_operationtype>("ts_ts_planningdata_OperationType_ovs_operati", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_operationtype>("ts_ts_planningdata_OperationType_ovs_operati", null, value);
 			}
 		}
 		
@@ -1155,11 +1155,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_operation>("ts_ts_planningdata_Operation_ovs_operation", null);
+				return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ts_ts_planningdata_Operation_ovs_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_operation>("ts_ts_planningdata_Operation_ovs_operation", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ts_ts_planningdata_Operation_ovs_operation", null, value);
 			}
 		}
 		
@@ -1172,11 +1172,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_ts_planningdata_Site_msdyn_functionalloca", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_ts_planningdata_Site_msdyn_functionalloca", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_ts_planningdata_Site_msdyn_functionalloca", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_ts_planningdata_Site_msdyn_functionalloca", null, value);
 			}
 		}
 		
@@ -1206,11 +1206,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ts_TeamPlanningData>("ts_ts_planningdata_TeamPlanningData_ts_teamp", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_TeamPlanningData>("ts_ts_planningdata_TeamPlanningData_ts_teamp", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ts_TeamPlanningData>("ts_ts_planningdata_TeamPlanningData_ts_teamp", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_TeamPlanningData>("ts_ts_planningdata_TeamPlanningData_ts_teamp", null, value);
 			}
 		}
 		
@@ -1223,11 +1223,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("ts_ts_planningdata_Team_team", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ts_planningdata_Team_team", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("ts_ts_planningdata_Team_team", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ts_planningdata_Team_team", null, value);
 			}
 		}
 		
@@ -1241,13 +1241,13 @@ namespace DRASALOR.Plugins
 			{
 				// The work orders are only filled when the retrieve asked for them; to list all
 				// orders for a plan, query the work orders through their planning data lookup.
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_workorder_planningdata", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_workorder_planningdata", null);
 			}
 			set
 			{
 				// Setting the collection lets the work orders be sent in the same create request
 				// as this plan, and the platform links each one to the new row.
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_workorder_planningdata", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_workorder_planningdata", null, value);
 			}
 		}
 
@@ -1256,15 +1256,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_planningdata")]
-		public DRASALOR.Plugins.SystemUser user_ts_planningdata
+		public DG.XrmContext.SystemUser user_ts_planningdata
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_planningdata", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_planningdata", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_planningdata", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_planningdata", null, value);
 			}
 		}
 		

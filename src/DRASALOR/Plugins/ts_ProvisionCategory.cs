@@ -182,8 +182,8 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     {
         // The null argument means no relationship role is given. The same pattern is used for
         // every relationship property in this class.
-        get => this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_provisioncategory", null);
-        set => this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_provisioncategory", null, value);
+        get => this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_provisioncategory", null);
+        set => this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_provisioncategory", null, value);
     }
 
     /// <summary>
@@ -192,34 +192,34 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     /// </summary>
     [Microsoft.Xrm.Sdk.AttributeLogicalName("createdby")]
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_ts_provisioncategory_createdby")]
-    public DRASALOR.Plugins.SystemUser lk_ts_provisioncategory_createdby
+    public DG.XrmContext.SystemUser lk_ts_provisioncategory_createdby
     {
-        get => this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_provisioncategory_createdby", null);
-        set => this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_provisioncategory_createdby", null, value);
+        get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_provisioncategory_createdby", null);
+        set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_provisioncategory_createdby", null, value);
     }
 
     [Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby")]
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_ts_provisioncategory_createdonbehalfby")]
-    public DRASALOR.Plugins.SystemUser lk_ts_provisioncategory_createdonbehalfby
+    public DG.XrmContext.SystemUser lk_ts_provisioncategory_createdonbehalfby
     {
-        get => this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_provisioncategory_createdonbehalfby", null);
-        set => this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_provisioncategory_createdonbehalfby", null, value);
+        get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_provisioncategory_createdonbehalfby", null);
+        set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_provisioncategory_createdonbehalfby", null, value);
     }
 
     [Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby")]
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_ts_provisioncategory_modifiedby")]
-    public DRASALOR.Plugins.SystemUser lk_ts_provisioncategory_modifiedby
+    public DG.XrmContext.SystemUser lk_ts_provisioncategory_modifiedby
     {
-        get => this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_provisioncategory_modifiedby", null);
-        set => this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_provisioncategory_modifiedby", null, value);
+        get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_provisioncategory_modifiedby", null);
+        set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_provisioncategory_modifiedby", null, value);
     }
 
     [Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby")]
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_ts_provisioncategory_modifiedonbehalfby")]
-    public DRASALOR.Plugins.SystemUser lk_ts_provisioncategory_modifiedonbehalfby
+    public DG.XrmContext.SystemUser lk_ts_provisioncategory_modifiedonbehalfby
     {
-        get => this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_provisioncategory_modifiedonbehalfby", null);
-        set => this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_provisioncategory_modifiedonbehalfby", null, value);
+        get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_provisioncategory_modifiedonbehalfby", null);
+        set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_provisioncategory_modifiedonbehalfby", null, value);
     }
 
     /// <summary>
@@ -230,8 +230,8 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("team_ts_provisioncategory")]
     public DG.Tsis.XrmContext.Team team_ts_provisioncategory
     {
-        get => this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_provisioncategory", null);
-        set => this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_provisioncategory", null, value);
+        get => this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_provisioncategory", null);
+        set => this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_provisioncategory", null, value);
     }
 
     /// <summary>
@@ -241,8 +241,8 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ProvisionCategory_ts_ProvisionCategory")]
     public System.Collections.Generic.IEnumerable<DG.Normetia.Class.Plugins.qm_rclegislation> ts_ProvisionCategory_ts_ProvisionCategory
     {
-        get => this.GetRelatedEntities<DRASALOR.Plugins.qm_rclegislation>("ts_ProvisionCategory_ts_ProvisionCategory", null);
-        set => this.SetRelatedEntities<DRASALOR.Plugins.qm_rclegislation>("ts_ProvisionCategory_ts_ProvisionCategory", null, value);
+        get => this.GetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("ts_ProvisionCategory_ts_ProvisionCategory", null);
+        set => this.SetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("ts_ProvisionCategory_ts_ProvisionCategory", null, value);
     }
 
     /// <summary>
@@ -252,8 +252,8 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_ovs_Finding_ts_ProvisionCategory_ts_Provi")]
     public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_ovs_Finding_ts_ProvisionCategory_ts_Provi
     {
-        get => this.GetRelatedEntities<DRASALOR.Plugins.ovs_Finding>("ts_ovs_Finding_ts_ProvisionCategory_ts_Provi", null);
-        set => this.SetRelatedEntities<DRASALOR.Plugins.ovs_Finding>("ts_ovs_Finding_ts_ProvisionCategory_ts_Provi", null, value);
+        get => this.GetRelatedEntities<Ovs.ovs_Finding>("ts_ovs_Finding_ts_ProvisionCategory_ts_Provi", null);
+        set => this.SetRelatedEntities<Ovs.ovs_Finding>("ts_ovs_Finding_ts_ProvisionCategory_ts_Provi", null, value);
     }
 
     /// <summary>
@@ -263,8 +263,8 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_provisioncategory_SyncErrors")]
     public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_provisioncategory_SyncErrors
     {
-        get => this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_provisioncategory_SyncErrors", null);
-        set => this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_provisioncategory_SyncErrors", null, value);
+        get => this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_provisioncategory_SyncErrors", null);
+        set => this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_provisioncategory_SyncErrors", null, value);
     }
 
     /// <summary>
@@ -272,10 +272,10 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     /// </summary>
     [Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser")]
     [Microsoft.Xrm.Sdk.RelationshipSchemaName("user_ts_provisioncategory")]
-    public DRASALOR.Plugins.SystemUser user_ts_provisioncategory
+    public DG.XrmContext.SystemUser user_ts_provisioncategory
     {
-        get => this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_provisioncategory", null);
-        set => this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_provisioncategory", null, value);
+        get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_provisioncategory", null);
+        set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_provisioncategory", null, value);
     }
 
     /// <summary>

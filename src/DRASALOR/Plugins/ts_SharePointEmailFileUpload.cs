@@ -358,12 +358,12 @@ namespace DRASALOR.Plugins {
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_sharepointemailfileupload_createdby")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-        public DRASALOR.Plugins.SystemUser lk_ts_sharepointemailfileupload_createdby {
+        public DG.XrmContext.SystemUser lk_ts_sharepointemailfileupload_createdby {
             get {
-                return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointemailfileupload_createdby", null);
+                return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointemailfileupload_createdby", null);
             }
             set {
-                this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointemailfileupload_createdby", null, value);
+                this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointemailfileupload_createdby", null, value);
             }
         }
         
@@ -372,12 +372,12 @@ namespace DRASALOR.Plugins {
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_sharepointemailfileupload_createdonbehalfby")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-        public DRASALOR.Plugins.SystemUser lk_ts_sharepointemailfileupload_createdonbehalfby {
+        public DG.XrmContext.SystemUser lk_ts_sharepointemailfileupload_createdonbehalfby {
             get {
-                return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointemailfileupload_createdonbehalfby", null);
+                return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointemailfileupload_createdonbehalfby", null);
             }
             set {
-                this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointemailfileupload_createdonbehalfby", null, value);
+                this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointemailfileupload_createdonbehalfby", null, value);
             }
         }
         
@@ -386,12 +386,12 @@ namespace DRASALOR.Plugins {
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_sharepointemailfileupload_modifiedby")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-        public DRASALOR.Plugins.SystemUser lk_ts_sharepointemailfileupload_modifiedby {
+        public DG.XrmContext.SystemUser lk_ts_sharepointemailfileupload_modifiedby {
             get {
-                return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointemailfileupload_modifiedby", null);
+                return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointemailfileupload_modifiedby", null);
             }
             set {
-                this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointemailfileupload_modifiedby", null, value);
+                this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointemailfileupload_modifiedby", null, value);
             }
         }
         
@@ -400,12 +400,12 @@ namespace DRASALOR.Plugins {
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_sharepointemailfileupload_modifiedonbehalfby")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-        public DRASALOR.Plugins.SystemUser lk_ts_sharepointemailfileupload_modifiedonbehalfby {
+        public DG.XrmContext.SystemUser lk_ts_sharepointemailfileupload_modifiedonbehalfby {
             get {
-                return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointemailfileupload_modifiedonbehalfby", null);
+                return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointemailfileupload_modifiedonbehalfby", null);
             }
             set {
-                this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointemailfileupload_modifiedonbehalfby", null, value);
+                this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointemailfileupload_modifiedonbehalfby", null, value);
             }
         }
         
@@ -431,10 +431,10 @@ namespace DRASALOR.Plugins {
             // Returns the related sync errors only when they were loaded with the entity. An empty
             // or null result does not prove none exist.
             get {
-                return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_sharepointemailfileupload_SyncErrors", null);
+                return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_sharepointemailfileupload_SyncErrors", null);
             }
             set {
-                this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_sharepointemailfileupload_SyncErrors", null, value);
+                this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_sharepointemailfileupload_SyncErrors", null, value);
             }
         }
         
@@ -443,12 +443,12 @@ namespace DRASALOR.Plugins {
         /// </summary>
         [Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_sharepointemailfileupload")]
         [Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-        public DRASALOR.Plugins.SystemUser user_ts_sharepointemailfileupload {
+        public DG.XrmContext.SystemUser user_ts_sharepointemailfileupload {
             get {
-                return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_sharepointemailfileupload", null);
+                return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_sharepointemailfileupload", null);
             }
             set {
-                this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_sharepointemailfileupload", null, value);
+                this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_sharepointemailfileupload", null, value);
             }
         }
         

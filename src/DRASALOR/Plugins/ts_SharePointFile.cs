@@ -477,11 +477,11 @@ namespace DRASALOR.Plugins
 			// an entity.
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_sharepointfile", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_sharepointfile", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_sharepointfile", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_sharepointfile", null, value);
 			}
 		}
 		
@@ -489,15 +489,15 @@ namespace DRASALOR.Plugins
 		/// N:1, lk_ts_sharepointfile_createdby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_sharepointfile_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_sharepointfile_createdby
+		public DG.XrmContext.SystemUser lk_ts_sharepointfile_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointfile_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointfile_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointfile_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointfile_createdby", null, value);
 			}
 		}
 		
@@ -505,15 +505,15 @@ namespace DRASALOR.Plugins
 		/// N:1, lk_ts_sharepointfile_createdonbehalfby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_sharepointfile_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_sharepointfile_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_sharepointfile_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointfile_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointfile_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointfile_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointfile_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -521,15 +521,15 @@ namespace DRASALOR.Plugins
 		/// N:1, lk_ts_sharepointfile_modifiedby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_sharepointfile_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_sharepointfile_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_sharepointfile_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointfile_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointfile_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointfile_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointfile_modifiedby", null, value);
 			}
 		}
 		
@@ -537,15 +537,15 @@ namespace DRASALOR.Plugins
 		/// N:1, lk_ts_sharepointfile_modifiedonbehalfby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_sharepointfile_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_sharepointfile_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_sharepointfile_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointfile_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointfile_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_sharepointfile_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_sharepointfile_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -557,11 +557,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_sharepointfile", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_sharepointfile", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_sharepointfile", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_sharepointfile", null, value);
 			}
 		}
 		
@@ -573,11 +573,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_sharepointfile_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_sharepointfile_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_sharepointfile_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_sharepointfile_SyncErrors", null, value);
 			}
 		}
 		
@@ -589,11 +589,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ts_sharepointfilegroup>("ts_ts_sharepointfile_SharePointFileGroup_ts_", null);
+				return this.GetRelatedEntity<global::ts_sharepointfilegroup>("ts_ts_sharepointfile_SharePointFileGroup_ts_", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ts_sharepointfilegroup>("ts_ts_sharepointfile_SharePointFileGroup_ts_", null, value);
+				this.SetRelatedEntity<global::ts_sharepointfilegroup>("ts_ts_sharepointfile_SharePointFileGroup_ts_", null, value);
 			}
 		}
 		
@@ -601,15 +601,15 @@ namespace DRASALOR.Plugins
 		/// N:1, user_ts_sharepointfile
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_sharepointfile"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_ts_sharepointfile
+		public DG.XrmContext.SystemUser user_ts_sharepointfile
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_sharepointfile", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_sharepointfile", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_sharepointfile", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_sharepointfile", null, value);
 			}
 		}
 		

@@ -349,11 +349,11 @@ namespace DRASALOR.Plugins
 				// The null second argument leaves the relationship role unset, which holds for
 				// every relationship on this class because none of them links ts_actionfinding to
 				// itself.
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_actionfinding", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_actionfinding", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_actionfinding", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_actionfinding", null, value);
 			}
 		}
 		
@@ -361,15 +361,15 @@ namespace DRASALOR.Plugins
 		/// N:1, lk_ts_actionfinding_createdby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_actionfinding_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_actionfinding_createdby
+		public DG.XrmContext.SystemUser lk_ts_actionfinding_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_actionfinding_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_actionfinding_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_actionfinding_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_actionfinding_createdby", null, value);
 			}
 		}
 		
@@ -377,15 +377,15 @@ namespace DRASALOR.Plugins
 		/// N:1, lk_ts_actionfinding_createdonbehalfby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_actionfinding_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_actionfinding_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_actionfinding_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_actionfinding_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_actionfinding_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_actionfinding_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_actionfinding_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -393,15 +393,15 @@ namespace DRASALOR.Plugins
 		/// N:1, lk_ts_actionfinding_modifiedby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_actionfinding_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_actionfinding_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_actionfinding_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_actionfinding_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_actionfinding_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_actionfinding_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_actionfinding_modifiedby", null, value);
 			}
 		}
 		
@@ -409,15 +409,15 @@ namespace DRASALOR.Plugins
 		/// N:1, lk_ts_actionfinding_modifiedonbehalfby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_actionfinding_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_actionfinding_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_actionfinding_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_actionfinding_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_actionfinding_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_actionfinding_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_actionfinding_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -429,11 +429,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_actionfinding", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_actionfinding", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_actionfinding", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_actionfinding", null, value);
 			}
 		}
 		
@@ -445,11 +445,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_Finding>("ts_ActionFinding_ovs_Finding_ovs_Finding", null);
+				return this.GetRelatedEntity<Ovs.ovs_Finding>("ts_ActionFinding_ovs_Finding_ovs_Finding", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_Finding>("ts_ActionFinding_ovs_Finding_ovs_Finding", null, value);
+				this.SetRelatedEntity<Ovs.ovs_Finding>("ts_ActionFinding_ovs_Finding_ovs_Finding", null, value);
 			}
 		}
 		
@@ -457,15 +457,15 @@ namespace DRASALOR.Plugins
 		/// N:1, ts_ActionFinding_ts_action_ts_action
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ActionFinding_ts_action_ts_action"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_action")]
-		public DRASALOR.Plugins.ts_action ts_ActionFinding_ts_action_ts_action
+		public DG.XrmContext.ts_action ts_ActionFinding_ts_action_ts_action
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ts_action>("ts_ActionFinding_ts_action_ts_action", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_action>("ts_ActionFinding_ts_action_ts_action", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ts_action>("ts_ActionFinding_ts_action_ts_action", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_action>("ts_ActionFinding_ts_action_ts_action", null, value);
 			}
 		}
 		
@@ -479,11 +479,11 @@ namespace DRASALOR.Plugins
 			{
 				// This is a 1:N relationship, so it yields the related SyncError records held in
 				// the entity's related collection rather than a single lookup.
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_actionfinding_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_actionfinding_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_actionfinding_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_actionfinding_SyncErrors", null, value);
 			}
 		}
 		
@@ -491,15 +491,15 @@ namespace DRASALOR.Plugins
 		/// N:1, user_ts_actionfinding
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_actionfinding"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_ts_actionfinding
+		public DG.XrmContext.SystemUser user_ts_actionfinding
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_actionfinding", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_actionfinding", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_actionfinding", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_actionfinding", null, value);
 			}
 		}
 #pragma warning disable CS1591

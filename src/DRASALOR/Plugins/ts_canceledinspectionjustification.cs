@@ -9,6 +9,7 @@ using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Client;
 using Microsoft.Xrm.Sdk.Messages;
 using Microsoft.Xrm.Sdk.Query;
+using DG.Tsis.XrmContext;
 
 namespace DRASALOR.Plugins
 {
@@ -271,7 +272,7 @@ namespace DRASALOR.Plugins
 
 		/// <summary>N:1, 'lk_ts_canceledinspectionjustification_createdby'</summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("createdby"), Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_ts_canceledinspectionjustification_createdby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_canceledinspectionjustification_createdby
+		public DG.XrmContext.SystemUser lk_ts_canceledinspectionjustification_createdby
 		{
 			get { return GetRelatedEntity<SystemUser>("lk_ts_canceledinspectionjustification_createdby", null); }
 			set { SetRelatedEntity<SystemUser>("lk_ts_canceledinspectionjustification_createdby", null, value); }
@@ -279,7 +280,7 @@ namespace DRASALOR.Plugins
 
 		/// <summary>N:1, 'lk_ts_canceledinspectionjustification_createdonbehalfby'</summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby"), Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_ts_canceledinspectionjustification_createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_canceledinspectionjustification_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_canceledinspectionjustification_createdonbehalfby
 		{
 			get { return GetRelatedEntity<SystemUser>("lk_ts_canceledinspectionjustification_createdonbehalfby", null); }
 			set { SetRelatedEntity<SystemUser>("lk_ts_canceledinspectionjustification_createdonbehalfby", null, value); }
@@ -287,7 +288,7 @@ namespace DRASALOR.Plugins
 
 		/// <summary>N:1, 'lk_ts_canceledinspectionjustification_modifiedby'</summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby"), Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_ts_canceledinspectionjustification_modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_canceledinspectionjustification_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_canceledinspectionjustification_modifiedby
 		{
 			get { return GetRelatedEntity<SystemUser>("lk_ts_canceledinspectionjustification_modifiedby", null); }
 			set { SetRelatedEntity<SystemUser>("lk_ts_canceledinspectionjustification_modifiedby", null, value); }
@@ -295,7 +296,7 @@ namespace DRASALOR.Plugins
 
 		/// <summary>N:1, 'lk_ts_canceledinspectionjustification_modifiedonbehalfby'</summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby"), Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_ts_canceledinspectionjustification_modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_canceledinspectionjustification_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_canceledinspectionjustification_modifiedonbehalfby
 		{
 			get { return GetRelatedEntity<SystemUser>("lk_ts_canceledinspectionjustification_modifiedonbehalfby", null); }
 			set { SetRelatedEntity<SystemUser>("lk_ts_canceledinspectionjustification_modifiedonbehalfby", null, value); }
@@ -315,8 +316,8 @@ namespace DRASALOR.Plugins
 		{
 			// This enumerates only what has been attached or loaded on this instance, so an empty
 			// or null result can still mean sync errors exist on the server.
-			get { return GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_canceledinspectionjustification_SyncErrors", null); }
-			set { SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_canceledinspectionjustification_SyncErrors", null, value); }
+			get { return GetRelatedEntities<DG.XrmContext.SyncError>("ts_canceledinspectionjustification_SyncErrors", null); }
+			set { SetRelatedEntities<DG.XrmContext.SyncError>("ts_canceledinspectionjustification_SyncErrors", null, value); }
 		}
 
 		/// <summary>1:N, 'ts_msdyn_workorder_canceledinspectionjustifi'</summary>
@@ -325,13 +326,13 @@ namespace DRASALOR.Plugins
 		{
 			// This lists the work orders that refer to this justification through their lookup,
 			// and like the other collections it is empty unless the relationship was loaded.
-			get { return GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_msdyn_workorder_canceledinspectionjustifi", null); }
-			set { SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_msdyn_workorder_canceledinspectionjustifi", null, value); }
+			get { return GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_canceledinspectionjustifi", null); }
+			set { SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_canceledinspectionjustifi", null, value); }
 		}
 
 		/// <summary>N:1, 'user_ts_canceledinspectionjustification'</summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser"), Microsoft.Xrm.Sdk.RelationshipSchemaName("user_ts_canceledinspectionjustification")]
-		public DRASALOR.Plugins.SystemUser user_ts_canceledinspectionjustification
+		public DG.XrmContext.SystemUser user_ts_canceledinspectionjustification
 		{
 			get { return GetRelatedEntity<SystemUser>("user_ts_canceledinspectionjustification", null); }
 			set { SetRelatedEntity<SystemUser>("user_ts_canceledinspectionjustification", null, value); }

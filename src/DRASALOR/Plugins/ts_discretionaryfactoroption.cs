@@ -1,4 +1,5 @@
 #pragma warning disable CS1591
+using DG.XrmContext;
 
 namespace DRASALOR.Plugins
 {
@@ -350,8 +351,8 @@ namespace DRASALOR.Plugins
 			// The N:1 navigation properties pass a null role because each relationship here is
 			// between different tables. The attribute named on each one must stay the lookup the
 			// relationship uses.
-			get => GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_discretionaryfactoroption", null);
-			set => SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_discretionaryfactoroption", null, value);
+			get => GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_discretionaryfactoroption", null);
+			set => SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_discretionaryfactoroption", null, value);
 		}
 		
 		/// <summary>
@@ -359,10 +360,10 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_discretionaryfactoroption_createdby"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_discretionaryfactoroption_createdby
+		public DG.XrmContext.SystemUser lk_ts_discretionaryfactoroption_createdby
 		{
-			get => GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_discretionaryfactoroption_createdby", null);
-			set => SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_discretionaryfactoroption_createdby", null, value);
+			get => GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_discretionaryfactoroption_createdby", null);
+			set => SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_discretionaryfactoroption_createdby", null, value);
 		}
 		
 		/// <summary>
@@ -370,10 +371,10 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_discretionaryfactoroption_createdonbehalfby"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_discretionaryfactoroption_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_discretionaryfactoroption_createdonbehalfby
 		{
-			get => GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_discretionaryfactoroption_createdonbehalfby", null);
-			set => SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_discretionaryfactoroption_createdonbehalfby", null, value);
+			get => GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_discretionaryfactoroption_createdonbehalfby", null);
+			set => SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_discretionaryfactoroption_createdonbehalfby", null, value);
 		}
 		
 		/// <summary>
@@ -381,10 +382,10 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_discretionaryfactoroption_modifiedby"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_discretionaryfactoroption_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_discretionaryfactoroption_modifiedby
 		{
-			get => GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_discretionaryfactoroption_modifiedby", null);
-			set => SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_discretionaryfactoroption_modifiedby", null, value);
+			get => GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_discretionaryfactoroption_modifiedby", null);
+			set => SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_discretionaryfactoroption_modifiedby", null, value);
 		}
 		
 		/// <summary>
@@ -392,10 +393,10 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_discretionaryfactoroption_modifiedonbehalfby"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_discretionaryfactoroption_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_discretionaryfactoroption_modifiedonbehalfby
 		{
-			get => GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_discretionaryfactoroption_modifiedonbehalfby", null);
-			set => SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_discretionaryfactoroption_modifiedonbehalfby", null, value);
+			get => GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_discretionaryfactoroption_modifiedonbehalfby", null);
+			set => SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_discretionaryfactoroption_modifiedonbehalfby", null, value);
 		}
 		
 		/// <summary>
@@ -405,8 +406,8 @@ namespace DRASALOR.Plugins
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		public DG.Tsis.XrmContext.Team team_ts_discretionaryfactoroption
 		{
-			get => GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_discretionaryfactoroption", null);
-			set => SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_discretionaryfactoroption", null, value);
+			get => GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_discretionaryfactoroption", null);
+			set => SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_discretionaryfactoroption", null, value);
 		}
 		
 		/// <summary>
@@ -417,8 +418,8 @@ namespace DRASALOR.Plugins
 		{
 			// Sync errors follow the same rule: only entities attached to this instance appear
 			// here.
-			get => GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_discretionaryfactoroption_SyncErrors", null);
-			set => SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_discretionaryfactoroption_SyncErrors", null, value);
+			get => GetRelatedEntities<DG.XrmContext.SyncError>("ts_discretionaryfactoroption_SyncErrors", null);
+			set => SetRelatedEntities<DG.XrmContext.SyncError>("ts_discretionaryfactoroption_SyncErrors", null, value);
 		}
 		
 		/// <summary>
@@ -431,8 +432,8 @@ namespace DRASALOR.Plugins
 			// This navigation property and ts_discretionaryfactor are both bound to the
 			// "ts_discretionaryfactor" attribute. A related parent attached here and the lookup
 			// set on the other property describe the same link and should agree.
-			get => GetRelatedEntity<DRASALOR.Plugins.ts_discretionaryfactor>("ts_discretionaryoption_discretionaryfactor", null);
-			set => SetRelatedEntity<DRASALOR.Plugins.ts_discretionaryfactor>("ts_discretionaryoption_discretionaryfactor", null, value);
+			get => GetRelatedEntity<DG.XrmContext.ts_discretionaryfactor>("ts_discretionaryoption_discretionaryfactor", null);
+			set => SetRelatedEntity<DG.XrmContext.ts_discretionaryfactor>("ts_discretionaryoption_discretionaryfactor", null, value);
 		}
 		
 		/// <summary>
@@ -444,8 +445,8 @@ namespace DRASALOR.Plugins
 			// The collection holds only the related responses attached to this instance. It is not
 			// a live query, so an option fetched without the relationship shows none here even if
 			// responses exist.
-			get => GetRelatedEntities<DRASALOR.Plugins.ts_discretionaryfactorresponse>("ts_discretionaryresponse_discretionaryoption", null);
-			set => SetRelatedEntities<DRASALOR.Plugins.ts_discretionaryfactorresponse>("ts_discretionaryresponse_discretionaryoption", null, value);
+			get => GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse>("ts_discretionaryresponse_discretionaryoption", null);
+			set => SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorresponse>("ts_discretionaryresponse_discretionaryoption", null, value);
 		}
 		
 		/// <summary>
@@ -453,10 +454,10 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_discretionaryfactoroption"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_ts_discretionaryfactoroption
+		public DG.XrmContext.SystemUser user_ts_discretionaryfactoroption
 		{
-			get => GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_discretionaryfactoroption", null);
-			set => SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_discretionaryfactoroption", null, value);
+			get => GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_discretionaryfactoroption", null);
+			set => SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_discretionaryfactoroption", null, value);
 		}
 		
 		/// <summary>

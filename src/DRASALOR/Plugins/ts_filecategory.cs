@@ -374,63 +374,63 @@ namespace DRASALOR.Plugins {
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_filecategory", null);
+				return GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_filecategory", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_filecategory", null, value);
+				SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_filecategory", null, value);
 			}
 		}
 		
 		[RelationshipSchemaName("lk_ts_filecategory_createdby"), AttributeLogicalName("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_filecategory_createdby
+		public DG.XrmContext.SystemUser lk_ts_filecategory_createdby
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_filecategory_createdby", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_filecategory_createdby", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_filecategory_createdby", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_filecategory_createdby", null, value);
 			}
 		}
 		
 		[RelationshipSchemaName("lk_ts_filecategory_createdonbehalfby"), AttributeLogicalName("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_filecategory_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_filecategory_createdonbehalfby
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_filecategory_createdonbehalfby", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_filecategory_createdonbehalfby", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_filecategory_createdonbehalfby", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_filecategory_createdonbehalfby", null, value);
 			}
 		}
 		
 		[RelationshipSchemaName("lk_ts_filecategory_modifiedby"), AttributeLogicalName("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_filecategory_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_filecategory_modifiedby
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_filecategory_modifiedby", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_filecategory_modifiedby", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_filecategory_modifiedby", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_filecategory_modifiedby", null, value);
 			}
 		}
 		
 		[RelationshipSchemaName("lk_ts_filecategory_modifiedonbehalfby"), AttributeLogicalName("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_filecategory_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_filecategory_modifiedonbehalfby
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_filecategory_modifiedonbehalfby", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_filecategory_modifiedonbehalfby", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_filecategory_modifiedonbehalfby", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_filecategory_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -439,11 +439,11 @@ namespace DRASALOR.Plugins {
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_filecategory", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_filecategory", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_filecategory", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_filecategory", null, value);
 			}
 		}
 		
@@ -456,11 +456,11 @@ namespace DRASALOR.Plugins {
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.ts_File>("ts_File_filecategory_ts_filecategory", null);
+				return GetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_File_filecategory_ts_filecategory", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.ts_File>("ts_File_filecategory_ts_filecategory", null, value);
+				SetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_File_filecategory_ts_filecategory", null, value);
 			}
 		}
 		
@@ -469,11 +469,11 @@ namespace DRASALOR.Plugins {
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_filecategory_SyncErrors", null);
+				return GetRelatedEntities<DG.XrmContext.SyncError>("ts_filecategory_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_filecategory_SyncErrors", null, value);
+				SetRelatedEntities<DG.XrmContext.SyncError>("ts_filecategory_SyncErrors", null, value);
 			}
 		}
 		
@@ -486,24 +486,24 @@ namespace DRASALOR.Plugins {
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.ts_filesubcategory>("ts_filesubcategory_filecategory_ts_fileca", null);
+				return GetRelatedEntities<global::ts_filesubcategory>("ts_filesubcategory_filecategory_ts_fileca", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.ts_filesubcategory>("ts_filesubcategory_filecategory_ts_fileca", null, value);
+				SetRelatedEntities<global::ts_filesubcategory>("ts_filesubcategory_filecategory_ts_fileca", null, value);
 			}
 		}
 		
 		[RelationshipSchemaName("user_ts_filecategory"), AttributeLogicalName("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_ts_filecategory
+		public DG.XrmContext.SystemUser user_ts_filecategory
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_filecategory", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_filecategory", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_filecategory", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_filecategory", null, value);
 			}
 		}
 		

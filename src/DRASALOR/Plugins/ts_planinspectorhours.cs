@@ -519,11 +519,11 @@ namespace DRASALOR.Plugins
 				// Related entities are filled only when the record is loaded together with that
 				// relationship; on a plain retrieve this returns null even when owningbusinessunit
 				// has a value.
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_planinspectorhours", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_planinspectorhours", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_planinspectorhours", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_planinspectorhours", null, value);
 			}
 		}
 		
@@ -531,15 +531,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_ts_planinspectorhours_createdby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_planinspectorhours_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_planinspectorhours_createdby
+		public DG.XrmContext.SystemUser lk_ts_planinspectorhours_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planinspectorhours_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planinspectorhours_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planinspectorhours_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planinspectorhours_createdby", null, value);
 			}
 		}
 		
@@ -547,15 +547,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_ts_planinspectorhours_createdonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_planinspectorhours_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_planinspectorhours_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_planinspectorhours_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planinspectorhours_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planinspectorhours_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planinspectorhours_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planinspectorhours_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -563,15 +563,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_ts_planinspectorhours_modifiedby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_planinspectorhours_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_planinspectorhours_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_planinspectorhours_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planinspectorhours_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planinspectorhours_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planinspectorhours_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planinspectorhours_modifiedby", null, value);
 			}
 		}
 		
@@ -579,15 +579,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'lk_ts_planinspectorhours_modifiedonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_planinspectorhours_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_planinspectorhours_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_planinspectorhours_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planinspectorhours_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planinspectorhours_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_planinspectorhours_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_planinspectorhours_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -599,11 +599,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_planinspectorhours", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_planinspectorhours", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_planinspectorhours", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_planinspectorhours", null, value);
 			}
 		}
 		
@@ -617,11 +617,11 @@ namespace DRASALOR.Plugins
 			{
 				// The sync errors come back only when retrieved along with the relationship;
 				// otherwise this is null, not an empty list.
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_planinspectorhours_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_planinspectorhours_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_planinspectorhours_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_planinspectorhours_SyncErrors", null, value);
 			}
 		}
 		
@@ -651,11 +651,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ts_Plan>("ts_planinspectorhours_plan", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_Plan>("ts_planinspectorhours_plan", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ts_Plan>("ts_planinspectorhours_plan", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_Plan>("ts_planinspectorhours_plan", null, value);
 			}
 		}
 		
@@ -663,15 +663,15 @@ namespace DRASALOR.Plugins
 		/// N:1, 'user_ts_planinspectorhours'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_planinspectorhours"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DRASALOR.Plugins.SystemUser user_ts_planinspectorhours
+		public DG.XrmContext.SystemUser user_ts_planinspectorhours
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_planinspectorhours", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_planinspectorhours", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_planinspectorhours", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_planinspectorhours", null, value);
 			}
 		}
 		

@@ -1522,7 +1522,7 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.ts_quarter>("ts_quarterofsitime");
+				return this.GetOptionSetValue<DG.XrmFramework.BusinessDomain.ServiceContext.ts_quarter>("ts_quarterofsitime");
 			}
 			set
 			{
@@ -1536,7 +1536,7 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.ts_quarter>("ts_quarterofsitraveltime");
+				return this.GetOptionSetValue<DG.XrmFramework.BusinessDomain.ServiceContext.ts_quarter>("ts_quarterofsitraveltime");
 			}
 			set
 			{
@@ -1632,11 +1632,11 @@ namespace DRASALOR.Plugins
 			// AttributeLogicalName.
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_securityincident", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_securityincident", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.BusinessUnit>("business_unit_ts_securityincident", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_securityincident", null, value);
 			}
 		}
 		
@@ -1645,15 +1645,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_securityincident_createdby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_securityincident_createdby
+		public DG.XrmContext.SystemUser lk_ts_securityincident_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_securityincident_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_securityincident_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_securityincident_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_securityincident_createdby", null, value);
 			}
 		}
 		
@@ -1662,15 +1662,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_securityincident_createdonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_securityincident_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_securityincident_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_securityincident_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_securityincident_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_securityincident_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_securityincident_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -1679,15 +1679,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_securityincident_modifiedby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_securityincident_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_securityincident_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_securityincident_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_securityincident_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_securityincident_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_securityincident_modifiedby", null, value);
 			}
 		}
 		
@@ -1696,15 +1696,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_securityincident_modifiedonbehalfby")]
-		public DRASALOR.Plugins.SystemUser lk_ts_securityincident_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_securityincident_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_securityincident_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_securityincident_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("lk_ts_securityincident_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_securityincident_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -1717,11 +1717,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_securityincident", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_securityincident", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Team>("team_ts_securityincident", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_securityincident", null, value);
 			}
 		}
 		
@@ -1736,11 +1736,11 @@ namespace DRASALOR.Plugins
 			// related rows exist.
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Contact>("ts_Contact_ts_securityincident_ts_securityin", null);
+				return this.GetRelatedEntities<global::Generated.Contact>("ts_Contact_ts_securityincident_ts_securityin", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Contact>("ts_Contact_ts_securityincident_ts_securityin", null, value);
+				this.SetRelatedEntities<global::Generated.Contact>("ts_Contact_ts_securityincident_ts_securityin", null, value);
 			}
 		}
 		
@@ -1793,11 +1793,11 @@ namespace DRASALOR.Plugins
 			// wrong property attaches the record to the wrong lookup.
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Destination", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Destination", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Destination", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Destination", null, value);
 			}
 		}
 		
@@ -1810,11 +1810,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Origin", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Origin", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Origin", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Origin", null, value);
 			}
 		}
 		
@@ -1827,11 +1827,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Site", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Site", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Site", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Site", null, value);
 			}
 		}
 		
@@ -1844,11 +1844,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Subsite", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Subsite", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Subsite", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ts_securityincident_Subsite", null, value);
 			}
 		}
 		
@@ -1863,11 +1863,11 @@ namespace DRASALOR.Plugins
 			// name.
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_SiteType>("ts_ovs_sitetype_ts_securityincident_SiteType", null);
+				return this.GetRelatedEntity<global::ovs_SiteType>("ts_ovs_sitetype_ts_securityincident_SiteType", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_SiteType>("ts_ovs_sitetype_ts_securityincident_SiteType", null, value);
+				this.SetRelatedEntity<global::ovs_SiteType>("ts_ovs_sitetype_ts_securityincident_SiteType", null, value);
 			}
 		}
 		
@@ -1880,11 +1880,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ovs_SiteType>("ts_ovs_sitetype_ts_securityincident_SubsiteType", null);
+				return this.GetRelatedEntity<global::ovs_SiteType>("ts_ovs_sitetype_ts_securityincident_SubsiteType", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ovs_SiteType>("ts_ovs_sitetype_ts_securityincident_SubsiteType", null, value);
+				this.SetRelatedEntity<global::ovs_SiteType>("ts_ovs_sitetype_ts_securityincident_SubsiteType", null, value);
 			}
 		}
 		
@@ -1896,11 +1896,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ActivityPointer>("ts_securityincident_ActivityPointers", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityPointer>("ts_securityincident_ActivityPointers", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ActivityPointer>("ts_securityincident_ActivityPointers", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityPointer>("ts_securityincident_ActivityPointers", null, value);
 			}
 		}
 		
@@ -1908,15 +1908,15 @@ namespace DRASALOR.Plugins
 		/// 1:N, ts_securityincident_Annotations
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_Annotations")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Annotation> ts_securityincident_Annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> ts_securityincident_Annotations
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Annotation>("ts_securityincident_Annotations", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("ts_securityincident_Annotations", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Annotation>("ts_securityincident_Annotations", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("ts_securityincident_Annotations", null, value);
 			}
 		}
 		
@@ -1928,11 +1928,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Appointment>("ts_securityincident_Appointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.Appointment>("ts_securityincident_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Appointment>("ts_securityincident_Appointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Appointment>("ts_securityincident_Appointments", null, value);
 			}
 		}
 		
@@ -1960,11 +1960,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.PhoneCall>("ts_securityincident_PhoneCalls", null);
+				return this.GetRelatedEntities<DG.XrmContext.PhoneCall>("ts_securityincident_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.PhoneCall>("ts_securityincident_PhoneCalls", null, value);
+				this.SetRelatedEntities<DG.XrmContext.PhoneCall>("ts_securityincident_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1976,11 +1976,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.RecurringAppointmentMaster>("ts_securityincident_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("ts_securityincident_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.RecurringAppointmentMaster>("ts_securityincident_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("ts_securityincident_RecurringAppointmentMasters", null, value);
 			}
 		}
 		
@@ -1992,11 +1992,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ServiceAppointment>("ts_securityincident_ServiceAppointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.ServiceAppointment>("ts_securityincident_ServiceAppointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ServiceAppointment>("ts_securityincident_ServiceAppointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ServiceAppointment>("ts_securityincident_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -2008,11 +2008,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_securityincident_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_securityincident_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_securityincident_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_securityincident_SyncErrors", null, value);
 			}
 		}
 		
@@ -2024,11 +2024,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Task>("ts_securityincident_Tasks", null);
+				return this.GetRelatedEntities<global::Plugins.Generated.Task>("ts_securityincident_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Task>("ts_securityincident_Tasks", null, value);
+				this.SetRelatedEntities<global::Plugins.Generated.Task>("ts_securityincident_Tasks", null, value);
 			}
 		}
 		
@@ -2037,15 +2037,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_closedby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_securityincident_closedby")]
-		public DRASALOR.Plugins.SystemUser ts_securityincident_closedby
+		public DG.XrmContext.SystemUser ts_securityincident_closedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("ts_securityincident_closedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("ts_securityincident_closedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("ts_securityincident_closedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("ts_securityincident_closedby", null, value);
 			}
 		}
 		
@@ -2060,11 +2060,11 @@ namespace DRASALOR.Plugins
 			// links to this record.
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("ts_securityincident_connections1", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("ts_securityincident_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("ts_securityincident_connections1", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("ts_securityincident_connections1", null, value);
 			}
 		}
 		
@@ -2076,11 +2076,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Connection>("ts_securityincident_connections2", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("ts_securityincident_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Connection>("ts_securityincident_connections2", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("ts_securityincident_connections2", null, value);
 			}
 		}
 		
@@ -2108,11 +2108,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msfp_alert>("ts_securityincident_msfp_alerts", null);
+				return this.GetRelatedEntities<DG.XrmContext.msfp_alert>("ts_securityincident_msfp_alerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msfp_alert>("ts_securityincident_msfp_alerts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msfp_alert>("ts_securityincident_msfp_alerts", null, value);
 			}
 		}
 		
@@ -2124,11 +2124,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_enforcementaction>("ts_securityincident_ts_enforcementactions", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("ts_securityincident_ts_enforcementactions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_enforcementaction>("ts_securityincident_ts_enforcementactions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("ts_securityincident_ts_enforcementactions", null, value);
 			}
 		}
 		
@@ -2140,11 +2140,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_incidentnotification>("ts_securityincident_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ts_securityincident_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_incidentnotification>("ts_securityincident_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ts_securityincident_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -2156,11 +2156,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_incidentupdate>("ts_securityincident_ts_incidentupdates", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("ts_securityincident_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_incidentupdate>("ts_securityincident_ts_incidentupdates", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("ts_securityincident_ts_incidentupdates", null, value);
 			}
 		}
 		
@@ -2172,11 +2172,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_interview>("ts_securityincident_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("ts_securityincident_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_interview>("ts_securityincident_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("ts_securityincident_ts_interviews", null, value);
 			}
 		}
 		
@@ -2188,11 +2188,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_timetracking>("ts_securityincident_ts_timetracking_securityincident", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_timetracking>("ts_securityincident_ts_timetracking_securityincident", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_timetracking>("ts_securityincident_ts_timetracking_securityincident", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_timetracking>("ts_securityincident_ts_timetracking_securityincident", null, value);
 			}
 		}
 		
@@ -2205,11 +2205,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Territory>("ts_territory_ts_securityincident_Region", null);
+				return this.GetRelatedEntity<DG.Xrm.Territory>("ts_territory_ts_securityincident_Region", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Territory>("ts_territory_ts_securityincident_Region", null, value);
+				this.SetRelatedEntity<DG.Xrm.Territory>("ts_territory_ts_securityincident_Region", null, value);
 			}
 		}
 		
@@ -2239,11 +2239,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_ts_securityincident_DiversionAerodrome_ms", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_ts_securityincident_DiversionAerodrome_ms", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_FunctionalLocation>("ts_ts_securityincident_DiversionAerodrome_ms", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_ts_securityincident_DiversionAerodrome_ms", null, value);
 			}
 		}
 		
@@ -2257,11 +2257,11 @@ namespace DRASALOR.Plugins
 			// properties, it has no column on this table.
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_ts_securityincident_msdyn_workorder_SecurityIncident", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_ts_securityincident_msdyn_workorder_SecurityIncident", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_ts_securityincident_msdyn_workorder_SecurityIncident", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_ts_securityincident_msdyn_workorder_SecurityIncident", null, value);
 			}
 		}
 		
@@ -2273,11 +2273,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.ts_File>("ts_ts_securityincident_ts_file_SecurityIncident", null);
+				return this.GetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_ts_securityincident_ts_file_SecurityIncident", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.ts_File>("ts_ts_securityincident_ts_file_SecurityIncident", null, value);
+				this.SetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_ts_securityincident_ts_file_SecurityIncident", null, value);
 			}
 		}
 		
@@ -2290,11 +2290,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ts_securityincidenttype>("ts_ts_securityincidenttype_ts_securityincident_SecurityIncidentType", null);
+				return this.GetRelatedEntity<global::ts_securityincidenttype>("ts_ts_securityincidenttype_ts_securityincident_SecurityIncidentType", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ts_securityincidenttype>("ts_ts_securityincidenttype_ts_securityincident_SecurityIncidentType", null, value);
+				this.SetRelatedEntity<global::ts_securityincidenttype>("ts_ts_securityincidenttype_ts_securityincident_SecurityIncidentType", null, value);
 			}
 		}
 		
@@ -2307,11 +2307,11 @@ namespace DRASALOR.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.ts_targetelement>("ts_ts_targetelement_ts_securityincident_TargetElement", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_targetelement>("ts_ts_targetelement_ts_securityincident_TargetElement", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.ts_targetelement>("ts_ts_targetelement_ts_securityincident_TargetElement", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_targetelement>("ts_ts_targetelement_ts_securityincident_TargetElement", null, value);
 			}
 		}
 		
@@ -2320,15 +2320,15 @@ namespace DRASALOR.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_securityincident")]
-		public DRASALOR.Plugins.SystemUser user_ts_securityincident
+		public DG.XrmContext.SystemUser user_ts_securityincident
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_securityincident", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_securityincident", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.SystemUser>("user_ts_securityincident", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_securityincident", null, value);
 			}
 		}
 		

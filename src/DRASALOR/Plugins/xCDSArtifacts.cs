@@ -527,11 +527,11 @@ using DG.Tsis.XrmContext;
 				{
 					// Returns the related SyncError records that have been loaded into this
 					// entity's related collection. It does not query the server.
-					return GetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_incompleteworkorderreason_SyncErrors", null);
+					return GetRelatedEntities<DG.XrmContext.SyncError>("ts_incompleteworkorderreason_SyncErrors", null);
 				}
 				set
 				{
-					SetRelatedEntities<DRASALOR.Plugins.SyncError>("ts_incompleteworkorderreason_SyncErrors", null, value);
+					SetRelatedEntities<DG.XrmContext.SyncError>("ts_incompleteworkorderreason_SyncErrors", null, value);
 				}
 			}
 			
@@ -545,11 +545,11 @@ using DG.Tsis.XrmContext;
 				{
 					// Returns only the work orders already attached to this entity under this
 					// relationship. It does not fetch anything from the server.
-					return GetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_msdyn_workorder_IncompleteWorkOrderReason", null);
+					return GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_IncompleteWorkOrderReason", null);
 				}
 				set
 				{
-					SetRelatedEntities<DRASALOR.Plugins.msdyn_workorder>("ts_msdyn_workorder_IncompleteWorkOrderReason", null, value);
+					SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_IncompleteWorkOrderReason", null, value);
 				}
 			}
 			#endregion
@@ -568,39 +568,6 @@ using DG.Tsis.XrmContext;
 				return service.Retrieve(id, attrs);
 			}
 		}
-
-		#region Label/value pairs
-
-		#region statecode
-
-		/// <summary>
-		/// The statecode values start at 0. Active maps to 0 and Inactive to 1, and these numbers
-		/// are stored as the option set values, so they must not be renumbered.
-		/// </summary>
-		public enum ts_IncompleteWorkOrderReasonState
-		{
-			Active = 0, // 0x00000000
-			Inactive = 1, // 0x00000001
-		}
-
-		#endregion
-
-		#region statuscode
-
-		/// <summary>
-		/// The statuscode values are not the same as the statecode values. Active is 1 here but 0
-		/// in ts_IncompleteWorkOrderReasonState, so the two enums must never be cast into one
-		/// another.
-		/// </summary>
-		public enum ts_IncompleteWorkOrderReason_statuscode
-		{
-			Active = 1, // 0x00000001
-			Inactive = 2, // 0x00000002
-		}
-
-		#endregion
-
-		#endregion
 
 		#endregion
 

@@ -262,48 +262,48 @@ namespace DataverseEntities.GeneratedTypes
 			// Each N:1 property names the lookup attribute it rides on, so it and the matching
 			// lookup property describe the same link. The null argument is the entity role, which
 			// is passed unchanged.
-			get { return GetRelatedEntity<DataverseEntities.GeneratedTypes.BusinessUnit>("business_unit_ts_teamplanninginspectorhours", null); }
-			set { SetRelatedEntity<DataverseEntities.GeneratedTypes.BusinessUnit>("business_unit_ts_teamplanninginspectorhours", null, value); }
+			get { return GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_teamplanninginspectorhours", null); }
+			set { SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_teamplanninginspectorhours", null, value); }
 		}
 		
 		/// <summary>
 		/// N:1, 'lk_ts_teamplanninginspectorhours_createdby'
 		/// </summary>
 		[AttributeLogicalName("createdby"), RelationshipSchemaName("lk_ts_teamplanninginspectorhours_createdby")]
-		public DataverseEntities.GeneratedTypes.SystemUser lk_ts_teamplanninginspectorhours_createdby
+		public DG.XrmContext.SystemUser lk_ts_teamplanninginspectorhours_createdby
 		{
-			get { return GetRelatedEntity<DataverseEntities.GeneratedTypes.SystemUser>("lk_ts_teamplanninginspectorhours_createdby", null); }
-			set { SetRelatedEntity<DataverseEntities.GeneratedTypes.SystemUser>("lk_ts_teamplanninginspectorhours_createdby", null, value); }
+			get { return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_teamplanninginspectorhours_createdby", null); }
+			set { SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_teamplanninginspectorhours_createdby", null, value); }
 		}
 		
 		/// <summary>
 		/// N:1, 'lk_ts_teamplanninginspectorhours_createdonbehalfby'
 		/// </summary>
 		[AttributeLogicalName("createdonbehalfby"), RelationshipSchemaName("lk_ts_teamplanninginspectorhours_createdonbehalfby")]
-		public DataverseEntities.GeneratedTypes.SystemUser lk_ts_teamplanninginspectorhours_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_teamplanninginspectorhours_createdonbehalfby
 		{
-			get { return GetRelatedEntity<DataverseEntities.GeneratedTypes.SystemUser>("lk_ts_teamplanninginspectorhours_createdonbehalfby", null); }
-			set { SetRelatedEntity<DataverseEntities.GeneratedTypes.SystemUser>("lk_ts_teamplanninginspectorhours_createdonbehalfby", null, value); }
+			get { return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_teamplanninginspectorhours_createdonbehalfby", null); }
+			set { SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_teamplanninginspectorhours_createdonbehalfby", null, value); }
 		}
 		
 		/// <summary>
 		/// N:1, 'lk_ts_teamplanninginspectorhours_modifiedby'
 		/// </summary>
 		[AttributeLogicalName("modifiedby"), RelationshipSchemaName("lk_ts_teamplanninginspectorhours_modifiedby")]
-		public DataverseEntities.GeneratedTypes.SystemUser lk_ts_teamplanninginspectorhours_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_teamplanninginspectorhours_modifiedby
 		{
-			get { return GetRelatedEntity<DataverseEntities.GeneratedTypes.SystemUser>("lk_ts_teamplanninginspectorhours_modifiedby", null); }
-			set { SetRelatedEntity<DataverseEntities.GeneratedTypes.SystemUser>("lk_ts_teamplanninginspectorhours_modifiedby", null, value); }
+			get { return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_teamplanninginspectorhours_modifiedby", null); }
+			set { SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_teamplanninginspectorhours_modifiedby", null, value); }
 		}
 		
 		/// <summary>
 		/// N:1, 'lk_ts_teamplanninginspectorhours_modifiedonbehalfby'
 		/// </summary>
 		[AttributeLogicalName("modifiedonbehalfby"), RelationshipSchemaName("lk_ts_teamplanninginspectorhours_modifiedonbehalfby")]
-		public DataverseEntities.GeneratedTypes.SystemUser lk_ts_teamplanninginspectorhours_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_teamplanninginspectorhours_modifiedonbehalfby
 		{
-			get { return GetRelatedEntity<DataverseEntities.GeneratedTypes.SystemUser>("lk_ts_teamplanninginspectorhours_modifiedonbehalfby", null); }
-			set { SetRelatedEntity<DataverseEntities.GeneratedTypes.SystemUser>("lk_ts_teamplanninginspectorhours_modifiedonbehalfby", null, value); }
+			get { return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_teamplanninginspectorhours_modifiedonbehalfby", null); }
+			set { SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_teamplanninginspectorhours_modifiedonbehalfby", null, value); }
 		}
 		
 		/// <summary>
@@ -312,8 +312,8 @@ namespace DataverseEntities.GeneratedTypes
 		[AttributeLogicalName("owningteam"), RelationshipSchemaName("team_ts_teamplanninginspectorhours")]
 		public DG.Tsis.XrmContext.Team team_ts_teamplanninginspectorhours
 		{
-			get { return GetRelatedEntity<DataverseEntities.GeneratedTypes.Team>("team_ts_teamplanninginspectorhours", null); }
-			set { SetRelatedEntity<DataverseEntities.GeneratedTypes.Team>("team_ts_teamplanninginspectorhours", null, value); }
+			get { return GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_teamplanninginspectorhours", null); }
+			set { SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_teamplanninginspectorhours", null, value); }
 		}
 		
 		/// <summary>
@@ -324,8 +324,8 @@ namespace DataverseEntities.GeneratedTypes
 		{
 			// This has no AttributeLogicalName because the lookup for this 1:N link sits on the
 			// SyncError side.
-			get { return GetRelatedEntities<DataverseEntities.GeneratedTypes.SyncError>("ts_teamplanninginspectorhours_SyncErrors", null); }
-			set { SetRelatedEntities<DataverseEntities.GeneratedTypes.SyncError>("ts_teamplanninginspectorhours_SyncErrors", null, value); }
+			get { return GetRelatedEntities<DG.XrmContext.SyncError>("ts_teamplanninginspectorhours_SyncErrors", null); }
+			set { SetRelatedEntities<DG.XrmContext.SyncError>("ts_teamplanninginspectorhours_SyncErrors", null, value); }
 		}
 		
 		/// <summary>
@@ -334,28 +334,28 @@ namespace DataverseEntities.GeneratedTypes
 		[AttributeLogicalName("ts_teamplanningdata"), RelationshipSchemaName("ts_teamplanninginspectorhours_TeamPlannin")]
 		public DG.XrmContext.ts_TeamPlanningData ts_teamplanninginspectorhours_TeamPlannin
 		{
-			get { return GetRelatedEntity<DataverseEntities.GeneratedTypes.ts_TeamPlanningData>("ts_teamplanninginspectorhours_TeamPlannin", null); }
-			set { SetRelatedEntity<DataverseEntities.GeneratedTypes.ts_TeamPlanningData>("ts_teamplanninginspectorhours_TeamPlannin", null, value); }
+			get { return GetRelatedEntity<DG.XrmContext.ts_TeamPlanningData>("ts_teamplanninginspectorhours_TeamPlannin", null); }
+			set { SetRelatedEntity<DG.XrmContext.ts_TeamPlanningData>("ts_teamplanninginspectorhours_TeamPlannin", null, value); }
 		}
 	
 		/// <summary>
 		/// N:1, 'ts_ts_teamplanninginspectorhours_Inspector_s'
 		/// </summary>
 		[AttributeLogicalName("ts_inspector"), RelationshipSchemaName("ts_ts_teamplanninginspectorhours_Inspector_s")]
-		public DataverseEntities.GeneratedTypes.SystemUser ts_ts_teamplanninginspectorhours_Inspector_s
+		public DG.XrmContext.SystemUser ts_ts_teamplanninginspectorhours_Inspector_s
 		{
-			get { return GetRelatedEntity<DataverseEntities.GeneratedTypes.SystemUser>("ts_ts_teamplanninginspectorhours_Inspector_s", null); }
-			set { SetRelatedEntity<DataverseEntities.GeneratedTypes.SystemUser>("ts_ts_teamplanninginspectorhours_Inspector_s", null, value); }
+			get { return GetRelatedEntity<DG.XrmContext.SystemUser>("ts_ts_teamplanninginspectorhours_Inspector_s", null); }
+			set { SetRelatedEntity<DG.XrmContext.SystemUser>("ts_ts_teamplanninginspectorhours_Inspector_s", null, value); }
 		}
 	
 		/// <summary>
 		/// N:1, 'user_ts_teamplanninginspectorhours'
 		/// </summary>
 		[AttributeLogicalName("owninguser"), RelationshipSchemaName("user_ts_teamplanninginspectorhours")]
-		public DataverseEntities.GeneratedTypes.SystemUser user_ts_teamplanninginspectorhours
+		public DG.XrmContext.SystemUser user_ts_teamplanninginspectorhours
 		{
-			get { return GetRelatedEntity<DataverseEntities.GeneratedTypes.SystemUser>("user_ts_teamplanninginspectorhours", null); }
-			set { SetRelatedEntity<DataverseEntities.GeneratedTypes.SystemUser>("user_ts_teamplanninginspectorhours", null, value); }
+			get { return GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_teamplanninginspectorhours", null); }
+			set { SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_teamplanninginspectorhours", null, value); }
 		}
 	
 		#endregion

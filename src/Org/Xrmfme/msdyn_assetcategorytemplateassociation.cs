@@ -437,13 +437,13 @@ namespace Org.Xrmfme
 				// name. The null argument is the entity role, and it is left unset for N:1 links.
 				// A plain retrieve does not fill this collection, so the result is null unless the
 				// related record was loaded with it.
-				return this.GetRelatedEntity<Org.Xrmfme.BusinessUnit>("business_unit_msdyn_assetcategorytemplateassociation", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_assetcategorytemplateassociation", null);
 			}
 			set
 			{
 				// This stores the business unit under the relationship name only. It does not
 				// change OwningBusinessUnit, which has no setter.
-				this.SetRelatedEntity<Org.Xrmfme.BusinessUnit>("business_unit_msdyn_assetcategorytemplateassociation", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_assetcategorytemplateassociation", null, value);
 			}
 		}
 		
@@ -451,17 +451,17 @@ namespace Org.Xrmfme
 		/// N:1, 'lk_msdyn_assetcategorytemplateassociation_createdby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_assetcategorytemplateassociation_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public Org.Xrmfme.SystemUser lk_msdyn_assetcategorytemplateassociation_createdby
+		public DG.XrmContext.SystemUser lk_msdyn_assetcategorytemplateassociation_createdby
 		{
 			get
 			{
 				// This is the same link as CreatedBy, exposed as a full SystemUser record. It is
 				// null unless it was loaded explicitly.
-				return this.GetRelatedEntity<Org.Xrmfme.SystemUser>("lk_msdyn_assetcategorytemplateassociation_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_assetcategorytemplateassociation_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Org.Xrmfme.SystemUser>("lk_msdyn_assetcategorytemplateassociation_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_assetcategorytemplateassociation_createdby", null, value);
 			}
 		}
 		
@@ -469,15 +469,15 @@ namespace Org.Xrmfme
 		/// N:1, 'lk_msdyn_assetcategorytemplateassociation_createdonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_assetcategorytemplateassociation_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public Org.Xrmfme.SystemUser lk_msdyn_assetcategorytemplateassociation_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_assetcategorytemplateassociation_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Org.Xrmfme.SystemUser>("lk_msdyn_assetcategorytemplateassociation_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_assetcategorytemplateassociation_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Org.Xrmfme.SystemUser>("lk_msdyn_assetcategorytemplateassociation_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_assetcategorytemplateassociation_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -485,15 +485,15 @@ namespace Org.Xrmfme
 		/// N:1, 'lk_msdyn_assetcategorytemplateassociation_modifiedby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_assetcategorytemplateassociation_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public Org.Xrmfme.SystemUser lk_msdyn_assetcategorytemplateassociation_modifiedby
+		public DG.XrmContext.SystemUser lk_msdyn_assetcategorytemplateassociation_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Org.Xrmfme.SystemUser>("lk_msdyn_assetcategorytemplateassociation_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_assetcategorytemplateassociation_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Org.Xrmfme.SystemUser>("lk_msdyn_assetcategorytemplateassociation_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_assetcategorytemplateassociation_modifiedby", null, value);
 			}
 		}
 		
@@ -501,15 +501,15 @@ namespace Org.Xrmfme
 		/// N:1, 'lk_msdyn_assetcategorytemplateassociation_modifiedonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_assetcategorytemplateassociation_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public Org.Xrmfme.SystemUser lk_msdyn_assetcategorytemplateassociation_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_assetcategorytemplateassociation_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Org.Xrmfme.SystemUser>("lk_msdyn_assetcategorytemplateassociation_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_assetcategorytemplateassociation_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Org.Xrmfme.SystemUser>("lk_msdyn_assetcategorytemplateassociation_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_assetcategorytemplateassociation_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -524,13 +524,13 @@ namespace Org.Xrmfme
 				// This is the 1:N side, so it returns a collection rather than a single record. It
 				// holds only what was attached or loaded, not every error row stored on the
 				// server.
-				return this.GetRelatedEntities<Org.Xrmfme.SyncError>("msdyn_assetcategorytemplateassociation_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_assetcategorytemplateassociation_SyncErrors", null);
 			}
 			set
 			{
 				// The related records are attached to this entity object. Whether they are sent
 				// depends on the request that carries the entity.
-				this.SetRelatedEntities<Org.Xrmfme.SyncError>("msdyn_assetcategorytemplateassociation_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_assetcategorytemplateassociation_SyncErrors", null, value);
 			}
 		}
 		
@@ -544,11 +544,11 @@ namespace Org.Xrmfme
 			{
 				// This relationship name is long and must match the schema name exactly. A typo
 				// returns null instead of raising an error.
-				return this.GetRelatedEntity<Org.Xrmfme.msdyn_customerassetcategory>("msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_customerassetcategory>("msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Org.Xrmfme.msdyn_customerassetcategory>("msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_customerassetcategory>("msdyn_msdyn_customerassetcategory_msdyn_assetcategorytemplateassociation_customerassetproperty", null, value);
 			}
 		}
 		
@@ -556,15 +556,15 @@ namespace Org.Xrmfme
 		/// N:1, 'msdyn_msdyn_templateforproperties_msdyn_assetcategorytemplateassociation_propertytemplate'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_templateforproperties_msdyn_assetcategorytemplateassociation_propertytemplate"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_propertytemplate")]
-		public Org.Xrmfme.msdyn_templateforproperties msdyn_msdyn_templateforproperties_msdyn_assetcategorytemplateassociation_propertytemplate
+		public DG.XrmContext.msdyn_templateforproperties msdyn_msdyn_templateforproperties_msdyn_assetcategorytemplateassociation_propertytemplate
 		{
 			get
 			{
-				return this.GetRelatedEntity<Org.Xrmfme.msdyn_templateforproperties>("msdyn_msdyn_templateforproperties_msdyn_assetcategorytemplateassociation_propertytemplate", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_templateforproperties>("msdyn_msdyn_templateforproperties_msdyn_assetcategorytemplateassociation_propertytemplate", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Org.Xrmfme.msdyn_templateforproperties>("msdyn_msdyn_templateforproperties_msdyn_assetcategorytemplateassociation_propertytemplate", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_templateforproperties>("msdyn_msdyn_templateforproperties_msdyn_assetcategorytemplateassociation_propertytemplate", null, value);
 			}
 		}
 		
@@ -578,11 +578,11 @@ namespace Org.Xrmfme
 			{
 				// The relationship is keyed on owningteam, which the platform fills only when a
 				// team owns the record.
-				return this.GetRelatedEntity<Org.Xrmfme.Team>("team_msdyn_assetcategorytemplateassociation", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_assetcategorytemplateassociation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Org.Xrmfme.Team>("team_msdyn_assetcategorytemplateassociation", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_assetcategorytemplateassociation", null, value);
 			}
 		}
 		
@@ -590,17 +590,17 @@ namespace Org.Xrmfme
 		/// N:1, 'user_msdyn_assetcategorytemplateassociation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_msdyn_assetcategorytemplateassociation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public Org.Xrmfme.SystemUser user_msdyn_assetcategorytemplateassociation
+		public DG.XrmContext.SystemUser user_msdyn_assetcategorytemplateassociation
 		{
 			get
 			{
 				// The relationship is keyed on owninguser, so it stays empty for records owned by
 				// a team.
-				return this.GetRelatedEntity<Org.Xrmfme.SystemUser>("user_msdyn_assetcategorytemplateassociation", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_assetcategorytemplateassociation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Org.Xrmfme.SystemUser>("user_msdyn_assetcategorytemplateassociation", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_assetcategorytemplateassociation", null, value);
 			}
 		}
 		

@@ -878,11 +878,11 @@ namespace Plugins.Generated
 				// AttributeLogicalName("regardingobjectid"). They all share the single Regarding
 				// lookup, so setting one of them targets the same column as RegardingObjectId and
 				// as every other "_Tasks" property.
-				return this.GetRelatedEntity<Plugins.Generated.Account>("Account_Tasks", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("Account_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.Account>("Account_Tasks", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("Account_Tasks", null, value);
 			}
 		}
 
@@ -895,11 +895,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.CampaignActivity>("CampaignActivity_Tasks", null);
+				return this.GetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.CampaignActivity>("CampaignActivity_Tasks", null, value);
+				this.SetRelatedEntity<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Tasks", null, value);
 			}
 		}
 
@@ -912,11 +912,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.Campaign>("Campaign_Tasks", null);
+				return this.GetRelatedEntity<DG.Campaign>("Campaign_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.Campaign>("Campaign_Tasks", null, value);
+				this.SetRelatedEntity<DG.Campaign>("Campaign_Tasks", null, value);
 			}
 		}
 
@@ -929,11 +929,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.Contact>("Contact_Tasks", null);
+				return this.GetRelatedEntity<global::Generated.Contact>("Contact_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.Contact>("Contact_Tasks", null, value);
+				this.SetRelatedEntity<global::Generated.Contact>("Contact_Tasks", null, value);
 			}
 		}
 
@@ -942,15 +942,15 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("Contract_Tasks")]
-		public Plugins.Generated.Contract Contract_Tasks
+		public DG.XrmContext.Contract Contract_Tasks
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.Contract>("Contract_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.Contract>("Contract_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.Contract>("Contract_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Contract>("Contract_Tasks", null, value);
 			}
 		}
 
@@ -963,11 +963,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.Incident>("Incident_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.Incident>("Incident_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.Incident>("Incident_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Incident>("Incident_Tasks", null, value);
 			}
 		}
 
@@ -980,11 +980,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.Invoice>("Invoice_Tasks", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.Invoice>("Invoice_Tasks", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Invoice>("Invoice_Tasks", null, value);
 			}
 		}
 
@@ -997,11 +997,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.KnowledgeArticle>("KnowledgeArticle_Tasks", null);
+				return this.GetRelatedEntity<Xrm.KnowledgeArticle>("KnowledgeArticle_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.KnowledgeArticle>("KnowledgeArticle_Tasks", null, value);
+				this.SetRelatedEntity<Xrm.KnowledgeArticle>("KnowledgeArticle_Tasks", null, value);
 			}
 		}
 
@@ -1014,11 +1014,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.Lead>("Lead_Tasks", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.Lead>("Lead_Tasks", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Lead>("Lead_Tasks", null, value);
 			}
 		}
 
@@ -1031,11 +1031,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.Opportunity>("Opportunity_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.Opportunity>("Opportunity_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("Opportunity_Tasks", null, value);
 			}
 		}
 
@@ -1048,11 +1048,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.Quote>("Quote_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.Quote>("Quote_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.Quote>("Quote_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Quote>("Quote_Tasks", null, value);
 			}
 		}
 
@@ -1065,11 +1065,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.SalesOrder>("SalesOrder_Tasks", null);
+				return this.GetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.SalesOrder>("SalesOrder_Tasks", null, value);
+				this.SetRelatedEntity<DG.Some.Namespace.SalesOrder>("SalesOrder_Tasks", null, value);
 			}
 		}
 
@@ -1077,19 +1077,19 @@ namespace Plugins.Generated
 		/// 1:N, Task_Annotation
 		/// </summary>
 		[RelationshipSchemaName("Task_Annotation")]
-		public IEnumerable<Plugins.Generated.Annotation> Task_Annotation
+		public IEnumerable<DG.XrmContext.Annotation> Task_Annotation
 		{
 			// This is a 1:N collection, so it has no AttributeLogicalName. It is linked by
 			// relationship name only, not by a lookup column on the task.
 			get
 			{
-				return this.GetRelatedEntities<Plugins.Generated.Annotation>("Task_Annotation", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("Task_Annotation", null);
 			}
 			set
 			{
 				// The setter replaces the related collection for "Task_Annotation" with the given
 				// sequence.
-				this.SetRelatedEntities<Plugins.Generated.Annotation>("Task_Annotation", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("Task_Annotation", null, value);
 			}
 		}
 
@@ -1101,11 +1101,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntities<Plugins.Generated.SyncError>("Task_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("Task_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Plugins.Generated.SyncError>("Task_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("Task_SyncErrors", null, value);
 			}
 		}
 
@@ -1120,11 +1120,11 @@ namespace Plugins.Generated
 			{
 				// This shares the "transactioncurrencyid" column with TransactionCurrencyId.
 				// Setting either property affects the same lookup.
-				return this.GetRelatedEntity<Plugins.Generated.TransactionCurrency>("TransactionCurrency_Task", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_Task", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.TransactionCurrency>("TransactionCurrency_Task", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_Task", null, value);
 			}
 		}
 
@@ -1140,11 +1140,11 @@ namespace Plugins.Generated
 			// this property refers to.
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.ActivityPointer>("activity_pointer_task", null);
+				return this.GetRelatedEntity<DG.XrmContext.ActivityPointer>("activity_pointer_task", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.ActivityPointer>("activity_pointer_task", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ActivityPointer>("activity_pointer_task", null, value);
 			}
 		}
 
@@ -1157,11 +1157,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.BookableResourceBooking>("bookableresourcebooking_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.BookableResourceBooking>("bookableresourcebooking_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.BookableResourceBooking>("bookableresourcebooking_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BookableResourceBooking>("bookableresourcebooking_Tasks", null, value);
 			}
 		}
 
@@ -1176,11 +1176,11 @@ namespace Plugins.Generated
 			{
 				// This is keyed on "owningbusinessunit". The OwningBusinessUnit property for that
 				// column is read-only, but this navigation property has a setter.
-				return this.GetRelatedEntity<Plugins.Generated.BusinessUnit>("business_unit_task_activities", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_task_activities", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.BusinessUnit>("business_unit_task_activities", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_task_activities", null, value);
 			}
 		}
 
@@ -1193,11 +1193,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.Entitlement>("entitlement_Tasks", null);
+				return this.GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.Entitlement>("entitlement_Tasks", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Entitlement>("entitlement_Tasks", null, value);
 			}
 		}
 
@@ -1206,15 +1206,15 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("entitlementtemplate_Tasks")]
-		public Plugins.Generated.EntitlementTemplate entitlementtemplate_Tasks
+		public DG.XrmContext.EntitlementTemplate entitlementtemplate_Tasks
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.EntitlementTemplate>("entitlementtemplate_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.EntitlementTemplate>("entitlementtemplate_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.EntitlementTemplate>("entitlementtemplate_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.EntitlementTemplate>("entitlementtemplate_Tasks", null, value);
 			}
 		}
 
@@ -1223,17 +1223,17 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("createdby")]
 		[RelationshipSchemaName("lk_task_createdby")]
-		public Plugins.Generated.SystemUser lk_task_createdby
+		public DG.XrmContext.SystemUser lk_task_createdby
 		{
 			get
 			{
 				// This is keyed on "createdby", the same column as the read-only CreatedBy
 				// property.
-				return this.GetRelatedEntity<Plugins.Generated.SystemUser>("lk_task_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_task_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.SystemUser>("lk_task_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_task_createdby", null, value);
 			}
 		}
 
@@ -1242,15 +1242,15 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("createdonbehalfby")]
 		[RelationshipSchemaName("lk_task_createdonbehalfby")]
-		public Plugins.Generated.SystemUser lk_task_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_task_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.SystemUser>("lk_task_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_task_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.SystemUser>("lk_task_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_task_createdonbehalfby", null, value);
 			}
 		}
 
@@ -1259,15 +1259,15 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("modifiedby")]
 		[RelationshipSchemaName("lk_task_modifiedby")]
-		public Plugins.Generated.SystemUser lk_task_modifiedby
+		public DG.XrmContext.SystemUser lk_task_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.SystemUser>("lk_task_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_task_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.SystemUser>("lk_task_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_task_modifiedby", null, value);
 			}
 		}
 
@@ -1276,15 +1276,15 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("modifiedonbehalfby")]
 		[RelationshipSchemaName("lk_task_modifiedonbehalfby")]
-		public Plugins.Generated.SystemUser lk_task_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_task_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.SystemUser>("lk_task_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_task_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.SystemUser>("lk_task_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_task_modifiedonbehalfby", null, value);
 			}
 		}
 
@@ -1297,11 +1297,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_agreement>("msdyn_agreement_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_agreement>("msdyn_agreement_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_agreement>("msdyn_agreement_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_agreement>("msdyn_agreement_Tasks", null, value);
 			}
 		}
 
@@ -1314,11 +1314,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_agreementbookingproduct>("msdyn_agreementbookingproduct_Tasks", null, value);
 			}
 		}
 
@@ -1331,11 +1331,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_agreementbookingservice>("msdyn_agreementbookingservice_Tasks", null, value);
 			}
 		}
 
@@ -1348,11 +1348,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_agreementinvoiceproduct>("msdyn_agreementinvoiceproduct_Tasks", null, value);
 			}
 		}
 
@@ -1365,11 +1365,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_bookingtimestamp>("msdyn_bookingtimestamp_Tasks", null, value);
 			}
 		}
 
@@ -1382,11 +1382,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_customerasset>("msdyn_customerasset_Tasks", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_customerasset>("msdyn_customerasset_Tasks", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_Tasks", null, value);
 			}
 		}
 
@@ -1399,11 +1399,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_Tasks", null);
+				return this.GetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_fieldservicesetting>("msdyn_fieldservicesetting_Tasks", null, value);
+				this.SetRelatedEntity<global::msdyn_fieldservicesetting>("msdyn_fieldservicesetting_Tasks", null, value);
 			}
 		}
 
@@ -1416,11 +1416,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_FunctionalLocation>("msdyn_functionallocation_Tasks", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_FunctionalLocation>("msdyn_functionallocation_Tasks", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_functionallocation_Tasks", null, value);
 			}
 		}
 
@@ -1433,11 +1433,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_Tasks", null);
+				return this.GetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_Tasks", null, value);
+				this.SetRelatedEntity<TSIS_2_Plugins.msdyn_incidenttypeproduct>("msdyn_incidenttypeproduct_Tasks", null, value);
 			}
 		}
 
@@ -1450,11 +1450,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_Tasks", null);
+				return this.GetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_Tasks", null, value);
+				this.SetRelatedEntity<Microsoft.Xrm.Sdk.Client.msdyn_incidenttypeservice>("msdyn_incidenttypeservice_Tasks", null, value);
 			}
 		}
 
@@ -1467,11 +1467,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_productinventory>("msdyn_productinventory_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_productinventory>("msdyn_productinventory_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_productinventory>("msdyn_productinventory_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_productinventory>("msdyn_productinventory_Tasks", null, value);
 			}
 		}
 
@@ -1484,11 +1484,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_purchaseorder>("msdyn_purchaseorder_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_purchaseorder>("msdyn_purchaseorder_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_purchaseorder>("msdyn_purchaseorder_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_purchaseorder>("msdyn_purchaseorder_Tasks", null, value);
 			}
 		}
 
@@ -1501,11 +1501,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_purchaseorderproduct>("msdyn_purchaseorderproduct_Tasks", null, value);
 			}
 		}
 
@@ -1518,11 +1518,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_rma>("msdyn_rma_Tasks", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_rma>("msdyn_rma_Tasks", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_rma>("msdyn_rma_Tasks", null, value);
 			}
 		}
 
@@ -1535,11 +1535,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_timeoffrequest>("msdyn_timeoffrequest_Tasks", null);
+				return this.GetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_timeoffrequest>("msdyn_timeoffrequest_Tasks", null, value);
+				this.SetRelatedEntity<global::msdyn_timeoffrequest>("msdyn_timeoffrequest_Tasks", null, value);
 			}
 		}
 
@@ -1552,11 +1552,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_warehouse>("msdyn_warehouse_Tasks", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_warehouse>("msdyn_warehouse_Tasks", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_warehouse_Tasks", null, value);
 			}
 		}
 
@@ -1569,11 +1569,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_workorder>("msdyn_workorder_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_workorder>("msdyn_workorder_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_Tasks", null, value);
 			}
 		}
 
@@ -1586,11 +1586,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_workorderincident>("msdyn_workorderincident_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderincident>("msdyn_workorderincident_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_workorderincident>("msdyn_workorderincident_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_workorderincident>("msdyn_workorderincident_Tasks", null, value);
 			}
 		}
 
@@ -1603,11 +1603,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_workorderproduct>("msdyn_workorderproduct_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderproduct>("msdyn_workorderproduct_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_workorderproduct>("msdyn_workorderproduct_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_workorderproduct>("msdyn_workorderproduct_Tasks", null, value);
 			}
 		}
 
@@ -1620,11 +1620,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_workorderservice>("msdyn_workorderservice_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_workorderservice>("msdyn_workorderservice_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_workorderservice>("msdyn_workorderservice_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_workorderservice>("msdyn_workorderservice_Tasks", null, value);
 			}
 		}
 
@@ -1637,11 +1637,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.msdyn_workorderservicetask>("msdyn_workorderservicetask_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.msdyn_workorderservicetask>("msdyn_workorderservicetask_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_workorderservicetask_Tasks", null, value);
 			}
 		}
 
@@ -1654,11 +1654,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.ovs_operation>("ovs_operation_Tasks", null);
+				return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.ovs_operation>("ovs_operation_Tasks", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ovs_operation_Tasks", null, value);
 			}
 		}
 
@@ -1671,11 +1671,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.ppp_Traveller>("ppp_traveller_Tasks", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.ppp_Traveller>("ppp_traveller_Tasks", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ppp_Traveller>("ppp_traveller_Tasks", null, value);
 			}
 		}
 
@@ -1684,15 +1684,15 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("regardingobjectid")]
 		[RelationshipSchemaName("site_Tasks")]
-		public Plugins.Generated.Site site_Tasks
+		public DG.XrmContext.Site site_Tasks
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.Site>("site_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.Site>("site_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.Site>("site_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.Site>("site_Tasks", null, value);
 			}
 		}
 
@@ -1705,11 +1705,11 @@ namespace Plugins.Generated
 			get
 			{
 				// This is a 1:N collection of activity parties linked by relationship name only.
-				return this.GetRelatedEntities<Plugins.Generated.ActivityParty>("task_activity_parties", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityParty>("task_activity_parties", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Plugins.Generated.ActivityParty>("task_activity_parties", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityParty>("task_activity_parties", null, value);
 			}
 		}
 
@@ -1724,11 +1724,11 @@ namespace Plugins.Generated
 				// Two separate 1:N relationships to Connection exist, task_connections1 and
 				// task_connections2. They have the same element type but different schema names,
 				// so a caller must pick the right one. They are not interchangeable.
-				return this.GetRelatedEntities<Plugins.Generated.Connection>("task_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("task_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Plugins.Generated.Connection>("task_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("task_connections1", null, value);
 			}
 		}
 
@@ -1740,11 +1740,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntities<Plugins.Generated.Connection>("task_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("task_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<Plugins.Generated.Connection>("task_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("task_connections2", null, value);
 			}
 		}
 
@@ -1759,11 +1759,11 @@ namespace Plugins.Generated
 			{
 				// This is keyed on "owningteam", the same column as the read-only OwningTeam
 				// property.
-				return this.GetRelatedEntity<Plugins.Generated.Team>("team_task", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_task", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.Team>("team_task", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_task", null, value);
 			}
 		}
 
@@ -1776,11 +1776,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.ts_request>("ts_request_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_request>("ts_request_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.ts_request>("ts_request_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_request>("ts_request_Tasks", null, value);
 			}
 		}
 
@@ -1793,11 +1793,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.ts_securityincident>("ts_securityincident_Tasks", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.ts_securityincident>("ts_securityincident_Tasks", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_securityincident_Tasks", null, value);
 			}
 		}
 
@@ -1810,11 +1810,11 @@ namespace Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<Plugins.Generated.ts_TeamPlanningData>("ts_teamplanningdata_Tasks", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_TeamPlanningData>("ts_teamplanningdata_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.ts_TeamPlanningData>("ts_teamplanningdata_Tasks", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_TeamPlanningData>("ts_teamplanningdata_Tasks", null, value);
 			}
 		}
 
@@ -1823,17 +1823,17 @@ namespace Plugins.Generated
 		/// </summary>
 		[AttributeLogicalName("owninguser")]
 		[RelationshipSchemaName("user_task")]
-		public Plugins.Generated.SystemUser user_task
+		public DG.XrmContext.SystemUser user_task
 		{
 			get
 			{
 				// This is keyed on "owninguser", the same column as the read-only OwningUser
 				// property.
-				return this.GetRelatedEntity<Plugins.Generated.SystemUser>("user_task", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_task", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Plugins.Generated.SystemUser>("user_task", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_task", null, value);
 			}
 		}
 		#endregion

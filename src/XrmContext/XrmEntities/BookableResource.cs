@@ -378,7 +378,7 @@ namespace XrmContext.XrmEntities
 			{
 				// Returns null when the option set attribute is absent. Writing null through the
 				// setter passes null to SetOptionSetValue for this column.
-				return this.GetOptionSetValue<XrmContext.XrmEntities.BookableResource_ResourceType>("resourcetype");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.BookableResource.BookableResource_ResourceType>("resourcetype");
 			}
 			set
 			{
@@ -414,7 +414,7 @@ namespace XrmContext.XrmEntities
 			{
 				// StateCode and StatusCode are set separately here. A status reason has to belong
 				// to the chosen state, or the platform rejects the save.
-				return this.GetOptionSetValue<XrmContext.XrmEntities.BookableResourceState>("statecode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.BookableResource.BookableResourceState>("statecode");
 			}
 			set
 			{
@@ -431,7 +431,7 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetOptionSetValue<XrmContext.XrmEntities.BookableResource_StatusCode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmPluginCore.References.BookableResource.BookableResource_StatusCode>("statuscode");
 			}
 			set
 			{
@@ -585,7 +585,7 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetOptionSetValue<XrmContext.XrmEntities.msdyn_crewstrategy>("msdyn_crewstrategy");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_crewstrategy>("msdyn_crewstrategy");
 			}
 			set
 			{
@@ -653,7 +653,7 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetOptionSetValue<XrmContext.XrmEntities.msdyn_enableappointmentsoption>("msdyn_enableappointments");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_enableappointmentsoption>("msdyn_enableappointments");
 			}
 			set
 			{
@@ -689,7 +689,7 @@ namespace XrmContext.XrmEntities
 			{
 				// Uses the same enum type as msdyn_EnableAppointments, so values of the two fields
 				// can be compared directly.
-				return this.GetOptionSetValue<XrmContext.XrmEntities.msdyn_enableappointmentsoption>("msdyn_enableoutlookschedules");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_enableappointmentsoption>("msdyn_enableoutlookschedules");
 			}
 			set
 			{
@@ -725,7 +725,7 @@ namespace XrmContext.XrmEntities
 			{
 				// Start and end location share one enum type, so a value read from one can be
 				// assigned to the other.
-				return this.GetOptionSetValue<XrmContext.XrmEntities.msdyn_workstartlocationtype>("msdyn_endlocation");
+				return this.GetOptionSetValue<DG.Some.Namespace.msdyn_workstartlocationtype>("msdyn_endlocation");
 			}
 			set
 			{
@@ -742,7 +742,7 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetOptionSetValue<XrmContext.XrmEntities.msdyn_generictype>("msdyn_generictype");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_generictype>("msdyn_generictype");
 			}
 			set
 			{
@@ -834,13 +834,13 @@ namespace XrmContext.XrmEntities
 			{
 				// This is a multi-select field, read as a sequence of enum values. It may be null
 				// when the column is absent, so do not assume an empty sequence.
-				return this.GetOptionSetCollectionValue<XrmContext.XrmEntities.msdyn_pooltype>("msdyn_pooltype");
+				return this.GetOptionSetCollectionValue<DG.XrmContext.msdyn_pooltype>("msdyn_pooltype");
 			}
 			set
 			{
 				// Replaces the whole selection rather than adding to it. To add one pool type,
 				// read the current values, append, and then set the result.
-				this.SetOptionSetCollectionValue<XrmContext.XrmEntities.msdyn_pooltype>("msdyn_pooltype", value);
+				this.SetOptionSetCollectionValue<DG.XrmContext.msdyn_pooltype>("msdyn_pooltype", value);
 			}
 		}
 
@@ -871,7 +871,7 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetOptionSetValue<XrmContext.XrmEntities.msdyn_workstartlocationtype>("msdyn_startlocation");
+				return this.GetOptionSetValue<DG.Some.Namespace.msdyn_workstartlocationtype>("msdyn_startlocation");
 			}
 			set
 			{
@@ -1047,13 +1047,13 @@ namespace XrmContext.XrmEntities
 				// Related collections are filled only when the relationship was loaded into this
 				// instance, for example by a query that includes it. Otherwise it holds nothing
 				// loaded.
-				return this.GetRelatedEntities<XrmContext.XrmEntities.SyncError>("BookableResource_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("BookableResource_SyncErrors", null);
 			}
 			set
 			{
 				// Assigning a collection sets the related entities on this instance. It does not
 				// itself issue associate or disassociate requests.
-				this.SetRelatedEntities<XrmContext.XrmEntities.SyncError>("BookableResource_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("BookableResource_SyncErrors", null, value);
 			}
 		}
 
@@ -1068,11 +1068,11 @@ namespace XrmContext.XrmEntities
 			{
 				// Returns only an entity already attached to this instance. It does not retrieve
 				// the currency record.
-				return this.GetRelatedEntity<XrmContext.XrmEntities.TransactionCurrency>("TransactionCurrency_bookableresource", null);
+				return this.GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_bookableresource", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmContext.XrmEntities.TransactionCurrency>("TransactionCurrency_bookableresource", null, value);
+				this.SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_bookableresource", null, value);
 			}
 		}
 
@@ -1085,11 +1085,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmContext.XrmEntities.Account>("account_bookableresource_AccountId", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("account_bookableresource_AccountId", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmContext.XrmEntities.Account>("account_bookableresource_AccountId", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("account_bookableresource_AccountId", null, value);
 			}
 		}
 
@@ -1097,15 +1097,15 @@ namespace XrmContext.XrmEntities
 		/// 1:N, 'bookableresource_Annotations'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("bookableresource_Annotations")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.Annotation> bookableresource_Annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> bookableresource_Annotations
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmContext.XrmEntities.Annotation>("bookableresource_Annotations", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("bookableresource_Annotations", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmContext.XrmEntities.Annotation>("bookableresource_Annotations", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("bookableresource_Annotations", null, value);
 			}
 		}
 
@@ -1117,11 +1117,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmContext.XrmEntities.BookableResourceBooking>("bookableresource_bookableresourcebooking_Resource", null);
+				return this.GetRelatedEntities<DG.XrmContext.BookableResourceBooking>("bookableresource_bookableresourcebooking_Resource", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmContext.XrmEntities.BookableResourceBooking>("bookableresource_bookableresourcebooking_Resource", null, value);
+				this.SetRelatedEntities<DG.XrmContext.BookableResourceBooking>("bookableresource_bookableresourcebooking_Resource", null, value);
 			}
 		}
 
@@ -1134,11 +1134,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmContext.XrmEntities.BusinessUnit>("business_unit_bookableresource", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_bookableresource", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmContext.XrmEntities.BusinessUnit>("business_unit_bookableresource", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_bookableresource", null, value);
 			}
 		}
 
@@ -1151,11 +1151,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmContext.XrmEntities.Contact>("contact_bookableresource_ContactId", null);
+				return this.GetRelatedEntity<Generated.Contact>("contact_bookableresource_ContactId", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmContext.XrmEntities.Contact>("contact_bookableresource_ContactId", null, value);
+				this.SetRelatedEntity<Generated.Contact>("contact_bookableresource_ContactId", null, value);
 			}
 		}
 
@@ -1164,15 +1164,15 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_bookableresource_createdby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("createdby")]
-		public XrmContext.XrmEntities.SystemUser lk_bookableresource_createdby
+		public DG.XrmContext.SystemUser lk_bookableresource_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_bookableresource_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookableresource_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_bookableresource_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookableresource_createdby", null, value);
 			}
 		}
 
@@ -1181,15 +1181,15 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_bookableresource_createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby")]
-		public XrmContext.XrmEntities.SystemUser lk_bookableresource_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_bookableresource_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_bookableresource_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookableresource_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_bookableresource_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookableresource_createdonbehalfby", null, value);
 			}
 		}
 
@@ -1198,15 +1198,15 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_bookableresource_modifiedby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby")]
-		public XrmContext.XrmEntities.SystemUser lk_bookableresource_modifiedby
+		public DG.XrmContext.SystemUser lk_bookableresource_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_bookableresource_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookableresource_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_bookableresource_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookableresource_modifiedby", null, value);
 			}
 		}
 
@@ -1215,15 +1215,15 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_bookableresource_modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby")]
-		public XrmContext.XrmEntities.SystemUser lk_bookableresource_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_bookableresource_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_bookableresource_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookableresource_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_bookableresource_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_bookableresource_modifiedonbehalfby", null, value);
 			}
 		}
 
@@ -1235,11 +1235,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmContext.XrmEntities.Account>("msdyn_bookableresource_account_PreferredResource", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Account>("msdyn_bookableresource_account_PreferredResource", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmContext.XrmEntities.Account>("msdyn_bookableresource_account_PreferredResource", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Account>("msdyn_bookableresource_account_PreferredResource", null, value);
 			}
 		}
 
@@ -1251,11 +1251,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmContext.XrmEntities.BookableResourceBooking>("msdyn_bookableresource_bookableresourcebooking_Crew", null);
+				return this.GetRelatedEntities<DG.XrmContext.BookableResourceBooking>("msdyn_bookableresource_bookableresourcebooking_Crew", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmContext.XrmEntities.BookableResourceBooking>("msdyn_bookableresource_bookableresourcebooking_Crew", null, value);
+				this.SetRelatedEntities<DG.XrmContext.BookableResourceBooking>("msdyn_bookableresource_bookableresourcebooking_Crew", null, value);
 			}
 		}
 
@@ -1267,11 +1267,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmContext.XrmEntities.BookableResourceBooking>("msdyn_bookableresource_bookableresourcebooking_ResourceGroup", null);
+				return this.GetRelatedEntities<DG.XrmContext.BookableResourceBooking>("msdyn_bookableresource_bookableresourcebooking_ResourceGroup", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmContext.XrmEntities.BookableResourceBooking>("msdyn_bookableresource_bookableresourcebooking_ResourceGroup", null, value);
+				this.SetRelatedEntities<DG.XrmContext.BookableResourceBooking>("msdyn_bookableresource_bookableresourcebooking_ResourceGroup", null, value);
 			}
 		}
 
@@ -1283,11 +1283,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_purchaseorder>("msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_purchaseorder>("msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_purchaseorder>("msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_purchaseorder>("msdyn_bookableresource_msdyn_purchaseorder_RequestedByResource", null, value);
 			}
 		}
 
@@ -1299,11 +1299,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_timeentry>("msdyn_bookableresource_msdyn_timeentry_bookableresource", null);
+				return this.GetRelatedEntities<global::msdyn_timeentry>("msdyn_bookableresource_msdyn_timeentry_bookableresource", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_timeentry>("msdyn_bookableresource_msdyn_timeentry_bookableresource", null, value);
+				this.SetRelatedEntities<global::msdyn_timeentry>("msdyn_bookableresource_msdyn_timeentry_bookableresource", null, value);
 			}
 		}
 
@@ -1315,11 +1315,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_timeoffrequest>("msdyn_bookableresource_msdyn_timeoffrequest_Resource", null);
+				return this.GetRelatedEntities<global::msdyn_timeoffrequest>("msdyn_bookableresource_msdyn_timeoffrequest_Resource", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_timeoffrequest>("msdyn_bookableresource_msdyn_timeoffrequest_Resource", null, value);
+				this.SetRelatedEntities<global::msdyn_timeoffrequest>("msdyn_bookableresource_msdyn_timeoffrequest_Resource", null, value);
 			}
 		}
 
@@ -1331,11 +1331,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_workorder>("msdyn_bookableresource_msdyn_workorder_PreferredResource", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_bookableresource_msdyn_workorder_PreferredResource", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_workorder>("msdyn_bookableresource_msdyn_workorder_PreferredResource", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_bookableresource_msdyn_workorder_PreferredResource", null, value);
 			}
 		}
 
@@ -1347,11 +1347,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_workorder>("msdyn_bookableresource_msdyn_workorder_SupportContact", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_bookableresource_msdyn_workorder_SupportContact", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_workorder>("msdyn_bookableresource_msdyn_workorder_SupportContact", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_bookableresource_msdyn_workorder_SupportContact", null, value);
 			}
 		}
 
@@ -1364,11 +1364,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmContext.XrmEntities.msdyn_warehouse>("msdyn_msdyn_warehouse_bookableresource_Warehouse", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_msdyn_warehouse_bookableresource_Warehouse", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmContext.XrmEntities.msdyn_warehouse>("msdyn_msdyn_warehouse_bookableresource_Warehouse", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.msdyn_warehouse>("msdyn_msdyn_warehouse_bookableresource_Warehouse", null, value);
 			}
 		}
 
@@ -1380,11 +1380,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_workorder>("ovs_msdyn_workorder_PrimaryInspector_Bookable", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_PrimaryInspector_Bookable", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_workorder>("ovs_msdyn_workorder_PrimaryInspector_Bookable", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_PrimaryInspector_Bookable", null, value);
 			}
 		}
 
@@ -1396,11 +1396,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_workorder>("ovs_msdyn_workorder_SecondaryInspector_Bookab", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_SecondaryInspector_Bookab", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_workorder>("ovs_msdyn_workorder_SecondaryInspector_Bookab", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_msdyn_workorder_SecondaryInspector_Bookab", null, value);
 			}
 		}
 
@@ -1409,15 +1409,15 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("systemuser_bookableresource_UserId")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("userid")]
-		public XrmContext.XrmEntities.SystemUser systemuser_bookableresource_UserId
+		public DG.XrmContext.SystemUser systemuser_bookableresource_UserId
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmContext.XrmEntities.SystemUser>("systemuser_bookableresource_UserId", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("systemuser_bookableresource_UserId", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmContext.XrmEntities.SystemUser>("systemuser_bookableresource_UserId", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("systemuser_bookableresource_UserId", null, value);
 			}
 		}
 
@@ -1430,11 +1430,11 @@ namespace XrmContext.XrmEntities
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmContext.XrmEntities.Team>("team_bookableresource", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_bookableresource", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmContext.XrmEntities.Team>("team_bookableresource", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_bookableresource", null, value);
 			}
 		}
 
@@ -1443,15 +1443,15 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_bookableresource")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser")]
-		public XrmContext.XrmEntities.SystemUser user_bookableresource
+		public DG.XrmContext.SystemUser user_bookableresource
 		{
 			get
 			{
-				return this.GetRelatedEntity<XrmContext.XrmEntities.SystemUser>("user_bookableresource", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_bookableresource", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<XrmContext.XrmEntities.SystemUser>("user_bookableresource", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_bookableresource", null, value);
 			}
 		}
 

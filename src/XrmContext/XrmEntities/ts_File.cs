@@ -8,7 +8,7 @@ namespace XrmContext.XrmEntities
 	[Microsoft.Xrm.Sdk.Client.EntityLogicalNameAttribute("ts_file")]
 	[System.Runtime.Serialization.DataContractAttribute()]
 	[System.Diagnostics.DebuggerDisplay("{DebuggerDisplay,nq}")]
-	public class ts_File : DG.XrmContext.ExtendedEntity<XrmContext.XrmEntities.ts_File.ts_FileState, XrmContext.XrmEntities.ts_File.ts_File_statuscode>
+	public class ts_File : DG.XrmContext.ExtendedEntity<DRASALOR.Plugins.ts_FileState, DRASALOR.Plugins.ts_File_statuscode>
 	{
 		
 		/// <summary>
@@ -224,9 +224,9 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode")]
 		[System.ComponentModel.DisplayName("Status")]
-		public XrmContext.XrmEntities.ts_File.ts_FileState? statecode
+		public DRASALOR.Plugins.ts_FileState? statecode
 		{
-			get => this.GetOptionSetValue<XrmContext.XrmEntities.Enums.ts_File.ts_FileState>("statecode");
+			get => this.GetOptionSetValue<DRASALOR.Plugins.ts_FileState>("statecode");
 			set => this.SetOptionSetValue("statecode", value);
 		}
 		
@@ -236,9 +236,9 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statuscode")]
 		[System.ComponentModel.DisplayName("Status Reason")]
-		public XrmContext.XrmEntities.ts_File.ts_File_statuscode? statuscode
+		public DRASALOR.Plugins.ts_File_statuscode? statuscode
 		{
-			get => this.GetOptionSetValue<XrmContext.XrmEntities.Enums.ts_File.ts_File_statuscode>("statuscode");
+			get => this.GetOptionSetValue<DRASALOR.Plugins.ts_File_statuscode>("statuscode");
 			set => this.SetOptionSetValue("statuscode", value);
 		}
 		
@@ -257,9 +257,9 @@ namespace XrmContext.XrmEntities
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_documenttype")]
 		[System.ComponentModel.DisplayName("Document Type")]
-		public XrmContext.XrmEntities.ts_File.ts_documenttype? ts_DocumentType
+		public XrmContext.XrmEntities.ts_documenttype? ts_DocumentType
 		{
-			get => this.GetOptionSetValue<XrmContext.XrmEntities.Enums.ts_File.ts_documenttype>("ts_documenttype");
+			get => this.GetOptionSetValue<XrmContext.XrmEntities.ts_documenttype>("ts_documenttype");
 			set => this.SetOptionSetValue("ts_documenttype", value);
 		}
 		
@@ -277,17 +277,17 @@ namespace XrmContext.XrmEntities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_filecontext")]
 		[System.ComponentModel.DisplayName("File Context")]
-		public XrmContext.XrmEntities.ts_File.ts_filecontext? ts_FileContext
+		public XrmContext.XrmEntities.ts_filecontext? ts_FileContext
 		{
-			get => this.GetOptionSetValue<XrmContext.XrmEntities.Enums.ts_File.ts_filecontext>("ts_filecontext");
+			get => this.GetOptionSetValue<XrmContext.XrmEntities.ts_filecontext>("ts_filecontext");
 			set => this.SetOptionSetValue("ts_filecontext", value);
 		}
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_filesubcontext")]
 		[System.ComponentModel.DisplayName("File Sub-Context")]
-		public XrmContext.XrmEntities.ts_File.ts_filesubcontext? ts_FileSubContext
+		public XrmContext.XrmEntities.ts_filesubcontext? ts_FileSubContext
 		{
-			get => this.GetOptionSetValue<XrmContext.XrmEntities.Enums.ts_File.ts_filesubcontext>("ts_filesubcontext");
+			get => this.GetOptionSetValue<XrmContext.XrmEntities.ts_filesubcontext>("ts_filesubcontext");
 			set => this.SetOptionSetValue("ts_filesubcontext", value);
 		}
 		
@@ -355,9 +355,9 @@ namespace XrmContext.XrmEntities
 		
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_sensitivitylevel")]
 		[System.ComponentModel.DisplayName("Sensitivity Level")]
-		public XrmContext.XrmEntities.ts_File.ts_sensitivitylevel? ts_SensitivityLevel
+		public Services.ts_sensitivitylevel? ts_SensitivityLevel
 		{
-			get => this.GetOptionSetValue<XrmContext.XrmEntities.Enums.ts_File.ts_sensitivitylevel>("ts_sensitivitylevel");
+			get => this.GetOptionSetValue<Services.ts_sensitivitylevel>("ts_sensitivitylevel");
 			set => this.SetOptionSetValue("ts_sensitivitylevel", value);
 		}
 		
@@ -462,50 +462,50 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_ts_file"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		public DG.XrmContext.BusinessUnit business_unit_ts_file
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.BusinessUnit>("business_unit_ts_file", null);
+			get => this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_file", null);
 			// Assigning a related entity here does not make the read-only OwningBusinessUnit
 			// lookup writable.
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.BusinessUnit>("business_unit_ts_file", null, value);
+			set => this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_file", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, lk_ts_file_createdby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_file_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public XrmContext.XrmEntities.SystemUser lk_ts_file_createdby
+		public DG.XrmContext.SystemUser lk_ts_file_createdby
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_ts_file_createdby", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_ts_file_createdby", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_file_createdby", null);
+			set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_file_createdby", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, lk_ts_file_createdonbehalfby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_file_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public XrmContext.XrmEntities.SystemUser lk_ts_file_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_file_createdonbehalfby
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_ts_file_createdonbehalfby", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_ts_file_createdonbehalfby", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_file_createdonbehalfby", null);
+			set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_file_createdonbehalfby", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, lk_ts_file_modifiedby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_file_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public XrmContext.XrmEntities.SystemUser lk_ts_file_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_file_modifiedby
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_ts_file_modifiedby", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_ts_file_modifiedby", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_file_modifiedby", null);
+			set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_file_modifiedby", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, lk_ts_file_modifiedonbehalfby
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_file_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public XrmContext.XrmEntities.SystemUser lk_ts_file_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_file_modifiedonbehalfby
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_ts_file_modifiedonbehalfby", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.SystemUser>("lk_ts_file_modifiedonbehalfby", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_file_modifiedonbehalfby", null);
+			set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_file_modifiedonbehalfby", null, value);
 		}
 		
 		/// <summary>
@@ -514,8 +514,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_ts_file"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		public DG.Tsis.XrmContext.Team team_ts_file
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.Team>("team_ts_file", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.Team>("team_ts_file", null, value);
+			get => this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_file", null);
+			set => this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_file", null, value);
 		}
 		
 		/// <summary>
@@ -524,8 +524,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_Finding_ovs_Finding"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_finding")]
 		public Ovs.ovs_Finding ts_File_Finding_ovs_Finding
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.ovs_Finding>("ts_File_Finding_ovs_Finding", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.ovs_Finding>("ts_File_Finding_ovs_Finding", null, value);
+			get => this.GetRelatedEntity<Ovs.ovs_Finding>("ts_File_Finding_ovs_Finding", null);
+			set => this.SetRelatedEntity<Ovs.ovs_Finding>("ts_File_Finding_ovs_Finding", null, value);
 		}
 		
 		/// <summary>
@@ -534,8 +534,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_Incident_Incident"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_incident")]
 		public DG.XrmContext.Incident ts_File_Incident_Incident
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.Incident>("ts_File_Incident_Incident", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.Incident>("ts_File_Incident_Incident", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext.Incident>("ts_File_Incident_Incident", null);
+			set => this.SetRelatedEntity<DG.XrmContext.Incident>("ts_File_Incident_Incident", null, value);
 		}
 		
 		/// <summary>
@@ -544,8 +544,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_Site_msdyn_FunctionalLocation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_site")]
 		public DRASALOR.Plugins.Entities.msdyn_FunctionalLocation ts_File_Site_msdyn_FunctionalLocation
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.msdyn_FunctionalLocation>("ts_File_Site_msdyn_FunctionalLocation", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.msdyn_FunctionalLocation>("ts_File_Site_msdyn_FunctionalLocation", null, value);
+			get => this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_File_Site_msdyn_FunctionalLocation", null);
+			set => this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_File_Site_msdyn_FunctionalLocation", null, value);
 		}
 		
 		/// <summary>
@@ -554,8 +554,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_Stakeholder_Account"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_stakeholder")]
 		public DRASALOR.Plugins.Account ts_File_Stakeholder_Account
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.Account>("ts_File_Stakeholder_Account", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.Account>("ts_File_Stakeholder_Account", null, value);
+			get => this.GetRelatedEntity<DRASALOR.Plugins.Account>("ts_File_Stakeholder_Account", null);
+			set => this.SetRelatedEntity<DRASALOR.Plugins.Account>("ts_File_Stakeholder_Account", null, value);
 		}
 		
 		/// <summary>
@@ -564,8 +564,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_Team_Team")]
 		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Team> ts_File_Team_Team
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.Team>("ts_File_Team_Team", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.Team>("ts_File_Team_Team", null, value);
+			get => this.GetRelatedEntities<DG.Tsis.XrmContext.Team>("ts_File_Team_Team", null);
+			set => this.SetRelatedEntities<DG.Tsis.XrmContext.Team>("ts_File_Team_Team", null, value);
 		}
 		
 		/// <summary>
@@ -574,8 +574,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_filecategory_ts_filecategory"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_filecategory")]
 		public DRASALOR.Plugins.ts_filecategory ts_File_filecategory_ts_filecategory
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.ts_filecategory>("ts_File_filecategory_ts_filecategory", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.ts_filecategory>("ts_File_filecategory_ts_filecategory", null, value);
+			get => this.GetRelatedEntity<DRASALOR.Plugins.ts_filecategory>("ts_File_filecategory_ts_filecategory", null);
+			set => this.SetRelatedEntity<DRASALOR.Plugins.ts_filecategory>("ts_File_filecategory_ts_filecategory", null, value);
 		}
 		
 		/// <summary>
@@ -584,8 +584,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_filesubcategory_ts_filesubcategor"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_filesubcategory")]
 		public global::ts_filesubcategory ts_File_filesubcategory_ts_filesubcategor
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.ts_filesubcategory>("ts_File_filesubcategory_ts_filesubcategor", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.ts_filesubcategory>("ts_File_filesubcategory_ts_filesubcategor", null, value);
+			get => this.GetRelatedEntity<global::ts_filesubcategory>("ts_File_filesubcategory_ts_filesubcategor", null);
+			set => this.SetRelatedEntity<global::ts_filesubcategory>("ts_File_filesubcategory_ts_filesubcategor", null, value);
 		}
 		
 		/// <summary>
@@ -594,8 +594,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_msdyn_workorder_msdyn_workorder"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_msdyn_workorder")]
 		public DG.XrmContext_QY_DEV.msdyn_workorder ts_File_msdyn_workorder_msdyn_workorder
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.msdyn_workorder>("ts_File_msdyn_workorder_msdyn_workorder", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.msdyn_workorder>("ts_File_msdyn_workorder_msdyn_workorder", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_File_msdyn_workorder_msdyn_workorder", null);
+			set => this.SetRelatedEntity<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_File_msdyn_workorder_msdyn_workorder", null, value);
 		}
 		
 		/// <summary>
@@ -604,8 +604,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_ovs_operation_ovs_operation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_ovs_operation")]
 		public DG.Tools.XrmContext.ovs_operation ts_File_ovs_operation_ovs_operation
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.ovs_operation>("ts_File_ovs_operation_ovs_operation", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.ovs_operation>("ts_File_ovs_operation_ovs_operation", null, value);
+			get => this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ts_File_ovs_operation_ovs_operation", null);
+			set => this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operation>("ts_File_ovs_operation_ovs_operation", null, value);
 		}
 		
 		/// <summary>
@@ -614,8 +614,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_File_workorderservicetask_msdyn_workor"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_workorderservicetask")]
 		public DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask ts_File_workorderservicetask_msdyn_workor
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.msdyn_workorderservicetask>("ts_File_workorderservicetask_msdyn_workor", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.msdyn_workorderservicetask>("ts_File_workorderservicetask_msdyn_workor", null, value);
+			get => this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_File_workorderservicetask_msdyn_workor", null);
+			set => this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_File_workorderservicetask_msdyn_workor", null, value);
 		}
 		
 		/// <summary>
@@ -624,8 +624,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_Accounts")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Account> ts_Files_Accounts
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.Account>("ts_Files_Accounts", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.Account>("ts_Files_Accounts", null, value);
+			get => this.GetRelatedEntities<DRASALOR.Plugins.Account>("ts_Files_Accounts", null);
+			set => this.SetRelatedEntities<DRASALOR.Plugins.Account>("ts_Files_Accounts", null, value);
 		}
 		
 		/// <summary>
@@ -634,8 +634,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_Incidents")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> ts_Files_Incidents
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.Incident>("ts_Files_Incidents", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.Incident>("ts_Files_Incidents", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.Incident>("ts_Files_Incidents", null);
+			set => this.SetRelatedEntities<DG.XrmContext.Incident>("ts_Files_Incidents", null, value);
 		}
 		
 		/// <summary>
@@ -644,8 +644,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_msdyn_FunctionalLocations")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation> ts_Files_msdyn_FunctionalLocations
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_FunctionalLocation>("ts_Files_msdyn_FunctionalLocations", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_FunctionalLocation>("ts_Files_msdyn_FunctionalLocations", null, value);
+			get => this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_Files_msdyn_FunctionalLocations", null);
+			set => this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_Files_msdyn_FunctionalLocations", null, value);
 		}
 		
 		/// <summary>
@@ -654,8 +654,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_msdyn_workorders")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext_QY_DEV.msdyn_workorder> ts_Files_msdyn_workorders
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_workorder>("ts_Files_msdyn_workorders", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_workorder>("ts_Files_msdyn_workorders", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_Files_msdyn_workorders", null);
+			set => this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_Files_msdyn_workorders", null, value);
 		}
 		
 		/// <summary>
@@ -664,8 +664,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_msdyn_workorderservicetasks")]
 		public System.Collections.Generic.IEnumerable<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> ts_Files_msdyn_workorderservicetasks
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.msdyn_workorderservicetask>("ts_Files_msdyn_workorderservicetasks", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.msdyn_workorderservicetask>("ts_Files_msdyn_workorderservicetasks", null, value);
+			get => this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_Files_msdyn_workorderservicetasks", null);
+			set => this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_Files_msdyn_workorderservicetasks", null, value);
 		}
 		
 		/// <summary>
@@ -674,8 +674,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_Files_ovs_operations")]
 		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_Files_ovs_operations
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.ovs_operation>("ts_Files_ovs_operations", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.ovs_operation>("ts_Files_ovs_operations", null, value);
+			get => this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_Files_ovs_operations", null);
+			set => this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_Files_ovs_operations", null, value);
 		}
 		
 		/// <summary>
@@ -684,18 +684,18 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_FindingsReport_ts_File_ts_File")]
 		public System.Collections.Generic.IEnumerable<Services.ts_FindingsReport> ts_FindingsReport_ts_File_ts_File
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.ts_FindingsReport>("ts_FindingsReport_ts_File_ts_File", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.ts_FindingsReport>("ts_FindingsReport_ts_File_ts_File", null, value);
+			get => this.GetRelatedEntities<Services.ts_FindingsReport>("ts_FindingsReport_ts_File_ts_File", null);
+			set => this.SetRelatedEntities<Services.ts_FindingsReport>("ts_FindingsReport_ts_File_ts_File", null, value);
 		}
 		
 		/// <summary>
 		/// 1:N, ts_file_Annotations
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_file_Annotations")]
-		public System.Collections.Generic.IEnumerable<XrmContext.XrmEntities.Annotation> ts_file_Annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> ts_file_Annotations
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.Annotation>("ts_file_Annotations", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.Annotation>("ts_file_Annotations", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.Annotation>("ts_file_Annotations", null);
+			set => this.SetRelatedEntities<DG.XrmContext.Annotation>("ts_file_Annotations", null, value);
 		}
 		
 		/// <summary>
@@ -704,8 +704,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_file_SyncErrors")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.SyncError> ts_file_SyncErrors
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.SyncError>("ts_file_SyncErrors", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.SyncError>("ts_file_SyncErrors", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_file_SyncErrors", null);
+			set => this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_file_SyncErrors", null, value);
 		}
 		
 		/// <summary>
@@ -714,8 +714,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_file_connections1")]
 		public System.Collections.Generic.IEnumerable<Plugins.Connection> ts_file_connections1
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.Connection>("ts_file_connections1", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.Connection>("ts_file_connections1", null, value);
+			get => this.GetRelatedEntities<Plugins.Connection>("ts_file_connections1", null);
+			set => this.SetRelatedEntities<Plugins.Connection>("ts_file_connections1", null, value);
 		}
 		
 		/// <summary>
@@ -724,8 +724,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_file_connections2")]
 		public System.Collections.Generic.IEnumerable<Plugins.Connection> ts_file_connections2
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.Connection>("ts_file_connections2", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.Connection>("ts_file_connections2", null, value);
+			get => this.GetRelatedEntities<Plugins.Connection>("ts_file_connections2", null);
+			set => this.SetRelatedEntities<Plugins.Connection>("ts_file_connections2", null, value);
 		}
 		
 		/// <summary>
@@ -734,8 +734,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_Finding_File_ts_File")]
 		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_ovs_Finding_File_ts_File
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.ovs_Finding>("ts_ovs_Finding_File_ts_File", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.ovs_Finding>("ts_ovs_Finding_File_ts_File", null, value);
+			get => this.GetRelatedEntities<Ovs.ovs_Finding>("ts_ovs_Finding_File_ts_File", null);
+			set => this.SetRelatedEntities<Ovs.ovs_Finding>("ts_ovs_Finding_File_ts_File", null, value);
 		}
 		
 		/// <summary>
@@ -744,8 +744,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_Finding_ts_File_ts_File")]
 		public System.Collections.Generic.IEnumerable<Ovs.ovs_Finding> ts_ovs_Finding_ts_File_ts_File
 		{
-			get => this.GetRelatedEntities<XrmContext.XrmEntities.ovs_Finding>("ts_ovs_Finding_ts_File_ts_File", null);
-			set => this.SetRelatedEntities<XrmContext.XrmEntities.ovs_Finding>("ts_ovs_Finding_ts_File_ts_File", null, value);
+			get => this.GetRelatedEntities<Ovs.ovs_Finding>("ts_ovs_Finding_ts_File_ts_File", null);
+			set => this.SetRelatedEntities<Ovs.ovs_Finding>("ts_ovs_Finding_ts_File_ts_File", null, value);
 		}
 		
 		/// <summary>
@@ -754,8 +754,8 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_file_Exemption_ts_exemption"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_exemption")]
 		public DG.XrmContext.ts_exemption ts_ts_file_Exemption_ts_exemption
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.ts_exemption>("ts_ts_file_Exemption_ts_exemption", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.ts_exemption>("ts_ts_file_Exemption_ts_exemption", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext.ts_exemption>("ts_ts_file_Exemption_ts_exemption", null);
+			set => this.SetRelatedEntity<DG.XrmContext.ts_exemption>("ts_ts_file_Exemption_ts_exemption", null, value);
 		}
 		
 		/// <summary>
@@ -764,18 +764,18 @@ namespace XrmContext.XrmEntities
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ts_securityincident_ts_file_SecurityIncident"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_securityincident")]
 		public DRASALOR.Plugins.ts_securityincident ts_ts_securityincident_ts_file_SecurityIncident
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.ts_securityincident>("ts_ts_securityincident_ts_file_SecurityIncident", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.ts_securityincident>("ts_ts_securityincident_ts_file_SecurityIncident", null, value);
+			get => this.GetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_ts_securityincident_ts_file_SecurityIncident", null);
+			set => this.SetRelatedEntity<DRASALOR.Plugins.ts_securityincident>("ts_ts_securityincident_ts_file_SecurityIncident", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, user_ts_file
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_file"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public XrmContext.XrmEntities.SystemUser user_ts_file
+		public DG.XrmContext.SystemUser user_ts_file
 		{
-			get => this.GetRelatedEntity<XrmContext.XrmEntities.SystemUser>("user_ts_file", null);
-			set => this.SetRelatedEntity<XrmContext.XrmEntities.SystemUser>("user_ts_file", null, value);
+			get => this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_file", null);
+			set => this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_file", null, value);
 		}
 
 		/// <summary>

@@ -601,7 +601,7 @@ namespace CYDETEC.DRASALOR.Plugins
 		{
 			// This is read-only. It uses the same unchecked integer cast as the other raw option
 			// set reads.
-			get { return (msft_datastate?)this.GetAttributeValue<OptionSetValue>("msft_datastate")?.Value; }
+			get { return (DG.Some.Namespace.msft_datastate?)this.GetAttributeValue<OptionSetValue>("msft_datastate")?.Value; }
 		}
 
 		#endregion

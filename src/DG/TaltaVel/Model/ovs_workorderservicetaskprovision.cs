@@ -455,11 +455,11 @@ namespace DG.TaltaVel.Model
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.TaltaVel.Model.BusinessUnit>("business_unit_ovs_workorderservicetaskprovision", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ovs_workorderservicetaskprovision", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.TaltaVel.Model.BusinessUnit>("business_unit_ovs_workorderservicetaskprovision", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ovs_workorderservicetaskprovision", null, value);
 			}
 		}
 		
@@ -472,11 +472,11 @@ namespace DG.TaltaVel.Model
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.TaltaVel.Model.SystemUser>("lk_ovs_workorderservicetaskprovision_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_workorderservicetaskprovision_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.TaltaVel.Model.SystemUser>("lk_ovs_workorderservicetaskprovision_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_workorderservicetaskprovision_createdby", null, value);
 			}
 		}
 		
@@ -489,11 +489,11 @@ namespace DG.TaltaVel.Model
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.TaltaVel.Model.SystemUser>("lk_ovs_workorderservicetaskprovision_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_workorderservicetaskprovision_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.TaltaVel.Model.SystemUser>("lk_ovs_workorderservicetaskprovision_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_workorderservicetaskprovision_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -506,11 +506,11 @@ namespace DG.TaltaVel.Model
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.TaltaVel.Model.SystemUser>("lk_ovs_workorderservicetaskprovision_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_workorderservicetaskprovision_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.TaltaVel.Model.SystemUser>("lk_ovs_workorderservicetaskprovision_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_workorderservicetaskprovision_modifiedby", null, value);
 			}
 		}
 		
@@ -523,11 +523,11 @@ namespace DG.TaltaVel.Model
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.TaltaVel.Model.SystemUser>("lk_ovs_workorderservicetaskprovision_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_workorderservicetaskprovision_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.TaltaVel.Model.SystemUser>("lk_ovs_workorderservicetaskprovision_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_workorderservicetaskprovision_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -543,11 +543,11 @@ namespace DG.TaltaVel.Model
 			// relationship on this class.
 			get
 			{
-				return this.GetRelatedEntity<DG.TaltaVel.Model.msdyn_workorderservicetask>("ovs_msdyn_workorderservicetask_ovs_workorders", null);
+				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ovs_msdyn_workorderservicetask_ovs_workorders", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.TaltaVel.Model.msdyn_workorderservicetask>("ovs_msdyn_workorderservicetask_ovs_workorders", null, value);
+				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ovs_msdyn_workorderservicetask_ovs_workorders", null, value);
 			}
 		}
 		
@@ -560,11 +560,11 @@ namespace DG.TaltaVel.Model
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.TaltaVel.Model.qm_rclegislation>("ovs_qm_rclegislation_ovs_workorderservicetask", null);
+				return this.GetRelatedEntity<DG.Normetia.Class.Plugins.qm_rclegislation>("ovs_qm_rclegislation_ovs_workorderservicetask", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.TaltaVel.Model.qm_rclegislation>("ovs_qm_rclegislation_ovs_workorderservicetask", null, value);
+				this.SetRelatedEntity<DG.Normetia.Class.Plugins.qm_rclegislation>("ovs_qm_rclegislation_ovs_workorderservicetask", null, value);
 			}
 		}
 		
@@ -577,11 +577,11 @@ namespace DG.TaltaVel.Model
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.TaltaVel.Model.Team>("team_ovs_workorderservicetaskprovision", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ovs_workorderservicetaskprovision", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.TaltaVel.Model.Team>("team_ovs_workorderservicetaskprovision", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ovs_workorderservicetaskprovision", null, value);
 			}
 		}
 		
@@ -594,11 +594,11 @@ namespace DG.TaltaVel.Model
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.TaltaVel.Model.SystemUser>("user_ovs_workorderservicetaskprovision", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ovs_workorderservicetaskprovision", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.TaltaVel.Model.SystemUser>("user_ovs_workorderservicetaskprovision", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ovs_workorderservicetaskprovision", null, value);
 			}
 		}
 		#endregion
@@ -615,11 +615,11 @@ namespace DG.TaltaVel.Model
 			{
 				// This returns whatever related records were attached to this instance under the
 				// relationship name. It does not query the service.
-				return this.GetRelatedEntities<DG.TaltaVel.Model.SyncError>("ovs_workorderservicetaskprovision_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ovs_workorderservicetaskprovision_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.TaltaVel.Model.SyncError>("ovs_workorderservicetaskprovision_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ovs_workorderservicetaskprovision_SyncErrors", null, value);
 			}
 		}
 		

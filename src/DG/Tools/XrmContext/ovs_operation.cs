@@ -350,7 +350,7 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetOptionSetValue<DG.Tools.XrmContext.ovs_operationState>("statecode");
+				return this.GetOptionSetValue<DG.Some.Namespace.ovs_operationState>("statecode");
 			}
 			set
 			{
@@ -368,7 +368,7 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetOptionSetValue<DG.Tools.XrmContext.ovs_operation_statuscode>("statuscode");
+				return this.GetOptionSetValue<DG.Some.Namespace.ovs_operation_statuscode>("statuscode");
 			}
 			set
 			{
@@ -614,11 +614,11 @@ namespace DG.Tools.XrmContext
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_operationalstatus")]
 		[System.ComponentModel.DisplayName("Operational Status")]
-		public DG.Tools.XrmContext.ts_operationalstatus? ts_OperationalStatus
+		public DG.XrmContext.ts_operationalstatus? ts_OperationalStatus
 		{
 			get
 			{
-				return this.GetOptionSetValue<DG.Tools.XrmContext.ts_operationalstatus>("ts_operationalstatus");
+				return this.GetOptionSetValue<DG.XrmContext.ts_operationalstatus>("ts_operationalstatus");
 			}
 			set
 			{
@@ -1138,11 +1138,11 @@ namespace DG.Tools.XrmContext
 			// loaded or linked with it. The same holds for every N:1 and 1:N property below.
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.BusinessUnit>("business_unit_ovs_operation", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ovs_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.BusinessUnit>("business_unit_ovs_operation", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ovs_operation", null, value);
 			}
 		}
 
@@ -1151,15 +1151,15 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'lk_ovs_operation_createdby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ovs_operation_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DG.Tools.XrmContext.SystemUser lk_ovs_operation_createdby
+		public DG.XrmContext.SystemUser lk_ovs_operation_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.SystemUser>("lk_ovs_operation_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_operation_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.SystemUser>("lk_ovs_operation_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_operation_createdby", null, value);
 			}
 		}
 
@@ -1168,15 +1168,15 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'lk_ovs_operation_createdonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ovs_operation_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DG.Tools.XrmContext.SystemUser lk_ovs_operation_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ovs_operation_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.SystemUser>("lk_ovs_operation_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_operation_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.SystemUser>("lk_ovs_operation_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_operation_createdonbehalfby", null, value);
 			}
 		}
 
@@ -1185,15 +1185,15 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'lk_ovs_operation_modifiedby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ovs_operation_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DG.Tools.XrmContext.SystemUser lk_ovs_operation_modifiedby
+		public DG.XrmContext.SystemUser lk_ovs_operation_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.SystemUser>("lk_ovs_operation_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_operation_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.SystemUser>("lk_ovs_operation_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_operation_modifiedby", null, value);
 			}
 		}
 
@@ -1202,15 +1202,15 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'lk_ovs_operation_modifiedonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ovs_operation_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DG.Tools.XrmContext.SystemUser lk_ovs_operation_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ovs_operation_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.SystemUser>("lk_ovs_operation_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_operation_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.SystemUser>("lk_ovs_operation_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ovs_operation_modifiedonbehalfby", null, value);
 			}
 		}
 
@@ -1225,11 +1225,11 @@ namespace DG.Tools.XrmContext
 			// instance, but links are created only when a request or context saves them.
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.KnowledgeArticle>("msdyn_ovs_operation_knowledgearticle", null);
+				return this.GetRelatedEntities<global::Xrm.KnowledgeArticle>("msdyn_ovs_operation_knowledgearticle", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.KnowledgeArticle>("msdyn_ovs_operation_knowledgearticle", null, value);
+				this.SetRelatedEntities<global::Xrm.KnowledgeArticle>("msdyn_ovs_operation_knowledgearticle", null, value);
 			}
 		}
 
@@ -1242,11 +1242,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ActivityPointer>("ovs_operation_ActivityPointers", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityPointer>("ovs_operation_ActivityPointers", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ActivityPointer>("ovs_operation_ActivityPointers", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityPointer>("ovs_operation_ActivityPointers", null, value);
 			}
 		}
 
@@ -1255,15 +1255,15 @@ namespace DG.Tools.XrmContext
 		/// 1:N, 'ovs_operation_Annotations'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ovs_operation_Annotations")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.Annotation> ovs_operation_Annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> ovs_operation_Annotations
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.Annotation>("ovs_operation_Annotations", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("ovs_operation_Annotations", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.Annotation>("ovs_operation_Annotations", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("ovs_operation_Annotations", null, value);
 			}
 		}
 
@@ -1276,11 +1276,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.Appointment>("ovs_operation_Appointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.Appointment>("ovs_operation_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.Appointment>("ovs_operation_Appointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Appointment>("ovs_operation_Appointments", null, value);
 			}
 		}
 
@@ -1293,11 +1293,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.Email>("ovs_operation_Emails", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Email>("ovs_operation_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.Email>("ovs_operation_Emails", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Email>("ovs_operation_Emails", null, value);
 			}
 		}
 
@@ -1310,11 +1310,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.PhoneCall>("ovs_operation_PhoneCalls", null);
+				return this.GetRelatedEntities<DG.XrmContext.PhoneCall>("ovs_operation_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.PhoneCall>("ovs_operation_PhoneCalls", null, value);
+				this.SetRelatedEntities<DG.XrmContext.PhoneCall>("ovs_operation_PhoneCalls", null, value);
 			}
 		}
 
@@ -1327,11 +1327,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.RecurringAppointmentMaster>("ovs_operation_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("ovs_operation_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.RecurringAppointmentMaster>("ovs_operation_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("ovs_operation_RecurringAppointmentMasters", null, value);
 			}
 		}
 
@@ -1344,11 +1344,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ServiceAppointment>("ovs_operation_ServiceAppointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.ServiceAppointment>("ovs_operation_ServiceAppointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ServiceAppointment>("ovs_operation_ServiceAppointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ServiceAppointment>("ovs_operation_ServiceAppointments", null, value);
 			}
 		}
 
@@ -1361,11 +1361,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.SyncError>("ovs_operation_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ovs_operation_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.SyncError>("ovs_operation_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ovs_operation_SyncErrors", null, value);
 			}
 		}
 
@@ -1378,11 +1378,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.Task>("ovs_operation_Tasks", null);
+				return this.GetRelatedEntities<Plugins.Generated.Task>("ovs_operation_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.Task>("ovs_operation_Tasks", null, value);
+				this.SetRelatedEntities<Plugins.Generated.Task>("ovs_operation_Tasks", null, value);
 			}
 		}
 
@@ -1397,11 +1397,11 @@ namespace DG.Tools.XrmContext
 			// name. Reading only one of them misses connections made from the other side.
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.Connection>("ovs_operation_connections1", null);
+				return this.GetRelatedEntities<Plugins.Connection>("ovs_operation_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.Connection>("ovs_operation_connections1", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("ovs_operation_connections1", null, value);
 			}
 		}
 
@@ -1414,11 +1414,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.Connection>("ovs_operation_connections2", null);
+				return this.GetRelatedEntities<Plugins.Connection>("ovs_operation_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.Connection>("ovs_operation_connections2", null, value);
+				this.SetRelatedEntities<Plugins.Connection>("ovs_operation_connections2", null, value);
 			}
 		}
 
@@ -1431,11 +1431,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.msdyn_bookingalert>("ovs_operation_msdyn_bookingalerts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("ovs_operation_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.msdyn_bookingalert>("ovs_operation_msdyn_bookingalerts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("ovs_operation_msdyn_bookingalerts", null, value);
 			}
 		}
 
@@ -1448,11 +1448,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.msfp_alert>("ovs_operation_msfp_alerts", null);
+				return this.GetRelatedEntities<DG.XrmContext.msfp_alert>("ovs_operation_msfp_alerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.msfp_alert>("ovs_operation_msfp_alerts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msfp_alert>("ovs_operation_msfp_alerts", null, value);
 			}
 		}
 
@@ -1465,11 +1465,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ts_enforcementaction>("ovs_operation_ts_enforcementactions", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("ovs_operation_ts_enforcementactions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ts_enforcementaction>("ovs_operation_ts_enforcementactions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("ovs_operation_ts_enforcementactions", null, value);
 			}
 		}
 
@@ -1482,11 +1482,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ts_incidentnotification>("ovs_operation_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ovs_operation_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ts_incidentnotification>("ovs_operation_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("ovs_operation_ts_incidentnotifications", null, value);
 			}
 		}
 
@@ -1499,11 +1499,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ts_incidentupdate>("ovs_operation_ts_incidentupdates", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("ovs_operation_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ts_incidentupdate>("ovs_operation_ts_incidentupdates", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("ovs_operation_ts_incidentupdates", null, value);
 			}
 		}
 
@@ -1516,11 +1516,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ts_interview>("ovs_operation_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("ovs_operation_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ts_interview>("ovs_operation_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("ovs_operation_ts_interviews", null, value);
 			}
 		}
 
@@ -1533,11 +1533,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_lob>("ovs_ovs_lob_ovs_operation", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_lob>("ovs_ovs_lob_ovs_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.ovs_lob>("ovs_ovs_lob_ovs_operation", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_lob>("ovs_ovs_lob_ovs_operation", null, value);
 			}
 		}
 
@@ -1553,11 +1553,11 @@ namespace DG.Tools.XrmContext
 			// can appear in either one.
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.msdyn_workorder>("ovs_ovs_operation_msdyn_workorder", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_ovs_operation_msdyn_workorder", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.msdyn_workorder>("ovs_ovs_operation_msdyn_workorder", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ovs_ovs_operation_msdyn_workorder", null, value);
 			}
 		}
 
@@ -1570,11 +1570,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.ovs_operationtype>("ovs_ovs_operationtype_ovs_operation", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_operationtype>("ovs_ovs_operationtype_ovs_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.ovs_operationtype>("ovs_ovs_operationtype_ovs_operation", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_operationtype>("ovs_ovs_operationtype_ovs_operation", null, value);
 			}
 		}
 
@@ -1587,11 +1587,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.Team>("team_ovs_operation", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ovs_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.Team>("team_ovs_operation", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ovs_operation", null, value);
 			}
 		}
 
@@ -1606,11 +1606,11 @@ namespace DG.Tools.XrmContext
 			// one way do not appear in the other.
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ts_File>("ts_File_ovs_operation_ovs_operation", null);
+				return this.GetRelatedEntities<global::XrmContext.XrmEntities.ts_File>("ts_File_ovs_operation_ovs_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ts_File>("ts_File_ovs_operation_ovs_operation", null, value);
+				this.SetRelatedEntities<global::XrmContext.XrmEntities.ts_File>("ts_File_ovs_operation_ovs_operation", null, value);
 			}
 		}
 
@@ -1623,11 +1623,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ts_File>("ts_Files_ovs_operations", null);
+				return this.GetRelatedEntities<global::XrmContext.XrmEntities.ts_File>("ts_Files_ovs_operations", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ts_File>("ts_Files_ovs_operations", null, value);
+				this.SetRelatedEntities<global::XrmContext.XrmEntities.ts_File>("ts_Files_ovs_operations", null, value);
 			}
 		}
 
@@ -1640,11 +1640,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ts_exemption>("ts_exemption_ovs_operation", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_exemption>("ts_exemption_ovs_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ts_exemption>("ts_exemption_ovs_operation", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_exemption>("ts_exemption_ovs_operation", null, value);
 			}
 		}
 
@@ -1657,11 +1657,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ovs_operation_Subsubsite", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ovs_operation_Subsubsite", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ovs_operation_Subsubsite", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_ovs_operation_Subsubsite", null, value);
 			}
 		}
 
@@ -1674,11 +1674,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.msdyn_workorder>("ts_msdyn_workorder_ovs_operation_ovs_operati", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_ovs_operation_ovs_operati", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.msdyn_workorder>("ts_msdyn_workorder_ovs_operation_ovs_operati", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_ovs_operation_ovs_operati", null, value);
 			}
 		}
 
@@ -1691,11 +1691,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ts_operationcontact>("ts_operation_ts_operationcontact_operation", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_operationcontact>("ts_operation_ts_operationcontact_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ts_operationcontact>("ts_operation_ts_operationcontact_operation", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_operationcontact>("ts_operation_ts_operationcontact_operation", null, value);
 			}
 		}
 
@@ -1708,11 +1708,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.ts_OperationFrequency>("ts_operationfrequency_ovs_operation_operationfrequency", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ts_OperationFrequency>("ts_operationfrequency_ovs_operation_operationfrequency", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.ts_OperationFrequency>("ts_operationfrequency_ovs_operation_operationfrequency", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ts_OperationFrequency>("ts_operationfrequency_ovs_operation_operationfrequency", null, value);
 			}
 		}
 
@@ -1725,11 +1725,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ts_operationriskassessment>("ts_operationriskassessment_operation", null);
+				return this.GetRelatedEntities<DG.Xrm.ts_operationriskassessment>("ts_operationriskassessment_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ts_operationriskassessment>("ts_operationriskassessment_operation", null, value);
+				this.SetRelatedEntities<DG.Xrm.ts_operationriskassessment>("ts_operationriskassessment_operation", null, value);
 			}
 		}
 
@@ -1742,11 +1742,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_Finding>("ts_ovs_Finding_operationid_ovs_operation", null);
+				return this.GetRelatedEntities<Ovs.ovs_Finding>("ts_ovs_Finding_operationid_ovs_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_Finding>("ts_ovs_Finding_operationid_ovs_operation", null, value);
+				this.SetRelatedEntities<Ovs.ovs_Finding>("ts_ovs_Finding_operationid_ovs_operation", null, value);
 			}
 		}
 
@@ -1759,11 +1759,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.Team>("ts_ovs_operation_OPITeam_team", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ovs_operation_OPITeam_team", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.Team>("ts_ovs_operation_OPITeam_team", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ovs_operation_OPITeam_team", null, value);
 			}
 		}
 
@@ -1776,11 +1776,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.msdyn_workorderservicetask>("ts_ovs_operation_msdyn_workorderservicetask_AOCOperation", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_ovs_operation_msdyn_workorderservicetask_AOCOperation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.msdyn_workorderservicetask>("ts_ovs_operation_msdyn_workorderservicetask_AOCOperation", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_ovs_operation_msdyn_workorderservicetask_AOCOperation", null, value);
 			}
 		}
 
@@ -1793,11 +1793,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.msdyn_incidenttype>("ts_ovs_operation_ovs_operation_msdyn_inciden", null);
+				return this.GetRelatedEntities<global::msdyn_incidenttype>("ts_ovs_operation_ovs_operation_msdyn_inciden", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.msdyn_incidenttype>("ts_ovs_operation_ovs_operation_msdyn_inciden", null, value);
+				this.SetRelatedEntities<global::msdyn_incidenttype>("ts_ovs_operation_ovs_operation_msdyn_inciden", null, value);
 			}
 		}
 
@@ -1829,11 +1829,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.qm_rclegislation>("ts_ovs_operation_qm_rclegislation_qm_rclegis", null);
+				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("ts_ovs_operation_qm_rclegislation_qm_rclegis", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.qm_rclegislation>("ts_ovs_operation_qm_rclegislation_qm_rclegis", null, value);
+				this.SetRelatedEntities<DG.Normetia.Class.Plugins.qm_rclegislation>("ts_ovs_operation_qm_rclegislation_qm_rclegis", null, value);
 			}
 		}
 
@@ -1846,11 +1846,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.msdyn_FunctionalLocation>("ts_ovs_operation_site_msdyn_functionallocati", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_ovs_operation_site_msdyn_functionallocati", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.msdyn_FunctionalLocation>("ts_ovs_operation_site_msdyn_functionallocati", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_ovs_operation_site_msdyn_functionallocati", null, value);
 			}
 		}
 
@@ -1863,11 +1863,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.Account>("ts_ovs_operation_stakeholder_account", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Account>("ts_ovs_operation_stakeholder_account", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.Account>("ts_ovs_operation_stakeholder_account", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Account>("ts_ovs_operation_stakeholder_account", null, value);
 			}
 		}
 
@@ -1880,11 +1880,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.msdyn_FunctionalLocation>("ts_ovs_operation_subsite_msdyn_functionalloc", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_ovs_operation_subsite_msdyn_functionalloc", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.msdyn_FunctionalLocation>("ts_ovs_operation_subsite_msdyn_functionalloc", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_ovs_operation_subsite_msdyn_functionalloc", null, value);
 			}
 		}
 
@@ -1897,11 +1897,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.ts_RiskCategory>("ts_riskcategory_ovs_operation_risk", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.ts_RiskCategory>("ts_riskcategory_ovs_operation_risk", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.ts_RiskCategory>("ts_riskcategory_ovs_operation_risk", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.ts_RiskCategory>("ts_riskcategory_ovs_operation_risk", null, value);
 			}
 		}
 
@@ -1914,11 +1914,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_operation", null);
+				return this.GetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_operation", null, value);
+				this.SetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_operation", null, value);
 			}
 		}
 
@@ -1931,11 +1931,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ts_OperationActivity>("ts_ts_operationactivity_Operation_ovs_operat", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("ts_ts_operationactivity_Operation_ovs_operat", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ts_OperationActivity>("ts_ts_operationactivity_Operation_ovs_operat", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("ts_ts_operationactivity_Operation_ovs_operat", null, value);
 			}
 		}
 
@@ -1948,11 +1948,11 @@ namespace DG.Tools.XrmContext
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ts_PlanningData>("ts_ts_planningdata_Operation_ovs_operation", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_PlanningData>("ts_ts_planningdata_Operation_ovs_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ts_PlanningData>("ts_ts_planningdata_Operation_ovs_operation", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_PlanningData>("ts_ts_planningdata_Operation_ovs_operation", null, value);
 			}
 		}
 
@@ -1961,15 +1961,15 @@ namespace DG.Tools.XrmContext
 		/// N:1, 'user_ovs_operation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ovs_operation"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DG.Tools.XrmContext.SystemUser user_ovs_operation
+		public DG.XrmContext.SystemUser user_ovs_operation
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Tools.XrmContext.SystemUser>("user_ovs_operation", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ovs_operation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Tools.XrmContext.SystemUser>("user_ovs_operation", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ovs_operation", null, value);
 			}
 		}
 

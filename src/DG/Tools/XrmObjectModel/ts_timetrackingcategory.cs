@@ -321,8 +321,8 @@ namespace DG.Tools.XrmObjectModel
 			// This returns the related SyncError records attached to this instance, which requires
 			// them to have been loaded. Assigning a sequence replaces the related collection held
 			// by the entity.
-			get => this.GetRelatedEntities<DG.Tools.XrmObjectModel.SyncError>("ts_timetrackingcategory_SyncErrors", null);
-			set => this.SetRelatedEntities<DG.Tools.XrmObjectModel.SyncError>("ts_timetrackingcategory_SyncErrors", null, value);
+			get => this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_timetrackingcategory_SyncErrors", null);
+			set => this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_timetrackingcategory_SyncErrors", null, value);
 		}
 		
 		/// <summary>
@@ -333,8 +333,8 @@ namespace DG.Tools.XrmObjectModel
 		{
 			// Related non-oversight activities use this category through their Category lookup. As
 			// with sync errors, only loaded records appear here.
-			get => this.GetRelatedEntities<DG.Tools.XrmObjectModel.ts_nonoversightactivity>("ts_ts_timetrackingcategory_ts_nonoversightactivity_Category", null);
-			set => this.SetRelatedEntities<DG.Tools.XrmObjectModel.ts_nonoversightactivity>("ts_ts_timetrackingcategory_ts_nonoversightactivity_Category", null, value);
+			get => this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity>("ts_ts_timetrackingcategory_ts_nonoversightactivity_Category", null);
+			set => this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_nonoversightactivity>("ts_ts_timetrackingcategory_ts_nonoversightactivity_Category", null, value);
 		}
 		#endregion
 		#region N:1

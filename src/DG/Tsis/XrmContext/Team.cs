@@ -14,6 +14,36 @@ using System.ServiceModel;
 using Microsoft.Crm.Sdk.Messages;
 using DG.Model.Crm.OptionSets;
 using DG.Some.Namespace;
+using CYDETEC.DRASALOR.Plugins;
+using DG.CrmSchema;
+using DG.TaltaVel.Model;
+using DG.Tools.XrmContext;
+using DG.Tools.XrmMockup.EarlyBound;
+using DG.Tools.XrmObjectModel;
+using DG.Xrm;
+using DG.XrmContext.Services_XrmContext;
+using DG.XrmContext_QY_DEV;
+using DG.XrmFramework.BusinessDomain.ServiceContext;
+using DRASALOR;
+using DRASALOR.Context;
+using DRASALOR.Plugins;
+using DRASALOR.Plugins.Entities;
+using DRASALOR.Plugins.Generated;
+using DRASALOR.Plugins.Workspace;
+using DataverseEntities.GeneratedTypes;
+using Generated;
+using Mibenix.DynamicsCrm.Plugins.XrmContext;
+using Org.Xrmfme;
+using Ovs;
+using Plugins;
+using Plugins.Generated;
+using Service.DLaB.CrmSchema;
+using Services;
+using TSIS_2_Plugins;
+using Xrm;
+using XrmContext;
+using XrmContext.XrmEntities;
+using XrmGeneratedModel;
 namespace DG.Tsis.XrmContext{
 	///<summary>
 	/// 'Team'.<br />
@@ -570,9 +600,9 @@ namespace DG.Tsis.XrmContext{
 		/// Value indicating the data validation state of the record.
 		/// </summary>
 		[AttributeLogicalName("msft_datastate"), DisplayName(@"msft_DataState")]
-		public msft_datastate? msft_DataState
+		public DG.Some.Namespace.msft_datastate? msft_DataState
 		{
-			get => GetOptionSetValue<msft_datastate>("msft_datastate");
+			get => GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
 		}
 		
 		
@@ -697,7 +727,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'lk_team_createdonbehalfby'
 		/// </summary>
 		[AttributeLogicalName("createdonbehalfby"), RelationshipSchemaName("lk_team_createdonbehalfby")]
-		public DG.Tsis.XrmContext.SystemUser lk_team_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_team_createdonbehalfby
 		{
 			get { return GetRelatedEntity<SystemUser>("lk_team_createdonbehalfby", null); }
 			set { SetRelatedEntity<SystemUser>("lk_team_createdonbehalfby", null, value); }
@@ -706,7 +736,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'lk_team_modifiedonbehalfby'
 		/// </summary>
 		[AttributeLogicalName("modifiedonbehalfby"), RelationshipSchemaName("lk_team_modifiedonbehalfby")]
-		public DG.Tsis.XrmContext.SystemUser lk_team_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_team_modifiedonbehalfby
 		{
 			get { return GetRelatedEntity<SystemUser>("lk_team_modifiedonbehalfby", null); }
 			set { SetRelatedEntity<SystemUser>("lk_team_modifiedonbehalfby", null, value); }
@@ -715,7 +745,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'lk_teambase_administratorid'
 		/// </summary>
 		[AttributeLogicalName("administratorid"), RelationshipSchemaName("lk_teambase_administratorid")]
-		public DG.Tsis.XrmContext.SystemUser lk_teambase_administratorid
+		public DG.XrmContext.SystemUser lk_teambase_administratorid
 		{
 			// Backed by administratorid, the same column as AdministratorId.
 			get { return GetRelatedEntity<SystemUser>("lk_teambase_administratorid", null); }
@@ -725,7 +755,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'lk_teambase_createdby'
 		/// </summary>
 		[AttributeLogicalName("createdby"), RelationshipSchemaName("lk_teambase_createdby")]
-		public DG.Tsis.XrmContext.SystemUser lk_teambase_createdby
+		public DG.XrmContext.SystemUser lk_teambase_createdby
 		{
 			get { return GetRelatedEntity<SystemUser>("lk_teambase_createdby", null); }
 			set { SetRelatedEntity<SystemUser>("lk_teambase_createdby", null, value); }
@@ -734,7 +764,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'lk_teambase_modifiedby'
 		/// </summary>
 		[AttributeLogicalName("modifiedby"), RelationshipSchemaName("lk_teambase_modifiedby")]
-		public DG.Tsis.XrmContext.SystemUser lk_teambase_modifiedby
+		public DG.XrmContext.SystemUser lk_teambase_modifiedby
 		{
 			get { return GetRelatedEntity<SystemUser>("lk_teambase_modifiedby", null); }
 			set { SetRelatedEntity<SystemUser>("lk_teambase_modifiedby", null, value); }
@@ -763,7 +793,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:1, 'queue_team'
 		/// </summary>
 		[AttributeLogicalName("queueid"), RelationshipSchemaName("queue_team")]
-		public DG.Tsis.XrmContext.Queue queue_team
+		public DG.XrmContext.Queue queue_team
 		{
 			// Backed by queueid, the same column as QueueId.
 			get { return GetRelatedEntity<Queue>("queue_team", null); }
@@ -845,7 +875,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_annotations'
 		/// </summary>
 		[RelationshipSchemaName("team_annotations")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Annotation> team_annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> team_annotations
 		{
 			get { return GetRelatedEntities<Annotation>("team_annotations", null); }
 			set
@@ -1019,7 +1049,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_contractdetail'
 		/// </summary>
 		[RelationshipSchemaName("team_contractdetail")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ContractDetail> team_contractdetail
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ContractDetail> team_contractdetail
 		{
 			get { return GetRelatedEntities<ContractDetail>("team_contractdetail", null); }
 			set
@@ -1067,7 +1097,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_incidentresolution'
 		/// </summary>
 		[RelationshipSchemaName("team_incidentresolution")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.IncidentResolution> team_incidentresolution
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.IncidentResolution> team_incidentresolution
 		{
 			get { return GetRelatedEntities<IncidentResolution>("team_incidentresolution", null); }
 			set
@@ -1499,7 +1529,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_iotdevicedatahistory'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_iotdevicedatahistory")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_iotdevicedatahistory> team_msdyn_iotdevicedatahistory
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_iotdevicedatahistory> team_msdyn_iotdevicedatahistory
 		{
 			get { return GetRelatedEntities<msdyn_iotdevicedatahistory>("team_msdyn_iotdevicedatahistory", null); }
 			set
@@ -1659,7 +1689,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_property'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_property")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_property> team_msdyn_property
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_property> team_msdyn_property
 		{
 			get { return GetRelatedEntities<msdyn_property>("team_msdyn_property", null); }
 			set
@@ -1771,7 +1801,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_resolution'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_resolution")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_resolution> team_msdyn_resolution
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_resolution> team_msdyn_resolution
 		{
 			get { return GetRelatedEntities<msdyn_resolution>("team_msdyn_resolution", null); }
 			set
@@ -1835,7 +1865,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_msdyn_templateforproperties'
 		/// </summary>
 		[RelationshipSchemaName("team_msdyn_templateforproperties")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.msdyn_templateforproperties> team_msdyn_templateforproperties
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_templateforproperties> team_msdyn_templateforproperties
 		{
 			get { return GetRelatedEntities<msdyn_templateforproperties>("team_msdyn_templateforproperties", null); }
 			set
@@ -2315,7 +2345,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_service_contracts'
 		/// </summary>
 		[RelationshipSchemaName("team_service_contracts")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Contract> team_service_contracts
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Contract> team_service_contracts
 		{
 			get { return GetRelatedEntities<Contract>("team_service_contracts", null); }
 			set
@@ -2443,7 +2473,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_action'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_action")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_action> team_ts_action
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_action> team_ts_action
 		{
 			get { return GetRelatedEntities<ts_action>("team_ts_action", null); }
 			set
@@ -2475,7 +2505,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_assessmentrating'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_assessmentrating")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_AssessmentRating> team_ts_assessmentrating
+		public System.Collections.Generic.IEnumerable<Ovs.ts_AssessmentRating> team_ts_assessmentrating
 		{
 			get { return GetRelatedEntities<ts_AssessmentRating>("team_ts_assessmentrating", null); }
 			set
@@ -2491,7 +2521,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_assessmentscorethredshots'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_assessmentscorethredshots")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_assessmentscorethredshots> team_ts_assessmentscorethredshots
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_assessmentscorethredshots> team_ts_assessmentscorethredshots
 		{
 			get { return GetRelatedEntities<ts_assessmentscorethredshots>("team_ts_assessmentscorethredshots", null); }
 			set
@@ -2571,7 +2601,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_correctiveactionfinding'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_correctiveactionfinding")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_correctiveactionfinding> team_ts_correctiveactionfinding
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_correctiveactionfinding> team_ts_correctiveactionfinding
 		{
 			get { return GetRelatedEntities<ts_correctiveactionfinding>("team_ts_correctiveactionfinding", null); }
 			set
@@ -2603,7 +2633,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_discretionaryfactorgrouping'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_discretionaryfactorgrouping")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_discretionaryfactorgrouping> team_ts_discretionaryfactorgrouping
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_discretionaryfactorgrouping> team_ts_discretionaryfactorgrouping
 		{
 			get { return GetRelatedEntities<ts_discretionaryfactorgrouping>("team_ts_discretionaryfactorgrouping", null); }
 			set
@@ -2955,7 +2985,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_planningdetail'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_planningdetail")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_planningdetail> team_ts_planningdetail
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_planningdetail> team_ts_planningdetail
 		{
 			get { return GetRelatedEntities<ts_planningdetail>("team_ts_planningdetail", null); }
 			set
@@ -2971,7 +3001,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_planningreason'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_planningreason")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_planningreason> team_ts_planningreason
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_planningreason> team_ts_planningreason
 		{
 			get { return GetRelatedEntities<ts_planningreason>("team_ts_planningreason", null); }
 			set
@@ -3051,7 +3081,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_recurrencefrequencies'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_recurrencefrequencies")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_RecurrenceFrequencies> team_ts_recurrencefrequencies
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_RecurrenceFrequencies> team_ts_recurrencefrequencies
 		{
 			get { return GetRelatedEntities<ts_RecurrenceFrequencies>("team_ts_recurrencefrequencies", null); }
 			set
@@ -3115,7 +3145,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_riskcriteriaoption'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_riskcriteriaoption")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_riskcriteriaoption> team_ts_riskcriteriaoption
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_riskcriteriaoption> team_ts_riskcriteriaoption
 		{
 			get { return GetRelatedEntities<ts_riskcriteriaoption>("team_ts_riskcriteriaoption", null); }
 			set
@@ -3147,7 +3177,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_role'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_role")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_role> team_ts_role
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_role> team_ts_role
 		{
 			get { return GetRelatedEntities<ts_role>("team_ts_role", null); }
 			set
@@ -3195,7 +3225,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_securityroleprivilegecompare'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_securityroleprivilegecompare")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_SecurityRolePrivilegeCompare> team_ts_securityroleprivilegecompare
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_SecurityRolePrivilegeCompare> team_ts_securityroleprivilegecompare
 		{
 			get { return GetRelatedEntities<ts_SecurityRolePrivilegeCompare>("team_ts_securityroleprivilegecompare", null); }
 			set
@@ -3355,7 +3385,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'team_ts_teamplanninghours'
 		/// </summary>
 		[RelationshipSchemaName("team_ts_teamplanninghours")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_TeamPlanningHours> team_ts_teamplanninghours
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_TeamPlanningHours> team_ts_teamplanninghours
 		{
 			get { return GetRelatedEntities<ts_TeamPlanningHours>("team_ts_teamplanninghours", null); }
 			set
@@ -3563,7 +3593,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'teammembership_association'
 		/// </summary>
 		[RelationshipSchemaName("teammembership_association")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.SystemUser> teammembership_association
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.SystemUser> teammembership_association
 		{
 			// Team membership. Changing this collection changes who belongs to the team, and
 			// through that which records those users can reach.
@@ -3581,7 +3611,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'teamroles_association'
 		/// </summary>
 		[RelationshipSchemaName("teamroles_association")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.Role> teamroles_association
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Role> teamroles_association
 		{
 			// Security roles of the team; each member gains their privileges.
 			get { return GetRelatedEntities<Role>("teamroles_association", null); }
@@ -3874,7 +3904,7 @@ namespace DG.Tsis.XrmContext{
 		/// N:N, 'ts_ts_teamplanninghours_Team_team'
 		/// </summary>
 		[RelationshipSchemaName("ts_ts_teamplanninghours_Team_team")]
-		public System.Collections.Generic.IEnumerable<DG.Tsis.XrmContext.ts_TeamPlanningHours> ts_ts_teamplanninghours_Team_team
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_TeamPlanningHours> ts_ts_teamplanninghours_Team_team
 		{
 			get { return GetRelatedEntities<ts_TeamPlanningHours>("ts_ts_teamplanninghours_Team_team", null); }
 			set

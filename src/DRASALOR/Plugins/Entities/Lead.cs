@@ -129,7 +129,7 @@ namespace DRASALOR.Plugins.Entities
 				// Choice fields map to nullable enums. Null means no value is stored, and
 				// assigning null through SetOptionSetValue writes an empty choice rather than
 				// skipping the field.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_Address1_AddressTypeCode>("address1_addresstypecode");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_Address1_AddressTypeCode>("address1_addresstypecode");
 			}
 			set
 			{
@@ -369,7 +369,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_Address1_ShippingMethodCode>("address1_shippingmethodcode");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_Address1_ShippingMethodCode>("address1_shippingmethodcode");
 			}
 			set
 			{
@@ -507,7 +507,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_Address2_AddressTypeCode>("address2_addresstypecode");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_Address2_AddressTypeCode>("address2_addresstypecode");
 			}
 			set
 			{
@@ -741,7 +741,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_Address2_ShippingMethodCode>("address2_shippingmethodcode");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_Address2_ShippingMethodCode>("address2_shippingmethodcode");
 			}
 			set
 			{
@@ -895,7 +895,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.budgetstatus>("budgetstatus");
+				return this.GetOptionSetValue<DG.XrmContext.budgetstatus>("budgetstatus");
 			}
 			set
 			{
@@ -1459,7 +1459,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_IndustryCode>("industrycode");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_IndustryCode>("industrycode");
 			}
 			set
 			{
@@ -1476,7 +1476,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.initialcommunication>("initialcommunication");
+				return this.GetOptionSetValue<DG.XrmContext.initialcommunication>("initialcommunication");
 			}
 			set
 			{
@@ -1561,7 +1561,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_LeadQualityCode>("leadqualitycode");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_LeadQualityCode>("leadqualitycode");
 			}
 			set
 			{
@@ -1578,7 +1578,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_LeadSourceCode>("leadsourcecode");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_LeadSourceCode>("leadsourcecode");
 			}
 			set
 			{
@@ -1698,7 +1698,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.need>("need");
+				return this.GetOptionSetValue<DG.Some.Namespace.need>("need");
 			}
 			set
 			{
@@ -1912,7 +1912,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_PreferredContactMethodCode>("preferredcontactmethodcode");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_PreferredContactMethodCode>("preferredcontactmethodcode");
 			}
 			set
 			{
@@ -1929,7 +1929,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_PriorityCode>("prioritycode");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_PriorityCode>("prioritycode");
 			}
 			set
 			{
@@ -1963,7 +1963,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.purchaseprocess>("purchaseprocess");
+				return this.GetOptionSetValue<DRASALOR.Plugins.purchaseprocess>("purchaseprocess");
 			}
 			set
 			{
@@ -1980,7 +1980,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.purchasetimeframe>("purchasetimeframe");
+				return this.GetOptionSetValue<DRASALOR.Plugins.purchasetimeframe>("purchasetimeframe");
 			}
 			set
 			{
@@ -2127,7 +2127,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.lead_salesstage>("salesstage");
+				return this.GetOptionSetValue<DG.XrmContext.lead_salesstage>("salesstage");
 			}
 			set
 			{
@@ -2144,7 +2144,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_SalesStageCode>("salesstagecode");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_SalesStageCode>("salesstagecode");
 			}
 			set
 			{
@@ -2234,7 +2234,7 @@ namespace DRASALOR.Plugins.Entities
 				// The StateCode and StatusCode types match the generic arguments of
 				// ExtendedEntity. They must change together if the state or status enums are
 				// renamed.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.LeadState>("statecode");
+				return this.GetOptionSetValue<DG.XrmContext.LeadState>("statecode");
 			}
 			set
 			{
@@ -2253,7 +2253,7 @@ namespace DRASALOR.Plugins.Entities
 			{
 				// The meaning of a status reason depends on the StateCode it is paired with.
 				// Setting one without the other can give a combination the server rejects.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_StatusCode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_StatusCode>("statuscode");
 			}
 			set
 			{
@@ -2560,7 +2560,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.msdyn_leadgradeoptset>("msdyn_leadgrade");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_leadgradeoptset>("msdyn_leadgrade");
 			}
 			set
 			{
@@ -2596,7 +2596,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.msdyn_leadscoretrendoptset>("msdyn_leadscoretrend");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_leadscoretrendoptset>("msdyn_leadscoretrend");
 			}
 			set
 			{
@@ -2699,7 +2699,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_msdyn_ordertype>("msdyn_ordertype");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_msdyn_ordertype>("msdyn_ordertype");
 			}
 			set
 			{
@@ -2716,7 +2716,7 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.Lead_msdyn_salesassignmentresult>("msdyn_salesassignmentresult");
+				return this.GetOptionSetValue<DG.XrmContext.Lead_msdyn_salesassignmentresult>("msdyn_salesassignmentresult");
 			}
 			set
 			{
@@ -2751,7 +2751,7 @@ namespace DRASALOR.Plugins.Entities
 			{
 				// msft_DataState has only a getter, so it can be read but never changed through
 				// this class.
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.msft_datastate>("msft_datastate");
+				return this.GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
 			}
 		}
 		#endregion
@@ -2768,11 +2768,11 @@ namespace DRASALOR.Plugins.Entities
 			{
 				// N:N and 1:N navigations pass a null role. That is enough only because these
 				// relationships are not lead-to-lead.
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.CampaignActivity>("CampaignActivity_Leads", null);
+				return GetRelatedEntities<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Leads", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.CampaignActivity>("CampaignActivity_Leads", null, value);
+				SetRelatedEntities<XrmGeneratedModel.CampaignActivity>("CampaignActivity_Leads", null, value);
 			}
 		}
 		
@@ -2786,11 +2786,11 @@ namespace DRASALOR.Plugins.Entities
 			{
 				// For a N:1 navigation the AttributeLogicalName ties it to relatedobjectid. The
 				// lookup and the related object describe one link.
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.CampaignResponse>("CampaignResponse_Lead", null);
+				return GetRelatedEntity<DG.XrmContext.CampaignResponse>("CampaignResponse_Lead", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.CampaignResponse>("CampaignResponse_Lead", null, value);
+				SetRelatedEntity<DG.XrmContext.CampaignResponse>("CampaignResponse_Lead", null, value);
 			}
 		}
 		
@@ -2802,11 +2802,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.BulkOperationLog>("CreatedLead_BulkOperationLogs", null);
+				return GetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("CreatedLead_BulkOperationLogs", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.BulkOperationLog>("CreatedLead_BulkOperationLogs", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("CreatedLead_BulkOperationLogs", null, value);
 			}
 		}
 		
@@ -2818,11 +2818,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.ActivityPointer>("Lead_ActivityPointers", null);
+				return GetRelatedEntities<DG.XrmContext.ActivityPointer>("Lead_ActivityPointers", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.ActivityPointer>("Lead_ActivityPointers", null, value);
+				SetRelatedEntities<DG.XrmContext.ActivityPointer>("Lead_ActivityPointers", null, value);
 			}
 		}
 		
@@ -2830,15 +2830,15 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'Lead_Annotation'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("Lead_Annotation")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Annotation> Lead_Annotation
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> Lead_Annotation
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Annotation>("Lead_Annotation", null);
+				return GetRelatedEntities<DG.XrmContext.Annotation>("Lead_Annotation", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Annotation>("Lead_Annotation", null, value);
+				SetRelatedEntities<DG.XrmContext.Annotation>("Lead_Annotation", null, value);
 			}
 		}
 		
@@ -2850,11 +2850,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Appointment>("Lead_Appointments", null);
+				return GetRelatedEntities<DG.XrmContext.Appointment>("Lead_Appointments", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Appointment>("Lead_Appointments", null, value);
+				SetRelatedEntities<DG.XrmContext.Appointment>("Lead_Appointments", null, value);
 			}
 		}
 		
@@ -2866,11 +2866,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Email>("Lead_Email_EmailSender", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Email>("Lead_Email_EmailSender", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Email>("Lead_Email_EmailSender", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Email>("Lead_Email_EmailSender", null, value);
 			}
 		}
 		
@@ -2882,11 +2882,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Email>("Lead_Emails", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Email>("Lead_Emails", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Email>("Lead_Emails", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Email>("Lead_Emails", null, value);
 			}
 		}
 		
@@ -2898,11 +2898,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.PhoneCall>("Lead_Phonecalls", null);
+				return GetRelatedEntities<DG.XrmContext.PhoneCall>("Lead_Phonecalls", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.PhoneCall>("Lead_Phonecalls", null, value);
+				SetRelatedEntities<DG.XrmContext.PhoneCall>("Lead_Phonecalls", null, value);
 			}
 		}
 		
@@ -2914,11 +2914,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.RecurringAppointmentMaster>("Lead_RecurringAppointmentMasters", null);
+				return GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("Lead_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.RecurringAppointmentMaster>("Lead_RecurringAppointmentMasters", null, value);
+				SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("Lead_RecurringAppointmentMasters", null, value);
 			}
 		}
 		
@@ -2930,11 +2930,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.ServiceAppointment>("Lead_ServiceAppointments", null);
+				return GetRelatedEntities<DG.XrmContext.ServiceAppointment>("Lead_ServiceAppointments", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.ServiceAppointment>("Lead_ServiceAppointments", null, value);
+				SetRelatedEntities<DG.XrmContext.ServiceAppointment>("Lead_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -2946,11 +2946,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.SyncError>("Lead_SyncErrors", null);
+				return GetRelatedEntities<DG.XrmContext.SyncError>("Lead_SyncErrors", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.SyncError>("Lead_SyncErrors", null, value);
+				SetRelatedEntities<DG.XrmContext.SyncError>("Lead_SyncErrors", null, value);
 			}
 		}
 		
@@ -2962,11 +2962,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Task>("Lead_Tasks", null);
+				return GetRelatedEntities<global::Plugins.Generated.Task>("Lead_Tasks", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Task>("Lead_Tasks", null, value);
+				SetRelatedEntities<global::Plugins.Generated.Task>("Lead_Tasks", null, value);
 			}
 		}
 		
@@ -2979,11 +2979,11 @@ namespace DRASALOR.Plugins.Entities
 			get
 			{
 				// This navigation shares originatingcaseid with OriginatingCaseId.
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.Incident>("OriginatingCase_Lead", null);
+				return GetRelatedEntity<DG.XrmContext.Incident>("OriginatingCase_Lead", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.Incident>("OriginatingCase_Lead", null, value);
+				SetRelatedEntity<DG.XrmContext.Incident>("OriginatingCase_Lead", null, value);
 			}
 		}
 		
@@ -3034,11 +3034,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.BulkOperationLog>("SourceLead_BulkOperationLogs", null);
+				return GetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("SourceLead_BulkOperationLogs", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.BulkOperationLog>("SourceLead_BulkOperationLogs", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.BulkOperationLog>("SourceLead_BulkOperationLogs", null, value);
 			}
 		}
 		
@@ -3050,11 +3050,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Account>("account_originating_lead", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Account>("account_originating_lead", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Account>("account_originating_lead", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Account>("account_originating_lead", null, value);
 			}
 		}
 		
@@ -3066,11 +3066,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Account>("accountleads_association", null);
+				return GetRelatedEntities<DRASALOR.Plugins.Account>("accountleads_association", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Account>("accountleads_association", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.Account>("accountleads_association", null, value);
 			}
 		}
 		
@@ -3082,11 +3082,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.BusinessUnit>("business_unit_leads", null);
+				return GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_leads", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.BusinessUnit>("business_unit_leads", null, value);
+				SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_leads", null, value);
 			}
 		}
 		
@@ -3098,11 +3098,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.Campaign>("campaign_leads", null);
+				return GetRelatedEntity<DG.Campaign>("campaign_leads", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.Campaign>("campaign_leads", null, value);
+				SetRelatedEntity<DG.Campaign>("campaign_leads", null, value);
 			}
 		}
 		
@@ -3114,11 +3114,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Contact>("contact_originating_lead", null);
+				return GetRelatedEntities<global::Generated.Contact>("contact_originating_lead", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Contact>("contact_originating_lead", null, value);
+				SetRelatedEntities<global::Generated.Contact>("contact_originating_lead", null, value);
 			}
 		}
 		
@@ -3130,11 +3130,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Contact>("contactleads_association", null);
+				return GetRelatedEntities<global::Generated.Contact>("contactleads_association", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Contact>("contactleads_association", null, value);
+				SetRelatedEntities<global::Generated.Contact>("contactleads_association", null, value);
 			}
 		}
 		
@@ -3146,11 +3146,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.CampaignResponse>("lead_CampaignResponses", null);
+				return GetRelatedEntities<DG.XrmContext.CampaignResponse>("lead_CampaignResponses", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.CampaignResponse>("lead_CampaignResponses", null, value);
+				SetRelatedEntities<DG.XrmContext.CampaignResponse>("lead_CampaignResponses", null, value);
 			}
 		}
 		
@@ -3158,15 +3158,15 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'lead_IncidentResolutions'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_IncidentResolutions")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.IncidentResolution> lead_IncidentResolutions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.IncidentResolution> lead_IncidentResolutions
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.IncidentResolution>("lead_IncidentResolutions", null);
+				return GetRelatedEntities<DG.XrmContext.IncidentResolution>("lead_IncidentResolutions", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.IncidentResolution>("lead_IncidentResolutions", null, value);
+				SetRelatedEntities<DG.XrmContext.IncidentResolution>("lead_IncidentResolutions", null, value);
 			}
 		}
 		
@@ -3178,11 +3178,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.ActivityParty>("lead_activity_parties", null);
+				return GetRelatedEntities<DG.XrmContext.ActivityParty>("lead_activity_parties", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.ActivityParty>("lead_activity_parties", null, value);
+				SetRelatedEntities<DG.XrmContext.ActivityParty>("lead_activity_parties", null, value);
 			}
 		}
 		
@@ -3194,11 +3194,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Connection>("lead_connections1", null);
+				return GetRelatedEntities<global::Plugins.Connection>("lead_connections1", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Connection>("lead_connections1", null, value);
+				SetRelatedEntities<global::Plugins.Connection>("lead_connections1", null, value);
 			}
 		}
 		
@@ -3210,11 +3210,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Connection>("lead_connections2", null);
+				return GetRelatedEntities<global::Plugins.Connection>("lead_connections2", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Connection>("lead_connections2", null, value);
+				SetRelatedEntities<global::Plugins.Connection>("lead_connections2", null, value);
 			}
 		}
 		
@@ -3228,11 +3228,11 @@ namespace DRASALOR.Plugins.Entities
 			// one whose entity type matches the stored reference describes real data.
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.Account>("lead_customer_accounts", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Account>("lead_customer_accounts", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.Account>("lead_customer_accounts", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Account>("lead_customer_accounts", null, value);
 			}
 		}
 		
@@ -3246,11 +3246,11 @@ namespace DRASALOR.Plugins.Entities
 			// account or a contact, so setting one of the two replaces the other.
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.Contact>("lead_customer_contacts", null);
+				return GetRelatedEntity<global::Generated.Contact>("lead_customer_contacts", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.Contact>("lead_customer_contacts", null, value);
+				SetRelatedEntity<global::Generated.Contact>("lead_customer_contacts", null, value);
 			}
 		}
 		
@@ -3262,11 +3262,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_bookingalert>("lead_msdyn_bookingalerts", null);
+				return GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("lead_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_bookingalert>("lead_msdyn_bookingalerts", null, value);
+				SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("lead_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -3278,11 +3278,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.msfp_alert>("lead_msfp_alerts", null);
+				return GetRelatedEntities<DG.XrmContext.msfp_alert>("lead_msfp_alerts", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.msfp_alert>("lead_msfp_alerts", null, value);
+				SetRelatedEntities<DG.XrmContext.msfp_alert>("lead_msfp_alerts", null, value);
 			}
 		}
 		
@@ -3294,11 +3294,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.Team>("lead_owning_team", null);
+				return GetRelatedEntity<DG.Tsis.XrmContext.Team>("lead_owning_team", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.Team>("lead_owning_team", null, value);
+				SetRelatedEntity<DG.Tsis.XrmContext.Team>("lead_owning_team", null, value);
 			}
 		}
 		
@@ -3306,15 +3306,15 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lead_owning_user'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lead_owning_user"), Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser")]
-		public DRASALOR.Plugins.Entities.SystemUser lead_owning_user
+		public DG.XrmContext.SystemUser lead_owning_user
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lead_owning_user", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lead_owning_user", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lead_owning_user", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lead_owning_user", null, value);
 			}
 		}
 		
@@ -3326,11 +3326,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.Account>("lead_parent_account", null);
+				return GetRelatedEntity<DRASALOR.Plugins.Account>("lead_parent_account", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.Account>("lead_parent_account", null, value);
+				SetRelatedEntity<DRASALOR.Plugins.Account>("lead_parent_account", null, value);
 			}
 		}
 		
@@ -3342,11 +3342,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.Contact>("lead_parent_contact", null);
+				return GetRelatedEntity<global::Generated.Contact>("lead_parent_contact", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.Contact>("lead_parent_contact", null, value);
+				SetRelatedEntity<global::Generated.Contact>("lead_parent_contact", null, value);
 			}
 		}
 		
@@ -3358,11 +3358,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.Opportunity>("lead_qualifying_opportunity", null);
+				return GetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("lead_qualifying_opportunity", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.Opportunity>("lead_qualifying_opportunity", null, value);
+				SetRelatedEntity<DG.XrmContext.Services_XrmContext.Opportunity>("lead_qualifying_opportunity", null, value);
 			}
 		}
 		
@@ -3374,11 +3374,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.ts_enforcementaction>("lead_ts_enforcementactions", null);
+				return GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("lead_ts_enforcementactions", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.ts_enforcementaction>("lead_ts_enforcementactions", null, value);
+				SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("lead_ts_enforcementactions", null, value);
 			}
 		}
 		
@@ -3390,11 +3390,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.ts_incidentnotification>("lead_ts_incidentnotifications", null);
+				return GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("lead_ts_incidentnotifications", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.ts_incidentnotification>("lead_ts_incidentnotifications", null, value);
+				SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("lead_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -3406,11 +3406,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.ts_incidentupdate>("lead_ts_incidentupdates", null);
+				return GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("lead_ts_incidentupdates", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.ts_incidentupdate>("lead_ts_incidentupdates", null, value);
+				SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("lead_ts_incidentupdates", null, value);
 			}
 		}
 		
@@ -3422,11 +3422,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.ts_interview>("lead_ts_interviews", null);
+				return GetRelatedEntities<global::ts_interview>("lead_ts_interviews", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.ts_interview>("lead_ts_interviews", null, value);
+				SetRelatedEntities<global::ts_interview>("lead_ts_interviews", null, value);
 			}
 		}
 		
@@ -3438,11 +3438,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Product>("leadproduct_association", null);
+				return GetRelatedEntities<DG.XrmContext.Product>("leadproduct_association", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Product>("leadproduct_association", null, value);
+				SetRelatedEntities<DG.XrmContext.Product>("leadproduct_association", null, value);
 			}
 		}
 		
@@ -3450,15 +3450,15 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lk_lead_createdonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_lead_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_lead_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_lead_createdonbehalfby
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_lead_createdonbehalfby", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_lead_createdonbehalfby", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_lead_createdonbehalfby", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lk_lead_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -3466,15 +3466,15 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lk_lead_modifiedonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_lead_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_lead_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_lead_modifiedonbehalfby
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_lead_modifiedonbehalfby", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_lead_modifiedonbehalfby", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_lead_modifiedonbehalfby", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lk_lead_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -3482,15 +3482,15 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lk_leadbase_createdby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_leadbase_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalName("createdby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_leadbase_createdby
+		public DG.XrmContext.SystemUser lk_leadbase_createdby
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_leadbase_createdby", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_leadbase_createdby", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_leadbase_createdby", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lk_leadbase_createdby", null, value);
 			}
 		}
 		
@@ -3498,15 +3498,15 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lk_leadbase_modifiedby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_leadbase_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_leadbase_modifiedby
+		public DG.XrmContext.SystemUser lk_leadbase_modifiedby
 		{
 			get
 			{
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_leadbase_modifiedby", null);
+				return GetRelatedEntity<DG.XrmContext.SystemUser>("lk_leadbase_modifiedby", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_leadbase_modifiedby", null, value);
+				SetRelatedEntity<DG.XrmContext.SystemUser>("lk_leadbase_modifiedby", null, value);
 			}
 		}
 		
@@ -3518,11 +3518,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return GetRelatedEntities<DRASALOR.Plugins.Entities.Opportunity>("opportunity_originating_lead", null);
+				return GetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_originating_lead", null);
 			}
 			set
 			{
-				SetRelatedEntities<DRASALOR.Plugins.Entities.Opportunity>("opportunity_originating_lead", null, value);
+				SetRelatedEntities<DG.XrmContext.Services_XrmContext.Opportunity>("opportunity_originating_lead", null, value);
 			}
 		}
 		
@@ -3536,11 +3536,11 @@ namespace DRASALOR.Plugins.Entities
 			{
 				// This navigation shares transactioncurrencyid with TransactionCurrencyId, so
 				// setting either one changes the currency behind the money fields.
-				return GetRelatedEntity<DRASALOR.Plugins.Entities.TransactionCurrency>("transactioncurrency_lead", null);
+				return GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_lead", null);
 			}
 			set
 			{
-				SetRelatedEntity<DRASALOR.Plugins.Entities.TransactionCurrency>("transactioncurrency_lead", null, value);
+				SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("transactioncurrency_lead", null, value);
 			}
 		}
 		#endregion

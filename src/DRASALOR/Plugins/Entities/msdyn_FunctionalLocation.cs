@@ -557,11 +557,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.msdyn_FunctionalLocationState>("statecode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_FunctionalLocationState>("statecode");
 			}
 			set
 			{
-				this.SetOptionSetValue<DRASALOR.Plugins.Entities.msdyn_FunctionalLocationState?>("statecode", value);
+				this.SetOptionSetValue<DG.XrmContext.msdyn_FunctionalLocationState?>("statecode", value);
 			}
 		}
 		
@@ -571,11 +571,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation_statuscode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_FunctionalLocation_statuscode>("statuscode");
 			}
 			set
 			{
-				this.SetOptionSetValue<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation_statuscode?>("statuscode", value);
+				this.SetOptionSetValue<DG.XrmContext.msdyn_FunctionalLocation_statuscode?>("statuscode", value);
 			}
 		}
 		
@@ -675,11 +675,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetOptionSetValue<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation_ts_Class>("ts_class");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_FunctionalLocation_ts_Class>("ts_class");
 			}
 			set
 			{
-				this.SetOptionSetValue<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation_ts_Class?>("ts_class", value);
+				this.SetOptionSetValue<DG.XrmContext.msdyn_FunctionalLocation_ts_Class?>("ts_class", value);
 			}
 		}
 		
@@ -754,15 +754,15 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[System.ComponentModel.DisplayName(@"Mode")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("ts_mode")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.ts_securityincidentmode> ts_Mode
+		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.ts_securityincidentmode> ts_Mode
 		{
 			get
 			{
-				return this.GetOptionSetCollectionValue<DRASALOR.Plugins.Entities.ts_securityincidentmode>("ts_mode");
+				return this.GetOptionSetCollectionValue<DRASALOR.Plugins.ts_securityincidentmode>("ts_mode");
 			}
 			set
 			{
-				this.SetOptionSetCollectionValue<DRASALOR.Plugins.Entities.ts_securityincidentmode>("ts_mode", value);
+				this.SetOptionSetCollectionValue<DRASALOR.Plugins.ts_securityincidentmode>("ts_mode", value);
 			}
 		}
 		
@@ -985,11 +985,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.BusinessUnit>("business_unit_msdyn_functionallocation", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_functionallocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.BusinessUnit>("business_unit_msdyn_functionallocation", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_functionallocation", null, value);
 			}
 		}
 		
@@ -998,15 +998,15 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_msdyn_functionallocation_createdby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("createdby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_msdyn_functionallocation_createdby
+		public DG.XrmContext.SystemUser lk_msdyn_functionallocation_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_msdyn_functionallocation_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_functionallocation_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_msdyn_functionallocation_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_functionallocation_createdby", null, value);
 			}
 		}
 		
@@ -1015,15 +1015,15 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_msdyn_functionallocation_createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_msdyn_functionallocation_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_functionallocation_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_msdyn_functionallocation_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_functionallocation_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_msdyn_functionallocation_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_functionallocation_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -1032,15 +1032,15 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_msdyn_functionallocation_modifiedby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_msdyn_functionallocation_modifiedby
+		public DG.XrmContext.SystemUser lk_msdyn_functionallocation_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_msdyn_functionallocation_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_functionallocation_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_msdyn_functionallocation_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_functionallocation_modifiedby", null, value);
 			}
 		}
 		
@@ -1049,15 +1049,15 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_msdyn_functionallocation_modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_msdyn_functionallocation_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_functionallocation_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_msdyn_functionallocation_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_functionallocation_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_msdyn_functionallocation_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_functionallocation_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -1069,11 +1069,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_customerasset>("msdyn_customerasset_FunctionalLocation_ms", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_FunctionalLocation_ms", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_customerasset>("msdyn_customerasset_FunctionalLocation_ms", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_customerasset_FunctionalLocation_ms", null, value);
 			}
 		}
 		
@@ -1085,11 +1085,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ActivityPointer>("msdyn_functionallocation_ActivityPointers", null);
+				return this.GetRelatedEntities<DG.XrmContext.ActivityPointer>("msdyn_functionallocation_ActivityPointers", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ActivityPointer>("msdyn_functionallocation_ActivityPointers", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ActivityPointer>("msdyn_functionallocation_ActivityPointers", null, value);
 			}
 		}
 		
@@ -1097,15 +1097,15 @@ namespace DRASALOR.Plugins.Entities
 		/// 1:N, 'msdyn_functionallocation_Annotations'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_functionallocation_Annotations")]
-		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Entities.Annotation> msdyn_functionallocation_Annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> msdyn_functionallocation_Annotations
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Annotation>("msdyn_functionallocation_Annotations", null);
+				return this.GetRelatedEntities<DG.XrmContext.Annotation>("msdyn_functionallocation_Annotations", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Annotation>("msdyn_functionallocation_Annotations", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Annotation>("msdyn_functionallocation_Annotations", null, value);
 			}
 		}
 		
@@ -1117,11 +1117,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Appointment>("msdyn_functionallocation_Appointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.Appointment>("msdyn_functionallocation_Appointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Appointment>("msdyn_functionallocation_Appointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Appointment>("msdyn_functionallocation_Appointments", null, value);
 			}
 		}
 		
@@ -1133,11 +1133,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Email>("msdyn_functionallocation_Emails", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_functionallocation_Emails", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Email>("msdyn_functionallocation_Emails", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Email>("msdyn_functionallocation_Emails", null, value);
 			}
 		}
 		
@@ -1149,11 +1149,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.PhoneCall>("msdyn_functionallocation_PhoneCalls", null);
+				return this.GetRelatedEntities<DG.XrmContext.PhoneCall>("msdyn_functionallocation_PhoneCalls", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.PhoneCall>("msdyn_functionallocation_PhoneCalls", null, value);
+				this.SetRelatedEntities<DG.XrmContext.PhoneCall>("msdyn_functionallocation_PhoneCalls", null, value);
 			}
 		}
 		
@@ -1165,11 +1165,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.RecurringAppointmentMaster>("msdyn_functionallocation_RecurringAppointmentMasters", null);
+				return this.GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("msdyn_functionallocation_RecurringAppointmentMasters", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.RecurringAppointmentMaster>("msdyn_functionallocation_RecurringAppointmentMasters", null, value);
+				this.SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("msdyn_functionallocation_RecurringAppointmentMasters", null, value);
 			}
 		}
 		
@@ -1181,11 +1181,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ServiceAppointment>("msdyn_functionallocation_ServiceAppointments", null);
+				return this.GetRelatedEntities<DG.XrmContext.ServiceAppointment>("msdyn_functionallocation_ServiceAppointments", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ServiceAppointment>("msdyn_functionallocation_ServiceAppointments", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ServiceAppointment>("msdyn_functionallocation_ServiceAppointments", null, value);
 			}
 		}
 		
@@ -1197,11 +1197,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.SyncError>("msdyn_functionallocation_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_functionallocation_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.SyncError>("msdyn_functionallocation_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_functionallocation_SyncErrors", null, value);
 			}
 		}
 		
@@ -1213,11 +1213,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Task>("msdyn_functionallocation_Tasks", null);
+				return this.GetRelatedEntities<global::Plugins.Generated.Task>("msdyn_functionallocation_Tasks", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Task>("msdyn_functionallocation_Tasks", null, value);
+				this.SetRelatedEntities<global::Plugins.Generated.Task>("msdyn_functionallocation_Tasks", null, value);
 			}
 		}
 		
@@ -1229,11 +1229,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Connection>("msdyn_functionallocation_connections1", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("msdyn_functionallocation_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Connection>("msdyn_functionallocation_connections1", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("msdyn_functionallocation_connections1", null, value);
 			}
 		}
 		
@@ -1245,11 +1245,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Connection>("msdyn_functionallocation_connections2", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("msdyn_functionallocation_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Connection>("msdyn_functionallocation_connections2", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("msdyn_functionallocation_connections2", null, value);
 			}
 		}
 		
@@ -1261,11 +1261,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_bookingalert>("msdyn_functionallocation_msdyn_bookingalerts", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_functionallocation_msdyn_bookingalerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_bookingalert>("msdyn_functionallocation_msdyn_bookingalerts", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("msdyn_functionallocation_msdyn_bookingalerts", null, value);
 			}
 		}
 		
@@ -1277,11 +1277,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msfp_alert>("msdyn_functionallocation_msfp_alerts", null);
+				return this.GetRelatedEntities<DG.XrmContext.msfp_alert>("msdyn_functionallocation_msfp_alerts", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msfp_alert>("msdyn_functionallocation_msfp_alerts", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msfp_alert>("msdyn_functionallocation_msfp_alerts", null, value);
 			}
 		}
 		
@@ -1293,11 +1293,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_enforcementaction>("msdyn_functionallocation_ts_enforcementactions", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("msdyn_functionallocation_ts_enforcementactions", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_enforcementaction>("msdyn_functionallocation_ts_enforcementactions", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("msdyn_functionallocation_ts_enforcementactions", null, value);
 			}
 		}
 		
@@ -1309,11 +1309,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_incidentnotification>("msdyn_functionallocation_ts_incidentnotifications", null);
+				return this.GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_functionallocation_ts_incidentnotifications", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_incidentnotification>("msdyn_functionallocation_ts_incidentnotifications", null, value);
+				this.SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_functionallocation_ts_incidentnotifications", null, value);
 			}
 		}
 		
@@ -1325,11 +1325,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_incidentupdate>("msdyn_functionallocation_ts_incidentupdates", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("msdyn_functionallocation_ts_incidentupdates", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_incidentupdate>("msdyn_functionallocation_ts_incidentupdates", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("msdyn_functionallocation_ts_incidentupdates", null, value);
 			}
 		}
 		
@@ -1341,11 +1341,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_interview>("msdyn_functionallocation_ts_interviews", null);
+				return this.GetRelatedEntities<global::ts_interview>("msdyn_functionallocation_ts_interviews", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_interview>("msdyn_functionallocation_ts_interviews", null, value);
+				this.SetRelatedEntities<global::ts_interview>("msdyn_functionallocation_ts_interviews", null, value);
 			}
 		}
 		
@@ -1357,11 +1357,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Account>("msdyn_msdyn_functionallocation_account", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.Account>("msdyn_msdyn_functionallocation_account", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Account>("msdyn_msdyn_functionallocation_account", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.Account>("msdyn_msdyn_functionallocation_account", null, value);
 			}
 		}
 		
@@ -1373,11 +1373,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.Incident>("msdyn_msdyn_functionallocation_incident_FunctionalLocation", null);
+				return this.GetRelatedEntities<DG.XrmContext.Incident>("msdyn_msdyn_functionallocation_incident_FunctionalLocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.Incident>("msdyn_msdyn_functionallocation_incident_FunctionalLocation", null, value);
+				this.SetRelatedEntities<DG.XrmContext.Incident>("msdyn_msdyn_functionallocation_incident_FunctionalLocation", null, value);
 			}
 		}
 		
@@ -1389,11 +1389,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_propertylog>("msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation", null);
+				return this.GetRelatedEntities<Service.DLaB.CrmSchema.msdyn_propertylog>("msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_propertylog>("msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation", null, value);
+				this.SetRelatedEntities<Service.DLaB.CrmSchema.msdyn_propertylog>("msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation", null, value);
 			}
 		}
 		
@@ -1405,11 +1405,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorder>("msdyn_msdyn_functionallocation_msdyn_workorder_FunctionalLocation", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_functionallocation_msdyn_workorder_FunctionalLocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorder>("msdyn_msdyn_functionallocation_msdyn_workorder_FunctionalLocation", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_functionallocation_msdyn_workorder_FunctionalLocation", null, value);
 			}
 		}
 		
@@ -1421,11 +1421,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorderincident>("msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_workorderincident>("msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorderincident>("msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_workorderincident>("msdyn_msdyn_functionallocation_msdyn_workorderincident_FunctionalLocation", null, value);
 			}
 		}
 		
@@ -1437,11 +1437,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ovs_Finding>("ovs_Finding_functionallocation_msdyn_Func", null);
+				return this.GetRelatedEntities<Ovs.ovs_Finding>("ovs_Finding_functionallocation_msdyn_Func", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ovs_Finding>("ovs_Finding_functionallocation_msdyn_Func", null, value);
+				this.SetRelatedEntities<Ovs.ovs_Finding>("ovs_Finding_functionallocation_msdyn_Func", null, value);
 			}
 		}
 		
@@ -1454,11 +1454,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Team>("team_msdyn_functionallocation", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_functionallocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Team>("team_msdyn_functionallocation", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_functionallocation", null, value);
 			}
 		}
 		
@@ -1470,11 +1470,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_File>("ts_File_Site_msdyn_FunctionalLocation", null);
+				return this.GetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_File_Site_msdyn_FunctionalLocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_File>("ts_File_Site_msdyn_FunctionalLocation", null, value);
+				this.SetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_File_Site_msdyn_FunctionalLocation", null, value);
 			}
 		}
 		
@@ -1486,11 +1486,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_File>("ts_Files_msdyn_FunctionalLocations", null);
+				return this.GetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_Files_msdyn_FunctionalLocations", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_File>("ts_Files_msdyn_FunctionalLocations", null, value);
+				this.SetRelatedEntities<XrmContext.XrmEntities.ts_File>("ts_Files_msdyn_FunctionalLocations", null, value);
 			}
 		}
 		
@@ -1502,11 +1502,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_exemption>("ts_exemption_msdyn_FunctionalLocation", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_exemption>("ts_exemption_msdyn_FunctionalLocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_exemption>("ts_exemption_msdyn_FunctionalLocation", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_exemption>("ts_exemption_msdyn_FunctionalLocation", null, value);
 			}
 		}
 		
@@ -1519,11 +1519,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.tc_Country>("ts_msdyn_FunctionalLocation_Country_tc_Count", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.tc_Country>("ts_msdyn_FunctionalLocation_Country_tc_Count", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.tc_Country>("ts_msdyn_FunctionalLocation_Country_tc_Count", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.tc_Country>("ts_msdyn_FunctionalLocation_Country_tc_Count", null, value);
 			}
 		}
 		
@@ -1536,11 +1536,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Territory>("ts_msdyn_FunctionalLocation_Region_Territory", null);
+				return this.GetRelatedEntity<DG.Xrm.Territory>("ts_msdyn_FunctionalLocation_Region_Territory", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Territory>("ts_msdyn_FunctionalLocation_Region_Territory", null, value);
+				this.SetRelatedEntity<DG.Xrm.Territory>("ts_msdyn_FunctionalLocation_Region_Territory", null, value);
 			}
 		}
 		
@@ -1553,11 +1553,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.ovs_SiteType>("ts_msdyn_FunctionalLocation_SiteType_ovs_Sit", null);
+				return this.GetRelatedEntity<global::ovs_SiteType>("ts_msdyn_FunctionalLocation_SiteType_ovs_Sit", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.ovs_SiteType>("ts_msdyn_FunctionalLocation_SiteType_ovs_Sit", null, value);
+				this.SetRelatedEntity<global::ovs_SiteType>("ts_msdyn_FunctionalLocation_SiteType_ovs_Sit", null, value);
 			}
 		}
 		
@@ -1569,11 +1569,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_propertylog>("ts_msdyn_functionallocation_msdyn_pl", null);
+				return this.GetRelatedEntities<Service.DLaB.CrmSchema.msdyn_propertylog>("ts_msdyn_functionallocation_msdyn_pl", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_propertylog>("ts_msdyn_functionallocation_msdyn_pl", null, value);
+				this.SetRelatedEntities<Service.DLaB.CrmSchema.msdyn_propertylog>("ts_msdyn_functionallocation_msdyn_pl", null, value);
 			}
 		}
 		
@@ -1585,11 +1585,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_propertyassetassociation>("ts_msdyn_functionallocation_msdyn_ppa", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_propertyassetassociation>("ts_msdyn_functionallocation_msdyn_ppa", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_propertyassetassociation>("ts_msdyn_functionallocation_msdyn_ppa", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_propertyassetassociation>("ts_msdyn_functionallocation_msdyn_ppa", null, value);
 			}
 		}
 		
@@ -1601,11 +1601,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_AOCSite", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_AOCSite", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_AOCSite", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_AOCSite", null, value);
 			}
 		}
 		
@@ -1617,11 +1617,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_BoardingLounge", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_BoardingLounge", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_BoardingLounge", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_BoardingLounge", null, value);
 			}
 		}
 		
@@ -1633,11 +1633,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_Destination", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_Destination", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_Destination", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_Destination", null, value);
 			}
 		}
 		
@@ -1649,11 +1649,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_Gate", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_Gate", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_Gate", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_Gate", null, value);
 			}
 		}
 		
@@ -1665,11 +1665,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_Origin", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_Origin", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_Origin", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_msdyn_functionallocation_msdyn_workorderservicetask_Origin", null, value);
 			}
 		}
 		
@@ -1681,11 +1681,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ovs_operation>("ts_msdyn_functionallocation_ovs_operation_Subsubsite", null);
+				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_msdyn_functionallocation_ovs_operation_Subsubsite", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ovs_operation>("ts_msdyn_functionallocation_ovs_operation_Subsubsite", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_msdyn_functionallocation_ovs_operation_Subsubsite", null, value);
 			}
 		}
 		
@@ -1697,11 +1697,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Destination", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Destination", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Destination", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Destination", null, value);
 			}
 		}
 		
@@ -1713,11 +1713,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Origin", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Origin", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Origin", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Origin", null, value);
 			}
 		}
 		
@@ -1729,11 +1729,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Site", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Site", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Site", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Site", null, value);
 			}
 		}
 		
@@ -1745,11 +1745,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Subsite", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Subsite", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Subsite", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_msdyn_functionallocation_ts_securityincident_Subsite", null, value);
 			}
 		}
 		
@@ -1761,11 +1761,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_sitevisit>("ts_msdyn_functionallocation_ts_sitevisit_functionallocation", null);
+				return this.GetRelatedEntities<DG.CrmSchema.ts_sitevisit>("ts_msdyn_functionallocation_ts_sitevisit_functionallocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_sitevisit>("ts_msdyn_functionallocation_ts_sitevisit_functionallocation", null, value);
+				this.SetRelatedEntities<DG.CrmSchema.ts_sitevisit>("ts_msdyn_functionallocation_ts_sitevisit_functionallocation", null, value);
 			}
 		}
 		
@@ -1777,11 +1777,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_workordercreationwizard>("ts_msdyn_functionallocation_ts_workordercrea", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_workordercreationwizard>("ts_msdyn_functionallocation_ts_workordercrea", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_workordercreationwizard>("ts_msdyn_functionallocation_ts_workordercrea", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_workordercreationwizard>("ts_msdyn_functionallocation_ts_workordercrea", null, value);
 			}
 		}
 		
@@ -1793,11 +1793,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_workordercreationwizard>("ts_msdyn_functionallocation_ts_workordercw", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_workordercreationwizard>("ts_msdyn_functionallocation_ts_workordercw", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_workordercreationwizard>("ts_msdyn_functionallocation_ts_workordercw", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_workordercreationwizard>("ts_msdyn_functionallocation_ts_workordercw", null, value);
 			}
 		}
 		
@@ -1809,11 +1809,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorder>("ts_msdyn_workorder_Site_msdyn_FunctionalLoca", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_Site_msdyn_FunctionalLoca", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorder>("ts_msdyn_workorder_Site_msdyn_FunctionalLoca", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_workorder_Site_msdyn_FunctionalLoca", null, value);
 			}
 		}
 		
@@ -1825,11 +1825,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ovs_operation>("ts_ovs_operation_site_msdyn_functionallocati", null);
+				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_ovs_operation_site_msdyn_functionallocati", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ovs_operation>("ts_ovs_operation_site_msdyn_functionallocati", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_ovs_operation_site_msdyn_functionallocati", null, value);
 			}
 		}
 		
@@ -1841,11 +1841,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ovs_operation>("ts_ovs_operation_subsite_msdyn_functionalloc", null);
+				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_ovs_operation_subsite_msdyn_functionalloc", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ovs_operation>("ts_ovs_operation_subsite_msdyn_functionalloc", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_ovs_operation_subsite_msdyn_functionalloc", null, value);
 			}
 		}
 		
@@ -1858,11 +1858,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.ovs_SiteType>("ts_ovs_sitetype_msdyn_functionallocation_SiteType2", null);
+				return this.GetRelatedEntity<global::ovs_SiteType>("ts_ovs_sitetype_msdyn_functionallocation_SiteType2", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.ovs_SiteType>("ts_ovs_sitetype_msdyn_functionallocation_SiteType2", null, value);
+				this.SetRelatedEntity<global::ovs_SiteType>("ts_ovs_sitetype_msdyn_functionallocation_SiteType2", null, value);
 			}
 		}
 		
@@ -1875,11 +1875,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.ovs_SiteType>("ts_ovs_sitetype_msdyn_functionallocation_SiteType3", null);
+				return this.GetRelatedEntity<global::ovs_SiteType>("ts_ovs_sitetype_msdyn_functionallocation_SiteType3", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.ovs_SiteType>("ts_ovs_sitetype_msdyn_functionallocation_SiteType3", null, value);
+				this.SetRelatedEntity<global::ovs_SiteType>("ts_ovs_sitetype_msdyn_functionallocation_SiteType3", null, value);
 			}
 		}
 		
@@ -1891,11 +1891,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_SuggestedInspection>("ts_suggestedinspection_site", null);
+				return this.GetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_site", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_SuggestedInspection>("ts_suggestedinspection_site", null, value);
+				this.SetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_site", null, value);
 			}
 		}
 		
@@ -1907,11 +1907,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_OperationActivity>("ts_ts_operationactivity_Site_msdyn_functiona", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("ts_ts_operationactivity_Site_msdyn_functiona", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_OperationActivity>("ts_ts_operationactivity_Site_msdyn_functiona", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_OperationActivity>("ts_ts_operationactivity_Site_msdyn_functiona", null, value);
 			}
 		}
 		
@@ -1923,11 +1923,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_PlanningData>("ts_ts_planningdata_Site_msdyn_functionalloca", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_PlanningData>("ts_ts_planningdata_Site_msdyn_functionalloca", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_PlanningData>("ts_ts_planningdata_Site_msdyn_functionalloca", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_PlanningData>("ts_ts_planningdata_Site_msdyn_functionalloca", null, value);
 			}
 		}
 		
@@ -1939,11 +1939,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_securityincident>("ts_ts_securityincident_DiversionAerodrome_ms", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_ts_securityincident_DiversionAerodrome_ms", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_securityincident>("ts_ts_securityincident_DiversionAerodrome_ms", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_securityincident>("ts_ts_securityincident_DiversionAerodrome_ms", null, value);
 			}
 		}
 		
@@ -1952,15 +1952,15 @@ namespace DRASALOR.Plugins.Entities
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaName("user_msdyn_functionallocation")]
 		[Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser")]
-		public DRASALOR.Plugins.Entities.SystemUser user_msdyn_functionallocation
+		public DG.XrmContext.SystemUser user_msdyn_functionallocation
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("user_msdyn_functionallocation", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_functionallocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("user_msdyn_functionallocation", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_functionallocation", null, value);
 			}
 		}
 		

@@ -573,63 +573,63 @@ namespace DRASALOR.Plugins.Entities
 			get
 			{
 				// The null second argument means no entity role is given for this relationship.
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.BusinessUnit>("business_unit_ts_baselinehours", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_baselinehours", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.BusinessUnit>("business_unit_ts_baselinehours", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_baselinehours", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_baselinehours_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_ts_baselinehours_createdby
+		public DG.XrmContext.SystemUser lk_ts_baselinehours_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_baselinehours_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_baselinehours_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_baselinehours_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_baselinehours_createdby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_baselinehours_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_ts_baselinehours_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_baselinehours_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_baselinehours_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_baselinehours_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_baselinehours_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_baselinehours_createdonbehalfby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_baselinehours_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_ts_baselinehours_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_baselinehours_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_baselinehours_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_baselinehours_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_baselinehours_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_baselinehours_modifiedby", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_baselinehours_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_ts_baselinehours_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_baselinehours_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_baselinehours_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_baselinehours_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_baselinehours_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_baselinehours_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -638,11 +638,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Team>("team_ts_baselinehours", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_baselinehours", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Team>("team_ts_baselinehours", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_baselinehours", null, value);
 			}
 		}
 		
@@ -655,11 +655,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.SyncError>("ts_baselinehours_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_baselinehours_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.SyncError>("ts_baselinehours_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_baselinehours_SyncErrors", null, value);
 			}
 		}
 		
@@ -672,11 +672,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Team>("ts_ts_baselinehours_OwnerTeam_team", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ts_baselinehours_OwnerTeam_team", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Team>("ts_ts_baselinehours_OwnerTeam_team", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ts_baselinehours_OwnerTeam_team", null, value);
 			}
 		}
 		
@@ -685,11 +685,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Territory>("ts_ts_baselinehours_Region_territory", null);
+				return this.GetRelatedEntity<DG.Xrm.Territory>("ts_ts_baselinehours_Region_territory", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Territory>("ts_ts_baselinehours_Region_territory", null, value);
+				this.SetRelatedEntity<DG.Xrm.Territory>("ts_ts_baselinehours_Region_territory", null, value);
 			}
 		}
 		
@@ -698,11 +698,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Team>("ts_ts_baselinehours_RegionalTeam_team", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ts_baselinehours_RegionalTeam_team", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Team>("ts_ts_baselinehours_RegionalTeam_team", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ts_baselinehours_RegionalTeam_team", null, value);
 			}
 		}
 		
@@ -711,11 +711,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Team>("ts_ts_baselinehours_Team_team", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ts_baselinehours_Team_team", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Team>("ts_ts_baselinehours_Team_team", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("ts_ts_baselinehours_Team_team", null, value);
 			}
 		}
 		
@@ -728,24 +728,24 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_InspectionHours>("ts_ts_inspectionhours_BaselineHours_ts_basel", null);
+				return this.GetRelatedEntities<DRASALOR.Plugins.ts_InspectionHours>("ts_ts_inspectionhours_BaselineHours_ts_basel", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_InspectionHours>("ts_ts_inspectionhours_BaselineHours_ts_basel", null, value);
+				this.SetRelatedEntities<DRASALOR.Plugins.ts_InspectionHours>("ts_ts_inspectionhours_BaselineHours_ts_basel", null, value);
 			}
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_baselinehours"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DRASALOR.Plugins.Entities.SystemUser user_ts_baselinehours
+		public DG.XrmContext.SystemUser user_ts_baselinehours
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("user_ts_baselinehours", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_baselinehours", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("user_ts_baselinehours", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_baselinehours", null, value);
 			}
 		}
 		#endregion

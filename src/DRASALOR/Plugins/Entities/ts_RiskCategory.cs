@@ -534,13 +534,13 @@ namespace DRASALOR.Plugins.Entities
 				// This goes through the owningbusinessunit lookup, as the attribute pair shows.
 				// The null argument means no entity role is given, which is enough because the
 				// relationship is not self-referencing.
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.BusinessUnit>("business_unit_ts_riskcategory", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_riskcategory", null);
 			}
 			set
 			{
 				// Setting a related entity here does not change the OwningBusinessUnit lookup
 				// value by itself.
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.BusinessUnit>("business_unit_ts_riskcategory", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_riskcategory", null, value);
 			}
 		}
 		
@@ -548,15 +548,15 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lk_ts_riskcategory_createdby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_riskcategory_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_ts_riskcategory_createdby
+		public DG.XrmContext.SystemUser lk_ts_riskcategory_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_riskcategory_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcategory_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_riskcategory_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcategory_createdby", null, value);
 			}
 		}
 		
@@ -564,15 +564,15 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lk_ts_riskcategory_createdonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_riskcategory_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_ts_riskcategory_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_riskcategory_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_riskcategory_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcategory_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_riskcategory_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcategory_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -580,15 +580,15 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lk_ts_riskcategory_modifiedby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_riskcategory_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_ts_riskcategory_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_riskcategory_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_riskcategory_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcategory_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_riskcategory_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcategory_modifiedby", null, value);
 			}
 		}
 		
@@ -596,15 +596,15 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'lk_ts_riskcategory_modifiedonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_riskcategory_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DRASALOR.Plugins.Entities.SystemUser lk_ts_riskcategory_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_riskcategory_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_riskcategory_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcategory_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("lk_ts_riskcategory_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcategory_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -616,11 +616,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.Team>("team_ts_riskcategory", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_riskcategory", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.Team>("team_ts_riskcategory", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_riskcategory", null, value);
 			}
 		}
 		
@@ -634,11 +634,11 @@ namespace DRASALOR.Plugins.Entities
 			{
 				// This collection comes from the related entities held on this object, not from a
 				// query. It holds only what was loaded or attached.
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.SyncError>("ts_riskcategory_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_riskcategory_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.SyncError>("ts_riskcategory_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_riskcategory_SyncErrors", null, value);
 			}
 		}
 		
@@ -650,11 +650,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorder>("ts_riskcategory_msdyn_workorder_riskthreshold", null);
+				return this.GetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_riskcategory_msdyn_workorder_riskthreshold", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.msdyn_workorder>("ts_riskcategory_msdyn_workorder_riskthreshold", null, value);
+				this.SetRelatedEntities<DG.XrmContext_QY_DEV.msdyn_workorder>("ts_riskcategory_msdyn_workorder_riskthreshold", null, value);
 			}
 		}
 		
@@ -666,11 +666,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ovs_operation>("ts_riskcategory_ovs_operation_risk", null);
+				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_riskcategory_ovs_operation_risk", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ovs_operation>("ts_riskcategory_ovs_operation_risk", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_riskcategory_ovs_operation_risk", null, value);
 			}
 		}
 		
@@ -682,11 +682,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntities<DRASALOR.Plugins.Entities.ts_SuggestedInspection>("ts_suggestedinspection_riskthreshold", null);
+				return this.GetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_riskthreshold", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Entities.ts_SuggestedInspection>("ts_suggestedinspection_riskthreshold", null, value);
+				this.SetRelatedEntities<Mibenix.DynamicsCrm.Plugins.XrmContext.ts_SuggestedInspection>("ts_suggestedinspection_riskthreshold", null, value);
 			}
 		}
 		
@@ -700,11 +700,11 @@ namespace DRASALOR.Plugins.Entities
 			{
 				// This goes through the ts_operationfrequency lookup. Changing
 				// ts_OperationFrequency and setting this related entity are separate operations.
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.ts_OperationFrequency>("ts_ts_riskcategory_OperationFrequency_ts_ope", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ts_OperationFrequency>("ts_ts_riskcategory_OperationFrequency_ts_ope", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.ts_OperationFrequency>("ts_ts_riskcategory_OperationFrequency_ts_ope", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ts_OperationFrequency>("ts_ts_riskcategory_OperationFrequency_ts_ope", null, value);
 			}
 		}
 		
@@ -716,11 +716,11 @@ namespace DRASALOR.Plugins.Entities
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.ovs_operationtype>("ts_ts_riskcategory_OperationType_ovs_operati", null);
+				return this.GetRelatedEntity<DG.XrmContext.ovs_operationtype>("ts_ts_riskcategory_OperationType_ovs_operati", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.ovs_operationtype>("ts_ts_riskcategory_OperationType_ovs_operati", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ovs_operationtype>("ts_ts_riskcategory_OperationType_ovs_operati", null, value);
 			}
 		}
 		
@@ -728,15 +728,15 @@ namespace DRASALOR.Plugins.Entities
 		/// N:1, 'user_ts_riskcategory'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_riskcategory"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DRASALOR.Plugins.Entities.SystemUser user_ts_riskcategory
+		public DG.XrmContext.SystemUser user_ts_riskcategory
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("user_ts_riskcategory", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_riskcategory", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Entities.SystemUser>("user_ts_riskcategory", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_riskcategory", null, value);
 			}
 		}
 		#endregion

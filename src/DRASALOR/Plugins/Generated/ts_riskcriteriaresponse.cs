@@ -481,14 +481,14 @@ namespace DRASALOR.Plugins.Generated
 				// Related-entity properties are filled only when the record was loaded with that
 				// relationship, for example by a LINQ join or an explicit load. Otherwise they
 				// read null even when the lookup id is set.
-				return this.GetRelatedEntity<DRASALOR.Plugins.Generated.BusinessUnit>("business_unit_ts_riskcriteriaresponse", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_riskcriteriaresponse", null);
 			}
 			set
 			{
 				// Assigning a related entity here links it for the next save through the
 				// relationship. It does not change the owningbusinessunit attribute read by
 				// OwningBusinessUnit.
-				this.SetRelatedEntity<DRASALOR.Plugins.Generated.BusinessUnit>("business_unit_ts_riskcriteriaresponse", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_riskcriteriaresponse", null, value);
 			}
 		}
 
@@ -497,15 +497,15 @@ namespace DRASALOR.Plugins.Generated
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_riskcriteriaresponse_createdby")]
-		public DRASALOR.Plugins.Generated.SystemUser lk_ts_riskcriteriaresponse_createdby
+		public DG.XrmContext.SystemUser lk_ts_riskcriteriaresponse_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Generated.SystemUser>("lk_ts_riskcriteriaresponse_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcriteriaresponse_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Generated.SystemUser>("lk_ts_riskcriteriaresponse_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcriteriaresponse_createdby", null, value);
 			}
 		}
 
@@ -514,15 +514,15 @@ namespace DRASALOR.Plugins.Generated
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_riskcriteriaresponse_createdonbehalfby")]
-		public DRASALOR.Plugins.Generated.SystemUser lk_ts_riskcriteriaresponse_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_riskcriteriaresponse_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Generated.SystemUser>("lk_ts_riskcriteriaresponse_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcriteriaresponse_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Generated.SystemUser>("lk_ts_riskcriteriaresponse_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcriteriaresponse_createdonbehalfby", null, value);
 			}
 		}
 
@@ -531,15 +531,15 @@ namespace DRASALOR.Plugins.Generated
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_riskcriteriaresponse_modifiedby")]
-		public DRASALOR.Plugins.Generated.SystemUser lk_ts_riskcriteriaresponse_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_riskcriteriaresponse_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Generated.SystemUser>("lk_ts_riskcriteriaresponse_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcriteriaresponse_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Generated.SystemUser>("lk_ts_riskcriteriaresponse_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcriteriaresponse_modifiedby", null, value);
 			}
 		}
 
@@ -548,15 +548,15 @@ namespace DRASALOR.Plugins.Generated
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_riskcriteriaresponse_modifiedonbehalfby")]
-		public DRASALOR.Plugins.Generated.SystemUser lk_ts_riskcriteriaresponse_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_riskcriteriaresponse_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Generated.SystemUser>("lk_ts_riskcriteriaresponse_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcriteriaresponse_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Generated.SystemUser>("lk_ts_riskcriteriaresponse_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_riskcriteriaresponse_modifiedonbehalfby", null, value);
 			}
 		}
 
@@ -569,11 +569,11 @@ namespace DRASALOR.Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Generated.Team>("team_ts_riskcriteriaresponse", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_riskcriteriaresponse", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Generated.Team>("team_ts_riskcriteriaresponse", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_riskcriteriaresponse", null, value);
 			}
 		}
 
@@ -587,11 +587,11 @@ namespace DRASALOR.Plugins.Generated
 			{
 				// Yields the related sync error records only if they were loaded with this record.
 				// An empty or null result does not prove that no errors exist.
-				return this.GetRelatedEntities<DRASALOR.Plugins.Generated.SyncError>("ts_riskcriteriaresponse_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_riskcriteriaresponse_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DRASALOR.Plugins.Generated.SyncError>("ts_riskcriteriaresponse_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_riskcriteriaresponse_SyncErrors", null, value);
 			}
 		}
 
@@ -604,11 +604,11 @@ namespace DRASALOR.Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Generated.ts_operationriskassessment>("ts_riskcriteriaresponse_operationriskassessm", null);
+				return this.GetRelatedEntity<DG.Xrm.ts_operationriskassessment>("ts_riskcriteriaresponse_operationriskassessm", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Generated.ts_operationriskassessment>("ts_riskcriteriaresponse_operationriskassessm", null, value);
+				this.SetRelatedEntity<DG.Xrm.ts_operationriskassessment>("ts_riskcriteriaresponse_operationriskassessm", null, value);
 			}
 		}
 
@@ -621,11 +621,11 @@ namespace DRASALOR.Plugins.Generated
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Generated.ts_riskcriteria>("ts_riskcriteriaresponse_riskcriteria", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_riskcriteria>("ts_riskcriteriaresponse_riskcriteria", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Generated.ts_riskcriteria>("ts_riskcriteriaresponse_riskcriteria", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_riskcriteria>("ts_riskcriteriaresponse_riskcriteria", null, value);
 			}
 		}
 
@@ -634,15 +634,15 @@ namespace DRASALOR.Plugins.Generated
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_riskcriteriaoption")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_riskcriteriaresponse_riskcriteriaoption")]
-		public DRASALOR.Plugins.Generated.ts_riskcriteriaoption ts_riskcriteriaresponse_riskcriteriaoption
+		public DG.XrmContext.ts_riskcriteriaoption ts_riskcriteriaresponse_riskcriteriaoption
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Generated.ts_riskcriteriaoption>("ts_riskcriteriaresponse_riskcriteriaoption", null);
+				return this.GetRelatedEntity<DG.XrmContext.ts_riskcriteriaoption>("ts_riskcriteriaresponse_riskcriteriaoption", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Generated.ts_riskcriteriaoption>("ts_riskcriteriaresponse_riskcriteriaoption", null, value);
+				this.SetRelatedEntity<DG.XrmContext.ts_riskcriteriaoption>("ts_riskcriteriaresponse_riskcriteriaoption", null, value);
 			}
 		}
 
@@ -651,15 +651,15 @@ namespace DRASALOR.Plugins.Generated
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_riskcriteriaresponse")]
-		public DRASALOR.Plugins.Generated.SystemUser user_ts_riskcriteriaresponse
+		public DG.XrmContext.SystemUser user_ts_riskcriteriaresponse
 		{
 			get
 			{
-				return this.GetRelatedEntity<DRASALOR.Plugins.Generated.SystemUser>("user_ts_riskcriteriaresponse", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_riskcriteriaresponse", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DRASALOR.Plugins.Generated.SystemUser>("user_ts_riskcriteriaresponse", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_riskcriteriaresponse", null, value);
 			}
 		}
 

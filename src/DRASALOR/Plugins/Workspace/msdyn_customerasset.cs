@@ -421,7 +421,7 @@ namespace DRASALOR.Plugins.Workspace
 		{
 			// Returns null when the option set is absent. A number outside the enum still converts
 			// to the enum type without error.
-			get => GetOptionSetValue<global::DRASALOR.Plugins.Workspace.msdyn_customerasset_msdyn_RegistrationStatus>("msdyn_registrationstatus");
+			get => GetOptionSetValue<global::DG.XrmContext.msdyn_customerasset_msdyn_RegistrationStatus>("msdyn_registrationstatus");
 			// Writing null clears the registration status instead of setting a default option.
 			set => this.SetOptionSetValue("msdyn_registrationstatus", value);
 		}
@@ -493,7 +493,7 @@ namespace DRASALOR.Plugins.Workspace
 		{
 			// The state value pairs with statuscode. The class generic arguments tie these two
 			// enums to the base type.
-			get => GetOptionSetValue<global::DRASALOR.Plugins.Workspace.msdyn_customerassetState>("statecode");
+			get => GetOptionSetValue<global::DG.XrmContext.msdyn_customerassetState>("statecode");
 			// Changing statecode alone may need a matching statuscode. The pairing of the two is
 			// decided by the platform, not by this setter.
 			set => this.SetOptionSetValue("statecode", value);
@@ -507,7 +507,7 @@ namespace DRASALOR.Plugins.Workspace
 		{
 			// Status reason is held separately from statecode. Both are nullable when not
 			// retrieved.
-			get => GetOptionSetValue<global::DRASALOR.Plugins.Workspace.msdyn_customerasset_statuscode>("statuscode");
+			get => GetOptionSetValue<global::DG.XrmContext.msdyn_customerasset_statuscode>("statuscode");
 			// Writing null clears the value from the attribute bag.
 			set => this.SetOptionSetValue("statuscode", value);
 		}
@@ -608,8 +608,8 @@ namespace DRASALOR.Plugins.Workspace
 		{
 			// Non-self relationships pass a null role because each end is a different entity, so
 			// the schema name alone picks the direction.
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.BusinessUnit>("business_unit_msdyn_customerasset", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.BusinessUnit>("business_unit_msdyn_customerasset", null, value);
+			get => GetRelatedEntity<global::DG.XrmContext.BusinessUnit>("business_unit_msdyn_customerasset", null);
+			set => SetRelatedEntity<global::DG.XrmContext.BusinessUnit>("business_unit_msdyn_customerasset", null, value);
 		}
 
 		/// <summary>
@@ -617,12 +617,12 @@ namespace DRASALOR.Plugins.Workspace
 		/// N:1, 'lk_msdyn_customerasset_createdby' lookup.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("createdby"), global::Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_msdyn_customerasset_createdby")]
-		public global::DRASALOR.Plugins.Workspace.SystemUser lk_msdyn_customerasset_createdby
+		public global::DG.XrmContext.SystemUser lk_msdyn_customerasset_createdby
 		{
 			// This is read through a relationship whose column, createdby, has no setter above, so
 			// assigning it only sets the related entity in memory.
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.SystemUser>("lk_msdyn_customerasset_createdby", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.SystemUser>("lk_msdyn_customerasset_createdby", null, value);
+			get => GetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_msdyn_customerasset_createdby", null);
+			set => SetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_msdyn_customerasset_createdby", null, value);
 		}
 
 		/// <summary>
@@ -630,10 +630,10 @@ namespace DRASALOR.Plugins.Workspace
 		/// N:1, 'lk_msdyn_customerasset_createdonbehalfby' lookup.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby"), global::Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_msdyn_customerasset_createdonbehalfby")]
-		public global::DRASALOR.Plugins.Workspace.SystemUser lk_msdyn_customerasset_createdonbehalfby
+		public global::DG.XrmContext.SystemUser lk_msdyn_customerasset_createdonbehalfby
 		{
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.SystemUser>("lk_msdyn_customerasset_createdonbehalfby", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.SystemUser>("lk_msdyn_customerasset_createdonbehalfby", null, value);
+			get => GetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_msdyn_customerasset_createdonbehalfby", null);
+			set => SetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_msdyn_customerasset_createdonbehalfby", null, value);
 		}
 
 		/// <summary>
@@ -641,10 +641,10 @@ namespace DRASALOR.Plugins.Workspace
 		/// N:1, 'lk_msdyn_customerasset_modifiedby' lookup.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby"), global::Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_msdyn_customerasset_modifiedby")]
-		public global::DRASALOR.Plugins.Workspace.SystemUser lk_msdyn_customerasset_modifiedby
+		public global::DG.XrmContext.SystemUser lk_msdyn_customerasset_modifiedby
 		{
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.SystemUser>("lk_msdyn_customerasset_modifiedby", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.SystemUser>("lk_msdyn_customerasset_modifiedby", null, value);
+			get => GetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_msdyn_customerasset_modifiedby", null);
+			set => SetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_msdyn_customerasset_modifiedby", null, value);
 		}
 
 		/// <summary>
@@ -652,10 +652,10 @@ namespace DRASALOR.Plugins.Workspace
 		/// N:1, 'lk_msdyn_customerasset_modifiedonbehalfby' lookup.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby"), global::Microsoft.Xrm.Sdk.RelationshipSchemaName("lk_msdyn_customerasset_modifiedonbehalfby")]
-		public global::DRASALOR.Plugins.Workspace.SystemUser lk_msdyn_customerasset_modifiedonbehalfby
+		public global::DG.XrmContext.SystemUser lk_msdyn_customerasset_modifiedonbehalfby
 		{
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.SystemUser>("lk_msdyn_customerasset_modifiedonbehalfby", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.SystemUser>("lk_msdyn_customerasset_modifiedonbehalfby", null, value);
+			get => GetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_msdyn_customerasset_modifiedonbehalfby", null);
+			set => SetRelatedEntity<global::DG.XrmContext.SystemUser>("lk_msdyn_customerasset_modifiedonbehalfby", null, value);
 		}
 
 		/// <summary>
@@ -665,8 +665,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_account"), global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_account_msdyn_customerasset_Account")]
 		public global::DRASALOR.Plugins.Account msdyn_account_msdyn_customerasset_Account
 		{
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.Account>("msdyn_account_msdyn_customerasset_Account", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.Account>("msdyn_account_msdyn_customerasset_Account", null, value);
+			get => GetRelatedEntity<global::DRASALOR.Plugins.Account>("msdyn_account_msdyn_customerasset_Account", null);
+			set => SetRelatedEntity<global::DRASALOR.Plugins.Account>("msdyn_account_msdyn_customerasset_Account", null, value);
 		}
 
 		/// <summary>
@@ -676,8 +676,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_ActivityPointers")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.ActivityPointer> msdyn_customerasset_ActivityPointers
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ActivityPointer>("msdyn_customerasset_ActivityPointers", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ActivityPointer>("msdyn_customerasset_ActivityPointers", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.ActivityPointer>("msdyn_customerasset_ActivityPointers", null);
+			set => SetRelatedEntities<global::DG.XrmContext.ActivityPointer>("msdyn_customerasset_ActivityPointers", null, value);
 		}
 
 		/// <summary>
@@ -685,10 +685,10 @@ namespace DRASALOR.Plugins.Workspace
 		/// 1:N, 'msdyn_customerasset_Annotations' relationship.
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_Annotations")]
-		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Workspace.Annotation> msdyn_customerasset_Annotations
+		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.Annotation> msdyn_customerasset_Annotations
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.Annotation>("msdyn_customerasset_Annotations", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.Annotation>("msdyn_customerasset_Annotations", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.Annotation>("msdyn_customerasset_Annotations", null);
+			set => SetRelatedEntities<global::DG.XrmContext.Annotation>("msdyn_customerasset_Annotations", null, value);
 		}
 
 		/// <summary>
@@ -698,8 +698,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_Appointments")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.Appointment> msdyn_customerasset_Appointments
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.Appointment>("msdyn_customerasset_Appointments", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.Appointment>("msdyn_customerasset_Appointments", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.Appointment>("msdyn_customerasset_Appointments", null);
+			set => SetRelatedEntities<global::DG.XrmContext.Appointment>("msdyn_customerasset_Appointments", null, value);
 		}
 
 		/// <summary>
@@ -709,8 +709,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_Emails")]
 		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.Email> msdyn_customerasset_Emails
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.Email>("msdyn_customerasset_Emails", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.Email>("msdyn_customerasset_Emails", null, value);
+			get => GetRelatedEntities<global::DRASALOR.Plugins.Email>("msdyn_customerasset_Emails", null);
+			set => SetRelatedEntities<global::DRASALOR.Plugins.Email>("msdyn_customerasset_Emails", null, value);
 		}
 
 		/// <summary>
@@ -721,8 +721,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_FunctionalLocation_ms")]
 		public global::DRASALOR.Plugins.Entities.msdyn_FunctionalLocation msdyn_customerasset_FunctionalLocation_ms
 		{
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_FunctionalLocation>("msdyn_customerasset_FunctionalLocation_ms", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_FunctionalLocation>("msdyn_customerasset_FunctionalLocation_ms", null, value);
+			get => GetRelatedEntity<global::DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_customerasset_FunctionalLocation_ms", null);
+			set => SetRelatedEntity<global::DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_customerasset_FunctionalLocation_ms", null, value);
 		}
 
 		/// <summary>
@@ -732,8 +732,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_PhoneCalls")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.PhoneCall> msdyn_customerasset_PhoneCalls
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.PhoneCall>("msdyn_customerasset_PhoneCalls", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.PhoneCall>("msdyn_customerasset_PhoneCalls", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.PhoneCall>("msdyn_customerasset_PhoneCalls", null);
+			set => SetRelatedEntities<global::DG.XrmContext.PhoneCall>("msdyn_customerasset_PhoneCalls", null, value);
 		}
 
 		/// <summary>
@@ -743,8 +743,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_RecurringAppointmentMasters")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.RecurringAppointmentMaster> msdyn_customerasset_RecurringAppointmentMasters
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.RecurringAppointmentMaster>("msdyn_customerasset_RecurringAppointmentMasters", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.RecurringAppointmentMaster>("msdyn_customerasset_RecurringAppointmentMasters", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.RecurringAppointmentMaster>("msdyn_customerasset_RecurringAppointmentMasters", null);
+			set => SetRelatedEntities<global::DG.XrmContext.RecurringAppointmentMaster>("msdyn_customerasset_RecurringAppointmentMasters", null, value);
 		}
 
 		/// <summary>
@@ -754,8 +754,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_ServiceAppointments")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.ServiceAppointment> msdyn_customerasset_ServiceAppointments
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ServiceAppointment>("msdyn_customerasset_ServiceAppointments", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ServiceAppointment>("msdyn_customerasset_ServiceAppointments", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.ServiceAppointment>("msdyn_customerasset_ServiceAppointments", null);
+			set => SetRelatedEntities<global::DG.XrmContext.ServiceAppointment>("msdyn_customerasset_ServiceAppointments", null, value);
 		}
 
 		/// <summary>
@@ -765,8 +765,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_SyncErrors")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.SyncError> msdyn_customerasset_SyncErrors
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.SyncError>("msdyn_customerasset_SyncErrors", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.SyncError>("msdyn_customerasset_SyncErrors", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.SyncError>("msdyn_customerasset_SyncErrors", null);
+			set => SetRelatedEntities<global::DG.XrmContext.SyncError>("msdyn_customerasset_SyncErrors", null, value);
 		}
 
 		/// <summary>
@@ -776,8 +776,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_Tasks")]
 		public global::System.Collections.Generic.IEnumerable<global::Plugins.Generated.Task> msdyn_customerasset_Tasks
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.Task>("msdyn_customerasset_Tasks", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.Task>("msdyn_customerasset_Tasks", null, value);
+			get => GetRelatedEntities<global::Plugins.Generated.Task>("msdyn_customerasset_Tasks", null);
+			set => SetRelatedEntities<global::Plugins.Generated.Task>("msdyn_customerasset_Tasks", null, value);
 		}
 
 		/// <summary>
@@ -789,8 +789,8 @@ namespace DRASALOR.Plugins.Workspace
 		{
 			// Connections point at the asset from two roles, so connections1 and connections2 hold
 			// different sets.
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.Connection>("msdyn_customerasset_connections1", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.Connection>("msdyn_customerasset_connections1", null, value);
+			get => GetRelatedEntities<global::Plugins.Connection>("msdyn_customerasset_connections1", null);
+			set => SetRelatedEntities<global::Plugins.Connection>("msdyn_customerasset_connections1", null, value);
 		}
 
 		/// <summary>
@@ -801,8 +801,8 @@ namespace DRASALOR.Plugins.Workspace
 		public global::System.Collections.Generic.IEnumerable<global::Plugins.Connection> msdyn_customerasset_connections2
 		{
 			// This is the second connection role. It is read independently of connections1.
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.Connection>("msdyn_customerasset_connections2", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.Connection>("msdyn_customerasset_connections2", null, value);
+			get => GetRelatedEntities<global::Plugins.Connection>("msdyn_customerasset_connections2", null);
+			set => SetRelatedEntities<global::Plugins.Connection>("msdyn_customerasset_connections2", null, value);
 		}
 
 		/// <summary>
@@ -812,8 +812,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_msdyn_bookingalerts")]
 		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.msdyn_bookingalert> msdyn_customerasset_msdyn_bookingalerts
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_bookingalert>("msdyn_customerasset_msdyn_bookingalerts", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_bookingalert>("msdyn_customerasset_msdyn_bookingalerts", null, value);
+			get => GetRelatedEntities<global::DRASALOR.Plugins.msdyn_bookingalert>("msdyn_customerasset_msdyn_bookingalerts", null);
+			set => SetRelatedEntities<global::DRASALOR.Plugins.msdyn_bookingalert>("msdyn_customerasset_msdyn_bookingalerts", null, value);
 		}
 
 		/// <summary>
@@ -823,8 +823,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_msfp_alerts")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msfp_alert> msdyn_customerasset_msfp_alerts
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msfp_alert>("msdyn_customerasset_msfp_alerts", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msfp_alert>("msdyn_customerasset_msfp_alerts", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.msfp_alert>("msdyn_customerasset_msfp_alerts", null);
+			set => SetRelatedEntities<global::DG.XrmContext.msfp_alert>("msdyn_customerasset_msfp_alerts", null, value);
 		}
 
 		/// <summary>
@@ -834,8 +834,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_ts_enforcementactions")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.ts_enforcementaction> msdyn_customerasset_ts_enforcementactions
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_enforcementaction>("msdyn_customerasset_ts_enforcementactions", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_enforcementaction>("msdyn_customerasset_ts_enforcementactions", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.ts_enforcementaction>("msdyn_customerasset_ts_enforcementactions", null);
+			set => SetRelatedEntities<global::DG.XrmContext.ts_enforcementaction>("msdyn_customerasset_ts_enforcementactions", null, value);
 		}
 
 		/// <summary>
@@ -845,8 +845,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_ts_incidentnotifications")]
 		public global::System.Collections.Generic.IEnumerable<global::CYDETEC.DRASALOR.Plugins.ts_incidentnotification> msdyn_customerasset_ts_incidentnotifications
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_incidentnotification>("msdyn_customerasset_ts_incidentnotifications", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_incidentnotification>("msdyn_customerasset_ts_incidentnotifications", null, value);
+			get => GetRelatedEntities<global::CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_customerasset_ts_incidentnotifications", null);
+			set => SetRelatedEntities<global::CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("msdyn_customerasset_ts_incidentnotifications", null, value);
 		}
 
 		/// <summary>
@@ -856,8 +856,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_ts_incidentupdates")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.ts_incidentupdate> msdyn_customerasset_ts_incidentupdates
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_incidentupdate>("msdyn_customerasset_ts_incidentupdates", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_incidentupdate>("msdyn_customerasset_ts_incidentupdates", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.ts_incidentupdate>("msdyn_customerasset_ts_incidentupdates", null);
+			set => SetRelatedEntities<global::DG.XrmContext.ts_incidentupdate>("msdyn_customerasset_ts_incidentupdates", null, value);
 		}
 
 		/// <summary>
@@ -867,8 +867,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_customerasset_ts_interviews")]
 		public global::System.Collections.Generic.IEnumerable<global::ts_interview> msdyn_customerasset_ts_interviews
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_interview>("msdyn_customerasset_ts_interviews", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_interview>("msdyn_customerasset_ts_interviews", null, value);
+			get => GetRelatedEntities<global::ts_interview>("msdyn_customerasset_ts_interviews", null);
+			set => SetRelatedEntities<global::ts_interview>("msdyn_customerasset_ts_interviews", null, value);
 		}
 
 		/// <summary>
@@ -878,8 +878,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_incident_msdyn_customerasset")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.Incident> msdyn_incident_msdyn_customerasset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.Incident>("msdyn_incident_msdyn_customerasset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.Incident>("msdyn_incident_msdyn_customerasset", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.Incident>("msdyn_incident_msdyn_customerasset", null);
+			set => SetRelatedEntities<global::DG.XrmContext.Incident>("msdyn_incident_msdyn_customerasset", null, value);
 		}
 
 		/// <summary>
@@ -889,8 +889,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_knowledgearticle")]
 		public global::System.Collections.Generic.IEnumerable<global::Xrm.KnowledgeArticle> msdyn_msdyn_customerasset_knowledgearticle
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.KnowledgeArticle>("msdyn_msdyn_customerasset_knowledgearticle", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.KnowledgeArticle>("msdyn_msdyn_customerasset_knowledgearticle", null, value);
+			get => GetRelatedEntities<global::Xrm.KnowledgeArticle>("msdyn_msdyn_customerasset_knowledgearticle", null);
+			set => SetRelatedEntities<global::Xrm.KnowledgeArticle>("msdyn_msdyn_customerasset_knowledgearticle", null, value);
 		}
 
 		/// <summary>
@@ -900,8 +900,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_agreementbookingproduct> msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_agreementbookingproduct>("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_agreementbookingproduct>("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.msdyn_agreementbookingproduct>("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset", null);
+			set => SetRelatedEntities<global::DG.XrmContext.msdyn_agreementbookingproduct>("msdyn_msdyn_customerasset_msdyn_agreementbookingproduct_CustomerAsset", null, value);
 		}
 
 		/// <summary>
@@ -911,8 +911,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_agreementbookingservice> msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_agreementbookingservice>("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_agreementbookingservice>("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.msdyn_agreementbookingservice>("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset", null);
+			set => SetRelatedEntities<global::DG.XrmContext.msdyn_agreementbookingservice>("msdyn_msdyn_customerasset_msdyn_agreementbookingservice_CustomerAsset", null, value);
 		}
 
 		/// <summary>
@@ -922,8 +922,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_assettemplateassociation> msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_assettemplateassociation>("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_assettemplateassociation>("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.msdyn_assettemplateassociation>("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset", null);
+			set => SetRelatedEntities<global::DG.XrmContext.msdyn_assettemplateassociation>("msdyn_msdyn_customerasset_msdyn_assettemplateassociation_customerasset", null, value);
 		}
 
 		/// <summary>
@@ -933,8 +933,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset")]
 		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.msdyn_iotalert> msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_iotalert>("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_iotalert>("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset", null, value);
+			get => GetRelatedEntities<global::DRASALOR.Plugins.msdyn_iotalert>("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset", null);
+			set => SetRelatedEntities<global::DRASALOR.Plugins.msdyn_iotalert>("msdyn_msdyn_customerasset_msdyn_iotalert_CustomerAsset", null, value);
 		}
 
 		/// <summary>
@@ -944,8 +944,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset")]
 		public global::System.Collections.Generic.IEnumerable<global::DRASALOR.Plugins.msdyn_iotdevicecommand> msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_iotdevicecommand>("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_iotdevicecommand>("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset", null, value);
+			get => GetRelatedEntities<global::DRASALOR.Plugins.msdyn_iotdevicecommand>("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset", null);
+			set => SetRelatedEntities<global::DRASALOR.Plugins.msdyn_iotdevicecommand>("msdyn_msdyn_customerasset_msdyn_iotdevicecommand_CustomerAsset", null, value);
 		}
 
 		/// <summary>
@@ -955,8 +955,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_propertyassetassociation> msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_propertyassetassociation>("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_propertyassetassociation>("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.msdyn_propertyassetassociation>("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset", null);
+			set => SetRelatedEntities<global::DG.XrmContext.msdyn_propertyassetassociation>("msdyn_msdyn_customerasset_msdyn_propertyassetassociation_customerasset", null, value);
 		}
 
 		/// <summary>
@@ -966,8 +966,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset")]
 		public global::System.Collections.Generic.IEnumerable<global::Service.DLaB.CrmSchema.msdyn_propertylog> msdyn_msdyn_customerasset_msdyn_propertylog_customerasset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_propertylog>("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_propertylog>("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset", null, value);
+			get => GetRelatedEntities<global::Service.DLaB.CrmSchema.msdyn_propertylog>("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset", null);
+			set => SetRelatedEntities<global::Service.DLaB.CrmSchema.msdyn_propertylog>("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset", null, value);
 		}
 
 		/// <summary>
@@ -977,8 +977,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorder_CustomerAsset")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext_QY_DEV.msdyn_workorder> msdyn_msdyn_customerasset_msdyn_workorder_CustomerAsset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorder>("msdyn_msdyn_customerasset_msdyn_workorder_CustomerAsset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorder>("msdyn_msdyn_customerasset_msdyn_workorder_CustomerAsset", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_customerasset_msdyn_workorder_CustomerAsset", null);
+			set => SetRelatedEntities<global::DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_msdyn_customerasset_msdyn_workorder_CustomerAsset", null, value);
 		}
 
 		/// <summary>
@@ -988,8 +988,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_workorderincident> msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderincident>("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderincident>("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.msdyn_workorderincident>("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset", null);
+			set => SetRelatedEntities<global::DG.XrmContext.msdyn_workorderincident>("msdyn_msdyn_customerasset_msdyn_workorderincident_CustomerAsset", null, value);
 		}
 
 		/// <summary>
@@ -999,8 +999,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_workorderproduct> msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderproduct>("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderproduct>("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.msdyn_workorderproduct>("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset", null);
+			set => SetRelatedEntities<global::DG.XrmContext.msdyn_workorderproduct>("msdyn_msdyn_customerasset_msdyn_workorderproduct_CustomerAsset", null, value);
 		}
 
 		/// <summary>
@@ -1010,8 +1010,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorderresolution_CustomerAsset")]
 		public global::System.Collections.Generic.IEnumerable<global::msdyn_workorderresolution> msdyn_msdyn_customerasset_msdyn_workorderresolution_CustomerAsset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderresolution>("msdyn_msdyn_customerasset_msdyn_workorderresolution_CustomerAsset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderresolution>("msdyn_msdyn_customerasset_msdyn_workorderresolution_CustomerAsset", null, value);
+			get => GetRelatedEntities<global::msdyn_workorderresolution>("msdyn_msdyn_customerasset_msdyn_workorderresolution_CustomerAsset", null);
+			set => SetRelatedEntities<global::msdyn_workorderresolution>("msdyn_msdyn_customerasset_msdyn_workorderresolution_CustomerAsset", null, value);
 		}
 
 		/// <summary>
@@ -1021,8 +1021,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.msdyn_workorderservice> msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderservice>("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderservice>("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.msdyn_workorderservice>("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset", null);
+			set => SetRelatedEntities<global::DG.XrmContext.msdyn_workorderservice>("msdyn_msdyn_customerasset_msdyn_workorderservice_CustomerAsset", null, value);
 		}
 
 		/// <summary>
@@ -1032,8 +1032,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerasset_msdyn_workorderservicetask_CustomerAsset")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask> msdyn_msdyn_customerasset_msdyn_workorderservicetask_CustomerAsset
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderservicetask>("msdyn_msdyn_customerasset_msdyn_workorderservicetask_CustomerAsset", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorderservicetask>("msdyn_msdyn_customerasset_msdyn_workorderservicetask_CustomerAsset", null, value);
+			get => GetRelatedEntities<global::DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_msdyn_customerasset_msdyn_workorderservicetask_CustomerAsset", null);
+			set => SetRelatedEntities<global::DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("msdyn_msdyn_customerasset_msdyn_workorderservicetask_CustomerAsset", null, value);
 		}
 
 		/// <summary>
@@ -1044,8 +1044,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory")]
 		public global::DG.XrmContext.msdyn_customerassetcategory msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory
 		{
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_customerassetcategory>("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_customerassetcategory>("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory", null, value);
+			get => GetRelatedEntity<global::DG.XrmContext.msdyn_customerassetcategory>("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory", null);
+			set => SetRelatedEntity<global::DG.XrmContext.msdyn_customerassetcategory>("msdyn_msdyn_customerassetcategory_msdyn_customerasset_CustomerAssetCategory", null, value);
 		}
 
 		/// <summary>
@@ -1055,8 +1055,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_lastcommandsent")]
 		public global::DRASALOR.Plugins.msdyn_iotdevicecommand msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent
 		{
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent", null, value);
+			get => GetRelatedEntity<global::DRASALOR.Plugins.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent", null);
+			set => SetRelatedEntity<global::DRASALOR.Plugins.msdyn_iotdevicecommand>("msdyn_msdyn_iotdevicecommand_msdyn_customerasset_LastCommandSent", null, value);
 		}
 
 		/// <summary>
@@ -1067,8 +1067,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct")]
 		public global::DG.XrmContext.msdyn_workorderproduct msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct
 		{
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_workorderproduct>("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.msdyn_workorderproduct>("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct", null, value);
+			get => GetRelatedEntity<global::DG.XrmContext.msdyn_workorderproduct>("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct", null);
+			set => SetRelatedEntity<global::DG.XrmContext.msdyn_workorderproduct>("msdyn_msdyn_workorderproduct_msdyn_customerasset_WorkOrderProduct", null, value);
 		}
 
 		/// <summary>
@@ -1078,8 +1078,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalName("msdyn_product"), global::Microsoft.Xrm.Sdk.RelationshipSchemaName("msdyn_product_msdyn_customerasset_Product")]
 		public global::DG.XrmContext.Product msdyn_product_msdyn_customerasset_Product
 		{
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.Product>("msdyn_product_msdyn_customerasset_Product", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.Product>("msdyn_product_msdyn_customerasset_Product", null, value);
+			get => GetRelatedEntity<global::DG.XrmContext.Product>("msdyn_product_msdyn_customerasset_Product", null);
+			set => SetRelatedEntity<global::DG.XrmContext.Product>("msdyn_product_msdyn_customerasset_Product", null, value);
 		}
 
 		/// <summary>
@@ -1092,8 +1092,8 @@ namespace DRASALOR.Plugins.Workspace
 			// This is a second work order collection tied to this asset through a different
 			// relationship than msdyn_workorder_CustomerAsset. Pick it by schema name, not by
 			// type.
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorder>("msdyn_workorder_ovs_asset_msdyn_customera", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorder>("msdyn_workorder_ovs_asset_msdyn_customera", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_ovs_asset_msdyn_customera", null);
+			set => SetRelatedEntities<global::DG.XrmContext_QY_DEV.msdyn_workorder>("msdyn_workorder_ovs_asset_msdyn_customera", null, value);
 		}
 
 		/// <summary>
@@ -1105,8 +1105,8 @@ namespace DRASALOR.Plugins.Workspace
 		{
 			// The owning team comes from the owningteam column, which has no setter here. Set
 			// OwnerId to change ownership instead.
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.Team>("team_msdyn_customerasset", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.Team>("team_msdyn_customerasset", null, value);
+			get => GetRelatedEntity<global::DG.Tsis.XrmContext.Team>("team_msdyn_customerasset", null);
+			set => SetRelatedEntity<global::DG.Tsis.XrmContext.Team>("team_msdyn_customerasset", null, value);
 		}
 
 		/// <summary>
@@ -1131,8 +1131,8 @@ namespace DRASALOR.Plugins.Workspace
 		{
 			// This is a third work order relationship. The element type alone does not tell these
 			// collections apart.
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorder>("ts_msdyn_customerasset_msdyn_workorder_msdyn", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.msdyn_workorder>("ts_msdyn_customerasset_msdyn_workorder_msdyn", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_customerasset_msdyn_workorder_msdyn", null);
+			set => SetRelatedEntities<global::DG.XrmContext_QY_DEV.msdyn_workorder>("ts_msdyn_customerasset_msdyn_workorder_msdyn", null, value);
 		}
 
 		/// <summary>
@@ -1142,8 +1142,8 @@ namespace DRASALOR.Plugins.Workspace
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("ts_msdyn_customerasset_ts_workordercreationw")]
 		public global::System.Collections.Generic.IEnumerable<global::DG.XrmContext.ts_workordercreationwizard> ts_msdyn_customerasset_ts_workordercreationw
 		{
-			get => GetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_workordercreationwizard>("ts_msdyn_customerasset_ts_workordercreationw", null);
-			set => SetRelatedEntities<global::DRASALOR.Plugins.Workspace.ts_workordercreationwizard>("ts_msdyn_customerasset_ts_workordercreationw", null, value);
+			get => GetRelatedEntities<global::DG.XrmContext.ts_workordercreationwizard>("ts_msdyn_customerasset_ts_workordercreationw", null);
+			set => SetRelatedEntities<global::DG.XrmContext.ts_workordercreationwizard>("ts_msdyn_customerasset_ts_workordercreationw", null, value);
 		}
 
 		/// <summary>
@@ -1151,11 +1151,11 @@ namespace DRASALOR.Plugins.Workspace
 		/// N:1,  Associated User 'owninguser'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaName("user_msdyn_customerasset"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser")]
-		public global::DRASALOR.Plugins.Workspace.SystemUser user_msdyn_customerasset
+		public global::DG.XrmContext.SystemUser user_msdyn_customerasset
 		{
 			// The owning user comes from the owninguser column, which has no typed setter.
-			get => GetRelatedEntity<global::DRASALOR.Plugins.Workspace.SystemUser>("user_msdyn_customerasset", null);
-			set => SetRelatedEntity<global::DRASALOR.Plugins.Workspace.SystemUser>("user_msdyn_customerasset", null, value);
+			get => GetRelatedEntity<global::DG.XrmContext.SystemUser>("user_msdyn_customerasset", null);
+			set => SetRelatedEntity<global::DG.XrmContext.SystemUser>("user_msdyn_customerasset", null, value);
 		}
 
 		#endregion

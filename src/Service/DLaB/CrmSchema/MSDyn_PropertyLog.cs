@@ -588,7 +588,7 @@ namespace Service.DLaB.CrmSchema
 			{
 				// Returns null when the status is absent; a numeric value with no member in
 				// msdyn_propertylogState still casts to the enum without error.
-				return this.GetOptionSetValue<Service.DLaB.CrmSchema.msdyn_propertylogState>("statecode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_propertylogState>("statecode");
 			}
 			set
 			{
@@ -608,7 +608,7 @@ namespace Service.DLaB.CrmSchema
 		{
 			get
 			{
-				return this.GetOptionSetValue<Service.DLaB.CrmSchema.msdyn_propertylog_statuscode>("statuscode");
+				return this.GetOptionSetValue<DG.XrmContext.msdyn_propertylog_statuscode>("statuscode");
 			}
 			set
 			{
@@ -653,13 +653,13 @@ namespace Service.DLaB.CrmSchema
 				// The null role means the relationship is not self-referencing; the related record
 				// is present only when it was loaded or set on this instance, otherwise null, and
 				// no query is made.
-				return this.GetRelatedEntity<Service.DLaB.CrmSchema.BusinessUnit>("business_unit_msdyn_propertylog", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_propertylog", null);
 			}
 			set
 			{
 				// Setting a related entity here does not change owningbusinessunit by itself; the
 				// lookup column and the relationship are kept separately.
-				this.SetRelatedEntity<Service.DLaB.CrmSchema.BusinessUnit>("business_unit_msdyn_propertylog", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_msdyn_propertylog", null, value);
 			}
 		}
 		
@@ -668,15 +668,15 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_propertylog_createdby")]
-		public Service.DLaB.CrmSchema.SystemUser lk_msdyn_propertylog_createdby
+		public DG.XrmContext.SystemUser lk_msdyn_propertylog_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Service.DLaB.CrmSchema.SystemUser>("lk_msdyn_propertylog_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_propertylog_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Service.DLaB.CrmSchema.SystemUser>("lk_msdyn_propertylog_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_propertylog_createdby", null, value);
 			}
 		}
 		
@@ -685,15 +685,15 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_propertylog_createdonbehalfby")]
-		public Service.DLaB.CrmSchema.SystemUser lk_msdyn_propertylog_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_propertylog_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Service.DLaB.CrmSchema.SystemUser>("lk_msdyn_propertylog_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_propertylog_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Service.DLaB.CrmSchema.SystemUser>("lk_msdyn_propertylog_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_propertylog_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -702,15 +702,15 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_propertylog_modifiedby")]
-		public Service.DLaB.CrmSchema.SystemUser lk_msdyn_propertylog_modifiedby
+		public DG.XrmContext.SystemUser lk_msdyn_propertylog_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Service.DLaB.CrmSchema.SystemUser>("lk_msdyn_propertylog_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_propertylog_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Service.DLaB.CrmSchema.SystemUser>("lk_msdyn_propertylog_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_propertylog_modifiedby", null, value);
 			}
 		}
 		
@@ -719,15 +719,15 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_msdyn_propertylog_modifiedonbehalfby")]
-		public Service.DLaB.CrmSchema.SystemUser lk_msdyn_propertylog_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_msdyn_propertylog_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<Service.DLaB.CrmSchema.SystemUser>("lk_msdyn_propertylog_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_propertylog_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Service.DLaB.CrmSchema.SystemUser>("lk_msdyn_propertylog_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_msdyn_propertylog_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -742,11 +742,11 @@ namespace Service.DLaB.CrmSchema
 			{
 				// Present only when fetched with this relationship; msdyn_customerasset holds the
 				// reference alone.
-				return this.GetRelatedEntity<Service.DLaB.CrmSchema.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Service.DLaB.CrmSchema.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Workspace.msdyn_customerasset>("msdyn_msdyn_customerasset_msdyn_propertylog_customerasset", null, value);
 			}
 		}
 		
@@ -760,11 +760,11 @@ namespace Service.DLaB.CrmSchema
 			get
 			{
 				// Tied to msdyn_functionallocation; loaded only on fetch with this relationship.
-				return this.GetRelatedEntity<Service.DLaB.CrmSchema.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Service.DLaB.CrmSchema.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("msdyn_msdyn_functionallocation_msdyn_propertylog_FunctionalLocation", null, value);
 			}
 		}
 		
@@ -773,17 +773,17 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_property"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_msdyn_property_msdyn_propertylog_property")]
-		public Service.DLaB.CrmSchema.msdyn_property msdyn_msdyn_property_msdyn_propertylog_property
+		public DG.XrmContext.msdyn_property msdyn_msdyn_property_msdyn_propertylog_property
 		{
 			get
 			{
 				// The related property record is present only when fetched; msdyn_property still
 				// holds its reference.
-				return this.GetRelatedEntity<Service.DLaB.CrmSchema.msdyn_property>("msdyn_msdyn_property_msdyn_propertylog_property", null);
+				return this.GetRelatedEntity<DG.XrmContext.msdyn_property>("msdyn_msdyn_property_msdyn_propertylog_property", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Service.DLaB.CrmSchema.msdyn_property>("msdyn_msdyn_property_msdyn_propertylog_property", null, value);
+				this.SetRelatedEntity<DG.XrmContext.msdyn_property>("msdyn_msdyn_property_msdyn_propertylog_property", null, value);
 			}
 		}
 		
@@ -797,13 +797,13 @@ namespace Service.DLaB.CrmSchema
 			{
 				// Yields only sync errors attached to this instance in memory; an empty or null
 				// result does not mean none exist on the server.
-				return this.GetRelatedEntities<Service.DLaB.CrmSchema.SyncError>("msdyn_propertylog_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("msdyn_propertylog_SyncErrors", null);
 			}
 			set
 			{
 				// Related records set here are sent together with this record on create, so each
 				// must be a new record for that relationship.
-				this.SetRelatedEntities<Service.DLaB.CrmSchema.SyncError>("msdyn_propertylog_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("msdyn_propertylog_SyncErrors", null, value);
 			}
 		}
 
@@ -818,11 +818,11 @@ namespace Service.DLaB.CrmSchema
 			{
 				// Loaded only when the owner is a team and the record was fetched with this
 				// relationship; otherwise null.
-				return this.GetRelatedEntity<Service.DLaB.CrmSchema.Team>("team_msdyn_propertylog", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_propertylog", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Service.DLaB.CrmSchema.Team>("team_msdyn_propertylog", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_msdyn_propertylog", null, value);
 			}
 		}
 		
@@ -837,11 +837,11 @@ namespace Service.DLaB.CrmSchema
 			{
 				// Tied to ts_msdyn_functionallocation, not msdyn_functionallocation, so it can
 				// name a different location.
-				return this.GetRelatedEntity<Service.DLaB.CrmSchema.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_msdyn_pl", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_msdyn_pl", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Service.DLaB.CrmSchema.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_msdyn_pl", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.Entities.msdyn_FunctionalLocation>("ts_msdyn_functionallocation_msdyn_pl", null, value);
 			}
 		}
 		
@@ -850,17 +850,17 @@ namespace Service.DLaB.CrmSchema
 		/// </summary>
 		[Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser"), 
 		Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_msdyn_propertylog")]
-		public Service.DLaB.CrmSchema.SystemUser user_msdyn_propertylog
+		public DG.XrmContext.SystemUser user_msdyn_propertylog
 		{
 			get
 			{
 				// Loaded only when the owner is a user and the record was fetched with this
 				// relationship; otherwise null.
-				return this.GetRelatedEntity<Service.DLaB.CrmSchema.SystemUser>("user_msdyn_propertylog", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_propertylog", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<Service.DLaB.CrmSchema.SystemUser>("user_msdyn_propertylog", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_msdyn_propertylog", null, value);
 			}
 		}
 		#endregion

@@ -867,17 +867,17 @@ namespace DG.Normetia.Class.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_qm_rclegislation_createdby"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DG.Normetia.Class.Plugins.SystemUser lk_qm_rclegislation_createdby
+		public DG.XrmContext.SystemUser lk_qm_rclegislation_createdby
 		{
 			get
 			{
 				// This relationship is between two different tables, so the role is null. The
 				// property is read-only in meaning, because createdby is set by the platform.
-				return this.GetRelatedEntity<DG.Normetia.Class.Plugins.SystemUser>("lk_qm_rclegislation_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_qm_rclegislation_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Normetia.Class.Plugins.SystemUser>("lk_qm_rclegislation_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_qm_rclegislation_createdby", null, value);
 			}
 		}
 
@@ -886,15 +886,15 @@ namespace DG.Normetia.Class.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_qm_rclegislation_createdonbehalfby"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DG.Normetia.Class.Plugins.SystemUser lk_qm_rclegislation_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_qm_rclegislation_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Normetia.Class.Plugins.SystemUser>("lk_qm_rclegislation_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_qm_rclegislation_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Normetia.Class.Plugins.SystemUser>("lk_qm_rclegislation_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_qm_rclegislation_createdonbehalfby", null, value);
 			}
 		}
 
@@ -903,15 +903,15 @@ namespace DG.Normetia.Class.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_qm_rclegislation_modifiedby"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DG.Normetia.Class.Plugins.SystemUser lk_qm_rclegislation_modifiedby
+		public DG.XrmContext.SystemUser lk_qm_rclegislation_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Normetia.Class.Plugins.SystemUser>("lk_qm_rclegislation_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_qm_rclegislation_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Normetia.Class.Plugins.SystemUser>("lk_qm_rclegislation_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_qm_rclegislation_modifiedby", null, value);
 			}
 		}
 
@@ -920,15 +920,15 @@ namespace DG.Normetia.Class.Plugins
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_qm_rclegislation_modifiedonbehalfby"),
 		 Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DG.Normetia.Class.Plugins.SystemUser lk_qm_rclegislation_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_qm_rclegislation_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Normetia.Class.Plugins.SystemUser>("lk_qm_rclegislation_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_qm_rclegislation_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Normetia.Class.Plugins.SystemUser>("lk_qm_rclegislation_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_qm_rclegislation_modifiedonbehalfby", null, value);
 			}
 		}
 
@@ -943,11 +943,11 @@ namespace DG.Normetia.Class.Plugins
 				// No role is needed because both ends are different tables. The setter replaces
 				// the related set held on this instance, not on the server, until the record is
 				// saved with it.
-				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.msdyn_servicetasktype>("ovs_msdyn_servicetasktype_qm_rclegislation", null);
+				return this.GetRelatedEntities<DG.XrmContext.msdyn_servicetasktype>("ovs_msdyn_servicetasktype_qm_rclegislation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Normetia.Class.Plugins.msdyn_servicetasktype>("ovs_msdyn_servicetasktype_qm_rclegislation", null, value);
+				this.SetRelatedEntities<DG.XrmContext.msdyn_servicetasktype>("ovs_msdyn_servicetasktype_qm_rclegislation", null, value);
 			}
 		}
 
@@ -959,11 +959,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.ovs_workorderservicetaskprovision>("ovs_qm_rclegislation_ovs_workorderservicetask", null);
+				return this.GetRelatedEntities<DG.TaltaVel.Model.ovs_workorderservicetaskprovision>("ovs_qm_rclegislation_ovs_workorderservicetask", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Normetia.Class.Plugins.ovs_workorderservicetaskprovision>("ovs_qm_rclegislation_ovs_workorderservicetask", null, value);
+				this.SetRelatedEntities<DG.TaltaVel.Model.ovs_workorderservicetaskprovision>("ovs_qm_rclegislation_ovs_workorderservicetask", null, value);
 			}
 		}
 
@@ -975,11 +975,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.SyncError>("qm_rclegislation_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("qm_rclegislation_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Normetia.Class.Plugins.SyncError>("qm_rclegislation_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("qm_rclegislation_SyncErrors", null, value);
 			}
 		}
 
@@ -991,11 +991,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.Connection>("qm_rclegislation_connections1", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("qm_rclegislation_connections1", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Normetia.Class.Plugins.Connection>("qm_rclegislation_connections1", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("qm_rclegislation_connections1", null, value);
 			}
 		}
 
@@ -1007,11 +1007,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.Connection>("qm_rclegislation_connections2", null);
+				return this.GetRelatedEntities<global::Plugins.Connection>("qm_rclegislation_connections2", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Normetia.Class.Plugins.Connection>("qm_rclegislation_connections2", null, value);
+				this.SetRelatedEntities<global::Plugins.Connection>("qm_rclegislation_connections2", null, value);
 			}
 		}
 
@@ -1023,11 +1023,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.qm_tylegislationcharacteristic>("qm_rclegislation_tylegislationcharacteristic", null);
+				return this.GetRelatedEntities<DG.XrmContext.qm_tylegislationcharacteristic>("qm_rclegislation_tylegislationcharacteristic", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Normetia.Class.Plugins.qm_tylegislationcharacteristic>("qm_rclegislation_tylegislationcharacteristic", null, value);
+				this.SetRelatedEntities<DG.XrmContext.qm_tylegislationcharacteristic>("qm_rclegislation_tylegislationcharacteristic", null, value);
 			}
 		}
 
@@ -1040,11 +1040,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Normetia.Class.Plugins.qm_tylegislationsource>("qm_tylegislationsource_rclegislation", null);
+				return this.GetRelatedEntity<DG.XrmContext.qm_tylegislationsource>("qm_tylegislationsource_rclegislation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Normetia.Class.Plugins.qm_tylegislationsource>("qm_tylegislationsource_rclegislation", null, value);
+				this.SetRelatedEntity<DG.XrmContext.qm_tylegislationsource>("qm_tylegislationsource_rclegislation", null, value);
 			}
 		}
 
@@ -1057,11 +1057,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Normetia.Class.Plugins.qm_tylegislationtype>("qm_tylegislationtype_rclegislation", null);
+				return this.GetRelatedEntity<global::XrmContext.qm_tylegislationtype>("qm_tylegislationtype_rclegislation", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Normetia.Class.Plugins.qm_tylegislationtype>("qm_tylegislationtype_rclegislation", null, value);
+				this.SetRelatedEntity<global::XrmContext.qm_tylegislationtype>("qm_tylegislationtype_rclegislation", null, value);
 			}
 		}
 
@@ -1074,11 +1074,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.Normetia.Class.Plugins.ts_ProvisionCategory>("ts_ProvisionCategory_ts_ProvisionCategory", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.ts_ProvisionCategory>("ts_ProvisionCategory_ts_ProvisionCategory", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.Normetia.Class.Plugins.ts_ProvisionCategory>("ts_ProvisionCategory_ts_ProvisionCategory", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.ts_ProvisionCategory>("ts_ProvisionCategory_ts_ProvisionCategory", null, value);
 			}
 		}
 
@@ -1090,11 +1090,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.ts_exemption>("ts_exemption_qm_rclegislation", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_exemption>("ts_exemption_qm_rclegislation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Normetia.Class.Plugins.ts_exemption>("ts_exemption_qm_rclegislation", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_exemption>("ts_exemption_qm_rclegislation", null, value);
 			}
 		}
 
@@ -1106,11 +1106,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.ovs_operation>("ts_ovs_operation_qm_rclegislation_qm_rclegis", null);
+				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_ovs_operation_qm_rclegislation_qm_rclegis", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Normetia.Class.Plugins.ovs_operation>("ts_ovs_operation_qm_rclegislation_qm_rclegis", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_ovs_operation_qm_rclegislation_qm_rclegis", null, value);
 			}
 		}
 
@@ -1122,11 +1122,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.ovs_operationtype>("ts_ovs_operationtype_qm_rclegislation_qm_rcl", null);
+				return this.GetRelatedEntities<DG.XrmContext.ovs_operationtype>("ts_ovs_operationtype_qm_rclegislation_qm_rcl", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Normetia.Class.Plugins.ovs_operationtype>("ts_ovs_operationtype_qm_rclegislation_qm_rcl", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ovs_operationtype>("ts_ovs_operationtype_qm_rclegislation_qm_rcl", null, value);
 			}
 		}
 
@@ -1138,11 +1138,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.ovs_Finding>("ts_qm_rclegislation_qm_rclegislation_ovs_Fin", null);
+				return this.GetRelatedEntities<Ovs.ovs_Finding>("ts_qm_rclegislation_qm_rclegislation_ovs_Fin", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Normetia.Class.Plugins.ovs_Finding>("ts_qm_rclegislation_qm_rclegislation_ovs_Fin", null, value);
+				this.SetRelatedEntities<Ovs.ovs_Finding>("ts_qm_rclegislation_qm_rclegislation_ovs_Fin", null, value);
 			}
 		}
 
@@ -1154,11 +1154,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.ts_exemptionfilter>("ts_qm_rclegislation_ts_exemptionfilter_Provision", null);
+				return this.GetRelatedEntities<DRASALOR.ts_exemptionfilter>("ts_qm_rclegislation_ts_exemptionfilter_Provision", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Normetia.Class.Plugins.ts_exemptionfilter>("ts_qm_rclegislation_ts_exemptionfilter_Provision", null, value);
+				this.SetRelatedEntities<DRASALOR.ts_exemptionfilter>("ts_qm_rclegislation_ts_exemptionfilter_Provision", null, value);
 			}
 		}
 
@@ -1207,11 +1207,11 @@ namespace DG.Normetia.Class.Plugins
 		{
 			get
 			{
-				return this.GetRelatedEntities<DG.Normetia.Class.Plugins.msdyn_workorderservicetask>("ts_workorderservicetask_qm_rclegislation", null);
+				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_workorderservicetask_qm_rclegislation", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Normetia.Class.Plugins.msdyn_workorderservicetask>("ts_workorderservicetask_qm_rclegislation", null, value);
+				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.msdyn_workorderservicetask>("ts_workorderservicetask_qm_rclegislation", null, value);
 			}
 		}
 

@@ -505,10 +505,10 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		{
 			// Reads only what is already attached to this instance under this relationship name;
 			// it does not query the service.
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.SyncError>("Entitlement_SyncErrors", null);
+			get => GetRelatedEntities<DG.XrmContext.SyncError>("Entitlement_SyncErrors", null);
 			// Assigning a collection attaches those records under this relationship so they travel
 			// with the record on create or update.
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.SyncError>("Entitlement_SyncErrors", null, value);
+			set => SetRelatedEntities<DG.XrmContext.SyncError>("Entitlement_SyncErrors", null, value);
 		}
 
 		/// <summary>
@@ -517,8 +517,8 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("TransactionCurrency_Entitlement"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("transactioncurrencyid")]
 		public DRASALOR.Context.TransactionCurrency TransactionCurrency_Entitlement
 		{
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.TransactionCurrency>("TransactionCurrency_Entitlement", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.TransactionCurrency>("TransactionCurrency_Entitlement", null, value);
+			get => GetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_Entitlement", null);
+			set => SetRelatedEntity<DRASALOR.Context.TransactionCurrency>("TransactionCurrency_Entitlement", null, value);
 		}
 		
 		/// <summary>
@@ -527,8 +527,8 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("account_entitlement_Account"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("accountid")]
 		public DRASALOR.Plugins.Account account_entitlement_Account
 		{
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Account>("account_entitlement_Account", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Account>("account_entitlement_Account", null, value);
+			get => GetRelatedEntity<DRASALOR.Plugins.Account>("account_entitlement_Account", null);
+			set => SetRelatedEntity<DRASALOR.Plugins.Account>("account_entitlement_Account", null, value);
 		}
 		
 		/// <summary>
@@ -539,8 +539,8 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		{
 			// Returns an account only when the customer is an account; a contact customer is
 			// reached through contact_entitlement_Customer.
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Account>("account_entitlement_Customer", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Account>("account_entitlement_Customer", null, value);
+			get => GetRelatedEntity<DRASALOR.Plugins.Account>("account_entitlement_Customer", null);
+			set => SetRelatedEntity<DRASALOR.Plugins.Account>("account_entitlement_Customer", null, value);
 		}
 		
 		/// <summary>
@@ -549,8 +549,8 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("business_unit_entitlement"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningbusinessunit")]
 		public DG.XrmContext.BusinessUnit business_unit_entitlement
 		{
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.BusinessUnit>("business_unit_entitlement", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.BusinessUnit>("business_unit_entitlement", null, value);
+			get => GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_entitlement", null);
+			set => SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_entitlement", null, value);
 		}
 		
 		/// <summary>
@@ -559,8 +559,8 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("contact_entitlement_ContactId"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("contactid")]
 		public Generated.Contact contact_entitlement_ContactId
 		{
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Contact>("contact_entitlement_ContactId", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Contact>("contact_entitlement_ContactId", null, value);
+			get => GetRelatedEntity<Generated.Contact>("contact_entitlement_ContactId", null);
+			set => SetRelatedEntity<Generated.Contact>("contact_entitlement_ContactId", null, value);
 		}
 		
 		/// <summary>
@@ -570,85 +570,85 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		public Generated.Contact contact_entitlement_Customer
 		{
 			// Counterpart of account_entitlement_Customer over the same "customerid" attribute.
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Contact>("contact_entitlement_Customer", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Contact>("contact_entitlement_Customer", null, value);
+			get => GetRelatedEntity<Generated.Contact>("contact_entitlement_Customer", null);
+			set => SetRelatedEntity<Generated.Contact>("contact_entitlement_Customer", null, value);
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ActivityParties")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityParty> entitlement_ActivityParties
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ActivityParty>("entitlement_ActivityParties", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ActivityParty>("entitlement_ActivityParties", null, value);
+			get => GetRelatedEntities<DG.XrmContext.ActivityParty>("entitlement_ActivityParties", null);
+			set => SetRelatedEntities<DG.XrmContext.ActivityParty>("entitlement_ActivityParties", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ActivityPointers")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.ActivityPointer> entitlement_ActivityPointers
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ActivityPointer>("entitlement_ActivityPointers", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ActivityPointer>("entitlement_ActivityPointers", null, value);
+			get => GetRelatedEntities<DG.XrmContext.ActivityPointer>("entitlement_ActivityPointers", null);
+			set => SetRelatedEntities<DG.XrmContext.ActivityPointer>("entitlement_ActivityPointers", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_Annotations")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.Annotation> entitlement_Annotations
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.Annotation> entitlement_Annotations
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Annotation>("entitlement_Annotations", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Annotation>("entitlement_Annotations", null, value);
+			get => GetRelatedEntities<DG.XrmContext.Annotation>("entitlement_Annotations", null);
+			set => SetRelatedEntities<DG.XrmContext.Annotation>("entitlement_Annotations", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_Appointments")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.Appointment> entitlement_Appointments
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Appointment>("entitlement_Appointments", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Appointment>("entitlement_Appointments", null, value);
+			get => GetRelatedEntities<DG.XrmContext.Appointment>("entitlement_Appointments", null);
+			set => SetRelatedEntities<DG.XrmContext.Appointment>("entitlement_Appointments", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_Emails")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.Email> entitlement_Emails
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Email>("entitlement_Emails", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Email>("entitlement_Emails", null, value);
+			get => GetRelatedEntities<DRASALOR.Plugins.Email>("entitlement_Emails", null);
+			set => SetRelatedEntities<DRASALOR.Plugins.Email>("entitlement_Emails", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_IncidentResolutions")]
-		public System.Collections.Generic.IEnumerable<DG.Tools.XrmMockup.EarlyBound.IncidentResolution> entitlement_IncidentResolutions
+		public System.Collections.Generic.IEnumerable<DG.XrmContext.IncidentResolution> entitlement_IncidentResolutions
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.IncidentResolution>("entitlement_IncidentResolutions", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.IncidentResolution>("entitlement_IncidentResolutions", null, value);
+			get => GetRelatedEntities<DG.XrmContext.IncidentResolution>("entitlement_IncidentResolutions", null);
+			set => SetRelatedEntities<DG.XrmContext.IncidentResolution>("entitlement_IncidentResolutions", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_PhoneCalls")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.PhoneCall> entitlement_PhoneCalls
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.PhoneCall>("entitlement_PhoneCalls", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.PhoneCall>("entitlement_PhoneCalls", null, value);
+			get => GetRelatedEntities<DG.XrmContext.PhoneCall>("entitlement_PhoneCalls", null);
+			set => SetRelatedEntities<DG.XrmContext.PhoneCall>("entitlement_PhoneCalls", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_RecurringAppointmentMasters")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.RecurringAppointmentMaster> entitlement_RecurringAppointmentMasters
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.RecurringAppointmentMaster>("entitlement_RecurringAppointmentMasters", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.RecurringAppointmentMaster>("entitlement_RecurringAppointmentMasters", null, value);
+			get => GetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("entitlement_RecurringAppointmentMasters", null);
+			set => SetRelatedEntities<DG.XrmContext.RecurringAppointmentMaster>("entitlement_RecurringAppointmentMasters", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ServiceAppointments")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.ServiceAppointment> entitlement_ServiceAppointments
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ServiceAppointment>("entitlement_ServiceAppointments", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ServiceAppointment>("entitlement_ServiceAppointments", null, value);
+			get => GetRelatedEntities<DG.XrmContext.ServiceAppointment>("entitlement_ServiceAppointments", null);
+			set => SetRelatedEntities<DG.XrmContext.ServiceAppointment>("entitlement_ServiceAppointments", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_Tasks")]
 		public System.Collections.Generic.IEnumerable<Plugins.Generated.Task> entitlement_Tasks
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Task>("entitlement_Tasks", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Task>("entitlement_Tasks", null, value);
+			get => GetRelatedEntities<Plugins.Generated.Task>("entitlement_Tasks", null);
+			set => SetRelatedEntities<Plugins.Generated.Task>("entitlement_Tasks", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_cases")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.Incident> entitlement_cases
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Incident>("entitlement_cases", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Incident>("entitlement_cases", null, value);
+			get => GetRelatedEntities<DG.XrmContext.Incident>("entitlement_cases", null);
+			set => SetRelatedEntities<DG.XrmContext.Incident>("entitlement_cases", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_connections1")]
@@ -657,57 +657,57 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 			// entitlement_connections1 and entitlement_connections2 are two separate relationships
 			// to Connection, told apart only by schema name; keep them distinct when changing
 			// either.
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Connection>("entitlement_connections1", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Connection>("entitlement_connections1", null, value);
+			get => GetRelatedEntities<Plugins.Connection>("entitlement_connections1", null);
+			set => SetRelatedEntities<Plugins.Connection>("entitlement_connections1", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_connections2")]
 		public System.Collections.Generic.IEnumerable<Plugins.Connection> entitlement_connections2
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Connection>("entitlement_connections2", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Connection>("entitlement_connections2", null, value);
+			get => GetRelatedEntities<Plugins.Connection>("entitlement_connections2", null);
+			set => SetRelatedEntities<Plugins.Connection>("entitlement_connections2", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_msdyn_bookingalerts")]
 		public System.Collections.Generic.IEnumerable<DRASALOR.Plugins.msdyn_bookingalert> entitlement_msdyn_bookingalerts
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msdyn_bookingalert>("entitlement_msdyn_bookingalerts", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msdyn_bookingalert>("entitlement_msdyn_bookingalerts", null, value);
+			get => GetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("entitlement_msdyn_bookingalerts", null);
+			set => SetRelatedEntities<DRASALOR.Plugins.msdyn_bookingalert>("entitlement_msdyn_bookingalerts", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_msfp_alerts")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.msfp_alert> entitlement_msfp_alerts
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msfp_alert>("entitlement_msfp_alerts", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msfp_alert>("entitlement_msfp_alerts", null, value);
+			get => GetRelatedEntities<DG.XrmContext.msfp_alert>("entitlement_msfp_alerts", null);
+			set => SetRelatedEntities<DG.XrmContext.msfp_alert>("entitlement_msfp_alerts", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ts_enforcementactions")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_enforcementaction> entitlement_ts_enforcementactions
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_enforcementaction>("entitlement_ts_enforcementactions", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_enforcementaction>("entitlement_ts_enforcementactions", null, value);
+			get => GetRelatedEntities<DG.XrmContext.ts_enforcementaction>("entitlement_ts_enforcementactions", null);
+			set => SetRelatedEntities<DG.XrmContext.ts_enforcementaction>("entitlement_ts_enforcementactions", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ts_incidentnotifications")]
 		public System.Collections.Generic.IEnumerable<CYDETEC.DRASALOR.Plugins.ts_incidentnotification> entitlement_ts_incidentnotifications
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_incidentnotification>("entitlement_ts_incidentnotifications", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_incidentnotification>("entitlement_ts_incidentnotifications", null, value);
+			get => GetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("entitlement_ts_incidentnotifications", null);
+			set => SetRelatedEntities<CYDETEC.DRASALOR.Plugins.ts_incidentnotification>("entitlement_ts_incidentnotifications", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ts_incidentupdates")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.ts_incidentupdate> entitlement_ts_incidentupdates
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_incidentupdate>("entitlement_ts_incidentupdates", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_incidentupdate>("entitlement_ts_incidentupdates", null, value);
+			get => GetRelatedEntities<DG.XrmContext.ts_incidentupdate>("entitlement_ts_incidentupdates", null);
+			set => SetRelatedEntities<DG.XrmContext.ts_incidentupdate>("entitlement_ts_incidentupdates", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlement_ts_interviews")]
 		public System.Collections.Generic.IEnumerable<global::ts_interview> entitlement_ts_interviews
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_interview>("entitlement_ts_interviews", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.ts_interview>("entitlement_ts_interviews", null, value);
+			get => GetRelatedEntities<global::ts_interview>("entitlement_ts_interviews", null);
+			set => SetRelatedEntities<global::ts_interview>("entitlement_ts_interviews", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlementcontacts_association")]
@@ -715,72 +715,72 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		{
 			// Many-to-many association with contacts, separate from the single ContactId lookup
 			// and from the contact customer.
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Contact>("entitlementcontacts_association", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Contact>("entitlementcontacts_association", null, value);
+			get => GetRelatedEntities<Generated.Contact>("entitlementcontacts_association", null);
+			set => SetRelatedEntities<Generated.Contact>("entitlementcontacts_association", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, 'entitlementtemplateid_RelationShip'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("entitlementtemplateid_RelationShip"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("entitlementtemplateid")]
-		public DG.Tools.XrmMockup.EarlyBound.EntitlementTemplate entitlementtemplateid_RelationShip
+		public DG.XrmContext.EntitlementTemplate entitlementtemplateid_RelationShip
 		{
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.EntitlementTemplate>("entitlementtemplateid_RelationShip", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.EntitlementTemplate>("entitlementtemplateid_RelationShip", null, value);
+			get => GetRelatedEntity<DG.XrmContext.EntitlementTemplate>("entitlementtemplateid_RelationShip", null);
+			set => SetRelatedEntity<DG.XrmContext.EntitlementTemplate>("entitlementtemplateid_RelationShip", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, 'lk_entitlement_createdby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_entitlement_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DG.Tools.XrmMockup.EarlyBound.SystemUser lk_entitlement_createdby
+		public DG.XrmContext.SystemUser lk_entitlement_createdby
 		{
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.SystemUser>("lk_entitlement_createdby", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.SystemUser>("lk_entitlement_createdby", null, value);
+			get => GetRelatedEntity<DG.XrmContext.SystemUser>("lk_entitlement_createdby", null);
+			set => SetRelatedEntity<DG.XrmContext.SystemUser>("lk_entitlement_createdby", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, 'lk_entitlement_createdonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_entitlement_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DG.Tools.XrmMockup.EarlyBound.SystemUser lk_entitlement_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_entitlement_createdonbehalfby
 		{
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.SystemUser>("lk_entitlement_createdonbehalfby", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.SystemUser>("lk_entitlement_createdonbehalfby", null, value);
+			get => GetRelatedEntity<DG.XrmContext.SystemUser>("lk_entitlement_createdonbehalfby", null);
+			set => SetRelatedEntity<DG.XrmContext.SystemUser>("lk_entitlement_createdonbehalfby", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, 'lk_entitlement_modifiedby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_entitlement_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DG.Tools.XrmMockup.EarlyBound.SystemUser lk_entitlement_modifiedby
+		public DG.XrmContext.SystemUser lk_entitlement_modifiedby
 		{
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.SystemUser>("lk_entitlement_modifiedby", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.SystemUser>("lk_entitlement_modifiedby", null, value);
+			get => GetRelatedEntity<DG.XrmContext.SystemUser>("lk_entitlement_modifiedby", null);
+			set => SetRelatedEntity<DG.XrmContext.SystemUser>("lk_entitlement_modifiedby", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, 'lk_entitlement_modifiedonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_entitlement_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DG.Tools.XrmMockup.EarlyBound.SystemUser lk_entitlement_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_entitlement_modifiedonbehalfby
 		{
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.SystemUser>("lk_entitlement_modifiedonbehalfby", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.SystemUser>("lk_entitlement_modifiedonbehalfby", null, value);
+			get => GetRelatedEntity<DG.XrmContext.SystemUser>("lk_entitlement_modifiedonbehalfby", null);
+			set => SetRelatedEntity<DG.XrmContext.SystemUser>("lk_entitlement_modifiedonbehalfby", null, value);
 		}
 		
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_entitlement_msdyn_workorderproduct_Entitlement")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderproduct> msdyn_entitlement_msdyn_workorderproduct_Entitlement
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msdyn_workorderproduct>("msdyn_entitlement_msdyn_workorderproduct_Entitlement", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msdyn_workorderproduct>("msdyn_entitlement_msdyn_workorderproduct_Entitlement", null, value);
+			get => GetRelatedEntities<DG.XrmContext.msdyn_workorderproduct>("msdyn_entitlement_msdyn_workorderproduct_Entitlement", null);
+			set => SetRelatedEntities<DG.XrmContext.msdyn_workorderproduct>("msdyn_entitlement_msdyn_workorderproduct_Entitlement", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_entitlement_msdyn_workorderservice_entitlement")]
 		public System.Collections.Generic.IEnumerable<DG.XrmContext.msdyn_workorderservice> msdyn_entitlement_msdyn_workorderservice_entitlement
 		{
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msdyn_workorderservice>("msdyn_entitlement_msdyn_workorderservice_entitlement", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.msdyn_workorderservice>("msdyn_entitlement_msdyn_workorderservice_entitlement", null, value);
+			get => GetRelatedEntities<DG.XrmContext.msdyn_workorderservice>("msdyn_entitlement_msdyn_workorderservice_entitlement", null);
+			set => SetRelatedEntities<DG.XrmContext.msdyn_workorderservice>("msdyn_entitlement_msdyn_workorderservice_entitlement", null, value);
 		}
 		
 		/// <summary>
@@ -789,8 +789,8 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("msdyn_pricelevel_entitlement_PriceListToApply"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("msdyn_pricelisttoapply")]
 		public DG.XrmContext.PriceLevel msdyn_pricelevel_entitlement_PriceListToApply
 		{
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.PriceLevel>("msdyn_pricelevel_entitlement_PriceListToApply", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.PriceLevel>("msdyn_pricelevel_entitlement_PriceListToApply", null, value);
+			get => GetRelatedEntity<DG.XrmContext.PriceLevel>("msdyn_pricelevel_entitlement_PriceListToApply", null);
+			set => SetRelatedEntity<DG.XrmContext.PriceLevel>("msdyn_pricelevel_entitlement_PriceListToApply", null, value);
 		}
 
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("product_entitlement_association")]
@@ -798,8 +798,8 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		{
 			// Many-to-many association with products; records assigned here are linked, not copied
 			// into this entity.
-			get => GetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Product>("product_entitlement_association", null);
-			set => SetRelatedEntities<DG.Tools.XrmMockup.EarlyBound.Product>("product_entitlement_association", null, value);
+			get => GetRelatedEntities<DG.XrmContext.Product>("product_entitlement_association", null);
+			set => SetRelatedEntities<DG.XrmContext.Product>("product_entitlement_association", null, value);
 		}
 		
 		/// <summary>
@@ -808,18 +808,18 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("team_entitlement"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owningteam")]
 		public DG.Tsis.XrmContext.Team team_entitlement
 		{
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Team>("team_entitlement", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.Team>("team_entitlement", null, value);
+			get => GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_entitlement", null);
+			set => SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_entitlement", null, value);
 		}
 		
 		/// <summary>
 		/// N:1, 'user_entitlement'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_entitlement"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DG.Tools.XrmMockup.EarlyBound.SystemUser user_entitlement
+		public DG.XrmContext.SystemUser user_entitlement
 		{
-			get => GetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.SystemUser>("user_entitlement", null);
-			set => SetRelatedEntity<DG.Tools.XrmMockup.EarlyBound.SystemUser>("user_entitlement", null, value);
+			get => GetRelatedEntity<DG.XrmContext.SystemUser>("user_entitlement", null);
+			set => SetRelatedEntity<DG.XrmContext.SystemUser>("user_entitlement", null, value);
 		}
 		
 		#endregion

@@ -491,11 +491,11 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 			// it was loaded with this object, otherwise null; reading it performs no lookup.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.BusinessUnit>("business_unit_ts_nonoversightactivity", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_nonoversightactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.BusinessUnit>("business_unit_ts_nonoversightactivity", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("business_unit_ts_nonoversightactivity", null, value);
 			}
 		}
 		
@@ -503,15 +503,15 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'lk_ts_nonoversightactivity_createdby'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_nonoversightactivity_createdby"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("createdby")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser lk_ts_nonoversightactivity_createdby
+		public DG.XrmContext.SystemUser lk_ts_nonoversightactivity_createdby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser>("lk_ts_nonoversightactivity_createdby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_nonoversightactivity_createdby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser>("lk_ts_nonoversightactivity_createdby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_nonoversightactivity_createdby", null, value);
 			}
 		}
 		
@@ -519,15 +519,15 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'lk_ts_nonoversightactivity_createdonbehalfby'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_nonoversightactivity_createdonbehalfby"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("createdonbehalfby")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser lk_ts_nonoversightactivity_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_nonoversightactivity_createdonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser>("lk_ts_nonoversightactivity_createdonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_nonoversightactivity_createdonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser>("lk_ts_nonoversightactivity_createdonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_nonoversightactivity_createdonbehalfby", null, value);
 			}
 		}
 		
@@ -535,15 +535,15 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'lk_ts_nonoversightactivity_modifiedby'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_nonoversightactivity_modifiedby"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedby")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser lk_ts_nonoversightactivity_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_nonoversightactivity_modifiedby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser>("lk_ts_nonoversightactivity_modifiedby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_nonoversightactivity_modifiedby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser>("lk_ts_nonoversightactivity_modifiedby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_nonoversightactivity_modifiedby", null, value);
 			}
 		}
 		
@@ -551,15 +551,15 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'lk_ts_nonoversightactivity_modifiedonbehalfby'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_nonoversightactivity_modifiedonbehalfby"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("modifiedonbehalfby")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser lk_ts_nonoversightactivity_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_nonoversightactivity_modifiedonbehalfby
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser>("lk_ts_nonoversightactivity_modifiedonbehalfby", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_nonoversightactivity_modifiedonbehalfby", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser>("lk_ts_nonoversightactivity_modifiedonbehalfby", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("lk_ts_nonoversightactivity_modifiedonbehalfby", null, value);
 			}
 		}
 		
@@ -571,11 +571,11 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.Team>("team_ts_nonoversightactivity", null);
+				return this.GetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_nonoversightactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.Team>("team_ts_nonoversightactivity", null, value);
+				this.SetRelatedEntity<DG.Tsis.XrmContext.Team>("team_ts_nonoversightactivity", null, value);
 			}
 		}
 		
@@ -589,11 +589,11 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 			// exposed through business_unit_ts_nonoversightactivity instead.
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.BusinessUnit>("ts_businessunit_ts_nonoversightactivity_Program", null);
+				return this.GetRelatedEntity<DG.XrmContext.BusinessUnit>("ts_businessunit_ts_nonoversightactivity_Program", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.BusinessUnit>("ts_businessunit_ts_nonoversightactivity_Program", null, value);
+				this.SetRelatedEntity<DG.XrmContext.BusinessUnit>("ts_businessunit_ts_nonoversightactivity_Program", null, value);
 			}
 		}
 		
@@ -607,11 +607,11 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 			// this object and does not query the server.
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.SyncError>("ts_nonoversightactivity_SyncErrors", null);
+				return this.GetRelatedEntities<DG.XrmContext.SyncError>("ts_nonoversightactivity_SyncErrors", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.SyncError>("ts_nonoversightactivity_SyncErrors", null, value);
+				this.SetRelatedEntities<DG.XrmContext.SyncError>("ts_nonoversightactivity_SyncErrors", null, value);
 			}
 		}
 		
@@ -625,11 +625,11 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 			// before enumeration shows them.
 			get
 			{
-				return this.GetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_timetracking>("ts_nonoversightactivity_ts_timetracking_nonoversightactivity", null);
+				return this.GetRelatedEntities<DG.XrmContext.ts_timetracking>("ts_nonoversightactivity_ts_timetracking_nonoversightactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.XrmFramework.BusinessDomain.ServiceContext.ts_timetracking>("ts_nonoversightactivity_ts_timetracking_nonoversightactivity", null, value);
+				this.SetRelatedEntities<DG.XrmContext.ts_timetracking>("ts_nonoversightactivity_ts_timetracking_nonoversightactivity", null, value);
 			}
 		}
 		
@@ -641,11 +641,11 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.tc_TCFiscalYear>("ts_tc_tcfiscalyear_ts_nonoversightactivity_FiscalYear", null);
+				return this.GetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("ts_tc_tcfiscalyear_ts_nonoversightactivity_FiscalYear", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.tc_TCFiscalYear>("ts_tc_tcfiscalyear_ts_nonoversightactivity_FiscalYear", null, value);
+				this.SetRelatedEntity<DRASALOR.Plugins.tc_TCFiscalYear>("ts_tc_tcfiscalyear_ts_nonoversightactivity_FiscalYear", null, value);
 			}
 		}
 		
@@ -657,11 +657,11 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.ts_timetrackingcategory>("ts_ts_timetrackingcategory_ts_nonoversightactivity_Category", null);
+				return this.GetRelatedEntity<DG.Tools.XrmObjectModel.ts_timetrackingcategory>("ts_ts_timetrackingcategory_ts_nonoversightactivity_Category", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.ts_timetrackingcategory>("ts_ts_timetrackingcategory_ts_nonoversightactivity_Category", null, value);
+				this.SetRelatedEntity<DG.Tools.XrmObjectModel.ts_timetrackingcategory>("ts_ts_timetrackingcategory_ts_nonoversightactivity_Category", null, value);
 			}
 		}
 		
@@ -669,15 +669,15 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'user_ts_nonoversightactivity'
 		/// </summary>
 		[global::Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_nonoversightactivity"), global::Microsoft.Xrm.Sdk.AttributeLogicalName("owninguser")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser user_ts_nonoversightactivity
+		public DG.XrmContext.SystemUser user_ts_nonoversightactivity
 		{
 			get
 			{
-				return this.GetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser>("user_ts_nonoversightactivity", null);
+				return this.GetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_nonoversightactivity", null);
 			}
 			set
 			{
-				this.SetRelatedEntity<DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser>("user_ts_nonoversightactivity", null, value);
+				this.SetRelatedEntity<DG.XrmContext.SystemUser>("user_ts_nonoversightactivity", null, value);
 			}
 		}
 		

@@ -1,3 +1,7 @@
+using DG.Tsis.XrmContext;
+using DG.Xrm;
+using DG.XrmContext;
+using DRASALOR.Plugins;
 namespace DG.XrmFramework.BusinessDomain.ServiceContext
 {
 	#region Entities
@@ -452,7 +456,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'lk_ts_discretionaryfactorresponse_createdby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_discretionaryfactorresponse_createdby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdby")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser lk_ts_discretionaryfactorresponse_createdby
+		public DG.XrmContext.SystemUser lk_ts_discretionaryfactorresponse_createdby
 		{
 			get
 			{
@@ -472,7 +476,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'lk_ts_discretionaryfactorresponse_createdonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_discretionaryfactorresponse_createdonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("createdonbehalfby")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser lk_ts_discretionaryfactorresponse_createdonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_discretionaryfactorresponse_createdonbehalfby
 		{
 			get
 			{
@@ -492,7 +496,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'lk_ts_discretionaryfactorresponse_modifiedby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_discretionaryfactorresponse_modifiedby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedby")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser lk_ts_discretionaryfactorresponse_modifiedby
+		public DG.XrmContext.SystemUser lk_ts_discretionaryfactorresponse_modifiedby
 		{
 			get
 			{
@@ -512,7 +516,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'lk_ts_discretionaryfactorresponse_modifiedonbehalfby'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("lk_ts_discretionaryfactorresponse_modifiedonbehalfby"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("modifiedonbehalfby")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser lk_ts_discretionaryfactorresponse_modifiedonbehalfby
+		public DG.XrmContext.SystemUser lk_ts_discretionaryfactorresponse_modifiedonbehalfby
 		{
 			get
 			{
@@ -587,7 +591,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'ts_discretionaryresponse_discretionarygroup'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_discretionaryresponse_discretionarygroup"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("ts_discretionaryfactorgrouping")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.ts_discretionaryfactorgrouping ts_discretionaryresponse_discretionarygroup
+		public DG.XrmContext.ts_discretionaryfactorgrouping ts_discretionaryresponse_discretionarygroup
 		{
 			get
 			{
@@ -647,7 +651,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		/// N:1, 'user_ts_discretionaryfactorresponse'
 		/// </summary>
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("user_ts_discretionaryfactorresponse"), Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("owninguser")]
-		public DG.XrmFramework.BusinessDomain.ServiceContext.SystemUser user_ts_discretionaryfactorresponse
+		public DG.XrmContext.SystemUser user_ts_discretionaryfactorresponse
 		{
 			get
 			{

@@ -1,0 +1,6 @@
+namespace DG.Xrm
+{
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum ts_operationriskassessmentState
+	{	}
+}

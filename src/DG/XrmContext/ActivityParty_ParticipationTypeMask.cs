@@ -1,0 +1,6 @@
+namespace DG.XrmContext
+{
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum ActivityParty_ParticipationTypeMask
+	{	}
+}

@@ -1,0 +1,6 @@
+namespace DG.XrmFramework.BusinessDomain.ServiceContext
+{
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum ts_discretionaryfactorresponse_statuscode
+	{	}
+}

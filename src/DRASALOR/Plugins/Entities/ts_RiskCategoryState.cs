@@ -1,0 +1,6 @@
+namespace DRASALOR.Plugins.Entities
+{
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum ts_RiskCategoryState
+	{	}
+}

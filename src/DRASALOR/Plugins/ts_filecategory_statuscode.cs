@@ -1,0 +1,6 @@
+namespace DRASALOR.Plugins
+{
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum ts_filecategory_statuscode
+	{	}
+}

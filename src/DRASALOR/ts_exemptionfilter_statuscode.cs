@@ -1,0 +1,6 @@
+namespace DRASALOR
+{
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum ts_exemptionfilter_statuscode
+	{	}
+}

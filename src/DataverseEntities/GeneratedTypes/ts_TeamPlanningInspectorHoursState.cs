@@ -1,0 +1,6 @@
+namespace DataverseEntities.GeneratedTypes
+{
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum ts_TeamPlanningInspectorHoursState
+	{	}
+}

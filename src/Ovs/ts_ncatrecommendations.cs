@@ -1,0 +1,6 @@
+namespace Ovs
+{
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum ts_ncatrecommendations
+	{	}
+}

@@ -1,0 +1,6 @@
+namespace Services
+{
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum ts_language
+	{	}
+}

@@ -1,0 +1,7 @@
+namespace XrmContext.XrmEntities
+{
+	[System.Runtime.Serialization.DataContractAttribute()]
+	public enum ts_documenttype
+	{
+	}
+}

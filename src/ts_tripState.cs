@@ -1,0 +1,3 @@
+[System.Runtime.Serialization.DataContractAttribute()]
+public enum ts_tripState
+{}
