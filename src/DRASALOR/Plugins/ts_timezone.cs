@@ -5,12 +5,11 @@ namespace DRASALOR.Plugins
 {
 	/// <summary>
 	/// 'ts_timezone'.<br />
-	/// Time zone an incident is recorded in
+	/// The Canadian time zone an incident is recorded in.
 	/// </summary>
 	[DataContract]
 	public enum ts_timezone
 	{
-		
 		[EnumMember, OptionSetMetadata("Pacific", null, null, Index = 0)]
 		Pacific = 741130000,
 
