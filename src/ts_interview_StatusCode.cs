@@ -1,3 +1,4 @@
 [System.Runtime.Serialization.DataContractAttribute()]
 public enum ts_interview_StatusCode
-{}
+{
+}

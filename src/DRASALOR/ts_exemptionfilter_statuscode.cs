@@ -2,5 +2,6 @@ namespace DRASALOR
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_exemptionfilter_statuscode
-	{	}
+	{
+	}
 }

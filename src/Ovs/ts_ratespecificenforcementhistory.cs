@@ -2,5 +2,6 @@ namespace Ovs
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_ratespecificenforcementhistory
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@ namespace Services
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_language
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@ namespace DG.Xrm
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_operationriskassessmentState
-	{	}
+	{
+	}
 }

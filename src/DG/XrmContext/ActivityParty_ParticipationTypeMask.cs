@@ -2,5 +2,6 @@ namespace DG.XrmContext
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ActivityParty_ParticipationTypeMask
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@ namespace DG.XrmContext_QY_DEV
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_aircraftclassification
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@ namespace DRASALOR.Common
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ovs_UnplannedForecast_StatusCode
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@ namespace DRASALOR.Plugins
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_PlanningDataState
-	{	}
+	{
+	}
 }

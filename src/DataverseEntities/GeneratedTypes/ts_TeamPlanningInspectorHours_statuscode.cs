@@ -2,5 +2,6 @@ namespace DataverseEntities.GeneratedTypes
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_TeamPlanningInspectorHours_statuscode
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@ namespace DG.Tools.XrmContext
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_securityinspectiondetails
-	{	}
+	{
+	}
 }

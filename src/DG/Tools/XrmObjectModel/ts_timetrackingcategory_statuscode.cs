@@ -2,5 +2,6 @@ namespace DG.Tools.XrmObjectModel
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_timetrackingcategory_statuscode
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@ namespace DRASALOR.Plugins.Entities
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_RiskCategoryState
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@ namespace DRASALOR.Plugins.Generated.OptionSets
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_riskcriteriaresponseState
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_discretionaryfactorresponse_statuscode
-	{	}
+	{
+	}
 }

@@ -2,5 +2,6 @@ namespace Mibenix.DynamicsCrm.Plugins.XrmContext
 {
 	[System.Runtime.Serialization.DataContractAttribute()]
 	public enum ts_plancategory
-	{	}
+	{
+	}
 }
