@@ -1,5 +1,7 @@
 using DG.XrmContext;
+using FakeXrmEasy.Extensions;
 using Microsoft.Xrm.Sdk;
+using Microsoft.Xrm.Sdk.Metadata;
 using Xunit;
 
 namespace Program.Tests
@@ -28,6 +30,43 @@ namespace Program.Tests
 			Assert.Equal(1250.75m, order.msdyn_AmountBilled);
 			Assert.Equal(vendor.Id, order.msdyn_Vendor.Id);
 			Assert.Null(order.msdyn_name);
+		}
+
+		private static IOrganizationService ServiceWithSources(params string[] names)
+		{
+			var context = Fake.Context();
+			var metadata = new EntityMetadata { LogicalName = qm_tylegislationsource.EntityLogicalName };
+			metadata.SetSealedPropertyValue("PrimaryIdAttribute", "qm_tylegislationsourceid");
+			metadata.SetSealedPropertyValue("Keys", new[] { new EntityKeyMetadata { LogicalName = "ts_legunqname", KeyAttributes = new[] { "qm_name" } } });
+			context.InitializeMetadata(metadata);
+			context.Initialize(names.Select(n => new qm_tylegislationsource(Guid.NewGuid()) { qm_Name = n, qm_legislationsourceetxt = "text of " + n }));
+			return context.GetOrganizationService();
+		}
+
+		[Fact]
+		public void RetrieveByKeyFindsTheRecordWithThatNameAndFailsForAnUnknownName()
+		{
+			var service = ServiceWithSources("Act A", "Act B");
+
+			var source = qm_tylegislationsource.Retrieve_ts_legunqname(service, "Act B", s => s.qm_legislationsourceetxt);
+
+			Assert.Equal("text of Act B", source.qm_legislationsourceetxt);
+			Assert.Null(source.qm_Name);
+			Assert.ThrowsAny<System.ServiceModel.FaultException>(() => qm_tylegislationsource.Retrieve_ts_legunqname(service, "Act C"));
+		}
+
+		[Fact]
+		public void AltKeyAddressesAnUpdateToTheRecordOfTheLastNameGiven()
+		{
+			var service = ServiceWithSources("Act A", "Act B");
+			var update = new qm_tylegislationsource { qm_legislationsourceetxt = "amended" };
+			update.AltKey_ts_legunqname("Act A");
+			update.AltKey_ts_legunqname("Act B");
+
+			service.Update(update);
+
+			Assert.Equal("amended", qm_tylegislationsource.Retrieve_ts_legunqname(service, "Act B").qm_legislationsourceetxt);
+			Assert.Equal("text of Act A", qm_tylegislationsource.Retrieve_ts_legunqname(service, "Act A").qm_legislationsourceetxt);
 		}
 	}
 }
