@@ -1,0 +1,72 @@
+using DG.XrmContext;
+using FakeXrmEasy.Extensions;
+using Microsoft.Xrm.Sdk;
+using Microsoft.Xrm.Sdk.Metadata;
+using Xunit;
+
+namespace Program.Tests
+{
+	/// <summary>Job 5: Retrieve by id with columns, Retrieve_&lt;key&gt; by alternate key, AltKey_&lt;key&gt;.</summary>
+	public class RetrieveHelperTests
+	{
+		[Fact]
+		public void RetrieveByIdReturnsTheListedTypedColumnsOnly()
+		{
+			var vendor = new Entity("account", Guid.NewGuid());
+			var context = Fake.Context();
+			context.Initialize(vendor);
+			var service = context.GetOrganizationService();
+			var id = service.Create(new msdyn_purchaseorder
+			{
+				msdyn_name = "PO-17",
+				msdyn_ApprovalStatus = msdyn_poapprovalstatus.Rejected,
+				msdyn_AmountBilled = 1250.75m,
+				msdyn_Vendor = vendor.ToEntityReference(),
+			});
+
+			var order = msdyn_purchaseorder.Retrieve(service, id, o => o.msdyn_ApprovalStatus, o => o.msdyn_AmountBilled, o => o.msdyn_Vendor);
+
+			Assert.Equal(msdyn_poapprovalstatus.Rejected, order.msdyn_ApprovalStatus);
+			Assert.Equal(1250.75m, order.msdyn_AmountBilled);
+			Assert.Equal(vendor.Id, order.msdyn_Vendor.Id);
+			Assert.Null(order.msdyn_name);
+		}
+
+		private static IOrganizationService ServiceWithSources(params string[] names)
+		{
+			var context = Fake.Context();
+			var metadata = new EntityMetadata { LogicalName = qm_tylegislationsource.EntityLogicalName };
+			metadata.SetSealedPropertyValue("PrimaryIdAttribute", "qm_tylegislationsourceid");
+			metadata.SetSealedPropertyValue("Keys", new[] { new EntityKeyMetadata { LogicalName = "ts_legunqname", KeyAttributes = new[] { "qm_name" } } });
+			context.InitializeMetadata(metadata);
+			context.Initialize(names.Select(n => new qm_tylegislationsource(Guid.NewGuid()) { qm_Name = n, qm_legislationsourceetxt = "text of " + n }));
+			return context.GetOrganizationService();
+		}
+
+		[Fact]
+		public void RetrieveByKeyFindsTheRecordWithThatNameAndFailsForAnUnknownName()
+		{
+			var service = ServiceWithSources("Act A", "Act B");
+
+			var source = qm_tylegislationsource.Retrieve_ts_legunqname(service, "Act B", s => s.qm_legislationsourceetxt);
+
+			Assert.Equal("text of Act B", source.qm_legislationsourceetxt);
+			Assert.Null(source.qm_Name);
+			Assert.ThrowsAny<System.ServiceModel.FaultException>(() => qm_tylegislationsource.Retrieve_ts_legunqname(service, "Act C"));
+		}
+
+		[Fact]
+		public void AltKeyAddressesAnUpdateToTheRecordOfTheLastNameGiven()
+		{
+			var service = ServiceWithSources("Act A", "Act B");
+			var update = new qm_tylegislationsource { qm_legislationsourceetxt = "amended" };
+			update.AltKey_ts_legunqname("Act A");
+			update.AltKey_ts_legunqname("Act B");
+
+			service.Update(update);
+
+			Assert.Equal("amended", qm_tylegislationsource.Retrieve_ts_legunqname(service, "Act B").qm_legislationsourceetxt);
+			Assert.Equal("text of Act A", qm_tylegislationsource.Retrieve_ts_legunqname(service, "Act A").qm_legislationsourceetxt);
+		}
+	}
+}
