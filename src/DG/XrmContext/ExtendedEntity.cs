@@ -63,7 +63,7 @@ namespace DG.XrmContext
 
 		protected void SetOptionSetValue<T>(string attributeName, T? value) where T : struct
 		{
-			SetAttributeValue(attributeName, value.HasValue ? new OptionSetValue(Convert.ToInt32(value.Value)) : null);
+			SetOptionSetValue<T?>(attributeName, value);
 		}
 
 		protected IEnumerable<T> GetOptionSetCollectionValue<T>(string attributeName) where T : struct
