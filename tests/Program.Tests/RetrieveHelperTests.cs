@@ -1,3 +1,5 @@
+using DG.Model.Crm.OptionSets;
+using DG.Tsis.XrmContext;
 using DG.XrmContext;
 using FakeXrmEasy.Extensions;
 using Microsoft.Xrm.Sdk;
@@ -30,6 +32,35 @@ namespace Program.Tests
 			Assert.Equal(1250.75m, order.msdyn_AmountBilled);
 			Assert.Equal(vendor.Id, order.msdyn_Vendor.Id);
 			Assert.Null(order.msdyn_name);
+		}
+
+		[Fact]
+		public void RetrieveByIdTakesEachMemberOfAnAnonymousTypeSelector()
+		{
+			var service = Fake.Context().GetOrganizationService();
+			var id = service.Create(new ovs_operationtype { ovs_name = "OT-1", ovs_OperationTypeNameEnglish = "Port", ovs_OperationTypeNameFrench = "Port (fr)" });
+
+			var type = ovs_operationtype.Retrieve(service, id, o => new { o.ovs_OperationTypeNameEnglish, o.ovs_OperationTypeNameFrench });
+
+			Assert.Equal(new[] { "ovs_operationtypenameenglish", "ovs_operationtypenamefrench" }, type.Attributes.Keys.Where(k => k != "ovs_operationtypeid").OrderBy(k => k));
+			Assert.Equal("Port (fr)", type.ovs_OperationTypeNameFrench);
+		}
+
+		[Fact]
+		public void RetrieveByOptionSetKeyFindsTheTeamOfThatMembershipType()
+		{
+			var context = Fake.Context();
+			var metadata = new EntityMetadata { LogicalName = Team.EntityLogicalName };
+			metadata.SetSealedPropertyValue("PrimaryIdAttribute", "teamid");
+			metadata.SetSealedPropertyValue("Keys", new[] { new EntityKeyMetadata { LogicalName = "aadobjectid_membershiptype", KeyAttributes = new[] { "membershiptype", "azureactivedirectoryobjectid" } } });
+			context.InitializeMetadata(metadata);
+			var objectId = Guid.NewGuid();
+			context.Initialize(new[] { Team_MembershipType.Membersandguests, Team_MembershipType.Members }.Select(type =>
+				new Team(Guid.NewGuid()) { Name = type.ToString(), MembershipType = type, AzureActiveDirectoryObjectId = objectId }));
+
+			var team = Team.Retrieve_aadobjectid_membershiptype(context.GetOrganizationService(), Team_MembershipType.Members, objectId, t => t.Name);
+
+			Assert.Equal("Members", team.Name);
 		}
 
 		private static IOrganizationService ServiceWithSources(params string[] names)

@@ -2,7 +2,6 @@ namespace DG.XrmContext
 {
 	using System;
 	using System.Collections.Generic;
-	using System.ComponentModel;
 	using System.Linq;
 	using System.Linq.Expressions;
 	using Microsoft.Xrm.Sdk;
@@ -10,31 +9,18 @@ namespace DG.XrmContext
 
 	/// <summary>
 	/// Base of the early-bound classes: typed access to option sets, money, entity collections and
-	/// multi-select option sets over the record's attributes, and change notification.
+	/// multi-select option sets over the record's attributes.
 	/// </summary>
-	public abstract class ExtendedEntity<TState, TStatus> : Entity, INotifyPropertyChanging, INotifyPropertyChanged
+	public abstract class ExtendedEntity<TState, TStatus> : Entity
 		where TState : struct
 		where TStatus : struct
 	{
-		public event PropertyChangingEventHandler PropertyChanging;
-		public event PropertyChangedEventHandler PropertyChanged;
-
 		protected ExtendedEntity(string entityLogicalName) : base(entityLogicalName)
 		{
 		}
 
 		protected ExtendedEntity(string entityLogicalName, Guid id) : base(entityLogicalName, id)
 		{
-		}
-
-		protected void OnPropertyChanging(string propertyName)
-		{
-			PropertyChanging?.Invoke(this, new PropertyChangingEventArgs(propertyName));
-		}
-
-		protected void OnPropertyChanged(string propertyName)
-		{
-			PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
 		}
 
 		/// <summary>
@@ -117,10 +103,14 @@ namespace DG.XrmContext
 
 		/// <summary>
 		/// Fetches the record that the alternate key addresses; the attrs name the columns to load,
-		/// none loads all of them.
+		/// none loads all of them. An option-set key value goes to the service as an OptionSetValue.
 		/// </summary>
 		protected static T Retrieve_AltKey<T>(IOrganizationService service, KeyAttributeCollection keys, params Expression<Func<T, object>>[] attrs) where T : Entity
 		{
+			foreach (var key in keys.Where(k => k.Value is Enum).ToList())
+			{
+				keys[key.Key] = new OptionSetValue(Convert.ToInt32(key.Value));
+			}
 			var request = new RetrieveRequest
 			{
 				Target = new EntityReference(XrmExtensions.GetEntityLogicalName<T>(), keys),

@@ -12,7 +12,8 @@ namespace DG.XrmContext
 	{
 		/// <summary>
 		/// Fetches the record by id with the columns that the attrs name, by each property's
-		/// AttributeLogicalName; no attrs fetches all columns.
+		/// AttributeLogicalName; an attr names one member (x => x.A) or several (x => new { x.A, x.B });
+		/// no attrs fetches all columns.
 		/// </summary>
 		public static T Retrieve<T>(this IOrganizationService service, Guid id, params Expression<Func<T, object>>[] attrs) where T : Entity
 		{
@@ -30,13 +31,13 @@ namespace DG.XrmContext
 			{
 				return new ColumnSet(true);
 			}
-			return new ColumnSet(attrs.Select(GetAttributeLogicalName).ToArray());
+			return new ColumnSet(attrs.SelectMany(attr => attr.Body is NewExpression anonymous ? anonymous.Arguments.ToArray() : new[] { attr.Body })
+				.Select(GetAttributeLogicalName).ToArray());
 		}
 
-		private static string GetAttributeLogicalName<T>(Expression<Func<T, object>> attr)
+		private static string GetAttributeLogicalName(Expression body)
 		{
-			var body = attr.Body is UnaryExpression unary ? unary.Operand : attr.Body;
-			var member = ((MemberExpression)body).Member;
+			var member = ((MemberExpression)(body is UnaryExpression unary ? unary.Operand : body)).Member;
 			return member.GetCustomAttribute<AttributeLogicalNameAttribute>()?.LogicalName ?? member.Name.ToLowerInvariant();
 		}
 	}
