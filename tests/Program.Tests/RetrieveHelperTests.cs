@@ -1,6 +1,7 @@
 using DG.Model.Crm.OptionSets;
 using DG.Tsis.XrmContext;
 using DG.XrmContext;
+using FakeXrmEasy.Abstractions;
 using FakeXrmEasy.Extensions;
 using Microsoft.Xrm.Sdk;
 using Microsoft.Xrm.Sdk.Metadata;
@@ -49,11 +50,7 @@ namespace Program.Tests
 		[Fact]
 		public void RetrieveByOptionSetKeyFindsTheTeamOfThatMembershipType()
 		{
-			var context = Fake.Context();
-			var metadata = new EntityMetadata { LogicalName = Team.EntityLogicalName };
-			metadata.SetSealedPropertyValue("PrimaryIdAttribute", "teamid");
-			metadata.SetSealedPropertyValue("Keys", new[] { new EntityKeyMetadata { LogicalName = "aadobjectid_membershiptype", KeyAttributes = new[] { "membershiptype", "azureactivedirectoryobjectid" } } });
-			context.InitializeMetadata(metadata);
+			var context = ContextWithKey(Team.EntityLogicalName, "aadobjectid_membershiptype", "membershiptype", "azureactivedirectoryobjectid");
 			var objectId = Guid.NewGuid();
 			context.Initialize(new[] { Team_MembershipType.Membersandguests, Team_MembershipType.Members }.Select(type =>
 				new Team(Guid.NewGuid()) { Name = type.ToString(), MembershipType = type, AzureActiveDirectoryObjectId = objectId }));
@@ -63,13 +60,20 @@ namespace Program.Tests
 			Assert.Equal("Members", team.Name);
 		}
 
-		private static IOrganizationService ServiceWithSources(params string[] names)
+		/// <summary>A service that knows the table's alternate key, as Dataverse learns it from the table's metadata.</summary>
+		private static IXrmFakedContext ContextWithKey(string entityLogicalName, string keyName, params string[] keyAttributes)
 		{
 			var context = Fake.Context();
-			var metadata = new EntityMetadata { LogicalName = qm_tylegislationsource.EntityLogicalName };
-			metadata.SetSealedPropertyValue("PrimaryIdAttribute", "qm_tylegislationsourceid");
-			metadata.SetSealedPropertyValue("Keys", new[] { new EntityKeyMetadata { LogicalName = "ts_legunqname", KeyAttributes = new[] { "qm_name" } } });
+			var metadata = new EntityMetadata { LogicalName = entityLogicalName };
+			metadata.SetSealedPropertyValue("PrimaryIdAttribute", entityLogicalName + "id");
+			metadata.SetSealedPropertyValue("Keys", new[] { new EntityKeyMetadata { LogicalName = keyName, KeyAttributes = keyAttributes } });
 			context.InitializeMetadata(metadata);
+			return context;
+		}
+
+		private static IOrganizationService ServiceWithSources(params string[] names)
+		{
+			var context = ContextWithKey(qm_tylegislationsource.EntityLogicalName, "ts_legunqname", "qm_name");
 			context.Initialize(names.Select(n => new qm_tylegislationsource(Guid.NewGuid()) { qm_Name = n, qm_legislationsourceetxt = "text of " + n }));
 			return context.GetOrganizationService();
 		}
