@@ -48,16 +48,22 @@ namespace Program.Tests
 		}
 
 		[Fact]
-		public void RetrieveByOptionSetKeyFindsTheTeamOfThatMembershipType()
+		public void OptionSetKeyFindsAndUpdatesTheTeamOfThatMembershipTypeOnly()
 		{
 			var context = ContextWithKey(Team.EntityLogicalName, "aadobjectid_membershiptype", "membershiptype", "azureactivedirectoryobjectid");
 			var objectId = Guid.NewGuid();
-			context.Initialize(new[] { Team_MembershipType.Membersandguests, Team_MembershipType.Members }.Select(type =>
+			context.Initialize(new[] { Team_MembershipType.Guests, Team_MembershipType.Members }.Select(type =>
 				new Team(Guid.NewGuid()) { Name = type.ToString(), MembershipType = type, AzureActiveDirectoryObjectId = objectId }));
+			var service = context.GetOrganizationService();
 
-			var team = Team.Retrieve_aadobjectid_membershiptype(context.GetOrganizationService(), Team_MembershipType.Members, objectId, t => t.Name);
+			var team = Team.Retrieve_aadobjectid_membershiptype(service, Team_MembershipType.Members, objectId, t => t.Name);
+			var update = new Team { Description = "renamed" };
+			update.AltKey_aadobjectid_membershiptype(Team_MembershipType.Members, objectId);
+			service.Update(update);
 
 			Assert.Equal("Members", team.Name);
+			Assert.Equal("renamed", Team.Retrieve_aadobjectid_membershiptype(service, Team_MembershipType.Members, objectId, t => t.Description).Description);
+			Assert.Null(Team.Retrieve_aadobjectid_membershiptype(service, Team_MembershipType.Guests, objectId, t => t.Description).Description);
 		}
 
 		/// <summary>A service that knows the table's alternate key, as Dataverse learns it from the table's metadata.</summary>

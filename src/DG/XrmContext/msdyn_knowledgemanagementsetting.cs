@@ -633,7 +633,7 @@ namespace DG.XrmContext
             // Clear first so keys left from an earlier call cannot mix into this key and make it
             // match no row.
             KeyAttributes.Clear();
-            KeyAttributes.Add("componentstate", ComponentState);
+            KeyAttributes.Add("componentstate", new OptionSetValue((int)ComponentState));
             KeyAttributes.Add("msdyn_uniquename", msdyn_UniqueName);
             KeyAttributes.Add("overwritetime", OverwriteTime);
          }

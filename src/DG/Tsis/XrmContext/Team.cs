@@ -3954,7 +3954,7 @@ namespace DG.Tsis.XrmContext{
             base.KeyAttributes.Clear();
             // Both entries are needed; the alternate key is the pair, and either half alone is not
             // a valid key.
-            base.KeyAttributes.Add("membershiptype", MembershipType);
+            base.KeyAttributes.Add("membershiptype", new OptionSetValue((int)MembershipType));
             base.KeyAttributes.Add("azureactivedirectoryobjectid", AzureActiveDirectoryObjectId);
         }
 
