@@ -1808,15 +1808,15 @@ namespace DG.Tools.XrmContext
 		[Microsoft.Xrm.Sdk.RelationshipSchemaNameAttribute("ts_ovs_operation_ovs_operation_ovs_operation")]
 		public System.Collections.Generic.IEnumerable<DG.Tools.XrmContext.ovs_operation> ts_ovs_operation_ovs_operation_ovs_operation
 		{
-			// A relationship from ovs_operation to ovs_operation, passed with a null entity role
-			// like the others.
+			// A relationship from ovs_operation to ovs_operation, so it is passed with the
+			// referenced entity role to select the child side.
 			get
 			{
-				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_ovs_operation_ovs_operation_ovs_operation", null);
+				return this.GetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_ovs_operation_ovs_operation_ovs_operation", Microsoft.Xrm.Sdk.EntityRole.Referenced);
 			}
 			set
 			{
-				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_ovs_operation_ovs_operation_ovs_operation", null, value);
+				this.SetRelatedEntities<DG.Tools.XrmContext.ovs_operation>("ts_ovs_operation_ovs_operation_ovs_operation", Microsoft.Xrm.Sdk.EntityRole.Referenced, value);
 			}
 		}
 
