@@ -1,4 +1,5 @@
 using DG.XrmContext;
+using DG.XrmContext_QY_DEV;
 using DRASALOR.Common;
 using DRASALOR.Plugins;
 using Microsoft.Xrm.Sdk;
@@ -33,6 +34,21 @@ namespace Program.Tests
 
 			service.Update(new ts_serviceofenforcementaction(id) { ts_MethodofService = new ts_methodofservice[0] });
 			Assert.Null(ts_serviceofenforcementaction.Retrieve(service, id, s => s.ts_MethodofService).ts_MethodofService);
+		}
+
+		[Fact]
+		public void WorkOrderPhoneNumberIsReadAndWrittenUnderItsLowerCaseLogicalName()
+		{
+			var stored = new Entity(msdyn_workorder.EntityLogicalName, Guid.NewGuid()) { ["msdyn_phonenumber"] = "555-0100" };
+			var context = Fake.Context();
+			context.Initialize(stored);
+			var service = context.GetOrganizationService();
+
+			var workOrder = service.Retrieve(stored.LogicalName, stored.Id, new ColumnSet(true)).ToEntity<msdyn_workorder>();
+			Assert.Equal("555-0100", workOrder.msdyn_phoneNumber);
+
+			service.Update(new msdyn_workorder { Id = stored.Id, msdyn_phoneNumber = "555-0199" });
+			Assert.Equal("555-0199", service.Retrieve(stored.LogicalName, stored.Id, new ColumnSet("msdyn_phonenumber"))["msdyn_phonenumber"]);
 		}
 
 		[Fact]

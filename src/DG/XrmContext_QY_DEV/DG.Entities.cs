@@ -1059,12 +1059,12 @@ namespace DG.XrmContext_QY_DEV
         /// Phone number associated with the work order.<br />
         /// 'msdyn_phoneNumber'.<br />
         /// </summary>
-		[AttributeLogicalName("msdyn_phoneNumber"), DisplayName("Customer Phone Number")]
+		[AttributeLogicalName("msdyn_phonenumber"), DisplayName("Customer Phone Number")]
         [MaxLength(250)]
         public string msdyn_phoneNumber
         {
-			get { return this.GetAttributeValue<string>("msdyn_phoneNumber"); }
-			set { SetAttributeValue("msdyn_phoneNumber", value); }
+			get { return this.GetAttributeValue<string>("msdyn_phonenumber"); }
+			set { SetAttributeValue("msdyn_phonenumber", value); }
         }
 
         /// <summary>
