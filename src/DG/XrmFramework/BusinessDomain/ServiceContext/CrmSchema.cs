@@ -280,8 +280,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		[global::Microsoft.Xrm.Sdk.AttributeLogicalNameAttribute("statecode"), global::System.ComponentModel.DisplayName("Status")]
 		public global::System.Nullable<ts_nonoversightactivityState> statecode
 		{
-			// The state enum has only Active (0), so a stored inactive state value has no matching
-			// enum member in this type.
+			// The state enum defines Active (0) and Inactive (1).
 			get
 			{
 				return this.GetOptionSetValue<ts_nonoversightactivityState>("statecode");
@@ -300,7 +299,7 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 		public global::System.Nullable<ts_nonoversightactivity_statuscode> statuscode
 		{
 			// Status reason should agree with statecode: Active (1) pairs with state Active, while
-			// Inactive (2) belongs to a state that this model's state enum does not define.
+			// Inactive (2) pairs with state Inactive.
 			get
 			{
 				return this.GetOptionSetValue<ts_nonoversightactivity_statuscode>("statuscode");
@@ -734,12 +733,15 @@ namespace DG.XrmFramework.BusinessDomain.ServiceContext
 	public enum ts_nonoversightactivityState
 	{
 		/// <summary>
-		/// Only one state is defined here, so casting any other stored statecode to this enum
-		/// yields an unnamed value.
+		/// Casting any stored statecode other than the ones defined here to this enum yields an
+		/// unnamed value.
 		/// </summary>
 		[global::System.Runtime.Serialization.EnumMemberAttribute()]
 		[global::System.ComponentModel.Description("Active")]
 		Active = 0,
+		[global::System.Runtime.Serialization.EnumMemberAttribute()]
+		[global::System.ComponentModel.Description("Inactive")]
+		Inactive = 1,
 	}
 
 	#endregion
