@@ -446,7 +446,7 @@ public enum powerpagelanguages
     
     Swedish = 1053,
     
-    Thai = 222,
+    Thai = 1054,
     
     Turkish = 1055,
     
