@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-	/// <summary>Job 6: a typed request carries its parameters to Execute, its response class reads the results.</summary>
+	/// <summary>A typed request carries its parameters to Execute, its response class reads the results.</summary>
 	public class CustomActionTests
 	{
 		/// <summary>The host's part of msdyn_JsonGetNumber: it sees only the message name and its parameters.</summary>

@@ -9,7 +9,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-	/// <summary>Job 5: Retrieve by id with columns, Retrieve_&lt;key&gt; by alternate key, AltKey_&lt;key&gt;.</summary>
+	/// <summary>Retrieve by id with columns, Retrieve_&lt;key&gt; by alternate key, AltKey_&lt;key&gt;.</summary>
 	public class RetrieveHelperTests
 	{
 		[Fact]

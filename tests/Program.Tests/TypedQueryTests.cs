@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-	/// <summary>Job 4: LINQ over the sets of the query context returns typed records.</summary>
+	/// <summary>LINQ over the sets of the query context returns typed records.</summary>
 	public class TypedQueryTests
 	{
 		[Fact]

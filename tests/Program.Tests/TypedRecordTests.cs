@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests
 {
-	/// <summary>Job 3: typed records written and read through the service (option set, money and lookup: see RetrieveHelperTests).</summary>
+	/// <summary>Typed records written and read through the service (option set, money and lookup: see RetrieveHelperTests).</summary>
 	public class TypedRecordTests
 	{
 		[Fact]
