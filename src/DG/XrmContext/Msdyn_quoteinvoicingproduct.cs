@@ -469,7 +469,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((msft_datastate?)(GetOptionSetValue<msft_datastate>("msft_datastate")));
+				return GetOptionSetValue<msft_datastate>("msft_datastate");
 			}
 		}
 		
@@ -484,7 +484,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((global::msdyn_quoteinvoicingproductState?)(GetOptionSetValue<global::msdyn_quoteinvoicingproductState>("statecode")));
+				return GetOptionSetValue<global::msdyn_quoteinvoicingproductState>("statecode");
 			}
 			set
 			{
@@ -498,7 +498,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((global::msdyn_quoteinvoicingproduct_statuscode?)(GetOptionSetValue<global::msdyn_quoteinvoicingproduct_statuscode>("statuscode")));
+				return GetOptionSetValue<global::msdyn_quoteinvoicingproduct_statuscode>("statuscode");
 			}
 			set
 			{

@@ -135,7 +135,7 @@ namespace DG.XrmContext
 			{
 				// The cast to a nullable enum means an unset option set reads as null, not as the
 				// enum's zero member. Callers must handle null before they compare the value.
-				return ((BookableResourceBooking_BookingType?)(GetOptionSetValue<BookableResourceBooking_BookingType>("bookingtype")));
+				return GetOptionSetValue<BookableResourceBooking_BookingType>("bookingtype");
 			}
 			set
 			{
@@ -437,7 +437,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBookingState?)(GetOptionSetValue<DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBookingState>("statecode")));
+				return GetOptionSetValue<DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBookingState>("statecode");
 			}
 			set
 			{
@@ -454,7 +454,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBooking_StatusCode?)(GetOptionSetValue<DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBooking_StatusCode>("statuscode")));
+				return GetOptionSetValue<DG.XrmPluginCore.References.BookableResourceBooking.BookableResourceBooking_StatusCode>("statuscode");
 			}
 			set
 			{
@@ -660,7 +660,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((global::msdyn_resourceschedulesource?)(GetOptionSetValue<global::msdyn_resourceschedulesource>("msdyn_bookingmethod")));
+				return GetOptionSetValue<global::msdyn_resourceschedulesource>("msdyn_bookingmethod");
 			}
 			set
 			{
@@ -720,7 +720,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmContext.msdyn_crewmembertype?)(GetOptionSetValue<DG.XrmContext.msdyn_crewmembertype>("msdyn_crewmembertype")));
+				return GetOptionSetValue<DG.XrmContext.msdyn_crewmembertype>("msdyn_crewmembertype");
 			}
 			set
 			{
@@ -996,7 +996,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((global::msdyn_traveltimetype?)(GetOptionSetValue<global::msdyn_traveltimetype>("msdyn_traveltimecalculationtype")));
+				return GetOptionSetValue<global::msdyn_traveltimetype>("msdyn_traveltimecalculationtype");
 			}
 			set
 			{
@@ -1039,7 +1039,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((global::msdyn_worklocation?)(GetOptionSetValue<global::msdyn_worklocation>("msdyn_worklocation")));
+				return GetOptionSetValue<global::msdyn_worklocation>("msdyn_worklocation");
 			}
 			set
 			{
@@ -1084,7 +1084,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((global::msdyn_quicknote_type?)(GetOptionSetValue<global::msdyn_quicknote_type>("msdyn_quickNoteAction")));
+				return GetOptionSetValue<global::msdyn_quicknote_type>("msdyn_quickNoteAction");
 			}
 			set
 			{

@@ -234,7 +234,7 @@ namespace DG.XrmContext
 		{
 			// The int stored in the option set is cast to the enum. A null column yields null, not
 			// a default state.
-			get { return ((tc_TCFiscalQuarterState?)(GetOptionSetValue<tc_TCFiscalQuarterState>("statecode"))); }
+			get { return GetOptionSetValue<tc_TCFiscalQuarterState>("statecode"); }
 			set { SetOptionSetValue("statecode", value); }
 		}
 
@@ -246,7 +246,7 @@ namespace DG.XrmContext
 		[global::System.ComponentModel.DisplayNameAttribute("Status Reason")]
 		public tc_TCFiscalQuarter_statuscode? statuscode
 		{
-			get { return ((tc_TCFiscalQuarter_statuscode?)(GetOptionSetValue<tc_TCFiscalQuarter_statuscode>("statuscode"))); }
+			get { return GetOptionSetValue<tc_TCFiscalQuarter_statuscode>("statuscode"); }
 			set { SetOptionSetValue("statuscode", value); }
 		}
 

@@ -199,7 +199,7 @@ namespace DG.XrmContext
 			{
 				// The option value is cast to a nullable enum. An unset column yields null, not a
 				// default member.
-				return ((DRASALOR.Plugins.socialprofile_community?)(GetOptionSetValue<DRASALOR.Plugins.socialprofile_community>("community")));
+				return GetOptionSetValue<DRASALOR.Plugins.socialprofile_community>("community");
 			}
 			set
 			{
@@ -265,7 +265,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DG.XrmContext.activitypointer_deliveryprioritycode?)(GetOptionSetValue<DG.XrmContext.activitypointer_deliveryprioritycode>("deliveryprioritycode")));
+				return GetOptionSetValue<DG.XrmContext.activitypointer_deliveryprioritycode>("deliveryprioritycode");
 			}
 			set
 			{
@@ -363,7 +363,7 @@ namespace DG.XrmContext
 			get
 			{
 				// This is read-only. Reading it yields null when the column was not retrieved.
-				return ((DRASALOR.Plugins.ts_serviceofenforcementaction_InstanceTypeCode?)(GetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementaction_InstanceTypeCode>("instancetypecode")));
+				return GetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementaction_InstanceTypeCode>("instancetypecode");
 			}
 		}
 		
@@ -592,7 +592,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return ((DRASALOR.Plugins.ts_serviceofenforcementaction_PriorityCode?)(GetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementaction_PriorityCode>("prioritycode")));
+				return GetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementaction_PriorityCode>("prioritycode");
 			}
 			set
 			{
@@ -794,7 +794,7 @@ namespace DG.XrmContext
 			{
 				// This setter accepts only the state enum. The status enum on StatusCode is
 				// separate and typed independently, and the base type is parameterised by both.
-				return ((DRASALOR.Plugins.ts_serviceofenforcementactionState?)(GetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementactionState>("statecode")));
+				return GetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementactionState>("statecode");
 			}
 			set
 			{
@@ -809,7 +809,7 @@ namespace DG.XrmContext
 			{
 				// A status value is tied to a state. Nothing here checks that the pair is
 				// consistent before it is sent.
-				return ((DRASALOR.Plugins.ts_serviceofenforcementaction_StatusCode?)(GetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementaction_StatusCode>("statuscode")));
+				return GetOptionSetValue<DRASALOR.Plugins.ts_serviceofenforcementaction_StatusCode>("statuscode");
 			}
 			set
 			{
@@ -1067,7 +1067,7 @@ namespace DG.XrmContext
 			{
 				// This holds a single location option. ts_VerbalWarningWhereOther is a separate
 				// free-text column that this class does not link to it.
-				return ((DRASALOR.Plugins.ts_verbalwarninglocation?)(GetOptionSetValue<DRASALOR.Plugins.ts_verbalwarninglocation>("ts_verbalwarningwhere")));
+				return GetOptionSetValue<DRASALOR.Plugins.ts_verbalwarninglocation>("ts_verbalwarningwhere");
 			}
 			set
 			{
