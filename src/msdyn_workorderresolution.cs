@@ -411,7 +411,7 @@ public class msdyn_workorderresolution : DG.XrmContext.ExtendedEntity<msdyn_work
         {
             // Returns null when "statecode" is absent, so read it only on a record that was loaded
             // or set with that attribute.
-            return ((msdyn_workorderresolutionState?)(this.GetOptionSetValue<msdyn_workorderresolutionState>("statecode")));
+            return this.GetOptionSetValue<msdyn_workorderresolutionState>("statecode");
         }
         set
         {
@@ -432,7 +432,7 @@ public class msdyn_workorderresolution : DG.XrmContext.ExtendedEntity<msdyn_work
         {
             // Returns null when "statuscode" was not retrieved, which is not the same as any
             // particular reason value.
-            return ((msdyn_workorderresolution_statuscode?)(this.GetOptionSetValue<msdyn_workorderresolution_statuscode>("statuscode")));
+            return this.GetOptionSetValue<msdyn_workorderresolution_statuscode>("statuscode");
         }
         set
         {

@@ -540,7 +540,7 @@ namespace DG.XrmContext
                 // GetOptionSetValue reads the stored option by its integer value and casts it to
                 // the enum. The property yields null when statecode is absent, and any integer
                 // outside the enum still casts without error.
-                return ((msdyn_productinventoryState?)(this.GetOptionSetValue<msdyn_productinventoryState>("statecode")));
+                return this.GetOptionSetValue<msdyn_productinventoryState>("statecode");
             }
             set
             {
@@ -562,7 +562,7 @@ namespace DG.XrmContext
             {
                 // Status reason follows the same rule as statecode: absent means null, and the raw
                 // integer is cast without checking it against the enum.
-                return ((msdyn_productinventory_statuscode?)(this.GetOptionSetValue<msdyn_productinventory_statuscode>("statuscode")));
+                return this.GetOptionSetValue<msdyn_productinventory_statuscode>("statuscode");
             }
             set
             {

@@ -342,7 +342,7 @@ namespace DG.XrmContext
 				// This is null when "statecode" is absent. Otherwise the stored option value is
 				// cast to the state enum, so a value with no matching member still comes back as a
 				// bare number.
-				return ((DG.XrmContext.ts_tripinspectionbatchaddState?)(this.GetOptionSetValue<DG.XrmContext.ts_tripinspectionbatchaddState>("statecode")));
+				return this.GetOptionSetValue<DG.XrmContext.ts_tripinspectionbatchaddState>("statecode");
 			}
 			set
 			{
@@ -363,7 +363,7 @@ namespace DG.XrmContext
 			{
 				// This is null when "statuscode" is absent, in the same way as statecode. Status
 				// reasons are only valid within their own state.
-				return ((DG.XrmContext.ts_tripinspectionbatchadd_statuscode?)(this.GetOptionSetValue<DG.XrmContext.ts_tripinspectionbatchadd_statuscode>("statuscode")));
+				return this.GetOptionSetValue<DG.XrmContext.ts_tripinspectionbatchadd_statuscode>("statuscode");
 			}
 			set
 			{
