@@ -532,9 +532,7 @@ namespace DG.XrmContext
         /// </summary>
         public static DG.XrmContext.ovs_Questionnaire Retrieve(IOrganizationService service, Guid id, params Expression<Func<DG.XrmContext.ovs_Questionnaire, object>>[] attrs)
         {
-            // The cast assumes the extension returns an object of this class; if its result type
-            // changes, the cast can fail at runtime.
-            return (DG.XrmContext.ovs_Questionnaire)service.Retrieve<DG.XrmContext.ovs_Questionnaire>(id, attrs);
+            return service.Retrieve<DG.XrmContext.ovs_Questionnaire>(id, attrs);
         }
 	}
 	

@@ -81,8 +81,8 @@ namespace DG.XrmContext
 			{
 				// Id and ovs_FacilityId both write through SetId with the same "ovs_facilityid"
 				// attribute. Setting either one sets the same key, so the two properties cannot
-				// drift apart. The nullable cast lets one SetId overload serve both setters.
-				SetId("ovs_facilityid", ((System.Nullable<System.Guid>)(value)));
+				// drift apart.
+				SetId("ovs_facilityid", value);
 			}
 		}
 		
