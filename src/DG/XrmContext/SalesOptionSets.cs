@@ -743,4 +743,4 @@ namespace DG.XrmContext
 		UnderRevision = 3,
 	}
 }
-#pragma warning restore S1591
+#pragma warning restore CS1591
