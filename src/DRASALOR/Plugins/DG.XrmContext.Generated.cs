@@ -778,8 +778,8 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 		get
 		{
 			// Option sets are read as nullable enums, so an unset attribute gives null rather than
-			// a default member; the cast must match the enum type argument.
-			return (Invoice_PaymentTermsCode?)GetOptionSetValue<Invoice_PaymentTermsCode>("paymenttermscode");
+			// a default member.
+			return GetOptionSetValue<Invoice_PaymentTermsCode>("paymenttermscode");
 		}
 		set
 		{
@@ -813,9 +813,8 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			// The enum type has a prefixed name unlike the Invoice_ enums; keep the type argument
-			// and the cast identical if it is renamed.
-			return (qooi_pricingerrorcode?)GetOptionSetValue<qooi_pricingerrorcode>("pricingerrorcode");
+			// The enum type has a prefixed name unlike the Invoice_ enums.
+			return GetOptionSetValue<qooi_pricingerrorcode>("pricingerrorcode");
 		}
 		set
 		{
@@ -831,7 +830,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return (Invoice_PriorityCode?)GetOptionSetValue<Invoice_PriorityCode>("prioritycode");
+			return GetOptionSetValue<Invoice_PriorityCode>("prioritycode");
 		}
 		set
 		{
@@ -970,7 +969,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return (Invoice_ShipTo_FreightTermsCode?)GetOptionSetValue<Invoice_ShipTo_FreightTermsCode>("shipto_freighttermscode");
+			return GetOptionSetValue<Invoice_ShipTo_FreightTermsCode>("shipto_freighttermscode");
 		}
 		set
 		{
@@ -1105,7 +1104,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return (Invoice_ShippingMethodCode?)GetOptionSetValue<Invoice_ShippingMethodCode>("shippingmethodcode");
+			return GetOptionSetValue<Invoice_ShippingMethodCode>("shippingmethodcode");
 		}
 		set
 		{
@@ -1121,7 +1120,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return (qooi_skippricecalculation?)GetOptionSetValue<qooi_skippricecalculation>("skippricecalculation");
+			return GetOptionSetValue<qooi_skippricecalculation>("skippricecalculation");
 		}
 		set
 		{
@@ -1156,7 +1155,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 			// StateCode and StatusCode use the same InvoiceState and Invoice_StatusCode types the
 			// class passes to its ExtendedEntity base, so changing either enum also changes the
 			// base type.
-			return (InvoiceState?)GetOptionSetValue<InvoiceState>("statecode");
+			return GetOptionSetValue<InvoiceState>("statecode");
 		}
 		set
 		{
@@ -1174,7 +1173,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return (Invoice_StatusCode?)GetOptionSetValue<Invoice_StatusCode>("statuscode");
+			return GetOptionSetValue<Invoice_StatusCode>("statuscode");
 		}
 		set
 		{
@@ -1497,7 +1496,7 @@ public class Invoice : DG.XrmContext.ExtendedEntity<InvoiceState,Invoice_StatusC
 	{
 		get
 		{
-			return (Invoice_msdyn_OrderType?)GetOptionSetValue<Invoice_msdyn_OrderType>("msdyn_ordertype");
+			return GetOptionSetValue<Invoice_msdyn_OrderType>("msdyn_ordertype");
 		}
 		set
 		{

@@ -146,7 +146,7 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     public System.Nullable<ts_ProvisionCategoryState> statecode
     {
         // An unset statecode comes back as a null nullable enum, not as a default enum member.
-        get => ((System.Nullable<ts_ProvisionCategoryState>)(this.GetOptionSetValue<ts_ProvisionCategoryState>("statecode")));
+        get => this.GetOptionSetValue<ts_ProvisionCategoryState>("statecode");
         // Passing null goes through SetOptionSetValue as a nullable, so the enum type argument
         // must stay System.Nullable.
         set => this.SetOptionSetValue<System.Nullable<ts_ProvisionCategoryState>>("statecode", value);
@@ -158,7 +158,7 @@ public class ts_ProvisionCategory : DG.XrmContext.ExtendedEntity<ts_ProvisionCat
     {
         // The option value is cast to ts_ProvisionCategory_statuscode. The set of valid status
         // reasons depends on that enum matching the server.
-        get => ((System.Nullable<ts_ProvisionCategory_statuscode>)(this.GetOptionSetValue<ts_ProvisionCategory_statuscode>("statuscode")));
+        get => this.GetOptionSetValue<ts_ProvisionCategory_statuscode>("statuscode");
         set => this.SetOptionSetValue<System.Nullable<ts_ProvisionCategory_statuscode>>("statuscode", value);
     }
 

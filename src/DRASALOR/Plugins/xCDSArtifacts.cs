@@ -317,9 +317,9 @@ using DG.Tsis.XrmContext;
 				get
 				{
 					// The base helper reads the OptionSetValue stored under "statecode" and
-					// returns it as the enum. The cast to the nullable enum lets an absent
-					// attribute come back as null.
-					return (ts_IncompleteWorkOrderReasonState?)GetOptionSetValue<ts_IncompleteWorkOrderReasonState>("statecode");
+					// returns it as the enum. An absent attribute comes
+					// back as null.
+					return GetOptionSetValue<ts_IncompleteWorkOrderReasonState>("statecode");
 				}
 				set
 				{
@@ -341,7 +341,7 @@ using DG.Tsis.XrmContext;
 				{
 					// This reads the same way as statecode, but the integers are different. Here
 					// Inactive is 2.
-					return (ts_IncompleteWorkOrderReason_statuscode?)GetOptionSetValue<ts_IncompleteWorkOrderReason_statuscode>("statuscode");
+					return GetOptionSetValue<ts_IncompleteWorkOrderReason_statuscode>("statuscode");
 				}
 				set
 				{
