@@ -441,7 +441,7 @@ namespace Plugins
 			// class.
 			get
 			{
-				return (Connection_Record1ObjectTypeCode?)GetOptionSetValue<Connection_Record1ObjectTypeCode>("record1objecttypecode");
+				return GetOptionSetValue<Connection_Record1ObjectTypeCode>("record1objecttypecode");
 			}
 		}
 
@@ -490,7 +490,7 @@ namespace Plugins
 		{
 			get
 			{
-				return (Connection_Record2ObjectTypeCode?)GetOptionSetValue<Connection_Record2ObjectTypeCode>("record2objecttypecode");
+				return GetOptionSetValue<Connection_Record2ObjectTypeCode>("record2objecttypecode");
 			}
 		}
 
@@ -533,7 +533,7 @@ namespace Plugins
 		{
 			get
 			{
-				return (ConnectionState?)GetOptionSetValue<ConnectionState>("statecode");
+				return GetOptionSetValue<ConnectionState>("statecode");
 			}
 			// SetOptionSetValue receives the nullable enum as given. Keep StateCode and StatusCode
 			// consistent with each other when setting both.
@@ -551,7 +551,7 @@ namespace Plugins
 		{
 			get
 			{
-				return (Connection_StatusCode?)GetOptionSetValue<Connection_StatusCode>("statuscode");
+				return GetOptionSetValue<Connection_StatusCode>("statuscode");
 			}
 			set
 			{
@@ -598,7 +598,7 @@ namespace Plugins
 			// Read-only. Nothing in this class ever writes it.
 			get
 			{
-				return (DG.Some.Namespace.msft_datastate?)GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
+				return GetOptionSetValue<DG.Some.Namespace.msft_datastate>("msft_datastate");
 			}
 		}
 		#endregion

@@ -380,7 +380,7 @@ namespace DG.Tools.XrmMockup.EarlyBound {
 		{
 			// The value is read through the same option set helper as the other status fields;
 			// null means no state is set on this instance.
-			get => (EntitlementState?)GetOptionSetValue<EntitlementState>("statecode");
+			get => GetOptionSetValue<EntitlementState>("statecode");
 			set => SetOptionSetValue("statecode", value);
 		}
 		
