@@ -576,12 +576,12 @@ namespace DRASALOR.Plugins
     /// <summary>
     /// Retrieves a ts_OperationFrequency by it's Id. If no columns are selected all attributes will be loaded.
     /// </summary>
-    /// <param name="service">OrganiztionService to be used for retrieving the account</param>
-    /// <param name="id">Guid of the account to be retrieved</param>
+    /// <param name="service">IOrganizationService to be used for retrieving the ts_OperationFrequency</param>
+    /// <param name="id">Guid of the ts_OperationFrequency to be retrieved</param>
     /// <param name="attrs">Expressions identifying the attributes to be loaded.
-    /// <example>account => new { account.Attribute1, account.Attribute2 }</example>
+    /// <example>frequency => new { frequency.Attribute1, frequency.Attribute2 }</example>
     /// </param>
-    /// <returns>The Account entity requested</returns>
+    /// <returns>The ts_OperationFrequency requested</returns>
     public static ts_OperationFrequency Retrieve(Microsoft.Xrm.Sdk.IOrganizationService service, System.Guid id, params System.Linq.Expressions.Expression<System.Func<ts_OperationFrequency, object>>[] attrs)
     {
         // Passing no expressions loads every column; naming only the needed ones keeps the request
