@@ -125,7 +125,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return (BusinessUnit_Address1_AddressTypeCode?)GetOptionSetValue<BusinessUnit_Address1_AddressTypeCode>("address1_addresstypecode");
+				return GetOptionSetValue<BusinessUnit_Address1_AddressTypeCode>("address1_addresstypecode");
 			}
 			set
 			{
@@ -305,7 +305,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return (BusinessUnit_Address1_ShippingMethodCode?)GetOptionSetValue<BusinessUnit_Address1_ShippingMethodCode>("address1_shippingmethodcode");
+				return GetOptionSetValue<BusinessUnit_Address1_ShippingMethodCode>("address1_shippingmethodcode");
 			}
 			set
 			{
@@ -413,7 +413,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return (BusinessUnit_Address2_AddressTypeCode?)GetOptionSetValue<BusinessUnit_Address2_AddressTypeCode>("address2_addresstypecode");
+				return GetOptionSetValue<BusinessUnit_Address2_AddressTypeCode>("address2_addresstypecode");
 			}
 			set
 			{
@@ -582,7 +582,7 @@ namespace DG.XrmContext
 		{
 			get
 			{
-				return (BusinessUnit_Address2_ShippingMethodCode?)GetOptionSetValue<BusinessUnit_Address2_ShippingMethodCode>("address2_shippingmethodcode");
+				return GetOptionSetValue<BusinessUnit_Address2_ShippingMethodCode>("address2_shippingmethodcode");
 			}
 			set
 			{

@@ -694,11 +694,11 @@ namespace DG.XrmContext
 		[AttributeLogicalName("statecode"), DisplayName("Status")]
 		public msdyn_agreementbookingserviceState? statecode
 		{
-			// The value is read as a typed option set through GetOptionSetValue and then cast to
+			// The value is read as a typed option set through GetOptionSetValue as
 			// the nullable enum. An absent attribute yields null instead of a default enum member.
 			get
 			{
-				return (msdyn_agreementbookingserviceState?)this.GetOptionSetValue<msdyn_agreementbookingserviceState>("statecode");
+				return this.GetOptionSetValue<msdyn_agreementbookingserviceState>("statecode");
 			}
 			// statecode and statuscode are set independently. Nothing here keeps a status reason
 			// consistent with its state, so callers must pair them correctly.
@@ -720,7 +720,7 @@ namespace DG.XrmContext
 			{
 				// The status reason enum is the second type argument of ExtendedEntity. This
 				// property and the base class must use the same enum.
-				return (msdyn_agreementbookingservice_statuscode?)this.GetOptionSetValue<msdyn_agreementbookingservice_statuscode>("statuscode");
+				return this.GetOptionSetValue<msdyn_agreementbookingservice_statuscode>("statuscode");
 			}
 			set
 			{
