@@ -57,10 +57,7 @@ namespace DG.XrmContext
 			}
 			set
 			{
-				// The Guid is cast to Guid? so that SetId receives the same type here as in the
-				// nullable Id setter. The comparison with null is always false for a non-nullable
-				// Guid, so a value is always passed.
-				SetId("msdyn_ovs_operation_knowledgearticleid", value == null ? (Guid?)null : value);
+				SetId("msdyn_ovs_operation_knowledgearticleid", value);
 			}
 		}
 		
@@ -170,9 +167,7 @@ namespace DG.XrmContext
 			}
 			set
 			{
-				// Uses the same cast as the other Id overrides. A plain Guid is never null, so the
-				// cast always yields a value.
-				SetId("msdyn_priorityid", value == null ? (Guid?)null : value);
+				SetId("msdyn_priorityid", value);
 			}
 		}
 		
@@ -663,8 +658,7 @@ namespace DG.XrmContext
 			}
 			set
 			{
-				// Same cast as the other Id setters. A non-nullable Guid always reaches SetId.
-				SetId("msdyn_product_knowledgearticleid", value == null ? (Guid?)null : value);
+				SetId("msdyn_product_knowledgearticleid", value);
 			}
 		}
 		
