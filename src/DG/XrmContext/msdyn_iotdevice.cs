@@ -697,7 +697,7 @@ namespace DG.XrmContext {
 			// The key name must match the column the alternate key is defined on. Renaming the
 			// string without changing the key in the organization breaks the lookup for every
 			// caller.
-			Microsoft.Xrm.Sdk.KeyAttributeCollection keys = new Microsoft.Xrm.Sdk.KeyAttributeCollection { { "msdyn_deviceid", (object)msdyn_DeviceId } };
+			Microsoft.Xrm.Sdk.KeyAttributeCollection keys = new Microsoft.Xrm.Sdk.KeyAttributeCollection { { "msdyn_deviceid", msdyn_DeviceId } };
 			return Retrieve_AltKey<msdyn_iotdevice>(service, keys, attrs);
 		}
 
@@ -712,7 +712,7 @@ namespace DG.XrmContext {
 			// instance. Without this step, a key left from an earlier call or from another key
 			// definition would travel with the request alongside the new one.
 			KeyAttributes.Clear();
-			KeyAttributes.Add("msdyn_deviceid", (object)msdyn_DeviceId);
+			KeyAttributes.Add("msdyn_deviceid", msdyn_DeviceId);
 		}
     }
 }

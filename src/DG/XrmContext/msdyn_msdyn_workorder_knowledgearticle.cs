@@ -139,8 +139,7 @@ namespace DG.XrmContext {
 		/// </summary>
 		public static msdyn_msdyn_workorder_knowledgearticle Retrieve(IOrganizationService service, Guid id, params Expression<Func<msdyn_msdyn_workorder_knowledgearticle, object>>[] attrs)
 		{
-			var result = XrmExtensions.Retrieve<msdyn_msdyn_workorder_knowledgearticle>(service, id, attrs);
-			return result;
+			return XrmExtensions.Retrieve<msdyn_msdyn_workorder_knowledgearticle>(service, id, attrs);
 		}
 	}
 }

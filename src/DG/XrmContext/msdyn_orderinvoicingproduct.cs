@@ -819,8 +819,7 @@ namespace DG.XrmContext {
 		{
 			// Loads the record by id; only the attributes chosen by the expressions are requested,
 			// so every other property reads null.
-			var result = XrmExtensions.Retrieve<msdyn_orderinvoicingproduct>(service, id, attrs);
-			return result;
+			return XrmExtensions.Retrieve<msdyn_orderinvoicingproduct>(service, id, attrs);
 		}
 	}
 }

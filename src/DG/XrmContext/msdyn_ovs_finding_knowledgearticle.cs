@@ -139,8 +139,7 @@ namespace DG.XrmContext {
 		/// </summary>
 		public static msdyn_ovs_finding_knowledgearticle Retrieve(IOrganizationService service, Guid id, params Expression<Func<msdyn_ovs_finding_knowledgearticle, object>>[] attrs)
 		{
-			var result = XrmExtensions.Retrieve<msdyn_ovs_finding_knowledgearticle>(service, id, attrs);
-			return result;
+			return XrmExtensions.Retrieve<msdyn_ovs_finding_knowledgearticle>(service, id, attrs);
 		}
 	}
 }
