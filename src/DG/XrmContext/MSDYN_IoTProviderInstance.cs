@@ -549,7 +549,7 @@ namespace DG.XrmContext
 		
 		#endregion
 
-		#region peapi
+		#region Methods
 
 		private string DebuggerDisplay
 		{

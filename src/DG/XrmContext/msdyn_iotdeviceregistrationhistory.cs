@@ -565,7 +565,7 @@ namespace DG.XrmContext
 		}
 		#endregion
 		
-		#region Retrieve alternative
+		#region Retrieve
 
 		/// <summary>
 		/// Fetches one record by id through XrmExtensions.Retrieve. Each entry in attrs is a lambda
@@ -574,9 +574,7 @@ namespace DG.XrmContext
 		/// loaded in that case is decided by XrmExtensions.Retrieve.
 		/// </summary>
 		public static msdyn_iotdeviceregistrationhistory Retrieve(Microsoft.Xrm.Sdk.IOrganizationService service, System.Guid id, params 
-			#region Attribute enums
 			System.Linq.Expressions.Expression<System.Func<msdyn_iotdeviceregistrationhistory, object>>[]
-			#endregion
 			attrs)
 		{
 			return DG.XrmContext.XrmExtensions.Retrieve<msdyn_iotdeviceregistrationhistory>(service, id, attrs);

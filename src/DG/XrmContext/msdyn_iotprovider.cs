@@ -664,8 +664,8 @@ namespace DG.XrmContext
 		public void AltKey_msdyn_IoTProviderAlternateKey(
 			string msdyn_name)
 		{
-			(this).KeyAttributes.Clear();
-			(this).KeyAttributes.Add("msdyn_name",msdyn_name);
+			KeyAttributes.Clear();
+			KeyAttributes.Add("msdyn_name",msdyn_name);
 		}
 	}
 }

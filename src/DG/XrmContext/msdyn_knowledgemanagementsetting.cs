@@ -71,7 +71,7 @@ namespace DG.XrmContext
             }
             set
             {
-                this.SetId("msdyn_knowledgemanagementsettingid", value);;
+                this.SetId("msdyn_knowledgemanagementsettingid", value);
             }
         }
 

@@ -63,7 +63,7 @@ namespace DG.XrmContext
             }
             set
             {
-                this.SetId("msdyn_msdyn_customerasset_knowledgearticlid", value);;
+                this.SetId("msdyn_msdyn_customerasset_knowledgearticlid", value);
             }
         }
 

@@ -63,7 +63,7 @@ namespace DG.XrmContext
             }
             set
             {
-                this.SetId("msdyn_msdyn_functionallocation_accountid", value);;
+                this.SetId("msdyn_msdyn_functionallocation_accountid", value);
             }
         }
 

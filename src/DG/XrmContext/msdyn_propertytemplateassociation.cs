@@ -52,7 +52,7 @@ namespace DG.XrmContext
 		{
 		}
 		#endregion
-		#region Label/value pairs
+		#region DebuggerDisplay
 		
 		private string DebuggerDisplay
 		{

@@ -1927,7 +1927,7 @@ namespace DG.XrmContext{
 
 		#endregion
 
-		#region Constructor
+		#region Retrieve
 
 		/// <summary>
 		/// Loads one record by id through XrmExtensions.Retrieve. The attrs expressions pick which
