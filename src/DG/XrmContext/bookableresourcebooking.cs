@@ -1079,16 +1079,16 @@ namespace DG.XrmContext
 		/// <summary>
 		/// Action button mode
 		/// </summary>
-		[AttributeLogicalName("msdyn_quickNoteAction"), DisplayName(@"Quick note actions")]
+		[AttributeLogicalName("msdyn_quicknoteaction"), DisplayName(@"Quick note actions")]
 		public global::msdyn_quicknote_type? msdyn_quickNoteAction
 		{
 			get
 			{
-				return GetOptionSetValue<global::msdyn_quicknote_type>("msdyn_quickNoteAction");
+				return GetOptionSetValue<global::msdyn_quicknote_type>("msdyn_quicknoteaction");
 			}
 			set
 			{
-                SetOptionSetValue("msdyn_quickNoteAction", value);
+                SetOptionSetValue("msdyn_quicknoteaction", value);
 			}
 		}
 
