@@ -260,8 +260,8 @@ namespace DG.XrmContext
 		}
 
 		/// <summary>
-		/// The state enum lists only Active = 0, so any other state value read from the server must
-		/// still be handled by GetOptionSetValue as a number outside the named members.
+		/// State values are Active = 0 and Inactive = 1, which pair with the status reasons Active (1)
+		/// and Inactive (2).
 		/// </summary>
 		[AttributeLogicalName("statecode"), System.ComponentModel.DisplayName("Status")]
 		public tc_ProvinceState? statecode
@@ -530,6 +530,12 @@ namespace DG.XrmContext
         /// Active
         /// </summary>
         Active = 0,
+        
+        ///<summary>
+        /// '1'.<br />
+        /// Inactive
+        /// </summary>
+        Inactive = 1,
     }
     
 	/// <summary>
